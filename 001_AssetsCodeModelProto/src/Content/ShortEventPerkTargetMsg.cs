@@ -1,0 +1,67 @@
+#pragma warning disable CS1591, CS0612, NUnit1032, NUnit1035
+#region Designer generated code
+
+using System.ComponentModel;
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+#pragma warning disable CS0219, CS1591, CS1573, CA1018, BCL0028
+namespace Assets.Code.Model.Proto.Content {
+  /// <summary>
+  /// Event target with conditions and perk goals; both lists are readonly and never null, and there
+  /// is no explicit constructor.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ShortEventPerkTargetMsg")]
+  public class ShortEventPerkTargetMsg : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// Repeated field with no presence flag; an empty list is not serialized, and reading appends
+    /// to this list.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.EventConditionMsg> _conditions = new global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.EventConditionMsg>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"conditions", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.EventConditionMsg> conditions
+    {
+      get { return _conditions; }
+    }
+
+    /// <summary>
+    /// No setter, so items must be added to this list; it cannot be swapped for another.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.EventPerkGoalMsg> _goals = new global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.EventPerkGoalMsg>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"goals", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.EventPerkGoalMsg> goals
+    {
+      get { return _goals; }
+    }
+
+    private string _id;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string id
+    {
+      // Unset id reads as an empty string; idSpecified reports whether it was set.
+      get { return _id ?? ""; }
+      set { _id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool idSpecified
+    {
+      get { return _id != null; }
+      set { if (value == (_id == null)) _id = value ? this.id : (string) null; }
+    }
+    private bool ShouldSerializeid() => idSpecified;
+    private void Resetid() => idSpecified = false;
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+}
+
+#pragma warning restore CS0219, CS1591, CS1573, CA1018, BCL0028
+
+#endregion
+#pragma warning restore CS1591, CS0612, NUnit1032, NUnit1035

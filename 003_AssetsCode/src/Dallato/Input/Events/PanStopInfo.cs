@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Dallato.Input.Events
+{
+	/// <summary>
+	/// Adds no fields beyond handler, position and pointer index.
+	/// </summary>
+	public class PanStopInfo : PointerGestureInfo<PanStopInfo>
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Assets.Code.Gui.AssetBundleObjects {
+    using Assets.Code.Model.Player;
+    using Dallato.Controls.Scrolls;
+
+    /// <summary>
+    /// Paged scroll of FisheryModel entries for profile progress.
+    /// </summary>
+    public class ProfileProgressWrapePageScroll : WrappedPageScroll<FisheryModel> {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Assets.Code.Utils.StateSwitches;
+
+namespace Assets.Code.Gui.StateSwitches
+{
+    /// <summary>
+    /// Concrete, non-generic subtype so Unity can serialize these parameters.
+    /// </summary>
+    [Serializable]
+    public class LastLevelStarStateParameter : StateParameters<LastLevelStarStateSwitch.State>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Assets.Code.Utils.StateSwitches;
+
+namespace Assets.Code.Gui.StateSwitches
+{
+    /// <summary>
+    /// Concrete type so Unity can store these parameters inside a component.
+    /// </summary>
+    [Serializable]
+    public class PlayerNameInputWarningStateParameter : StateParameters<PlayerNameInputWarningStateSwitch.State>
+    {
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using Assets.Code.Utils.StateSwitches;
+
+namespace Assets.Code.Gui.StateSwitches
+{
+    [Serializable]
+    public class WinLoseDrawStateParameter : StateParameters<WinLoseDrawStateSwitch.State>
+    {
+    }
+
+    /// <summary>
+    /// Unity stores enum fields as integers, so reordering or inserting members changes which state
+    /// saved scenes and prefabs select.
+    /// </summary>
+    public class WinLoseDrawStateSwitch : StateSwitch<WinLoseDrawStateParameter, WinLoseDrawStateSwitch.State>
+    {
+        public enum State
+        {
+            BASIC,
+            WIN,
+            LOSE,
+            DRAW,
+        }
+
+        protected override State DefaultState
+        {
+            get { return State.BASIC; }
+        }
+
+        /// <summary>
+        /// Overriding keeps the base class from logging an error on every comparison.
+        /// </summary>
+        protected override bool AreStatesEquals(State s1, State s2)
+        {
+            return s1 == s2;
+        }
+
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
+
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+    /// <summary>
+    /// Tooltip injector whose flip setting comes from the inspector.
+    /// </summary>
+    class BoosterTooltipElementInjector : TemplatedInjector<BoosterTooltipElement>
+    {
+        [SerializeField]
+        private bool flip;
+
+        protected override void InitInstance()
+        {
+            base.InitInstance();
+
+            Component.SetupFlip(flip);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Assets.Code.View.Elements;
+
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+    /// <summary>
+    /// Template injector for BossQuestInfo; adds no setup or behaviour of its own.
+    /// </summary>
+    public class BossQuestInfoInjector : TemplatedInjector<BossQuestInfo>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Assets.Code.Model.Clans;
+using Assets.Code.View.Elements.Mainscreen.Clans;
+
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+    /// <summary>
+    /// Template injector set up from a ClanModel through SetupableTemplatedInjector.
+    /// </summary>
+    class ClanApplicationPanelInjector : SetupableTemplatedInjector<ClanApplicationPanel, ClanModel>
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Assets.Code.Controllers.Popups.QuestPopupControllers;
+using Assets.Code.Gui;
+using Assets.Code.Model.Content.Item;
+using Assets.Code.Model.Logic.Rewards;
+using Assets.Code.Networking;
+using Assets.Code.Utils;
+using Assets.Code.View.Elements.Mainscreen;
+using Dallato;
+
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+    /// <summary>
+    /// Closed TemplatedInjector for CollectionRewardSlot. It adds no members of its own.
+    /// </summary>
+    public class CollectionRewardSlotInjector : TemplatedInjector<CollectionRewardSlot>
+    {
+    }
+}

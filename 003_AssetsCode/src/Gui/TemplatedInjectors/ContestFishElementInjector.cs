@@ -1,0 +1,10 @@
+using Assets.Code.View.Elements;
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+    /// <summary>
+    /// Adds no behaviour; it only binds the generic injector to this element type.
+    /// </summary>
+    class ContestFishElementInjector : TemplatedInjector<ContestFishElement>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Assets.Code.Utils.Templates;
+using Assets.Code.View.Elements.Mainscreen.Gear;
+
+namespace Assets.Code.Gui.TemplatedInjectors {
+    /// <summary>
+    /// Fixes the generic injector to RodPanel and adds no behaviour of its own.
+    /// </summary>
+    class RodPanelInjector : TemplatedInjector<RodPanel> {
+
+    }
+}

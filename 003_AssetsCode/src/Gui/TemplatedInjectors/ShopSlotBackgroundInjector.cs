@@ -1,0 +1,13 @@
+using Assets.Code.Model.Player;
+using Assets.Code.View.Elements;
+using Dallato;
+
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+    /// <summary>
+    /// Template injector for ShopSlotBackground; no setup or extra behaviour here.
+    /// </summary>
+    class ShopSlotBackgroundInjector : TemplatedInjector<ShopSlotBackground>
+    {
+    }
+}

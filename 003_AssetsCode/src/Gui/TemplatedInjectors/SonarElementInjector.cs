@@ -1,0 +1,12 @@
+using Assets.Code.View.Elements.Mainscreen;
+
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+    /// <summary>
+    /// No settings of its own; the base binds the SonarElement.
+    /// </summary>
+    class SonarElementInjector : TemplatedInjector<SonarElement>
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using Assets.Code.View.Elements.Mainscreen.Mainscreen;
+
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+	/// <summary>
+	/// No settings; the templated base binds the StoryQuestsElement component.
+	/// </summary>
+	class StoryQuestsElementInjector : TemplatedInjector<StoryQuestsElement>
+	{
+	}
+}

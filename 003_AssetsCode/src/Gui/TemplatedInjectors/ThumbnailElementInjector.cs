@@ -1,0 +1,11 @@
+using Assets.Code.View.Elements.Mainscreen;
+
+namespace Assets.Code.Gui.TemplatedInjectors
+{
+    /// <summary>
+    /// No settings; the templated base binds the ThumbnailElement.
+    /// </summary>
+    class ThumbnailElementInjector : TemplatedInjector<ThumbnailElement>
+    {
+    }
+}

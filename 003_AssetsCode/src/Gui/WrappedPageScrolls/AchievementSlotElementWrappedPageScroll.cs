@@ -1,0 +1,11 @@
+namespace Assets.Code.Gui.WrappedPageScrolls {
+    using Assets.Code.Gui.TemplatedInjectors;
+    using Assets.Code.Model.Quest;
+    using Dallato.Controls.Scrolls;
+
+    /// <summary>
+    /// Paged scroll of AchievementModel entries.
+    /// </summary>
+    public class AchievementSlotElementWrappedPageScroll : WrappedPageScroll<AchievementModel> {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Code.Gui.WrappedPageScrolls {
+    using Assets.Code.Model;
+    using Dallato.Controls.Scrolls;
+
+    /// <summary>
+    /// Paged scroll of short event ranking entries.
+    /// </summary>
+    public class ShortEventRankingElementWrappedPageScroll : WrappedPageScroll<ShortEventRankingEntryModel> {
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine.iOS;
+
+namespace Assets.Code.Managers.LocalNotification
+{
+  /// <summary>
+  /// Adds nothing; all behaviour comes from UnityLocalNotificationManager.
+  /// </summary>
+  public class IosLocalNotificationManager : UnityLocalNotificationManager
+  {
+
+  }
+}

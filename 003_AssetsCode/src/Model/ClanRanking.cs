@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.Linq;
+using Assets.Code.Model.Content;
+using Assets.Code.Model.Player;
+using Assets.Code.Model.Proto;
+
+namespace Assets.Code.Model
+{
+	public class ClanRankingEntryModel
+	{
+		public ClanRankingEntryModel(ClanRankingEntry msg, PlayerProfileModel me, ContentModel content)
+		{
+			// Clan details are filled from msg.info by Update after construction.
+			Clan = new ClanModel(me, content, null);
+			Clan.Update(msg.info, content);
+			Place = msg.place;
+			Trophies = msg.trophies;
+		}
+		
+		public ClanModel Clan { get; private set; }
+		public int Place { get; private set; }
+		public int Trophies { get; private set; }
+	}
+	
+	public class ClanRankingModel
+	{
+		public ClanRankingModel(GetClanRankingReply reply, PlayerProfileModel me, ContentModel content)
+		{
+			// ToList builds each entry once; left lazy, every enumeration of Entries would create
+			// new ClanModel objects.
+			Entries = reply.entries.Select(e => new ClanRankingEntryModel(e, me, content)).ToList();	
+		}
+
+		public IEnumerable<ClanRankingEntryModel> Entries { get; private set; }
+	}
+}

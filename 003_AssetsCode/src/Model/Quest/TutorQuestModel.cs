@@ -1,0 +1,18 @@
+using Assets.Code.Model.Content.Quest;
+using Assets.Code.Model.Content.Tutor;
+using System.Collections.Generic;
+
+namespace Assets.Code.Model.Quest {
+    /// <summary>
+    /// Quest whose content also carries a tutor asset bundle and intro and outro texts. QuestsModel
+    /// requires this interface.
+    /// </summary>
+    public class TutorQuestModel<T> : QuestModel<T> , TutorQuestModel where T : TutorQuestContentModel 
+    {
+        public TutorQuestModel(T contentModel) : base(contentModel) {}
+
+        public TutorAssetBundleContentModel Tutor { get { return contentModel.Tutor; } }
+        public ICollection<string> IntroTranslations { get { return contentModel.IntroTranslations; } }
+        public ICollection<string> OutroTranslations { get { return contentModel.OutroTranslations; } }
+    }
+}

@@ -1,0 +1,8 @@
+using Assets.Code.Model;
+using Assets.Code.View.Windows;
+
+namespace Assets.Code.StateMachines.GameStateMachine
+{
+    public class DemoMinigameOutcomeState : BaseMinigameOutcomeState<DemoMinigameOutcomeWindow>
+    { }
+}

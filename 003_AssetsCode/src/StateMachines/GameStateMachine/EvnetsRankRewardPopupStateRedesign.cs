@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using Assets.Code.Model.Player;
+using Assets.Code.View.Windows;
+
+namespace Assets.Code.StateMachines.GameStateMachine
+{
+    /// <summary>
+    /// This adds nothing to WindowState. It only fixes the window type and the model list type.
+    /// </summary>
+    public class EvnetsRankRewardPopupStateRedesign : WindowState<Assets.Code.View.Windows.EvnetsRankRewardPopupRedesign, List<ShortEventRankingRewardModel>>
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using Assets.Code.Gui;
+using UnityEngine;
+
+namespace Assets.Code.View.Elements.Duel
+{
+	/// <summary>
+	/// Tooltip that opens when its button is clicked.
+	/// </summary>
+	public class DuelFishInvolvedInChamp : TooltipElement
+	{
+		[SerializeField]
+		private Button button;
+
+		protected override void Awake()
+		{
+			base.Awake();
+			button.clicked += OnButtonClicked;
+		}
+
+		private void OnButtonClicked(Button obj)
+		{
+			Show();
+		}
+	}
+}

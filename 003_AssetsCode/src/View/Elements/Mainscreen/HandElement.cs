@@ -1,0 +1,26 @@
+using Assets.Code.Gui.StateSwitches;
+using UnityEngine;
+
+namespace Assets.Code.View.Elements.Mainscreen
+{
+    public class HandElement : MonoBehaviour
+    {
+        [SerializeField]
+        private ShowTutorialStateSwitch visibleStateSwitch;
+        [SerializeField]
+        private Animator animator;
+        
+        public void SetVisible(bool visible)
+        {
+            // Shows or hides the hand through the tutorial switch; the tap animation is controlled
+            // separately.
+            visibleStateSwitch.Switch(visible ? ShowTutorialStateSwitch.State.ACTIVE : ShowTutorialStateSwitch.State.INACTIVE);
+        }
+
+        public void StartTaping()
+        {
+            // Only ever sets the bool to true; nothing here turns the tapping animation off.
+            animator.SetBool("Taping", true);
+        }
+    }
+}

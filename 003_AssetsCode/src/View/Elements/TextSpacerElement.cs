@@ -1,0 +1,19 @@
+using Assets.Code.Model;
+using Dallato;
+
+namespace Assets.Code.View.Elements
+{
+  /// <summary>
+  /// Shows its string model as text, with nothing else.
+  /// </summary>
+  public class TextSpacerElement : SetupableElement<string>
+  {
+    [UnityEngine.SerializeField]
+    private TextContent text;
+
+    protected override void OnModelChanged()
+    {
+      text.Text = model;
+    }
+  }
+}

@@ -1,0 +1,27 @@
+using Assets.Code.Model;
+using UnityEngine;
+
+namespace Assets.Code.View.Windows
+{
+    /// <summary>
+    /// Main screen variant with a "catch your first fish" toast.
+    /// </summary>
+    public class DemoMainscreenWindow : BaseMainscreenWindow
+    {
+        [SerializeField]
+        private ToastElement catchYourFirstFish;
+
+        public void ShowCatchYourFirstFish(bool isActive)
+        {
+            catchYourFirstFish.SetActive(isActive);
+        }
+
+        /// <summary>
+        /// Only logs the call; no offer pack is shown here.
+        /// </summary>
+        public override void SetupOfferPack(OfferPackModel model)
+        {
+            Debug.Log("DemoMainscreenWindow.SetupOfferPack");
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Assets.Code.View.Windows
+{
+    /// <summary>
+    /// Adds no behavior over MinigameOutcomeFailedWindow.
+    /// </summary>
+    public class DemoMinigameOutcomeFailedWindow : MinigameOutcomeFailedWindow
+    {
+    }
+}

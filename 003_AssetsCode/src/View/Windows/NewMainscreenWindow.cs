@@ -1,0 +1,66 @@
+namespace Assets.Code.View.Windows
+{
+	using UnityEngine;
+	using Assets.Code.Gui;
+	using Dallato;
+	using Assets.Code.Lib;
+	using Assets.Code.Model;
+	using Assets.Code.Manager;
+	using Assets.Code.View.Elements.PopUps.Cutscene;
+	using Assets.Code.View.Elements.PlayerTypeTutorial;
+	using Assets.Code.NetworkCommunication;
+	using Assets.Code.NetworkCommunication.Requests;
+	using Assets.Code.View.Elements.Mainscreen;
+	using Assets.Code.Manager.CoroutineManager.CoroutineTasks;
+	using Assets.Code.View.Elements.Mainscreen.Mainscreen;
+	using Assets.Code.Lib.AnimationTask;
+	using Assets.Code.View.Elements.PopUps.Notification;
+	using Assets.Code.Data;
+	using Assets.Code.View.Elements.World;
+	using Assets.Code.Manager.SoundManager.Scripts;
+
+	/// <summary>
+	/// Main screen variant that adds settings, gift-code buttons and a drop-down menu on top of the
+	/// offer pack and ranking entries.
+	/// </summary>
+	public class NewMainscreenWindow : BaseMainscreenWindow
+	{
+		[SerializeField] OfferPackElement offerPackElement = null;
+		[SerializeField] Button rankingButton = null;
+		[SerializeField] Button settingsButton = null;
+		[SerializeField] Button giftCodeButton = null;
+		[SerializeField] Button dropDownButton = null;
+		[SerializeField] MainscreenDropDownMenu dropDownMenu = null;
+
+		public OrderedDelegate openSettingsWindow = new OrderedDelegate();
+		public OrderedDelegate openGiftCodeWindow = new OrderedDelegate();
+
+		protected override void Awake()
+		{
+			// Base setup runs first so inherited delegates such as showOfferPack and
+			// openRankingWindow exist before they are subscribed.
+			base.Awake();
+
+			this.offerPackElement.clicked += showOfferPack;
+			this.rankingButton.clicked += openRankingWindow;
+			// The click argument is ignored; the button only opens the menu, and HideDropDownMenu
+			// is the way to close it.
+			this.dropDownButton.clicked += (_)=>this.dropDownMenu.Show();
+			this.settingsButton.clicked += openSettingsWindow;
+			this.giftCodeButton.clicked += openGiftCodeWindow;
+		}
+
+		public override void SetupOfferPack(OfferPackModel model)
+		{
+			// A null model hides the element but Setup still receives it, so Setup must accept
+			// null.
+			offerPackElement.gameObject.SetActive(model != null);
+			offerPackElement.Setup(model);
+		}
+
+		public void HideDropDownMenu()
+		{
+			dropDownMenu.Hide();
+		}
+	}
+}
