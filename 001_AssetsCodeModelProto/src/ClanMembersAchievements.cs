@@ -1,0 +1,17 @@
+namespace Assets.Code.Model.Proto
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClanMembersAchievements")]
+	public partial class ClanMembersAchievements : global::ProtoBuf.IExtensible
+	{
+		public ClanMembersAchievements() {}
+		
+		[global::ProtoBuf.ProtoContract(Name=@"Type")]
+		public enum Type
+		{
+		}
+		
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,17 @@
+namespace Assets.Code.Model.Proto
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DemoteLeaderReply")]
+	public partial class DemoteLeaderReply : global::ProtoBuf.IExtensible
+	{
+		public DemoteLeaderReply() {}
+		
+		[global::ProtoBuf.ProtoContract(Name=@"Status")]
+		public enum Status
+		{
+		}
+		
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,16 @@
+namespace Assets.Code.Model.Proto
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"JoinClanRequest")]
+	public partial class JoinClanRequest : global::ProtoBuf.IExtensible
+	{
+		public JoinClanRequest() {}
+		
+		private long _clanId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"clanId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long clanId { get { return _clanId; } set { _clanId = value; } }
+		
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

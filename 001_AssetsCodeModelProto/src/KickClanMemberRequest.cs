@@ -1,0 +1,16 @@
+namespace Assets.Code.Model.Proto
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"KickClanMemberRequest")]
+	public partial class KickClanMemberRequest : global::ProtoBuf.IExtensible
+	{
+		public KickClanMemberRequest() {}
+		
+		private string _id;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string id { get { return _id; } set { _id = value; } }
+		
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

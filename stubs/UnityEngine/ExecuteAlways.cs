@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.ExecuteAlwaysAttribute: runs a script in the editor; nothing reads it here.
+using System;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Class, Inherited = true)]
+    public sealed class ExecuteAlwaysAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.LogType.
+namespace UnityEngine
+{
+    public enum LogType { Error, Assert, Warning, Log, Exception }
+}

@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.MultilineAttribute: a multi-line text field in the editor.
+using System;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class MultilineAttribute : Attribute
+    {
+        public MultilineAttribute()
+        {
+        }
+
+        public MultilineAttribute(int lines)
+        {
+        }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.PrimitiveType.
+namespace UnityEngine
+{
+    public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
+}
