@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public AddHooksToChest() {}
 		
+		private uint _amount;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint amount { get { return _amount; } set { _amount = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -41,6 +41,10 @@ namespace Assets.Code.Model.Proto
 		private bool ShouldSerializetimeToAutoClaim() { return timeToAutoClaimSpecified; }
 		private void ResettimeToAutoClaim() { timeToAutoClaimSpecified = false; }
 		
+		private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ChallengeStatusReplyPart> _challengeStatuses = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ChallengeStatusReplyPart>();
+		[global::ProtoBuf.ProtoMember(6, Name=@"challengeStatuses", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ChallengeStatusReplyPart> challengeStatuses { get { return _challengeStatuses; } }
+		
 		[global::ProtoBuf.ProtoContract(Name=@"State")]
 		public enum State
 		{
@@ -49,7 +53,13 @@ namespace Assets.Code.Model.Proto
 			[global::ProtoBuf.ProtoEnum(Name=@"Open", Value=2)]
 			Open = 2,
 			[global::ProtoBuf.ProtoEnum(Name=@"Closed", Value=3)]
-			Closed = 3
+			Closed = 3,
+			[global::ProtoBuf.ProtoEnum(Name=@"Completed", Value=4)]
+			Completed = 4,
+			[global::ProtoBuf.ProtoEnum(Name=@"Live", Value=5)]
+			Live = 5,
+			[global::ProtoBuf.ProtoEnum(Name=@"Locked", Value=6)]
+			Locked = 6
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

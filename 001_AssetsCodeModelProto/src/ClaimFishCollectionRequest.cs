@@ -5,6 +5,14 @@ namespace Assets.Code.Model.Proto
 	{
 		public ClaimFishCollectionRequest() {}
 		
+		private string _fishCollectionId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"fishCollectionId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string fishCollectionId { get { return _fishCollectionId; } set { _fishCollectionId = value; } }
+		
+		private string _fisheryId;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"fisheryId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string fisheryId { get { return _fisheryId; } set { _fisheryId = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

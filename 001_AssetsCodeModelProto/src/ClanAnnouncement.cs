@@ -40,6 +40,18 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoContract(Name=@"Type")]
 		public enum Type
 		{
+			[global::ProtoBuf.ProtoEnum(Name=@"ADMIN_BANNED", Value=0)]
+			ADMIN_BANNED = 0,
+			[global::ProtoBuf.ProtoEnum(Name=@"ADMIN_PROFANITY_NICKNAME", Value=1)]
+			ADMIN_PROFANITY_NICKNAME = 1,
+			[global::ProtoBuf.ProtoEnum(Name=@"CHANGE_ROLE", Value=2)]
+			CHANGE_ROLE = 2,
+			[global::ProtoBuf.ProtoEnum(Name=@"COMMENT", Value=3)]
+			COMMENT = 3,
+			[global::ProtoBuf.ProtoEnum(Name=@"KICK", Value=4)]
+			KICK = 4,
+			[global::ProtoBuf.ProtoEnum(Name=@"PLAYER_LEFT", Value=5)]
+			PLAYER_LEFT = 5
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public ClanBoardAddMessageRequest() {}
 		
+		private string _msg;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string msg { get { return _msg; } set { _msg = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

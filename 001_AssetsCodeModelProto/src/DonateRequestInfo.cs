@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public DonateRequestInfo() {}
 		
+		private int _timeToNext;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"timeToNext", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int timeToNext { get { return _timeToNext; } set { _timeToNext = value; } }
+		
 		[global::ProtoBuf.ProtoContract(Name=@"Status")]
 		public enum Status
 		{

@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public DuelRefreshRequest() {}
 		
+		private bool _isMatched;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"isMatched", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool isMatched { get { return _isMatched; } set { _isMatched = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -5,6 +5,9 @@ namespace Assets.Code.Model.Proto
 	{
 		public DuelSelectFishInfo() {}
 		
+		[global::ProtoBuf.ProtoMember(1, Name=@"fishInDuelIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<string> fishInDuelIds { get; } = new global::System.Collections.Generic.List<string>();
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

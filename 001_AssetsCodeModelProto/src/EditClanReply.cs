@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public EditClanReply() {}
 		
+		private global::Assets.Code.Model.Proto.DetailedClanInfo _info;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Assets.Code.Model.Proto.DetailedClanInfo info { get { return _info; } set { _info = value; } }
+		
 		[global::ProtoBuf.ProtoContract(Name=@"Status")]
 		public enum Status
 		{

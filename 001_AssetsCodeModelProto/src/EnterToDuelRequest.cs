@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public EnterToDuelRequest() {}
 		
+		private string _preferredFisheryId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"preferredFisheryId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string preferredFisheryId { get { return _preferredFisheryId; } set { _preferredFisheryId = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

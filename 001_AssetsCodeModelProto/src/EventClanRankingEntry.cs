@@ -5,6 +5,18 @@ namespace Assets.Code.Model.Proto
 	{
 		public EventClanRankingEntry() {}
 		
+		private global::Assets.Code.Model.Proto.ClanInfo _clanInfo;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"clanInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Assets.Code.Model.Proto.ClanInfo clanInfo { get { return _clanInfo; } set { _clanInfo = value; } }
+		
+		private int _place;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"place", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int place { get { return _place; } set { _place = value; } }
+		
+		private int _points;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"points", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int points { get { return _points; } set { _points = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

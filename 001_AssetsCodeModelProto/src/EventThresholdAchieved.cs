@@ -5,6 +5,14 @@ namespace Assets.Code.Model.Proto
 	{
 		public EventThresholdAchieved() {}
 		
+		private string _achievedThreshold;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"achievedThreshold", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string achievedThreshold { get { return _achievedThreshold; } set { _achievedThreshold = value; } }
+		
+		private string _eventId;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"eventId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string eventId { get { return _eventId; } set { _eventId = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

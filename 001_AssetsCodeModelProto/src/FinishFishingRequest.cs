@@ -5,9 +5,15 @@ namespace Assets.Code.Model.Proto
 	{
 		public FinishFishingRequest() {}
 		
+		private bool _result;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool result { get { return _result; } set { _result = value; } }
+		
 		[global::ProtoBuf.ProtoContract(Name=@"FishingResult")]
 		public enum FishingResult
 		{
+			[global::ProtoBuf.ProtoEnum(Name=@"SUCCESS", Value=0)]
+			SUCCESS = 0
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

@@ -5,6 +5,17 @@ namespace Assets.Code.Model.Proto
 	{
 		public Fishery() {}
 		
+		[global::ProtoBuf.ProtoMember(1, Name=@"caughtFish", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<string> caughtFish { get; } = new global::System.Collections.Generic.List<string>();
+		
+		private string _fisheryId;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"fisheryId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string fisheryId { get { return _fisheryId; } set { _fisheryId = value; } }
+		
+		private global::Assets.Code.Model.Proto.StoryQuestInfo _storyQuest;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"storyQuest", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Assets.Code.Model.Proto.StoryQuestInfo storyQuest { get { return _storyQuest; } set { _storyQuest = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

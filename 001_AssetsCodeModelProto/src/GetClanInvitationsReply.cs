@@ -5,9 +5,18 @@ namespace Assets.Code.Model.Proto
 	{
 		public GetClanInvitationsReply() {}
 		
+		[global::ProtoBuf.ProtoMember(1, Name=@"invitations", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClanInvitationInfo> invitations { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClanInvitationInfo>();
+		
+		private global::Assets.Code.Model.Proto.GetClanInvitationsReply.Status _status;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::Assets.Code.Model.Proto.GetClanInvitationsReply.Status status { get { return _status; } set { _status = value; } }
+		
 		[global::ProtoBuf.ProtoContract(Name=@"Status")]
 		public enum Status
 		{
+			[global::ProtoBuf.ProtoEnum(Name=@"OK", Value=0)]
+			OK = 0
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

@@ -5,6 +5,14 @@ namespace Assets.Code.Model.Proto
 	{
 		public GetDuelRankingRequest() {}
 		
+		private global::Assets.Code.Model.Proto.GetDuelRankingRequest.Mode _mode;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::Assets.Code.Model.Proto.GetDuelRankingRequest.Mode mode { get { return _mode; } set { _mode = value; } }
+		
+		private bool _playerData;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerData", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool playerData { get { return _playerData; } set { _playerData = value; } }
+		
 		[global::ProtoBuf.ProtoContract(Name=@"Mode")]
 		public enum Mode
 		{

@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public GetEventRankingRequrest() {}
 		
+		private string _eventId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"eventId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string eventId { get { return _eventId; } set { _eventId = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

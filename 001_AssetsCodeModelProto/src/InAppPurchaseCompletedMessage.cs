@@ -27,7 +27,11 @@ namespace Assets.Code.Model.Proto
 			[global::ProtoBuf.ProtoEnum(Name=@"AlreadyOwned", Value=2)]
 			AlreadyOwned = 2,
 			[global::ProtoBuf.ProtoEnum(Name=@"Cancelled", Value=3)]
-			Cancelled = 3
+			Cancelled = 3,
+			[global::ProtoBuf.ProtoEnum(Name=@"FAILURE_INVALID_RECEIPT", Value=4)]
+			FAILURE_INVALID_RECEIPT = 4,
+			[global::ProtoBuf.ProtoEnum(Name=@"SUCCESS", Value=5)]
+			SUCCESS = 5
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

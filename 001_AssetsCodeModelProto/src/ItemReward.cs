@@ -20,6 +20,14 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoContract(Name=@"Type")]
 		public enum Type
 		{
+			[global::ProtoBuf.ProtoEnum(Name=@"CLAN_ITEM", Value=1)]
+			CLAN_ITEM = 1,
+			[global::ProtoBuf.ProtoEnum(Name=@"COMMON_ITEM", Value=2)]
+			COMMON_ITEM = 2,
+			[global::ProtoBuf.ProtoEnum(Name=@"RESOURCE", Value=3)]
+			RESOURCE = 3,
+			[global::ProtoBuf.ProtoEnum(Name=@"UNKNOWN", Value=4)]
+			UNKNOWN = 4
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

@@ -12,6 +12,8 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoContract(Name=@"Status")]
 		public enum Status
 		{
+			[global::ProtoBuf.ProtoEnum(Name=@"OK", Value=1)]
+			OK = 1
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

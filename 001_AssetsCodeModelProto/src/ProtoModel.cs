@@ -626,6 +626,21 @@ namespace Assets.Code.Model.Proto
 			get { return _basicInApps; }
 		}
 
+		private int? _additionalContentSize;
+		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"additionalContentSize", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int additionalContentSize
+		{
+			get { return _additionalContentSize ?? default(int); }
+			set { _additionalContentSize = value; }
+		}
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool additionalContentSizeSpecified
+		{
+			get { return _additionalContentSize != null; }
+			set { if (value == (_additionalContentSize == null)) _additionalContentSize = value ? this.additionalContentSize : (int?)null; }
+		}
+
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}

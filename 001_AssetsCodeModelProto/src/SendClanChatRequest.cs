@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public SendClanChatRequest() {}
 		
+		private string _chat;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"chat", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string chat { get { return _chat; } set { _chat = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

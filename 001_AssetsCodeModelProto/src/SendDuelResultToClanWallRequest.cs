@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public SendDuelResultToClanWallRequest() {}
 		
+		private string _message;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string message { get { return _message; } set { _message = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -5,6 +5,14 @@ namespace Assets.Code.Model.Proto
 	{
 		public SetDifficultyRequest() {}
 		
+		private bool _hard;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"hard", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool hard { get { return _hard; } set { _hard = value; } }
+		
+		private string _id;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string id { get { return _id; } set { _id = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

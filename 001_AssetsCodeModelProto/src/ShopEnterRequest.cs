@@ -57,7 +57,21 @@ namespace Assets.Code.Model.Proto
 			[global::ProtoBuf.ProtoEnum(Name=@"ESDuelEnd", Value=6)]
 			ESDuelEnd = 6,
 			[global::ProtoBuf.ProtoEnum(Name=@"ESDailyGift", Value=7)]
-			ESDailyGift = 7
+			ESDailyGift = 7,
+			[global::ProtoBuf.ProtoEnum(Name=@"BUFF_ICON", Value=8)]
+			BUFF_ICON = 8,
+			[global::ProtoBuf.ProtoEnum(Name=@"CHALLENGES_WINDOW", Value=9)]
+			CHALLENGES_WINDOW = 9,
+			[global::ProtoBuf.ProtoEnum(Name=@"EVENT_GOAL", Value=10)]
+			EVENT_GOAL = 10,
+			[global::ProtoBuf.ProtoEnum(Name=@"HC", Value=11)]
+			HC = 11,
+			[global::ProtoBuf.ProtoEnum(Name=@"MAINSCREEN_BUTTON", Value=12)]
+			MAINSCREEN_BUTTON = 12,
+			[global::ProtoBuf.ProtoEnum(Name=@"RESOURCE_DEFICENCY", Value=13)]
+			RESOURCE_DEFICENCY = 13,
+			[global::ProtoBuf.ProtoEnum(Name=@"SC", Value=14)]
+			SC = 14
 		}
 		
 		[global::ProtoBuf.ProtoContract(Name=@"Resource")]
@@ -78,7 +92,23 @@ namespace Assets.Code.Model.Proto
 			[global::ProtoBuf.ProtoEnum(Name=@"RTLockMap", Value=7)]
 			RTLockMap = 7,
 			[global::ProtoBuf.ProtoEnum(Name=@"RTDailyGift", Value=8)]
-			RTDailyGift = 8
+			RTDailyGift = 8,
+			[global::ProtoBuf.ProtoEnum(Name=@"CREATE_CLAN", Value=9)]
+			CREATE_CLAN = 9,
+			[global::ProtoBuf.ProtoEnum(Name=@"INSTANT_BOOSTER", Value=10)]
+			INSTANT_BOOSTER = 10,
+			[global::ProtoBuf.ProtoEnum(Name=@"RED_RAW_PROPERTY", Value=11)]
+			RED_RAW_PROPERTY = 11,
+			[global::ProtoBuf.ProtoEnum(Name=@"REFILL", Value=12)]
+			REFILL = 12,
+			[global::ProtoBuf.ProtoEnum(Name=@"SHOP_ITEM", Value=13)]
+			SHOP_ITEM = 13,
+			[global::ProtoBuf.ProtoEnum(Name=@"SHUFFLE_PERK", Value=14)]
+			SHUFFLE_PERK = 14,
+			[global::ProtoBuf.ProtoEnum(Name=@"UPGRADE_EXTENDED_GEAR", Value=15)]
+			UPGRADE_EXTENDED_GEAR = 15,
+			[global::ProtoBuf.ProtoEnum(Name=@"UPGRADE_LURE", Value=16)]
+			UPGRADE_LURE = 16
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

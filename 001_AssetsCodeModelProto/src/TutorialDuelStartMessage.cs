@@ -5,6 +5,10 @@ namespace Assets.Code.Model.Proto
 	{
 		public TutorialDuelStartMessage() {}
 		
+		private global::Assets.Code.Model.Proto.DuelSelectFishInfo _inDuelInfo;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inDuelInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Assets.Code.Model.Proto.DuelSelectFishInfo inDuelInfo { get { return _inDuelInfo; } set { _inDuelInfo = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -5,6 +5,9 @@ namespace Assets.Code.Model.Proto
 	{
 		public WorldFishRecordRequest() {}
 		
+		[global::ProtoBuf.ProtoMember(1, Name=@"fishIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<string> fishIds { get; } = new global::System.Collections.Generic.List<string>();
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

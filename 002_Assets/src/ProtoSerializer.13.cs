@@ -20,49 +20,49 @@ public sealed partial class ProtoSerializer : TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto c = d;
 			switch(c) {
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.LEVEL:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.SIZE:
 				ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.BEHAVIOR:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.WEIGHT:
 				ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.EQUIPPED:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.RARITY:
 				ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.SPECIAL_ABILITY:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FISH:
 				ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.WEAPON:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.POINTS:
 				ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.HEAD:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.LURE_QUALITY:
 				ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FLAG:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.NONE:
 				ProtoBuf.ProtoWriter.WriteInt32(6, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.COLOR_PLAYER1:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(7, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.COLOR_PLAYER2:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.DUEL_RESULT:
 				ProtoBuf.ProtoWriter.WriteInt32(8, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.STICKER_PLAYER1:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.DUEL_FISHERY:
 				ProtoBuf.ProtoWriter.WriteInt32(9, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.STICKER_PLAYER2:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.IS_DUEL_BOOSTER:
 				ProtoBuf.ProtoWriter.WriteInt32(10, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.EMOTICON:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.EXACT_RARITY:
 				ProtoBuf.ProtoWriter.WriteInt32(11, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.LEAGUE_TYPE:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.PLACE_IN_CHAMPIONSHIP:
 				ProtoBuf.ProtoWriter.WriteInt32(12, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.PURCHASE:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FISHERY_CHAMPIONSHIP:
 				ProtoBuf.ProtoWriter.WriteInt32(13, b);
 				break;
-			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.ROUND_BALANCE:
+			case Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.TUTORIAL_CHAMPIONSHIP_FISH:
 				ProtoBuf.ProtoWriter.WriteInt32(14, b);
 				break;
 			default:
@@ -102,49 +102,49 @@ public sealed partial class ProtoSerializer : TypeModel {
 				// renumbering one side alone silently swaps condition types in stored content.
 				switch(e) {
 				case 0:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.LEVEL;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.SIZE;
 					break;
 				case 1:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.BEHAVIOR;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.WEIGHT;
 					break;
 				case 2:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.EQUIPPED;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.RARITY;
 					break;
 				case 3:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.SPECIAL_ABILITY;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FISH;
 					break;
 				case 4:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.WEAPON;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.POINTS;
 					break;
 				case 5:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.HEAD;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.LURE_QUALITY;
 					break;
 				case 6:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FLAG;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.NONE;
 					break;
 				case 7:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.COLOR_PLAYER1;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_TYPE;
 					break;
 				case 8:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.COLOR_PLAYER2;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.DUEL_RESULT;
 					break;
 				case 9:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.STICKER_PLAYER1;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.DUEL_FISHERY;
 					break;
 				case 10:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.STICKER_PLAYER2;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.IS_DUEL_BOOSTER;
 					break;
 				case 11:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.EMOTICON;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.EXACT_RARITY;
 					break;
 				case 12:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.LEAGUE_TYPE;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.PLACE_IN_CHAMPIONSHIP;
 					break;
 				case 13:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.PURCHASE;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FISHERY_CHAMPIONSHIP;
 					break;
 				case 14:
-					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.ROUND_BALANCE;
+					d = Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.TUTORIAL_CHAMPIONSHIP_FISH;
 					break;
 				default:
 					// An unknown wire value throws rather than falling back to LEVEL, so content

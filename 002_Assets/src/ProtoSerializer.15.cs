@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 // ReSharper disable once CheckNamespace
-public sealed class ProtoSerializer : TypeModel {
+public sealed partial class ProtoSerializer : TypeModel {
 	/// <summary>
 	/// Reads a DeprecatedEventRankingRewardProto from field headers until the end of the current
 	/// message or sub-item. When the passed instance is not null, fields are merged into it, and

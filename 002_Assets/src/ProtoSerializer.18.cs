@@ -122,7 +122,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			bool bestOf = obj.bestOf;
 			// Field numbers and wire types here must match the case numbers in the matching Read,
 			// or a round trip will put values into the wrong members.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(bestOf, writer);
 		}
 		if (obj.idSpecified)
@@ -139,19 +139,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.limitSpecified)
 		{
 			int limit = obj.limit;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(limit, writer);
 		}
 		if (obj.pointsSpecified)
 		{
 			int points = obj.points;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(points, writer);
 		}
 		if (obj.resultSpecified)
 		{
 			bool result = obj.result;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(result, writer);
 		}
 		if (obj.translationIdSpecified)
@@ -446,13 +446,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.maxSpecified)
 		{
 			int max = obj.max;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(max, writer);
 		}
 		if (obj.minSpecified)
 		{
 			int min = obj.min;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(min, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -525,7 +525,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.bestOfSpecified)
 		{
 			bool bestOf = obj.bestOf;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(bestOf, writer);
 		}
 		if (obj.idSpecified)
@@ -540,7 +540,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.limitSpecified)
 		{
 			int limit = obj.limit;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(limit, writer);
 		}
 		// Place has no Specified flag; it is written whenever it is non-null, and as an empty
@@ -556,7 +556,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.pointsSpecified)
 		{
 			int points = obj.points;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(points, writer);
 		}
 		if (obj.translationIdSpecified)
@@ -840,7 +840,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.bestOfSpecified)
 		{
 			bool bestOf = obj.bestOf;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(bestOf, writer);
 		}
 		if (obj.idSpecified)
@@ -855,7 +855,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.limitSpecified)
 		{
 			int limit = obj.limit;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(limit, writer);
 		}
 		// Field 4 is written only when place is non-null; the nested MinMaxProto handles its own
@@ -871,7 +871,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj.pointsSpecified)
 		{
 			int points = obj.points;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(points, writer);
 		}
 		if (obj.translationIdSpecified)

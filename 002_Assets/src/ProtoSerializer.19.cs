@@ -284,90 +284,90 @@ public sealed partial class ProtoSerializer : TypeModel {
 	{
 		// The field header is written before the value is checked, so an unknown value throws
 		// after the header has already gone to the writer.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-		if (instance != EventConditionEnumProto.ARTIFACT_FIND)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		if (instance != EventConditionEnumProto.DUEL)
 		{
-			if (instance != EventConditionEnumProto.BONUS_AWARD)
+			if (instance != EventConditionEnumProto.FISHERY)
 			{
-				if (instance != EventConditionEnumProto.BOSS_KILL)
+				if (instance != EventConditionEnumProto.EC_FISH_PROBABILITY)
 				{
-					if (instance != EventConditionEnumProto.BOSS_TIMEOUT)
+					if (instance != EventConditionEnumProto.FISH_RARITY)
 					{
-						if (instance != EventConditionEnumProto.CHAMPIONSHIP_EVENT)
+						if (instance != EventConditionEnumProto.FISH_WEIGHT)
 						{
-							if (instance != EventConditionEnumProto.COMMON_OPERATION_USE)
+							if (instance != EventConditionEnumProto.GEAR)
 							{
-								if (instance != EventConditionEnumProto.COMMON_OPERATION_USE_ITEM)
+								if (instance != EventConditionEnumProto.EC_POINTS)
 								{
-									if (instance != EventConditionEnumProto.CONSUME)
+									if (instance != EventConditionEnumProto.ROD_DAMAGE)
 									{
-										if (instance != EventConditionEnumProto.CORP_AUCTION_WIN)
+										if (instance != EventConditionEnumProto.STARS)
 										{
-											if (instance != EventConditionEnumProto.CORP_ENTRY_COST)
+											if (instance != EventConditionEnumProto.SURRENDED)
 											{
-												if (instance != EventConditionEnumProto.CORP_MARKER_PUT)
+												if (instance != EventConditionEnumProto.TOTAL_WIN)
 												{
-													if (instance != EventConditionEnumProto.CORP_MARKER_TYPE_BUYOUT)
+													if (instance != EventConditionEnumProto.WEIGHT_BIGGER)
 													{
-														if (instance != EventConditionEnumProto.DAILY_CHALLENGE_COMPLETE)
+														if (instance != EventConditionEnumProto.WEIGHT_SMALLER)
 														{
-															if (instance != EventConditionEnumProto.EVENT_TYPE)
+															if (instance != EventConditionEnumProto.BOOSTER_ID)
 															{
-																if (instance != EventConditionEnumProto.FORTUNE_LUCKY_WAIVE)
+																if (instance != EventConditionEnumProto.BUFF_ID)
 																{
-																	if (instance != EventConditionEnumProto.FORTUNE_WHEEL_PAY)
+																	if (instance != EventConditionEnumProto.RESOURCE_NAME)
 																	{
-																		if (instance != EventConditionEnumProto.MODE_MATCH_WIN)
+																		if (instance != EventConditionEnumProto.ROD_FISHERY)
 																		{
-																			if (instance != EventConditionEnumProto.MODE_MATCH_WIN_RESULT_KIND)
+																			if (instance != EventConditionEnumProto.ROD_LEVEL)
 																			{
-																				if (instance != EventConditionEnumProto.MODE_MATCH_WIN_RESULT_TYPE)
+																				if (instance != EventConditionEnumProto.ROD_TAG)
 																				{
-																					if (instance != EventConditionEnumProto.MYSTERY_GIFT_SHOP_NEW_PIECE_EXCHANGE)
+																					if (instance != EventConditionEnumProto.ROD_PROPERTY_ID)
 																					{
-																						if (instance != EventConditionEnumProto.MYSTERY_GIFT_SHOP_NEW_PIECE_SCORE)
+																						if (instance != EventConditionEnumProto.ROD_PROPERTY_VALUE)
 																						{
-																							if (instance != EventConditionEnumProto.OVERTIME_MATCH_WIN)
+																							if (instance != EventConditionEnumProto.ROD_ID)
 																							{
-																								if (instance != EventConditionEnumProto.PHANTOM_LAP_TIME_ELAPSED)
+																								if (instance != EventConditionEnumProto.EC_DUEL_RESULT)
 																								{
-																									if (instance != EventConditionEnumProto.PHOTO_HUNT_COMPLETE)
+																									if (instance != EventConditionEnumProto.TAG)
 																									{
-																										if (instance != EventConditionEnumProto.PIECE_CHANGE)
+																										if (instance != EventConditionEnumProto.LURE_RARITY)
 																										{
-																											if (instance != EventConditionEnumProto.RACE_PLACE_PARTICIPANTS)
+																											if (instance != EventConditionEnumProto.CRITICAL_STRIKE)
 																											{
-																												if (instance != EventConditionEnumProto.REGISTER)
+																												if (instance != EventConditionEnumProto.FISH_ID)
 																												{
-																													if (instance != EventConditionEnumProto.RETURN_TO_GAME)
+																													if (instance != EventConditionEnumProto.MIN_STREAK)
 																													{
-																														if (instance != EventConditionEnumProto.RUCK_BOT_MANAGER_AWARDS)
+																														if (instance != EventConditionEnumProto.MAX_STREAK)
 																														{
-																															if (instance != EventConditionEnumProto.RUCK_BOT_MATCH_WON)
+																															if (instance != EventConditionEnumProto.LURE_ID)
 																															{
-																																if (instance != EventConditionEnumProto.RUCK_BOT_MATCH_WON_SCORE)
+																																if (instance != EventConditionEnumProto.PERK_ID)
 																																{
-																																	if (instance != EventConditionEnumProto.RUCK_BOT_SWISS_TOURNAMENT_STAGE_COMPLETED)
+																																	if (instance != EventConditionEnumProto.CHEST_LEVEL)
 																																	{
-																																		if (instance != EventConditionEnumProto.SPOOKY_SPECIAL_HOOP_COMPLETED)
+																																		if (instance != EventConditionEnumProto.WORST_PLACE)
 																																		{
-																																			if (instance != EventConditionEnumProto.STADIUM_CELEBRATION_NEXT_PLAYLIST)
+																																			if (instance != EventConditionEnumProto.BEST_PLACE)
 																																			{
-																																				if (instance != EventConditionEnumProto.SUBSCRIPTION_NEW)
+																																				if (instance != EventConditionEnumProto.LURE_LVL)
 																																				{
-																																					if (instance != EventConditionEnumProto.TRACTOR_SKIN_UNLOCK)
+																																					if (instance != EventConditionEnumProto.CHALLENGE_ID)
 																																					{
-																																						if (instance != EventConditionEnumProto.TRIP_SKIN_UNLOCK)
+																																						if (instance != EventConditionEnumProto.PERK_COMPETITION)
 																																						{
-																																							if (instance != EventConditionEnumProto.TRIP_TREAD_UNLOCK)
+																																							if (instance != EventConditionEnumProto.PERK_RARITY)
 																																							{
-																																								if (instance != EventConditionEnumProto.WHEELIE_COMPLETED)
+																																								if (instance != EventConditionEnumProto.PERK_FISH)
 																																								{
-																																									if (instance != EventConditionEnumProto.WHEELIE_COMPLETED_TRIAL)
+																																									if (instance != EventConditionEnumProto.PERK_FISH_PROBABILITY)
 																																									{
-																																										if (instance != EventConditionEnumProto.WHEELIE_COMPLETED_WITH_LICENSE)
+																																										if (instance != EventConditionEnumProto.PERK_FISH_WEIGHT)
 																																										{
-																																											if (instance != EventConditionEnumProto.WHEELIE_PURCHASED_LICENSE_WITHOUT_COMPLETION)
+																																											if (instance != EventConditionEnumProto.PERK_ROD_DAMAGE)
 																																											{
 																																												// Reached for any value with no named member,
 																																												// including 1 and anything above 42.
@@ -686,212 +686,212 @@ public sealed partial class ProtoSerializer : TypeModel {
 																																											}
 																																											else
 																																											{
-																																												result = EventConditionEnumProto.WHEELIE_PURCHASED_LICENSE_WITHOUT_COMPLETION;
+																																												result = EventConditionEnumProto.PERK_ROD_DAMAGE;
 																																											}
 																																										}
 																																										else
 																																										{
-																																											result = EventConditionEnumProto.WHEELIE_COMPLETED_WITH_LICENSE;
+																																											result = EventConditionEnumProto.PERK_FISH_WEIGHT;
 																																										}
 																																									}
 																																									else
 																																									{
-																																										result = EventConditionEnumProto.WHEELIE_COMPLETED_TRIAL;
+																																										result = EventConditionEnumProto.PERK_FISH_PROBABILITY;
 																																									}
 																																								}
 																																								else
 																																								{
-																																									result = EventConditionEnumProto.WHEELIE_COMPLETED;
+																																									result = EventConditionEnumProto.PERK_FISH;
 																																								}
 																																							}
 																																							else
 																																							{
-																																								result = EventConditionEnumProto.TRIP_TREAD_UNLOCK;
+																																								result = EventConditionEnumProto.PERK_RARITY;
 																																							}
 																																						}
 																																						else
 																																						{
-																																							result = EventConditionEnumProto.TRIP_SKIN_UNLOCK;
+																																							result = EventConditionEnumProto.PERK_COMPETITION;
 																																						}
 																																					}
 																																					else
 																																					{
-																																						result = EventConditionEnumProto.TRACTOR_SKIN_UNLOCK;
+																																						result = EventConditionEnumProto.CHALLENGE_ID;
 																																					}
 																																				}
 																																				else
 																																				{
-																																					result = EventConditionEnumProto.SUBSCRIPTION_NEW;
+																																					result = EventConditionEnumProto.LURE_LVL;
 																																				}
 																																			}
 																																			else
 																																			{
-																																				result = EventConditionEnumProto.STADIUM_CELEBRATION_NEXT_PLAYLIST;
+																																				result = EventConditionEnumProto.BEST_PLACE;
 																																			}
 																																		}
 																																		else
 																																		{
-																																			result = EventConditionEnumProto.SPOOKY_SPECIAL_HOOP_COMPLETED;
+																																			result = EventConditionEnumProto.WORST_PLACE;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		result = EventConditionEnumProto.RUCK_BOT_SWISS_TOURNAMENT_STAGE_COMPLETED;
+																																		result = EventConditionEnumProto.CHEST_LEVEL;
 																																	}
 																																}
 																																else
 																																{
-																																	result = EventConditionEnumProto.RUCK_BOT_MATCH_WON_SCORE;
+																																	result = EventConditionEnumProto.PERK_ID;
 																																}
 																															}
 																															else
 																															{
-																																result = EventConditionEnumProto.RUCK_BOT_MATCH_WON;
+																																result = EventConditionEnumProto.LURE_ID;
 																															}
 																														}
 																														else
 																														{
-																															result = EventConditionEnumProto.RUCK_BOT_MANAGER_AWARDS;
+																															result = EventConditionEnumProto.MAX_STREAK;
 																														}
 																													}
 																													else
 																													{
-																														result = EventConditionEnumProto.RETURN_TO_GAME;
+																														result = EventConditionEnumProto.MIN_STREAK;
 																													}
 																												}
 																												else
 																												{
-																													result = EventConditionEnumProto.REGISTER;
+																													result = EventConditionEnumProto.FISH_ID;
 																												}
 																											}
 																											else
 																											{
-																												result = EventConditionEnumProto.RACE_PLACE_PARTICIPANTS;
+																												result = EventConditionEnumProto.CRITICAL_STRIKE;
 																											}
 																										}
 																										else
 																										{
-																											result = EventConditionEnumProto.PIECE_CHANGE;
+																											result = EventConditionEnumProto.LURE_RARITY;
 																										}
 																									}
 																									else
 																									{
-																										result = EventConditionEnumProto.PHOTO_HUNT_COMPLETE;
+																										result = EventConditionEnumProto.TAG;
 																									}
 																								}
 																								else
 																								{
-																									result = EventConditionEnumProto.PHANTOM_LAP_TIME_ELAPSED;
+																									result = EventConditionEnumProto.EC_DUEL_RESULT;
 																								}
 																							}
 																							else
 																							{
-																								result = EventConditionEnumProto.OVERTIME_MATCH_WIN;
+																								result = EventConditionEnumProto.ROD_ID;
 																							}
 																						}
 																						else
 																						{
-																							result = EventConditionEnumProto.MYSTERY_GIFT_SHOP_NEW_PIECE_SCORE;
+																							result = EventConditionEnumProto.ROD_PROPERTY_VALUE;
 																						}
 																					}
 																					else
 																					{
-																						result = EventConditionEnumProto.MYSTERY_GIFT_SHOP_NEW_PIECE_EXCHANGE;
+																						result = EventConditionEnumProto.ROD_PROPERTY_ID;
 																					}
 																				}
 																				else
 																				{
-																					result = EventConditionEnumProto.MODE_MATCH_WIN_RESULT_TYPE;
+																					result = EventConditionEnumProto.ROD_TAG;
 																				}
 																			}
 																			else
 																			{
-																				result = EventConditionEnumProto.MODE_MATCH_WIN_RESULT_KIND;
+																				result = EventConditionEnumProto.ROD_LEVEL;
 																			}
 																		}
 																		else
 																		{
-																			result = EventConditionEnumProto.MODE_MATCH_WIN;
+																			result = EventConditionEnumProto.ROD_FISHERY;
 																		}
 																	}
 																	else
 																	{
-																		result = EventConditionEnumProto.FORTUNE_WHEEL_PAY;
+																		result = EventConditionEnumProto.RESOURCE_NAME;
 																	}
 																}
 																else
 																{
-																	result = EventConditionEnumProto.FORTUNE_LUCKY_WAIVE;
+																	result = EventConditionEnumProto.BUFF_ID;
 																}
 															}
 															else
 															{
-																result = EventConditionEnumProto.EVENT_TYPE;
+																result = EventConditionEnumProto.BOOSTER_ID;
 															}
 														}
 														else
 														{
-															result = EventConditionEnumProto.DAILY_CHALLENGE_COMPLETE;
+															result = EventConditionEnumProto.WEIGHT_SMALLER;
 														}
 													}
 													else
 													{
-														result = EventConditionEnumProto.CORP_MARKER_TYPE_BUYOUT;
+														result = EventConditionEnumProto.WEIGHT_BIGGER;
 													}
 												}
 												else
 												{
-													result = EventConditionEnumProto.CORP_MARKER_PUT;
+													result = EventConditionEnumProto.TOTAL_WIN;
 												}
 											}
 											else
 											{
-												result = EventConditionEnumProto.CORP_ENTRY_COST;
+												result = EventConditionEnumProto.SURRENDED;
 											}
 										}
 										else
 										{
-											result = EventConditionEnumProto.CORP_AUCTION_WIN;
+											result = EventConditionEnumProto.STARS;
 										}
 									}
 									else
 									{
-										result = EventConditionEnumProto.CONSUME;
+										result = EventConditionEnumProto.ROD_DAMAGE;
 									}
 								}
 								else
 								{
-									result = EventConditionEnumProto.COMMON_OPERATION_USE_ITEM;
+									result = EventConditionEnumProto.EC_POINTS;
 								}
 							}
 							else
 							{
-								result = EventConditionEnumProto.COMMON_OPERATION_USE;
+								result = EventConditionEnumProto.GEAR;
 							}
 						}
 						else
 						{
-							result = EventConditionEnumProto.CHAMPIONSHIP_EVENT;
+							result = EventConditionEnumProto.FISH_WEIGHT;
 						}
 					}
 					else
 					{
-						result = EventConditionEnumProto.BOSS_TIMEOUT;
+						result = EventConditionEnumProto.FISH_RARITY;
 					}
 				}
 				else
 				{
-					result = EventConditionEnumProto.BOSS_KILL;
+					result = EventConditionEnumProto.EC_FISH_PROBABILITY;
 				}
 			}
 			else
 			{
-				result = EventConditionEnumProto.BONUS_AWARD;
+				result = EventConditionEnumProto.FISHERY;
 			}
 		}
 		else
 		{
-			result = EventConditionEnumProto.ARTIFACT_FIND;
+			result = EventConditionEnumProto.DUEL;
 		}
 		return result;
 	}

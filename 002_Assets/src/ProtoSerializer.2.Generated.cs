@@ -121,6 +121,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteString(value, dest);
 			}
 			}}
+			if(obj.additionalContentSizeSpecified) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(obj.additionalContentSize, dest);
+			}
 			
 
 			// Fields that were not recognised when the object was read are written back here,
@@ -179,12 +183,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 			// while editing these numbers breaks it.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 			switch(value) {
-				case global::Assets.Code.Model.Proto.OperatingSystemType.iOS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-				case global::Assets.Code.Model.Proto.OperatingSystemType.Android: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case global::Assets.Code.Model.Proto.OperatingSystemType.BlackBerry: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case global::Assets.Code.Model.Proto.OperatingSystemType.WinPhone: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-				case global::Assets.Code.Model.Proto.OperatingSystemType.OSX: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-				case global::Assets.Code.Model.Proto.OperatingSystemType.WIN: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+				case global::Assets.Code.Model.Proto.OperatingSystemType.ANDROID: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+				case global::Assets.Code.Model.Proto.OperatingSystemType.IOS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case global::Assets.Code.Model.Proto.OperatingSystemType.OTHER: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				case global::Assets.Code.Model.Proto.OperatingSystemType.BAZAAR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case global::Assets.Code.Model.Proto.OperatingSystemType.ZENVALORANDROID: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+				case global::Assets.Code.Model.Proto.OperatingSystemType.ZENVALORIOS: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 				// A value outside the six named members, such as an arbitrary integer cast to the
 				// enum, throws instead of being written as a raw number.
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -456,6 +460,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 				}}
 				}
 				continue;
+			case 14 /*additionalContentSize*/:
+				if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Code.Model.Proto.LoginReply(), source);
+				obj.additionalContentSize = source.ReadInt32();
+				continue;
 		} // end of switch
 		// Only unknown field numbers get here, because every known case ends in continue. For
 		// example, field 3 in a LoginReply is kept as extension data and written out again by
@@ -516,12 +524,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 				switch(value) {
 					// This switch mirrors the write switch: wire values 0 to 5 map to the same six
 					// members.
-					case 0: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.iOS; break;
-					case 1: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.Android; break;
-					case 2: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.BlackBerry; break;
-					case 3: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.WinPhone; break;
-					case 4: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.OSX; break;
-					case 5: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.WIN; break;
+					case 0: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.ANDROID; break;
+					case 1: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.IOS; break;
+					case 2: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.OTHER; break;
+					case 3: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.BAZAAR; break;
+					case 4: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.ZENVALORANDROID; break;
+					case 5: obj.osType = global::Assets.Code.Model.Proto.OperatingSystemType.ZENVALORIOS; break;
 					// An unknown wire number, such as 6, throws. It is neither stored in osType
 					// nor kept as extension data.
 					default: source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.OperatingSystemType), value); break;

@@ -2,7 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
-using Assets.Code.Model;
 using Assets.Code.Model.Proto;
 
 public sealed partial class ProtoSerializer : TypeModel {
@@ -161,22 +160,22 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// The role is always written, even when it holds the default value, because proto2-style
 		// output here has no "unset" check for enums.
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		// Wire numbers 1..4 stand for MODERATOR, ADMIN, LEADER and ALL_I_CAN; the reader below
+		// Wire numbers 1..4 stand for LEADER, CO_LEADER, ELDER and MEMBER; the reader below
 		// uses the same table and both must change together.
 		switch (newRole) {
 			default:
 				ProtoWriter.ThrowEnumException(dest, newRole);
 				break;
-			case ClanRole.MODERATOR:
+			case ClanRole.LEADER:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ClanRole.ADMIN:
+			case ClanRole.CO_LEADER:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case ClanRole.LEADER:
+			case ClanRole.ELDER:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case ClanRole.ALL_I_CAN:
+			case ClanRole.MEMBER:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 		}
@@ -221,16 +220,16 @@ public sealed partial class ProtoSerializer : TypeModel {
 							source.ThrowEnumException(typeof(ClanRole), num);
 							break;
 						case 1:
-							newRole = ClanRole.MODERATOR;
-							break;
-						case 2:
-							newRole = ClanRole.ADMIN;
-							break;
-						case 3:
 							newRole = ClanRole.LEADER;
 							break;
+						case 2:
+							newRole = ClanRole.CO_LEADER;
+							break;
+						case 3:
+							newRole = ClanRole.ELDER;
+							break;
 						case 4:
-							newRole = ClanRole.ALL_I_CAN;
+							newRole = ClanRole.MEMBER;
 							break;
 					}
 					obj.newRole = newRole;

@@ -27,136 +27,136 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		if (uType.conditionTypeSpecified)
 		{
 			global::Assets.Code.Model.Proto.Content.EventConditionEnumProto conditionType = uType.conditionType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			// The wire numbers are fixed by the schema and must match the Read table below
 			// exactly. UNITY_APPVERSION is 0 and the next kind is 2, so the value 1 is never
 			// written. Reordering or renumbering enum members breaks data already stored.
 			switch (conditionType)
 			{
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.UNITY_APPVERSION:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.DUEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_APPVERSION:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FISHERY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_CMSVERSION:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.EC_FISH_PROBABILITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_DATASCHEMAVERSION:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FISH_RARITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_DOWNLOADMODE:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FISH_WEIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_FRONTENDVERSION:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.GEAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.GLOBALPREFS_MAXENERGY:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.EC_POINTS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.GLOBALPREFS_MAXPOINTS:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_DAMAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.GLOBALPREFS_MINPOINTS:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.STARS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_AREAS_SUBSCRIPTION_ALLOWED_INSIDE_BORDERS:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.SURRENDED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_AREAS_SUBSCRIPTION_ALLOWED_OUTSIDE_BORDERS:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.TOTAL_WIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_AREAS_TAUNTS_ARE_MANDATORY:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.WEIGHT_BIGGER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_AREAS_FORBIDDEN_CROSSFARM_CHAT_ACK:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.WEIGHT_SMALLER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_LOTTERY_GOLD:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.BOOSTER_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_IRRIGATION:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.BUFF_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_GOLDENERA:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.RESOURCE_NAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_JUICER:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_FISHERY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_VINTAGE:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_SHIPPING:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_TAG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_CONVEYORBELT_NEW_FOR_PLAYER:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_PROPERTY_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_HENHOUSE_REQS_BUSHELS:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_PROPERTY_VALUE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_LOTTERY_COINS:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_FREESUPPLY:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.EC_DUEL_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_IRRIGATION_PRICE_DIFF:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.TAG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_VINTAGE_PRICE_DIFF:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.LURE_RARITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_EXPRESS_IRRIGATION_PRICE_DIFF:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.CRITICAL_STRIKE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_EXPRESS_VINTAGE_PRICE_DIFF:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FISH_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_CROP_WISH_PRICE_DIFF:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.MIN_STREAK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_ORCHARD_PRICE_DIFF:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.MAX_STREAK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.HARVEST_CROP_OVERRIDE_PHASE:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.LURE_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_XP:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_ISPAYING:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.CHEST_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_GENDER:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.WORST_PLACE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_COUNTRY:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.BEST_PLACE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_INFO:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.LURE_LVL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_CREATIONDATE:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.CHALLENGE_ID:
 				global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_LASTUPDATED:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_COMPETITION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_VERSION:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_RARITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_LANGUAGE_AVAILABLE:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_FISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_APPVERSION:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_FISH_PROBABILITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PLAYFAB_LATENCY:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_FISH_WEIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.TAUNTS_ENABLED:
+			case global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_ROD_DAMAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 				break;
 			// Any enum value outside this list, including one added to the C# enum without a wire
@@ -221,130 +221,130 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				switch (rawValue)
 				{
 				case 0:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.UNITY_APPVERSION;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.DUEL;
 					break;
 				case 2:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_APPVERSION;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FISHERY;
 					break;
 				case 3:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_CMSVERSION;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.EC_FISH_PROBABILITY;
 					break;
 				case 4:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_DATASCHEMAVERSION;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FISH_RARITY;
 					break;
 				case 5:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_DOWNLOADMODE;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FISH_WEIGHT;
 					break;
 				case 6:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.REMOTESETTINGS_FRONTENDVERSION;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.GEAR;
 					break;
 				case 7:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.GLOBALPREFS_MAXENERGY;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.EC_POINTS;
 					break;
 				case 8:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.GLOBALPREFS_MAXPOINTS;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_DAMAGE;
 					break;
 				case 9:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.GLOBALPREFS_MINPOINTS;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.STARS;
 					break;
 				case 10:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_AREAS_SUBSCRIPTION_ALLOWED_INSIDE_BORDERS;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.SURRENDED;
 					break;
 				case 11:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_AREAS_SUBSCRIPTION_ALLOWED_OUTSIDE_BORDERS;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.TOTAL_WIN;
 					break;
 				case 12:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_AREAS_TAUNTS_ARE_MANDATORY;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.WEIGHT_BIGGER;
 					break;
 				case 13:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_AREAS_FORBIDDEN_CROSSFARM_CHAT_ACK;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.WEIGHT_SMALLER;
 					break;
 				case 14:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_LOTTERY_GOLD;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.BOOSTER_ID;
 					break;
 				case 15:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_IRRIGATION;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.BUFF_ID;
 					break;
 				case 16:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_GOLDENERA;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.RESOURCE_NAME;
 					break;
 				case 17:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_JUICER;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_FISHERY;
 					break;
 				case 18:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_VINTAGE;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_LEVEL;
 					break;
 				case 19:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_SHIPPING;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_TAG;
 					break;
 				case 20:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_CONVEYORBELT_NEW_FOR_PLAYER;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_PROPERTY_ID;
 					break;
 				case 21:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_BUILDINGS_CONSTRUCTION_HENHOUSE_REQS_BUSHELS;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_PROPERTY_VALUE;
 					break;
 				case 22:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_LOTTERY_COINS;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.ROD_ID;
 					break;
 				case 23:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_FREESUPPLY;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.EC_DUEL_RESULT;
 					break;
 				case 24:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_IRRIGATION_PRICE_DIFF;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.TAG;
 					break;
 				case 25:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_VINTAGE_PRICE_DIFF;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.LURE_RARITY;
 					break;
 				case 26:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_EXPRESS_IRRIGATION_PRICE_DIFF;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.CRITICAL_STRIKE;
 					break;
 				case 27:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_EXPRESS_VINTAGE_PRICE_DIFF;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FISH_ID;
 					break;
 				case 28:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_CROP_WISH_PRICE_DIFF;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.MIN_STREAK;
 					break;
 				case 29:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.FARM_SHOPCENTER_SHIPPING_ORCHARD_PRICE_DIFF;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.MAX_STREAK;
 					break;
 				case 30:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.HARVEST_CROP_OVERRIDE_PHASE;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.LURE_ID;
 					break;
 				case 31:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_XP;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_ID;
 					break;
 				case 32:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_ISPAYING;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.CHEST_LEVEL;
 					break;
 				case 33:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_GENDER;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.WORST_PLACE;
 					break;
 				case 34:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_COUNTRY;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.BEST_PLACE;
 					break;
 				case 35:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_INFO;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.LURE_LVL;
 					break;
 				case 36:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_CREATIONDATE;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.CHALLENGE_ID;
 					break;
 				case 37:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_LASTUPDATED;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_COMPETITION;
 					break;
 				case 38:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_VERSION;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_RARITY;
 					break;
 				case 39:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_LANGUAGE_AVAILABLE;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_FISH;
 					break;
 				case 40:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PROFILE_APPVERSION;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_FISH_PROBABILITY;
 					break;
 				case 41:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PLAYFAB_LATENCY;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_FISH_WEIGHT;
 					break;
 				case 42:
-					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.TAUNTS_ENABLED;
+					eventConditionEnumProto = global::Assets.Code.Model.Proto.Content.EventConditionEnumProto.PERK_ROD_DAMAGE;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.EventConditionEnumProto), rawValue);

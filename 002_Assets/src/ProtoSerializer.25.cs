@@ -74,67 +74,67 @@ public sealed partial class ProtoSerializer : TypeModel
             // existing data means.
             switch(tmp)
             {
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.KillMonsters:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.PLAY_DUEL_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.CollectEnergy:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.DUEL_WIN_STREAK_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.Harvest:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.CATCH_FISH_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.UseAdventureSlot:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.CATCH_FISH_SUMMARY_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.UnlockAdventureLocation:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_LURE_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.FedPets:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.UPGRADE_LURE_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.SpinSlotReels:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.DONATE_LURE_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.OpenChests:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_RESOURCES_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.BoughtFromSection:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_BUFF_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.ScoreSum:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.USE_BUFF_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.MakePartyBattle:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_PERK_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.ChangeWorldMapPart:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.FINISH_CHALLENGE_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.SpendGold:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.FINISH_CHAMPIONSHIPS_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.DroidWorkout:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.OPEN_BOOSTER_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GyroDroid_BeReady:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_ROD_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GyroDroid_AccomplishQuest:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVOLVE_ROD_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.LevelSH_Complete:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.REDRAW_ROD_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.LevelSH_PerformCombo:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.BEST_CATCH_FISH_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.LevelSH_ReachScore:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.OPEN_CHEST_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.LevelSH_FindCoins:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.ADD_CHEST_HOOK_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.CatchJar:
+            case global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.FISH_DAMAGE_GOAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
             default:
@@ -231,67 +231,67 @@ public sealed partial class ProtoSerializer : TypeModel
                 switch(enumValue)
                 {
                 case 0:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.KillMonsters;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.PLAY_DUEL_GOAL;
                     break;
                 case 1:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.CollectEnergy;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.DUEL_WIN_STREAK_GOAL;
                     break;
                 case 2:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.Harvest;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.CATCH_FISH_GOAL;
                     break;
                 case 3:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.UseAdventureSlot;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.CATCH_FISH_SUMMARY_GOAL;
                     break;
                 case 4:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.UnlockAdventureLocation;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_LURE_GOAL;
                     break;
                 case 5:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.FedPets;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.UPGRADE_LURE_GOAL;
                     break;
                 case 6:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.SpinSlotReels;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.DONATE_LURE_GOAL;
                     break;
                 case 7:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.OpenChests;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_RESOURCES_GOAL;
                     break;
                 case 8:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.BoughtFromSection;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_BUFF_GOAL;
                     break;
                 case 9:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.ScoreSum;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.USE_BUFF_GOAL;
                     break;
                 case 10:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.MakePartyBattle;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_PERK_GOAL;
                     break;
                 case 11:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.ChangeWorldMapPart;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.FINISH_CHALLENGE_GOAL;
                     break;
                 case 12:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.SpendGold;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.FINISH_CHAMPIONSHIPS_GOAL;
                     break;
                 case 13:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.DroidWorkout;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.OPEN_BOOSTER_GOAL;
                     break;
                 case 14:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GyroDroid_BeReady;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_ROD_GOAL;
                     break;
                 case 15:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.GyroDroid_AccomplishQuest;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVOLVE_ROD_GOAL;
                     break;
                 case 16:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.LevelSH_Complete;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.REDRAW_ROD_GOAL;
                     break;
                 case 17:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.LevelSH_PerformCombo;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.BEST_CATCH_FISH_GOAL;
                     break;
                 case 18:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.LevelSH_ReachScore;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.OPEN_CHEST_GOAL;
                     break;
                 case 19:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.LevelSH_FindCoins;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.ADD_CHEST_HOOK_GOAL;
                     break;
                 case 20:
-                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.CatchJar;
+                    tmp = global::Assets.Code.Model.Proto.Content.EventGoalEnumProto.FISH_DAMAGE_GOAL;
                     break;
                 default:
                     // ThrowEnumException always throws for a value outside 0 to 20.
@@ -599,25 +599,25 @@ public sealed partial class ProtoSerializer : TypeModel
             // so a grade must be written with its flag set to reach the wire.
             switch(tmp)
             {
-            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.Bronze:
+            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.BRONZE_THRESHOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.Silver:
+            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.SILVER_THRESHOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.Gold:
+            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOLD_THRESHOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.Platinum:
+            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PLATINUM_THRESHOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.Diamond:
+            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.DIAMOND_THRESHOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.Violet:
+            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PEARL_THRESHOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.Mythreal:
+            case global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.OBSIDIAN_THRESHOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             default:

@@ -20,19 +20,19 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (extendedGearPerkConditionTypeEnumProto)
 			{
-			case ExtendedGearPerkConditionTypeEnumProto.COMMON:
+			case ExtendedGearPerkConditionTypeEnumProto.GPC_IN_CHAMPIONSHIP:
 				// Wire values are fixed by this switch and not by the enum's underlying numbers.
 				// Reordering enum members is harmless, but changing these integers breaks existing
 				// data.
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case ExtendedGearPerkConditionTypeEnumProto.SPECIALITY_ID:
+			case ExtendedGearPerkConditionTypeEnumProto.GPC_IN_DUEL:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case ExtendedGearPerkConditionTypeEnumProto.ARMOR_TYPE:
+			case ExtendedGearPerkConditionTypeEnumProto.GPC_FISH:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case ExtendedGearPerkConditionTypeEnumProto.BODY_PART:
+			case ExtendedGearPerkConditionTypeEnumProto.GPC_COMPETITION:
 				ProtoWriter.WriteInt32(3, b);
 				break;
 			default:
@@ -109,16 +109,16 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					extendedGearPerkConditionTypeEnumProto = ExtendedGearPerkConditionTypeEnumProto.COMMON;
+					extendedGearPerkConditionTypeEnumProto = ExtendedGearPerkConditionTypeEnumProto.GPC_IN_CHAMPIONSHIP;
 					break;
 				case 1:
-					extendedGearPerkConditionTypeEnumProto = ExtendedGearPerkConditionTypeEnumProto.SPECIALITY_ID;
+					extendedGearPerkConditionTypeEnumProto = ExtendedGearPerkConditionTypeEnumProto.GPC_IN_DUEL;
 					break;
 				case 2:
-					extendedGearPerkConditionTypeEnumProto = ExtendedGearPerkConditionTypeEnumProto.ARMOR_TYPE;
+					extendedGearPerkConditionTypeEnumProto = ExtendedGearPerkConditionTypeEnumProto.GPC_FISH;
 					break;
 				case 3:
-					extendedGearPerkConditionTypeEnumProto = ExtendedGearPerkConditionTypeEnumProto.BODY_PART;
+					extendedGearPerkConditionTypeEnumProto = ExtendedGearPerkConditionTypeEnumProto.GPC_COMPETITION;
 					break;
 				default:
 					b.ThrowEnumException(typeof(ExtendedGearPerkConditionTypeEnumProto), num2);
@@ -146,16 +146,16 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a)
 		{
-		case ExtendedGearPerkConditionTypeEnumProto.COMMON:
+		case ExtendedGearPerkConditionTypeEnumProto.GPC_IN_CHAMPIONSHIP:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case ExtendedGearPerkConditionTypeEnumProto.SPECIALITY_ID:
+		case ExtendedGearPerkConditionTypeEnumProto.GPC_IN_DUEL:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case ExtendedGearPerkConditionTypeEnumProto.ARMOR_TYPE:
+		case ExtendedGearPerkConditionTypeEnumProto.GPC_FISH:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case ExtendedGearPerkConditionTypeEnumProto.BODY_PART:
+		case ExtendedGearPerkConditionTypeEnumProto.GPC_COMPETITION:
 			ProtoWriter.WriteInt32(3, b);
 			break;
 		default:
@@ -175,16 +175,16 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ExtendedGearPerkConditionTypeEnumProto.COMMON;
+			result = ExtendedGearPerkConditionTypeEnumProto.GPC_IN_CHAMPIONSHIP;
 			break;
 		case 1:
-			result = ExtendedGearPerkConditionTypeEnumProto.SPECIALITY_ID;
+			result = ExtendedGearPerkConditionTypeEnumProto.GPC_IN_DUEL;
 			break;
 		case 2:
-			result = ExtendedGearPerkConditionTypeEnumProto.ARMOR_TYPE;
+			result = ExtendedGearPerkConditionTypeEnumProto.GPC_FISH;
 			break;
 		case 3:
-			result = ExtendedGearPerkConditionTypeEnumProto.BODY_PART;
+			result = ExtendedGearPerkConditionTypeEnumProto.GPC_COMPETITION;
 			break;
 		default:
 			b.ThrowEnumException(typeof(ExtendedGearPerkConditionTypeEnumProto), num);
@@ -214,13 +214,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			switch (extendedGearPerkEffectTypeEnumProto)
 			{
-			case ExtendedGearPerkEffectTypeEnumProto.WEIGHT:
+			case ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_PROBABILITY:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case ExtendedGearPerkEffectTypeEnumProto.SLOT:
+			case ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_WEIGHT:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case ExtendedGearPerkEffectTypeEnumProto.RESISTANCE:
+			case ExtendedGearPerkEffectTypeEnumProto.GPE_ROD_DAMAGE:
 				ProtoWriter.WriteInt32(2, b);
 				break;
 			default:
@@ -281,13 +281,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					extendedGearPerkEffectTypeEnumProto = ExtendedGearPerkEffectTypeEnumProto.WEIGHT;
+					extendedGearPerkEffectTypeEnumProto = ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_PROBABILITY;
 					break;
 				case 1:
-					extendedGearPerkEffectTypeEnumProto = ExtendedGearPerkEffectTypeEnumProto.SLOT;
+					extendedGearPerkEffectTypeEnumProto = ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_WEIGHT;
 					break;
 				case 2:
-					extendedGearPerkEffectTypeEnumProto = ExtendedGearPerkEffectTypeEnumProto.RESISTANCE;
+					extendedGearPerkEffectTypeEnumProto = ExtendedGearPerkEffectTypeEnumProto.GPE_ROD_DAMAGE;
 					break;
 				default:
 					b.ThrowEnumException(typeof(ExtendedGearPerkEffectTypeEnumProto), num2);
@@ -330,13 +330,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (a)
 		{
-		case ExtendedGearPerkEffectTypeEnumProto.WEIGHT:
+		case ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_PROBABILITY:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case ExtendedGearPerkEffectTypeEnumProto.SLOT:
+		case ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_WEIGHT:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case ExtendedGearPerkEffectTypeEnumProto.RESISTANCE:
+		case ExtendedGearPerkEffectTypeEnumProto.GPE_ROD_DAMAGE:
 			ProtoWriter.WriteInt32(2, b);
 			break;
 		default:
@@ -352,13 +352,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ExtendedGearPerkEffectTypeEnumProto.WEIGHT;
+			result = ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_PROBABILITY;
 			break;
 		case 1:
-			result = ExtendedGearPerkEffectTypeEnumProto.SLOT;
+			result = ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_WEIGHT;
 			break;
 		case 2:
-			result = ExtendedGearPerkEffectTypeEnumProto.RESISTANCE;
+			result = ExtendedGearPerkEffectTypeEnumProto.GPE_ROD_DAMAGE;
 			break;
 		default:
 			b.ThrowEnumException(typeof(ExtendedGearPerkEffectTypeEnumProto), num);
@@ -442,22 +442,22 @@ public sealed partial class ProtoSerializer : TypeModel
 			// header has been written.
 			switch (perkRarityEnumProto)
 			{
-			case PerkRarityEnumProto.COMMON:
+			case PerkRarityEnumProto.COMMON_PERK:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case PerkRarityEnumProto.RARE:
+			case PerkRarityEnumProto.RARE_PERK:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case PerkRarityEnumProto.EPIC:
+			case PerkRarityEnumProto.EPIC_PERK:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case PerkRarityEnumProto.BROKEN:
+			case PerkRarityEnumProto.MYTHICAL_PERK:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case PerkRarityEnumProto.COMMON_AFFIX:
+			case PerkRarityEnumProto.LEGENDARY_PERK:
 				ProtoWriter.WriteInt32(4, b);
 				break;
-			case PerkRarityEnumProto.SCAVENGED:
+			case PerkRarityEnumProto.SPECIAL_PERK:
 				ProtoWriter.WriteInt32(5, b);
 				break;
 			default:
@@ -622,22 +622,22 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (num2)
 					{
 					case 0:
-						perkRarityEnumProto = PerkRarityEnumProto.COMMON;
+						perkRarityEnumProto = PerkRarityEnumProto.COMMON_PERK;
 						break;
 					case 1:
-						perkRarityEnumProto = PerkRarityEnumProto.RARE;
+						perkRarityEnumProto = PerkRarityEnumProto.RARE_PERK;
 						break;
 					case 2:
-						perkRarityEnumProto = PerkRarityEnumProto.EPIC;
+						perkRarityEnumProto = PerkRarityEnumProto.EPIC_PERK;
 						break;
 					case 3:
-						perkRarityEnumProto = PerkRarityEnumProto.BROKEN;
+						perkRarityEnumProto = PerkRarityEnumProto.MYTHICAL_PERK;
 						break;
 					case 4:
-						perkRarityEnumProto = PerkRarityEnumProto.COMMON_AFFIX;
+						perkRarityEnumProto = PerkRarityEnumProto.LEGENDARY_PERK;
 						break;
 					case 5:
-						perkRarityEnumProto = PerkRarityEnumProto.SCAVENGED;
+						perkRarityEnumProto = PerkRarityEnumProto.SPECIAL_PERK;
 						break;
 					default:
 						b.ThrowEnumException(typeof(PerkRarityEnumProto), num2);

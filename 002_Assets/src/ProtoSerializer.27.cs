@@ -16,7 +16,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       bool areRodsLocked = a.areRodsLocked;
       // Booleans are varints: true is written as 1 and false as 0, so each field takes one header
       // byte plus one value byte.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteBoolean(areRodsLocked, b);
     }
     // Nested messages are written only when they are non-null. An absent icon or model entry
@@ -96,7 +96,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       int minLevelToUnlockRods = a.minLevelToUnlockRods;
       // WriteInt32 uses a varint. A negative level is sign-extended to 10 bytes on the wire, while
       // a small positive one such as 5 takes a single byte.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(minLevelToUnlockRods, b);
     }
     Assets.Code.Model.Proto.Content.PerksShuffleProto perksShuffleProto = a.perksShuffle;
@@ -179,7 +179,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (a.profficiencyMultiplierSpecified)
     {
       int profficiencyMultiplier = a.profficiencyMultiplier;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(profficiencyMultiplier, b);
     }
     System.Collections.Generic.List<Assets.Code.Model.Proto.Content.ExtendedGearSlotUpgradeProto> upgrades = a.upgrades;
@@ -662,13 +662,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (a.amountSpecified)
     {
       int amount = a.amount;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(amount, b);
     }
     if (a.freeIfEmptySpecified)
     {
       bool freeIfEmpty = a.freeIfEmpty;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteBoolean(freeIfEmpty, b);
     }
     System.Collections.Generic.List<Assets.Code.Model.Proto.Content.GuaranteedPerkProto> guaranteedPerks = a.guaranteedPerks;

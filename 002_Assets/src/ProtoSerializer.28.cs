@@ -53,7 +53,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					token = ProtoReader.StartSubItem(input);
 					// null is passed so that each entry becomes a fresh instance instead of
 					// merging into an earlier one.
-					GuaranteedPerkProto perk = ProtoSerializer.Read(null, input);
+					GuaranteedPerkProto perk = ProtoSerializer.Read(default(GuaranteedPerkProto), input);
 					ProtoReader.EndSubItem(token, input);
 					perkList.Add(perk);
 				} while (input.TryReadFieldHeader(num));
@@ -461,7 +461,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 				do {
 					List<FacebookStorePriceProto> priceList = list;
 					token = ProtoReader.StartSubItem(input);
-					FacebookStorePriceProto price = ProtoSerializer.Read(null, input);
+					FacebookStorePriceProto price = ProtoSerializer.Read(default(FacebookStorePriceProto), input);
 					ProtoReader.EndSubItem(token, input);
 					priceList.Add(price);
 				} while (input.TryReadFieldHeader(num));

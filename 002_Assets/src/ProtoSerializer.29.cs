@@ -1,23 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Assets.Code.Model.Proto.Base;
 using Assets.Code.Model.Proto.Content;
-using Assets.Code.Model.Api.Base;
-using Assets.Code.Model.Api.Content;
-using Assets.Code.Model.Core.Algorithm;
-using Assets.Code.Model.Core.Components;
-using Assets.ExpressionTrees;
-using Assets.Code.Module.DependencyInjection;
-using Assets.Code.Model.Api;
-using Assets.Code.Model.Api.Base.PrizePack;
-using Assets.Code.Model.Api.Content.Filters;
-using Assets.Code.Model.Api.Events;
-using Assets.Code.Model.Api.TutorialEvents;
-using Assets.Code.Model.Api.User;
-using Assets.Code.Model.Core;
-using Assets.Code.Model.Core.ContentEntry;
-using Assets.Code.Model.Core.Events;
 using ProtoBuf.Serializers;
 
 public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {

@@ -421,7 +421,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                             token = ProtoReader.StartSubItem(source);
                             // Each element is read into a new object, so elements never share
                             // state.
-                            global::Assets.Code.Model.Proto.Content.AchievementLevelProto value = Read(null, source);
+                            global::Assets.Code.Model.Proto.Content.AchievementLevelProto value = Read(default(global::Assets.Code.Model.Proto.Content.AchievementLevelProto), source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(value);
                         } while(source.TryReadFieldHeader(pos2));
@@ -775,7 +775,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                             List<global::Assets.Code.Model.Proto.Content.AmountProbabilityPairProto> list = list2;
                             SubItemToken token;
                             token = ProtoReader.StartSubItem(source);
-                            global::Assets.Code.Model.Proto.Content.AmountProbabilityPairProto value = Read(null, source);
+                            global::Assets.Code.Model.Proto.Content.AmountProbabilityPairProto value = Read(default(global::Assets.Code.Model.Proto.Content.AmountProbabilityPairProto), source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(value);
                         } while(source.TryReadFieldHeader(pos2));

@@ -327,19 +327,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 				case Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.UNIQUE:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 				case Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 				case Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.LEGEND:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 				default:
@@ -379,19 +379,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON;
 						break;
 						case 1:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.UNIQUE;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.RARE;
 						break;
 						case 2:
 						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC;
 						break;
 						case 3:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.RARE;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL;
 						break;
 						case 4:
 						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY;
 						break;
 						case 5:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.LEGEND;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL;
 						break;
 						default:
 						reader.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), num);

@@ -1728,6 +1728,13 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
+            foreach (GiftCodeShopItemProto giftCodeShopItem in model.giftCodeShopItemTable)
+            {
+                ProtoWriter.WriteFieldHeader(139, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(giftCodeShopItem, writer);
+                Write(giftCodeShopItem, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
 		// This runs last, after all known fields. It re-emits any unrecognised fields the model
 		// kept from an earlier read, so data from a newer schema survives a round trip. Protobuf
 		// allows fields in any order, so the extension data need not be sorted among the known

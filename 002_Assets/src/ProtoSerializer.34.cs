@@ -3262,6 +3262,18 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (proto.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
+			case 139:
+			{
+				if (obj == null)
+				{
+					obj = new Assets.Code.Model.Proto.Content.GameModelProto();
+					ProtoReader.NoteObject(obj, proto);
+				}
+				SubItemToken token = ProtoReader.StartSubItem(proto);
+				obj.giftCodeShopItemTable.Add(Read(default(Assets.Code.Model.Proto.Content.GiftCodeShopItemProto), proto));
+				ProtoReader.EndSubItem(token, proto);
+				continue;
+			}
 			}
 			// This is the fallback for any field number without a case. obj must exist first
 			// because the unknown bytes are attached to it.

@@ -209,22 +209,22 @@ public sealed partial class ProtoSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 			switch (rarity)
 			{
-			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Common:
+			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.COMMON_PERK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Epic:
+			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.RARE_PERK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Leg:
+			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.EPIC_PERK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Rare:
+			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.MYTHICAL_PERK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Sick:
+			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.LEGENDARY_PERK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Uncommon:
+			case global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.SPECIAL_PERK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
 			default:
@@ -276,7 +276,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					token = global::ProtoBuf.ProtoReader.StartSubItem(b);
 					// Each element is read into a fresh instance, so elements never merge with
 					// existing ones.
-					global::Assets.Code.Model.Proto.Content.GearPerkConditionTemplateProto gearPerkConditionTemplateProto2 = Read(null, b);
+					global::Assets.Code.Model.Proto.Content.GearPerkConditionTemplateProto gearPerkConditionTemplateProto2 = Read(default(global::Assets.Code.Model.Proto.Content.GearPerkConditionTemplateProto), b);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 					list2.Add(gearPerkConditionTemplateProto2);
 				}
@@ -314,7 +314,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ExtendedGearPerkEffectProto> list4 = list3;
 					token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					global::Assets.Code.Model.Proto.Content.ExtendedGearPerkEffectProto extendedGearPerkEffectProto = Read(null, b);
+					global::Assets.Code.Model.Proto.Content.ExtendedGearPerkEffectProto extendedGearPerkEffectProto = Read(default(global::Assets.Code.Model.Proto.Content.ExtendedGearPerkEffectProto), b);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 					list4.Add(extendedGearPerkEffectProto);
 				}
@@ -339,7 +339,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.EffectAmountProto> list6 = list5;
 					token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					global::Assets.Code.Model.Proto.Content.EffectAmountProto effectAmountProto = Read(null, b);
+					global::Assets.Code.Model.Proto.Content.EffectAmountProto effectAmountProto = Read(default(global::Assets.Code.Model.Proto.Content.EffectAmountProto), b);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
 					list6.Add(effectAmountProto);
 				}
@@ -397,22 +397,22 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (rarityValue)
 				{
 				case 0:
-					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Common;
+					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.COMMON_PERK;
 					break;
 				case 1:
-					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Epic;
+					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.RARE_PERK;
 					break;
 				case 2:
-					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Leg;
+					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.EPIC_PERK;
 					break;
 				case 3:
-					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Rare;
+					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.MYTHICAL_PERK;
 					break;
 				case 4:
-					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Sick;
+					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.LEGENDARY_PERK;
 					break;
 				case 5:
-					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.Uncommon;
+					rarity = global::Assets.Code.Model.Proto.Content.PerkRarityEnumProto.SPECIAL_PERK;
 					break;
 				default:
 					// An out-of-range number throws, so an unknown rarity is never stored on the
@@ -552,66 +552,66 @@ public sealed partial class ProtoSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			switch (goalType)
 			{
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.CookNewFood:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_WEIGHT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.Decorate:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_SC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillCheeseInsects:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUANTITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillCheeseMaggots:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_STARS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillHumansAtHubForColony:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_CAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillInsects:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_GEAR_UPGRADE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillInsectsByExamine:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.FISHERY_UNLOCK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillInsectsWithServices:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_COMPLETED_QUEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillMaggots:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_FUSION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.LootPortalForSouls:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_UNIQUE_LURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.Ritual:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_UNIQUE_FISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
 				break;
 			// None is written as 11, not 0, so a goal with type None still writes a non-zero value
 			// on the wire.
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.None:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.PLAYER_LVL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.FillIndividual:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_USE_BUFF:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.UpgradeNeed:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_OPEN_BOOSTER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.MetamorphoseRequest:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DEVISION_UNLOCK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.FreezingResidue:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_POINTS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DeliverSoulsTooColony:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_COMPLETED_DAILY_QUEST_GROUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DeliverSoulsToAltar:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DUEL_FINISHED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.MoonMountainTeleportation:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DRAW_PERK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, b);
 				break;
-			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.ComputerTeleportation:
+			case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.PARTICIPATE_IN_CHAMPIONSHIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, b);
 				break;
 			default:
@@ -651,64 +651,64 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (goalTypeValue)
 				{
 				case 0:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.CookNewFood;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_WEIGHT;
 					break;
 				case 1:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.Decorate;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_SC;
 					break;
 				case 2:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillCheeseInsects;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUANTITY;
 					break;
 				case 3:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillCheeseMaggots;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_STARS;
 					break;
 				case 4:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillHumansAtHubForColony;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_CAST;
 					break;
 				case 5:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillInsects;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_GEAR_UPGRADE;
 					break;
 				case 6:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillInsectsByExamine;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.FISHERY_UNLOCK;
 					break;
 				case 7:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillInsectsWithServices;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_COMPLETED_QUEST;
 					break;
 				case 8:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.KillMaggots;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_FUSION;
 					break;
 				case 9:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.LootPortalForSouls;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_UNIQUE_LURE;
 					break;
 				case 10:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.Ritual;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_UNIQUE_FISH;
 					break;
 				case 11:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.None;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.PLAYER_LVL;
 					break;
 				case 12:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.FillIndividual;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_USE_BUFF;
 					break;
 				case 13:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.UpgradeNeed;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_OPEN_BOOSTER;
 					break;
 				case 14:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.MetamorphoseRequest;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DEVISION_UNLOCK;
 					break;
 				case 15:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.FreezingResidue;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_POINTS;
 					break;
 				case 16:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DeliverSoulsTooColony;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_COMPLETED_DAILY_QUEST_GROUP;
 					break;
 				case 17:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DeliverSoulsToAltar;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DUEL_FINISHED;
 					break;
 				case 18:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.MoonMountainTeleportation;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DRAW_PERK;
 					break;
 				case 19:
-					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.ComputerTeleportation;
+					goalType = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.PARTICIPATE_IN_CHAMPIONSHIP;
 					break;
 				default:
 					// An unknown goal number throws instead of falling back to None.

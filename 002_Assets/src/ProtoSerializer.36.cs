@@ -117,28 +117,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // members is harmless, but changing these integers is not.
             switch (store)
             {
-            case StoreEnumProto.appstore:
+            case StoreEnumProto.GOOGLE_PLAY:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case StoreEnumProto.letyshops:
+            case StoreEnumProto.APPLE_APP_STORE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case StoreEnumProto.lockit:
+            case StoreEnumProto.UNDEFINED:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case StoreEnumProto.mopub:
+            case StoreEnumProto.EDITOR:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case StoreEnumProto.none:
+            case StoreEnumProto.FACEBOOK:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case StoreEnumProto.paypal:
+            case StoreEnumProto.CAFE_BAZAAR:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case StoreEnumProto.stripe:
+            case StoreEnumProto.NUSDK:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case StoreEnumProto.unitypurchase:
+            case StoreEnumProto.NPSDK:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
@@ -166,16 +166,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // with the price record's purchaseType field and its reader.
             switch (type)
             {
-            case PurchasePackTypeEnumProto.additionalViews:
+            case PurchasePackTypeEnumProto.PEARL_PACK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case PurchasePackTypeEnumProto.bonus:
+            case PurchasePackTypeEnumProto.GOLD_PACK:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case PurchasePackTypeEnumProto.coins:
+            case PurchasePackTypeEnumProto.OFFER_PACK:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case PurchasePackTypeEnumProto.none:
+            case PurchasePackTypeEnumProto.SHOP_BUNDLE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -192,22 +192,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // are shared with the price record's field 3.
             switch (priceValue)
             {
-            case StoreValueEnumProto.Free:
+            case StoreValueEnumProto.EUR_1:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case StoreValueEnumProto.Hard:
+            case StoreValueEnumProto.EUR_10:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case StoreValueEnumProto.Medium:
+            case StoreValueEnumProto.EUR_100:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case StoreValueEnumProto.None:
+            case StoreValueEnumProto.EUR_20:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case StoreValueEnumProto.Soft:
+            case StoreValueEnumProto.EUR_5:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case StoreValueEnumProto.Virtual:
+            case StoreValueEnumProto.EUR_50:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
@@ -402,28 +402,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (storeNumber)
                 {
                 case 0:
-                    readStore = StoreEnumProto.appstore;
+                    readStore = StoreEnumProto.GOOGLE_PLAY;
                     break;
                 case 1:
-                    readStore = StoreEnumProto.letyshops;
+                    readStore = StoreEnumProto.APPLE_APP_STORE;
                     break;
                 case 2:
-                    readStore = StoreEnumProto.lockit;
+                    readStore = StoreEnumProto.UNDEFINED;
                     break;
                 case 3:
-                    readStore = StoreEnumProto.mopub;
+                    readStore = StoreEnumProto.EDITOR;
                     break;
                 case 4:
-                    readStore = StoreEnumProto.none;
+                    readStore = StoreEnumProto.FACEBOOK;
                     break;
                 case 5:
-                    readStore = StoreEnumProto.paypal;
+                    readStore = StoreEnumProto.CAFE_BAZAAR;
                     break;
                 case 6:
-                    readStore = StoreEnumProto.stripe;
+                    readStore = StoreEnumProto.NUSDK;
                     break;
                 case 7:
-                    readStore = StoreEnumProto.unitypurchase;
+                    readStore = StoreEnumProto.NPSDK;
                     break;
                 default:
                     reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.Content.StoreEnumProto), storeNumber);
@@ -463,16 +463,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (typeNumber)
                 {
                 case 0:
-                    readType = PurchasePackTypeEnumProto.additionalViews;
+                    readType = PurchasePackTypeEnumProto.PEARL_PACK;
                     break;
                 case 1:
-                    readType = PurchasePackTypeEnumProto.bonus;
+                    readType = PurchasePackTypeEnumProto.GOLD_PACK;
                     break;
                 case 2:
-                    readType = PurchasePackTypeEnumProto.coins;
+                    readType = PurchasePackTypeEnumProto.OFFER_PACK;
                     break;
                 case 3:
-                    readType = PurchasePackTypeEnumProto.none;
+                    readType = PurchasePackTypeEnumProto.SHOP_BUNDLE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.Content.PurchasePackTypeEnumProto), typeNumber);
@@ -495,22 +495,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (priceValueNumber)
                 {
                 case 0:
-                    readPriceValue = StoreValueEnumProto.Free;
+                    readPriceValue = StoreValueEnumProto.EUR_1;
                     break;
                 case 1:
-                    readPriceValue = StoreValueEnumProto.Hard;
+                    readPriceValue = StoreValueEnumProto.EUR_10;
                     break;
                 case 2:
-                    readPriceValue = StoreValueEnumProto.Medium;
+                    readPriceValue = StoreValueEnumProto.EUR_100;
                     break;
                 case 3:
-                    readPriceValue = StoreValueEnumProto.None;
+                    readPriceValue = StoreValueEnumProto.EUR_20;
                     break;
                 case 4:
-                    readPriceValue = StoreValueEnumProto.Soft;
+                    readPriceValue = StoreValueEnumProto.EUR_5;
                     break;
                 case 5:
-                    readPriceValue = StoreValueEnumProto.Virtual;
+                    readPriceValue = StoreValueEnumProto.EUR_50;
                     break;
                 default:
                     reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.Content.StoreValueEnumProto), priceValueNumber);
@@ -579,16 +579,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch (purchaseType)
             {
-            case PurchasePackTypeEnumProto.additionalViews:
+            case PurchasePackTypeEnumProto.PEARL_PACK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case PurchasePackTypeEnumProto.bonus:
+            case PurchasePackTypeEnumProto.GOLD_PACK:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case PurchasePackTypeEnumProto.coins:
+            case PurchasePackTypeEnumProto.OFFER_PACK:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case PurchasePackTypeEnumProto.none:
+            case PurchasePackTypeEnumProto.SHOP_BUNDLE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -603,22 +603,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             switch (priceValue)
             {
-            case StoreValueEnumProto.Free:
+            case StoreValueEnumProto.EUR_1:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case StoreValueEnumProto.Hard:
+            case StoreValueEnumProto.EUR_10:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case StoreValueEnumProto.Medium:
+            case StoreValueEnumProto.EUR_100:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case StoreValueEnumProto.None:
+            case StoreValueEnumProto.EUR_20:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case StoreValueEnumProto.Soft:
+            case StoreValueEnumProto.EUR_5:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case StoreValueEnumProto.Virtual:
+            case StoreValueEnumProto.EUR_50:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
@@ -690,16 +690,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (purchaseTypeNumber)
                 {
                 case 0:
-                    readPurchaseType = PurchasePackTypeEnumProto.additionalViews;
+                    readPurchaseType = PurchasePackTypeEnumProto.PEARL_PACK;
                     break;
                 case 1:
-                    readPurchaseType = PurchasePackTypeEnumProto.bonus;
+                    readPurchaseType = PurchasePackTypeEnumProto.GOLD_PACK;
                     break;
                 case 2:
-                    readPurchaseType = PurchasePackTypeEnumProto.coins;
+                    readPurchaseType = PurchasePackTypeEnumProto.OFFER_PACK;
                     break;
                 case 3:
-                    readPurchaseType = PurchasePackTypeEnumProto.none;
+                    readPurchaseType = PurchasePackTypeEnumProto.SHOP_BUNDLE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.Content.PurchasePackTypeEnumProto), purchaseTypeNumber);
@@ -724,22 +724,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 switch (priceValueNumber)
                 {
                 case 0:
-                    readPriceValue = StoreValueEnumProto.Free;
+                    readPriceValue = StoreValueEnumProto.EUR_1;
                     break;
                 case 1:
-                    readPriceValue = StoreValueEnumProto.Hard;
+                    readPriceValue = StoreValueEnumProto.EUR_10;
                     break;
                 case 2:
-                    readPriceValue = StoreValueEnumProto.Medium;
+                    readPriceValue = StoreValueEnumProto.EUR_100;
                     break;
                 case 3:
-                    readPriceValue = StoreValueEnumProto.None;
+                    readPriceValue = StoreValueEnumProto.EUR_20;
                     break;
                 case 4:
-                    readPriceValue = StoreValueEnumProto.Soft;
+                    readPriceValue = StoreValueEnumProto.EUR_5;
                     break;
                 case 5:
-                    readPriceValue = StoreValueEnumProto.Virtual;
+                    readPriceValue = StoreValueEnumProto.EUR_50;
                     break;
                 default:
                     reader.ThrowEnumException(typeof (Assets.Code.Model.Proto.Content.StoreValueEnumProto), priceValueNumber);

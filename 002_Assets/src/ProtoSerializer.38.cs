@@ -671,13 +671,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			Assets.Code.Model.Proto.Content.LockTypeEnumProto enumProto = key;
 			switch (enumProto)
 			{
-				case Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_FISHERY:
+				case Assets.Code.Model.Proto.Content.LockTypeEnumProto.LVL:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_LEVEL:
+				case Assets.Code.Model.Proto.Content.LockTypeEnumProto.DATE_LCK:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_TROPHY:
+				case Assets.Code.Model.Proto.Content.LockTypeEnumProto.ELO_LCK:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
@@ -718,13 +718,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					switch (num2)
 					{
 						case 0:
-							value = Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_FISHERY;
+							value = Assets.Code.Model.Proto.Content.LockTypeEnumProto.LVL;
 							break;
 						case 1:
-							value = Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_LEVEL;
+							value = Assets.Code.Model.Proto.Content.LockTypeEnumProto.DATE_LCK;
 							break;
 						case 2:
-							value = Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_TROPHY;
+							value = Assets.Code.Model.Proto.Content.LockTypeEnumProto.ELO_LCK;
 							break;
 						default:
 							source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.LockTypeEnumProto), num2);
@@ -776,13 +776,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, __type);
 				break;
-			case Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_FISHERY:
+			case Assets.Code.Model.Proto.Content.LockTypeEnumProto.LVL:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_LEVEL:
+			case Assets.Code.Model.Proto.Content.LockTypeEnumProto.DATE_LCK:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_TROPHY:
+			case Assets.Code.Model.Proto.Content.LockTypeEnumProto.ELO_LCK:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 		}
@@ -799,13 +799,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 			case 0:
-				result = Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_FISHERY;
+				result = Assets.Code.Model.Proto.Content.LockTypeEnumProto.LVL;
 				break;
 			case 1:
-				result = Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_LEVEL;
+				result = Assets.Code.Model.Proto.Content.LockTypeEnumProto.DATE_LCK;
 				break;
 			case 2:
-				result = Assets.Code.Model.Proto.Content.LockTypeEnumProto.LOCK_TYPE_MIN_TROPHY;
+				result = Assets.Code.Model.Proto.Content.LockTypeEnumProto.ELO_LCK;
 				break;
 			default:
 				source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.LockTypeEnumProto), num);

@@ -440,22 +440,22 @@ public sealed partial class ProtoSerializer : TypeModel
 				// 0.
 				switch (rarity)
 				{
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.Invalid:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.R:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.U:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.S:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.SU:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case Assets.Code.Model.Proto.Content.RarityEnumProto.SUU:
+				case Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
 				default:
@@ -484,7 +484,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			// This holds the last decoded rarity and starts at Invalid (0). It is copied to obj
 			// only when field 7 is present.
-			Assets.Code.Model.Proto.Content.RarityEnumProto rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.Invalid;
+			Assets.Code.Model.Proto.Content.RarityEnumProto rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON;
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
@@ -607,22 +607,22 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (value)
 					{
 					case 0:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.Invalid;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON;
 						break;
 					case 1:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.R;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.RARE;
 						break;
 					case 2:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.U;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC;
 						break;
 					case 3:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.S;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL;
 						break;
 					case 4:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.SU;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY;
 						break;
 					case 5:
-						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.SUU;
+						rarity = Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL;
 						break;
 					default:
 						source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), value);

@@ -20,7 +20,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             global::System.Int32 val = value.fuseExpReward;
             // Header byte is (1 << 3) | 0 = 8. A negative Int32 varint is sign-extended and takes
             // 10 bytes, so -1 costs 11 bytes with its header.
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         if(value.fusionPrice != null) {
@@ -34,7 +34,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (value.fusionQuantitySpecified) {
             global::System.Int32 val = value.fusionQuantity;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // The id needs both a non-null value and idSpecified. Either one alone leaves field 4 out.
@@ -78,7 +78,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (value.usesGainSpecified) {
             global::System.Int32 val = value.usesGain;
-            ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         if (value.weightStandardDevianceSpecified) {
@@ -339,17 +339,17 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(((object)value).GetType() != (typeof(global::Assets.Code.Model.Proto.Content.MatchingParamsProto))) TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.Content.MatchingParamsProto), ((object)value).GetType());
         if (value.maxGapSpecified) {
             global::System.Int32 val = value.maxGap;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         if (value.numberOfRangesSpecified) {
             global::System.Int32 val = value.numberOfRanges;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         if (value.rangeSearchTimeSpecified) {
             global::System.Int32 val = value.rangeSearchTime;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);
@@ -455,12 +455,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         if (value.maxAccumulationSpecified) {
             global::System.Int32 val = value.maxAccumulation;
-            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         if (value.maxPercentBonusPointsSpecified) {
             global::System.Int32 val = value.maxPercentBonusPoints;
-            ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         if (value.multiplierAnimGainSpecified) {
@@ -765,12 +765,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         // they are.
         if (value.minSpentSpecified) {
             global::System.UInt32 val = value.minSpent;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
         }
         if (value.maxSpentSpecified) {
             global::System.UInt32 val = value.maxSpent;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);

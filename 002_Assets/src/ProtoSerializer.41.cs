@@ -398,31 +398,31 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (obj)
         {
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.None:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.ELO:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.AssassinAchievement:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.LEVEL:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl2Starter:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.DATE:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl5Starter:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.CHAIN:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl8Starter:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_MINI_STEP_COMPLETED:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl11Starter:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_MINI_STEP_SET:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl14Starter:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_END:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl17Starter:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.EVENT_DATE:
                 ProtoWriter.WriteInt32(7, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl20Starter:
+            case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.FISH_CAUGHT_NUMBER:
                 ProtoWriter.WriteInt32(8, dest);
                 break;
             // A value outside the listed members, such as a cast integer, raises an enum exception
@@ -443,31 +443,31 @@ public sealed partial class ProtoSerializer : TypeModel
         switch (value)
         {
             case 0:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.None;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.ELO;
                 break;
             case 1:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.AssassinAchievement;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.LEVEL;
                 break;
             case 2:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl2Starter;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.DATE;
                 break;
             case 3:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl5Starter;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.CHAIN;
                 break;
             case 4:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl8Starter;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_MINI_STEP_COMPLETED;
                 break;
             case 5:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl11Starter;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_MINI_STEP_SET;
                 break;
             case 6:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl14Starter;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_END;
                 break;
             case 7:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl17Starter;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.EVENT_DATE;
                 break;
             case 8:
-                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl20Starter;
+                result = global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.FISH_CAUGHT_NUMBER;
                 break;
             // Any other number raises an enum exception, so an unknown trigger fails the read
             // instead of turning into None.
@@ -563,31 +563,31 @@ public sealed partial class ProtoSerializer : TypeModel
             // different member.
             switch (val)
             {
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.None:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.ELO:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.AssassinAchievement:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.LEVEL:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl2Starter:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.DATE:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl5Starter:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.CHAIN:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl8Starter:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_MINI_STEP_COMPLETED:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl11Starter:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_MINI_STEP_SET:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl14Starter:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.TUTORIAL_END:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl17Starter:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.EVENT_DATE:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.BarbarianLvl20Starter:
+                case global::Assets.Code.Model.Proto.Content.OfferPackTriggerEnumProto.FISH_CAUGHT_NUMBER:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
                 // An unlisted enum value raises an enum exception after the field-2 header has

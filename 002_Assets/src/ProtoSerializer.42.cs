@@ -63,31 +63,31 @@ public sealed partial class ProtoSerializer : TypeModel
 					switch (rawValue)
 					{
 					case 0:
-						triggerType = OfferPackTriggerEnumProto.onDailyLoginReward;
+						triggerType = OfferPackTriggerEnumProto.ELO;
 						break;
 					case 1:
-						triggerType = OfferPackTriggerEnumProto.beforeSpecialEventSale;
+						triggerType = OfferPackTriggerEnumProto.LEVEL;
 						break;
 					case 2:
-						triggerType = OfferPackTriggerEnumProto.GuildJoin;
+						triggerType = OfferPackTriggerEnumProto.DATE;
 						break;
 					case 3:
-						triggerType = OfferPackTriggerEnumProto.afterConqueringLocation;
+						triggerType = OfferPackTriggerEnumProto.CHAIN;
 						break;
 					case 4:
-						triggerType = OfferPackTriggerEnumProto.atUserLogin;
+						triggerType = OfferPackTriggerEnumProto.TUTORIAL_MINI_STEP_COMPLETED;
 						break;
 					case 5:
-						triggerType = OfferPackTriggerEnumProto.atWorldMapEntrance;
+						triggerType = OfferPackTriggerEnumProto.TUTORIAL_MINI_STEP_SET;
 						break;
 					case 6:
-						triggerType = OfferPackTriggerEnumProto.afterBattleGameEnded;
+						triggerType = OfferPackTriggerEnumProto.TUTORIAL_END;
 						break;
 					case 7:
-						triggerType = OfferPackTriggerEnumProto.afterBattleGameStarted;
+						triggerType = OfferPackTriggerEnumProto.EVENT_DATE;
 						break;
 					case 8:
-						triggerType = OfferPackTriggerEnumProto.onSpecificLevelCompleted;
+						triggerType = OfferPackTriggerEnumProto.FISH_CAUGHT_NUMBER;
 						break;
 					default:
 						// An unknown number throws instead of being stored. A newer enum value in
@@ -382,31 +382,31 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			switch (packElementType)
 			{
-			case PackElementTypeEnumProto.COIN:
+			case PackElementTypeEnumProto.RESOURCE_PE:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case PackElementTypeEnumProto.DIAMOND:
+			case PackElementTypeEnumProto.GEAR_PE:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case PackElementTypeEnumProto.MANPOWER:
+			case PackElementTypeEnumProto.LURE_PE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case PackElementTypeEnumProto.EXPERIENCE:
+			case PackElementTypeEnumProto.BUFF_PE:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case PackElementTypeEnumProto.ITEM:
+			case PackElementTypeEnumProto.BOOSTER_PE:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case PackElementTypeEnumProto.CHARACTER:
+			case PackElementTypeEnumProto.TIMED_BOOSTER_PE:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case PackElementTypeEnumProto.SPECIAL_COIN:
+			case PackElementTypeEnumProto.RANDOM_LURES_PE:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case PackElementTypeEnumProto.ARENA_PORTRAIT:
+			case PackElementTypeEnumProto.PREMIUM_GEAR_PE:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case PackElementTypeEnumProto.STACKABLE_ITEM:
+			case PackElementTypeEnumProto.ROD_PE:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
 			default:
@@ -485,31 +485,31 @@ public sealed partial class ProtoSerializer : TypeModel
 						switch (rawValue)
 						{
 						case 0:
-							packElementType = PackElementTypeEnumProto.COIN;
+							packElementType = PackElementTypeEnumProto.RESOURCE_PE;
 							break;
 						case 1:
-							packElementType = PackElementTypeEnumProto.DIAMOND;
+							packElementType = PackElementTypeEnumProto.GEAR_PE;
 							break;
 						case 2:
-							packElementType = PackElementTypeEnumProto.MANPOWER;
+							packElementType = PackElementTypeEnumProto.LURE_PE;
 							break;
 						case 3:
-							packElementType = PackElementTypeEnumProto.EXPERIENCE;
+							packElementType = PackElementTypeEnumProto.BUFF_PE;
 							break;
 						case 4:
-							packElementType = PackElementTypeEnumProto.ITEM;
+							packElementType = PackElementTypeEnumProto.BOOSTER_PE;
 							break;
 						case 5:
-							packElementType = PackElementTypeEnumProto.CHARACTER;
+							packElementType = PackElementTypeEnumProto.TIMED_BOOSTER_PE;
 							break;
 						case 6:
-							packElementType = PackElementTypeEnumProto.SPECIAL_COIN;
+							packElementType = PackElementTypeEnumProto.RANDOM_LURES_PE;
 							break;
 						case 7:
-							packElementType = PackElementTypeEnumProto.ARENA_PORTRAIT;
+							packElementType = PackElementTypeEnumProto.PREMIUM_GEAR_PE;
 							break;
 						case 8:
-							packElementType = PackElementTypeEnumProto.STACKABLE_ITEM;
+							packElementType = PackElementTypeEnumProto.ROD_PE;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(PackElementTypeEnumProto), rawValue);
@@ -569,31 +569,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case PackElementTypeEnumProto.COIN:
+		case PackElementTypeEnumProto.RESOURCE_PE:
 			ProtoWriter.WriteInt32(0, writer);
 			return;
-		case PackElementTypeEnumProto.DIAMOND:
+		case PackElementTypeEnumProto.GEAR_PE:
 			ProtoWriter.WriteInt32(1, writer);
 			return;
-		case PackElementTypeEnumProto.MANPOWER:
+		case PackElementTypeEnumProto.LURE_PE:
 			ProtoWriter.WriteInt32(2, writer);
 			return;
-		case PackElementTypeEnumProto.EXPERIENCE:
+		case PackElementTypeEnumProto.BUFF_PE:
 			ProtoWriter.WriteInt32(3, writer);
 			return;
-		case PackElementTypeEnumProto.ITEM:
+		case PackElementTypeEnumProto.BOOSTER_PE:
 			ProtoWriter.WriteInt32(4, writer);
 			return;
-		case PackElementTypeEnumProto.CHARACTER:
+		case PackElementTypeEnumProto.TIMED_BOOSTER_PE:
 			ProtoWriter.WriteInt32(5, writer);
 			return;
-		case PackElementTypeEnumProto.SPECIAL_COIN:
+		case PackElementTypeEnumProto.RANDOM_LURES_PE:
 			ProtoWriter.WriteInt32(6, writer);
 			return;
-		case PackElementTypeEnumProto.ARENA_PORTRAIT:
+		case PackElementTypeEnumProto.PREMIUM_GEAR_PE:
 			ProtoWriter.WriteInt32(7, writer);
 			return;
-		case PackElementTypeEnumProto.STACKABLE_ITEM:
+		case PackElementTypeEnumProto.ROD_PE:
 			ProtoWriter.WriteInt32(8, writer);
 			return;
 		}
@@ -609,31 +609,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		switch (rawValue)
 		{
 		case 0:
-			result = PackElementTypeEnumProto.COIN;
+			result = PackElementTypeEnumProto.RESOURCE_PE;
 			break;
 		case 1:
-			result = PackElementTypeEnumProto.DIAMOND;
+			result = PackElementTypeEnumProto.GEAR_PE;
 			break;
 		case 2:
-			result = PackElementTypeEnumProto.MANPOWER;
+			result = PackElementTypeEnumProto.LURE_PE;
 			break;
 		case 3:
-			result = PackElementTypeEnumProto.EXPERIENCE;
+			result = PackElementTypeEnumProto.BUFF_PE;
 			break;
 		case 4:
-			result = PackElementTypeEnumProto.ITEM;
+			result = PackElementTypeEnumProto.BOOSTER_PE;
 			break;
 		case 5:
-			result = PackElementTypeEnumProto.CHARACTER;
+			result = PackElementTypeEnumProto.TIMED_BOOSTER_PE;
 			break;
 		case 6:
-			result = PackElementTypeEnumProto.SPECIAL_COIN;
+			result = PackElementTypeEnumProto.RANDOM_LURES_PE;
 			break;
 		case 7:
-			result = PackElementTypeEnumProto.ARENA_PORTRAIT;
+			result = PackElementTypeEnumProto.PREMIUM_GEAR_PE;
 			break;
 		case 8:
-			result = PackElementTypeEnumProto.STACKABLE_ITEM;
+			result = PackElementTypeEnumProto.ROD_PE;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(PackElementTypeEnumProto), rawValue);

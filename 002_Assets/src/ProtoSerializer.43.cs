@@ -553,19 +553,19 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static void Write(PurchasePackTypeEnumProto value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == PurchasePackTypeEnumProto.BLUE)
+		if (value == PurchasePackTypeEnumProto.PEARL_PACK)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == PurchasePackTypeEnumProto.YELLOW)
+		else if (value == PurchasePackTypeEnumProto.GOLD_PACK)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == PurchasePackTypeEnumProto.RED)
+		else if (value == PurchasePackTypeEnumProto.OFFER_PACK)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == PurchasePackTypeEnumProto.PURPLE)
+		else if (value == PurchasePackTypeEnumProto.SHOP_BUNDLE)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
@@ -585,19 +585,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = PurchasePackTypeEnumProto.BLUE;
+			result = PurchasePackTypeEnumProto.PEARL_PACK;
 		}
 		else if (num == 1)
 		{
-			result = PurchasePackTypeEnumProto.YELLOW;
+			result = PurchasePackTypeEnumProto.GOLD_PACK;
 		}
 		else if (num == 2)
 		{
-			result = PurchasePackTypeEnumProto.RED;
+			result = PurchasePackTypeEnumProto.OFFER_PACK;
 		}
 		else if (num == 3)
 		{
-			result = PurchasePackTypeEnumProto.PURPLE;
+			result = PurchasePackTypeEnumProto.SHOP_BUNDLE;
 		}
 		else
 		{
@@ -731,27 +731,27 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static void Write(QualityLevelEnumProto value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == QualityLevelEnumProto.NORMAL)
+		if (value == QualityLevelEnumProto.FASTEST)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == QualityLevelEnumProto.HIGH)
+		else if (value == QualityLevelEnumProto.FAST)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == QualityLevelEnumProto.SUPER)
+		else if (value == QualityLevelEnumProto.SIMPLE)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == QualityLevelEnumProto.MEGA)
+		else if (value == QualityLevelEnumProto.GOOD)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == QualityLevelEnumProto.ULTRA)
+		else if (value == QualityLevelEnumProto.BEAUTIFUL)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (value == QualityLevelEnumProto.EXTREME)
+		else if (value == QualityLevelEnumProto.FANTASTIC)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 		}
@@ -770,27 +770,27 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = QualityLevelEnumProto.NORMAL;
+			result = QualityLevelEnumProto.FASTEST;
 		}
 		else if (num == 1)
 		{
-			result = QualityLevelEnumProto.HIGH;
+			result = QualityLevelEnumProto.FAST;
 		}
 		else if (num == 2)
 		{
-			result = QualityLevelEnumProto.SUPER;
+			result = QualityLevelEnumProto.SIMPLE;
 		}
 		else if (num == 3)
 		{
-			result = QualityLevelEnumProto.MEGA;
+			result = QualityLevelEnumProto.GOOD;
 		}
 		else if (num == 4)
 		{
-			result = QualityLevelEnumProto.ULTRA;
+			result = QualityLevelEnumProto.BEAUTIFUL;
 		}
 		else if (num == 5)
 		{
-			result = QualityLevelEnumProto.EXTREME;
+			result = QualityLevelEnumProto.FANTASTIC;
 		}
 		else
 		{
@@ -842,22 +842,22 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 			switch (quality)
 			{
-			case QualityLevelEnumProto.NORMAL:
+			case QualityLevelEnumProto.FASTEST:
 				ProtoWriter.WriteInt32(0, protoWriter);
 				break;
-			case QualityLevelEnumProto.HIGH:
+			case QualityLevelEnumProto.FAST:
 				ProtoWriter.WriteInt32(1, protoWriter);
 				break;
-			case QualityLevelEnumProto.SUPER:
+			case QualityLevelEnumProto.SIMPLE:
 				ProtoWriter.WriteInt32(2, protoWriter);
 				break;
-			case QualityLevelEnumProto.MEGA:
+			case QualityLevelEnumProto.GOOD:
 				ProtoWriter.WriteInt32(3, protoWriter);
 				break;
-			case QualityLevelEnumProto.ULTRA:
+			case QualityLevelEnumProto.BEAUTIFUL:
 				ProtoWriter.WriteInt32(4, protoWriter);
 				break;
-			case QualityLevelEnumProto.EXTREME:
+			case QualityLevelEnumProto.FANTASTIC:
 				ProtoWriter.WriteInt32(5, protoWriter);
 				break;
 			default:

@@ -65,22 +65,22 @@ public sealed partial class ProtoSerializer : TypeModel
           switch (levelValue)
           {
             case 0:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_LOW;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FASTEST;
               break;
             case 1:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_MEDIUM;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FAST;
               break;
             case 2:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_HIGH;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.SIMPLE;
               break;
             case 3:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_ULTRA;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.GOOD;
               break;
             case 4:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_MAX;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.BEAUTIFUL;
               break;
             case 5:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_UNKNOWN;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FANTASTIC;
               break;
             default:
               // The reader's enum exception aborts the read. Without it, `value` would keep
@@ -163,22 +163,22 @@ public sealed partial class ProtoSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       switch (qualityLevelEnumProto)
       {
-        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_LOW:
+        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FASTEST:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_MEDIUM:
+        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FAST:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_HIGH:
+        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.SIMPLE:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_ULTRA:
+        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.GOOD:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_MAX:
+        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.BEAUTIFUL:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_UNKNOWN:
+        case global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FANTASTIC:
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:
@@ -241,22 +241,22 @@ public sealed partial class ProtoSerializer : TypeModel
           switch (qualityValue)
           {
             case 0:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_LOW;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FASTEST;
               break;
             case 1:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_MEDIUM;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FAST;
               break;
             case 2:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_HIGH;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.SIMPLE;
               break;
             case 3:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_ULTRA;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.GOOD;
               break;
             case 4:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_MAX;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.BEAUTIFUL;
               break;
             case 5:
-              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.QUALITY_LEVEL_UNKNOWN;
+              value = global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto.FANTASTIC;
               break;
             default:
               reader.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Content.QualityLevelEnumProto), qualityValue);
@@ -282,49 +282,49 @@ public sealed partial class ProtoSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (val)
     {
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_LEVEL:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.SIZE:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_PASS_NAME:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.WEIGHT:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_VIP_TYPE:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.RARITY:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_CLUBS:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FISH:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_LEAGUE:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.POINTS:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_CHAMPION_RATING:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.LURE_QUALITY:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_WORLD_CUP_STATE:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.NONE:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_WORLD_CUP_STAGE:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_TYPE:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_WORLD_CUP_LEADERBOARD_RANK:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.DUEL_RESULT:
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_EVENT_STATE:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.DUEL_FISHERY:
         ProtoWriter.WriteInt32(9, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_EVENT_STAGE:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.IS_DUEL_BOOSTER:
         ProtoWriter.WriteInt32(10, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_EVENT_LEADERBOARD_TYPE:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.EXACT_RARITY:
         ProtoWriter.WriteInt32(11, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_EVENT_LEADERBOARD_ID:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.PLACE_IN_CHAMPIONSHIP:
         ProtoWriter.WriteInt32(12, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_SUBSCRIPTION_PASS:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FISHERY_CHAMPIONSHIP:
         ProtoWriter.WriteInt32(13, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_TABLETOP_PASS:
+      case global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.TUTORIAL_CHAMPIONSHIP_FISH:
         ProtoWriter.WriteInt32(14, writer);
         break;
       default:
@@ -345,49 +345,49 @@ public sealed partial class ProtoSerializer : TypeModel
     switch (value)
     {
       case 0:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_LEVEL;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.SIZE;
         break;
       case 1:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_PASS_NAME;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.WEIGHT;
         break;
       case 2:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_VIP_TYPE;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.RARITY;
         break;
       case 3:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_CLUBS;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FISH;
         break;
       case 4:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_LEAGUE;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.POINTS;
         break;
       case 5:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_CHAMPION_RATING;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.LURE_QUALITY;
         break;
       case 6:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_WORLD_CUP_STATE;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.NONE;
         break;
       case 7:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_WORLD_CUP_STAGE;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_TYPE;
         break;
       case 8:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_WORLD_CUP_LEADERBOARD_RANK;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.DUEL_RESULT;
         break;
       case 9:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_EVENT_STATE;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.DUEL_FISHERY;
         break;
       case 10:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_EVENT_STAGE;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.IS_DUEL_BOOSTER;
         break;
       case 11:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_EVENT_LEADERBOARD_TYPE;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.EXACT_RARITY;
         break;
       case 12:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_EVENT_LEADERBOARD_ID;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.PLACE_IN_CHAMPIONSHIP;
         break;
       case 13:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_SUBSCRIPTION_PASS;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.FISHERY_CHAMPIONSHIP;
         break;
       case 14:
-        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.QUEST_CONDITION_TYPE_TABLETOP_PASS;
+        val = global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto.TUTORIAL_CHAMPIONSHIP_FISH;
         break;
       default:
         source.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Content.QuestConditionTypeEnumProto), value);
@@ -405,64 +405,64 @@ public sealed partial class ProtoSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (val)
     {
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_WIN_MATCHES:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_WEIGHT:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_WIN_MATCHES_SCORE:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_SC:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_PLAY_MATCHES:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUANTITY:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_PLAY_MATCHES_SCORE:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_STARS:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_SCORE_GOALS:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_CAST:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_TACKLE:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_GEAR_UPGRADE:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_PASS:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.FISHERY_UNLOCK:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_TOP11:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_COMPLETED_QUEST:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_SMASH_GOAL:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_FUSION:
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_HEADING_GOAL:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_UNIQUE_LURE:
         ProtoWriter.WriteInt32(9, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_THOUGHT_GOAL:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_UNIQUE_FISH:
         ProtoWriter.WriteInt32(10, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_CATCH:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.PLAYER_LVL:
         ProtoWriter.WriteInt32(11, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_PENALTY_SAVE:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_USE_BUFF:
         ProtoWriter.WriteInt32(12, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_BALL_PROTECTION:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_OPEN_BOOSTER:
         ProtoWriter.WriteInt32(13, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_DRIBBLE:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DEVISION_UNLOCK:
         ProtoWriter.WriteInt32(14, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_INTERCEPTION:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_POINTS:
         ProtoWriter.WriteInt32(15, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_MENTORSHIP:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_COMPLETED_DAILY_QUEST_GROUP:
         ProtoWriter.WriteInt32(16, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_CALL_TECHNIQUE:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DUEL_FINISHED:
         ProtoWriter.WriteInt32(17, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_MANAGER_ACTION:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DRAW_PERK:
         ProtoWriter.WriteInt32(18, writer);
         break;
-      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_CLEAR_SHEET:
+      case global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.PARTICIPATE_IN_CHAMPIONSHIP:
         ProtoWriter.WriteInt32(19, writer);
         break;
       default:
@@ -480,64 +480,64 @@ public sealed partial class ProtoSerializer : TypeModel
     switch (value)
     {
       case 0:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_WIN_MATCHES;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_WEIGHT;
         break;
       case 1:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_WIN_MATCHES_SCORE;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_SC;
         break;
       case 2:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_PLAY_MATCHES;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUANTITY;
         break;
       case 3:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_PLAY_MATCHES_SCORE;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_STARS;
         break;
       case 4:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_SCORE_GOALS;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_CAST;
         break;
       case 5:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_TACKLE;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_GEAR_UPGRADE;
         break;
       case 6:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_PASS;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.FISHERY_UNLOCK;
         break;
       case 7:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_TOP11;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_COMPLETED_QUEST;
         break;
       case 8:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_SMASH_GOAL;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_FUSION;
         break;
       case 9:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_HEADING_GOAL;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_UNIQUE_LURE;
         break;
       case 10:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_THOUGHT_GOAL;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_UNIQUE_FISH;
         break;
       case 11:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_CATCH;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.PLAYER_LVL;
         break;
       case 12:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_PENALTY_SAVE;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_USE_BUFF;
         break;
       case 13:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_BALL_PROTECTION;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_OPEN_BOOSTER;
         break;
       case 14:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_DRIBBLE;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DEVISION_UNLOCK;
         break;
       case 15:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_INTERCEPTION;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_POINTS;
         break;
       case 16:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_MENTORSHIP;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.SUM_COMPLETED_DAILY_QUEST_GROUP;
         break;
       case 17:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_CALL_TECHNIQUE;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DUEL_FINISHED;
         break;
       case 18:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_MANAGER_ACTION;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.DRAW_PERK;
         break;
       case 19:
-        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.QUEST_GOAL_TYPE_CLEAR_SHEET;
+        val = global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto.PARTICIPATE_IN_CHAMPIONSHIP;
         break;
       default:
         source.ThrowEnumException(typeof (global::Assets.Code.Model.Proto.Content.QuestGoalTypeEnumProto), value);

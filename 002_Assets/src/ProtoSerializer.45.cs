@@ -325,19 +325,19 @@ public sealed partial class ProtoSerializer
             case global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.RarityEnumProto.UNCOMMON:
+            case global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
+            case global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC:
+            case global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
             case global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.RarityEnumProto.CHAMPIONSHIP:
+            case global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
             default:
@@ -362,19 +362,19 @@ public sealed partial class ProtoSerializer
                 value = global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON;
                 break;
             case 1:
-                value = global::Assets.Code.Model.Proto.Content.RarityEnumProto.UNCOMMON;
-                break;
-            case 2:
                 value = global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE;
                 break;
-            case 3:
+            case 2:
                 value = global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC;
+                break;
+            case 3:
+                value = global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL;
                 break;
             case 4:
                 value = global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY;
                 break;
             case 5:
-                value = global::Assets.Code.Model.Proto.Content.RarityEnumProto.CHAMPIONSHIP;
+                value = global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.RarityEnumProto), token);
@@ -390,13 +390,13 @@ public sealed partial class ProtoSerializer
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance)
         {
-            case global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.COIN:
+            case global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.CIRCULAR:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.GEM:
+            case global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.LINEAR:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.POINTS:
+            case global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.BUTTON:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -411,13 +411,13 @@ public sealed partial class ProtoSerializer
         switch (token)
         {
             case 0:
-                value = global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.COIN;
+                value = global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.CIRCULAR;
                 break;
             case 1:
-                value = global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.GEM;
+                value = global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.LINEAR;
                 break;
             case 2:
-                value = global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.POINTS;
+                value = global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto.BUTTON;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.ReelTypeEnumProto), token);
@@ -440,25 +440,25 @@ public sealed partial class ProtoSerializer
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (val0)
             {
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ALPHA_TEST_CL:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ANDROID:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.BETA_TEST_RCL:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.IOS:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.PRODUCTION:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.WEBGL:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ANDROID:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.BAZAAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.IPHONE:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.UNITY:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.FB:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ZENVALORANDROID:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.QT:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ZENVALORIOS:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
                 default:
@@ -474,13 +474,13 @@ public sealed partial class ProtoSerializer
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (val1)
             {
-                case Assets.Code.Model.Proto.Content.ReelTypeEnumProto.COIN:
+                case Assets.Code.Model.Proto.Content.ReelTypeEnumProto.CIRCULAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.ReelTypeEnumProto.GEM:
+                case Assets.Code.Model.Proto.Content.ReelTypeEnumProto.LINEAR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.ReelTypeEnumProto.POINTS:
+                case Assets.Code.Model.Proto.Content.ReelTypeEnumProto.BUTTON:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -509,25 +509,25 @@ public sealed partial class ProtoSerializer
                 switch (val0)
                 {
                     case 0:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ALPHA_TEST_CL;
-                        break;
-                    case 1:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.BETA_TEST_RCL;
-                        break;
-                    case 2:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.PRODUCTION;
-                        break;
-                    case 3:
                         platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ANDROID;
                         break;
+                    case 1:
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.IOS;
+                        break;
+                    case 2:
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.WEBGL;
+                        break;
+                    case 3:
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.BAZAAR;
+                        break;
                     case 4:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.IPHONE;
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.UNITY;
                         break;
                     case 5:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.FB;
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ZENVALORANDROID;
                         break;
                     case 6:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.QT;
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ZENVALORIOS;
                         break;
                     default:
                         source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.PlatformTypeEnumProto), val0);
@@ -550,13 +550,13 @@ public sealed partial class ProtoSerializer
                 switch (val1)
                 {
                     case 0:
-                        reel = Assets.Code.Model.Proto.Content.ReelTypeEnumProto.COIN;
+                        reel = Assets.Code.Model.Proto.Content.ReelTypeEnumProto.CIRCULAR;
                         break;
                     case 1:
-                        reel = Assets.Code.Model.Proto.Content.ReelTypeEnumProto.GEM;
+                        reel = Assets.Code.Model.Proto.Content.ReelTypeEnumProto.LINEAR;
                         break;
                     case 2:
-                        reel = Assets.Code.Model.Proto.Content.ReelTypeEnumProto.POINTS;
+                        reel = Assets.Code.Model.Proto.Content.ReelTypeEnumProto.BUTTON;
                         break;
                     default:
                         source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.ReelTypeEnumProto), val1);
@@ -597,25 +597,25 @@ public sealed partial class ProtoSerializer
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (val0)
             {
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ALPHA_TEST_CL:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ANDROID:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.BETA_TEST_RCL:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.IOS:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.PRODUCTION:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.WEBGL:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ANDROID:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.BAZAAR:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.IPHONE:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.UNITY:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.FB:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ZENVALORANDROID:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.QT:
+                case Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ZENVALORIOS:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
                 default:
@@ -650,25 +650,25 @@ public sealed partial class ProtoSerializer
                 switch (val0)
                 {
                     case 0:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ALPHA_TEST_CL;
-                        break;
-                    case 1:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.BETA_TEST_RCL;
-                        break;
-                    case 2:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.PRODUCTION;
-                        break;
-                    case 3:
                         platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ANDROID;
                         break;
+                    case 1:
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.IOS;
+                        break;
+                    case 2:
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.WEBGL;
+                        break;
+                    case 3:
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.BAZAAR;
+                        break;
                     case 4:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.IPHONE;
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.UNITY;
                         break;
                     case 5:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.FB;
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ZENVALORANDROID;
                         break;
                     case 6:
-                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.QT;
+                        platform = Assets.Code.Model.Proto.Content.PlatformTypeEnumProto.ZENVALORIOS;
                         break;
                     default:
                         source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.PlatformTypeEnumProto), val0);

@@ -116,20 +116,20 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.ResourceTypeEnumProto value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(value)
         {
-            case Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_HARD_CURRENCY:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_HARD_CURRENCY, dest);
+            case Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.HARD_CURRENCY:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.HARD_CURRENCY, dest);
                 break;
-            case Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_SOFT_CURRENCY:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_SOFT_CURRENCY, dest);
+            case Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.SOFT_CURRENCY:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.SOFT_CURRENCY, dest);
                 break;
-            case Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_MATERIAL:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_MATERIAL, dest);
+            case Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.ENERGY:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.ENERGY, dest);
                 break;
-            case Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_EXPERIENCE:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_EXPERIENCE, dest);
+            case Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.EXPERIENCE:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.EXPERIENCE, dest);
                 break;
             default:
                 // Any value outside the four named members throws. A value made by casting an int
@@ -147,17 +147,17 @@ public sealed partial class ProtoSerializer : TypeModel
         int num = source.ReadInt32();
         switch(num)
         {
-            case (int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_HARD_CURRENCY:
-                result = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_HARD_CURRENCY;
+            case (int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.HARD_CURRENCY:
+                result = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.HARD_CURRENCY;
                 break;
-            case (int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_SOFT_CURRENCY:
-                result = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_SOFT_CURRENCY;
+            case (int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.SOFT_CURRENCY:
+                result = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.SOFT_CURRENCY;
                 break;
-            case (int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_MATERIAL:
-                result = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_MATERIAL;
+            case (int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.ENERGY:
+                result = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.ENERGY;
                 break;
-            case (int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_EXPERIENCE:
-                result = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.RESOURCE_TYPE_EXPERIENCE;
+            case (int) Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.EXPERIENCE:
+                result = Assets.Code.Model.Proto.Content.ResourceTypeEnumProto.EXPERIENCE;
                 break;
             default:
                 // Unknown numbers throw instead of falling back to the default. The default in
@@ -183,7 +183,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if(instance.acceptanceBufferSpecified)
         {
             int value = instance.acceptanceBuffer;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // WriteInt32 writes negative values as 10-byte varints. For example, -1 takes 10 bytes
             // while 300 takes 2 (0xAC 0x02).
             ProtoWriter.WriteInt32(value, dest);
@@ -191,7 +191,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if(instance.durationSpecified)
         {
             int value = instance.duration;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // Nested messages have no Specified flag. They are written whenever they are non-null, and
@@ -240,13 +240,13 @@ public sealed partial class ProtoSerializer : TypeModel
         if(instance.maxAllowedPlayersSpecified)
         {
             int value = instance.maxAllowedPlayers;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         if(instance.minExpectedPlayersSpecified)
         {
             int value = instance.minExpectedPlayers;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         Assets.Code.Model.Proto.Content.PlayerLevelRangeProto __pb__Assets_Code_Model_Proto_Content_ReventProto_range = instance.range;
@@ -587,7 +587,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if(instance.limitSpecified)
         {
             int value = instance.limit;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
         // Each parameter is written as its own length-delimited field 4, not as one packed block.
@@ -609,26 +609,26 @@ public sealed partial class ProtoSerializer : TypeModel
             // The kind is written as a plain varint. Field 5 with wire type Varint gives the tag
             // byte (5 << 3) | 0 = 40.
             Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto __pb__Assets_Code_Model_Proto_Content_RewardedAdProto_type = instance.type;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             switch(__pb__Assets_Code_Model_Proto_Content_RewardedAdProto_type)
             {
-                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_INTERSTITIAL:
-                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_INTERSTITIAL, dest);
+                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN:
+                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_REWARDED:
-                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_REWARDED, dest);
+                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER:
+                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_PLAYER_PROMO:
-                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_PLAYER_PROMO, dest);
+                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SHOP_PACK:
+                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SHOP_PACK, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_QUEST_AVAILABLE:
-                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_QUEST_AVAILABLE, dest);
+                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SIMPLE_REWARD:
+                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SIMPLE_REWARD, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_MOOD_POINTS_BOOST:
-                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_MOOD_POINTS_BOOST, dest);
+                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.GEAR_PERK_REROLL:
+                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.GEAR_PERK_REROLL, dest);
                     break;
-                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_ONETIME:
-                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_ONETIME, dest);
+                case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP:
+                    ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP, dest);
                     break;
                 default:
                     // An unnamed kind throws after the field 5 header is already written.
@@ -719,7 +719,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         __pb__tok = ProtoReader.StartSubItem(source);
                         // Passing null makes each element a new object. Duplicate entries are
                         // appended, not merged.
-                        Assets.Code.Model.Proto.Content.DictStringItemProto element = Read(null, source);
+                        Assets.Code.Model.Proto.Content.DictStringItemProto element = Read(default(Assets.Code.Model.Proto.Content.DictStringItemProto), source);
                         ProtoReader.EndSubItem(__pb__tok, source);
                         list.Add(element);
                     }
@@ -741,23 +741,23 @@ public sealed partial class ProtoSerializer : TypeModel
                         Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto prop = default(Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto);
                         switch(fieldNumber)
                         {
-                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_INTERSTITIAL:
-                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_INTERSTITIAL;
+                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN:
+                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN;
                                 break;
-                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_REWARDED:
-                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_REWARDED;
+                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER:
+                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER;
                                 break;
-                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_PLAYER_PROMO:
-                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_PLAYER_PROMO;
+                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SHOP_PACK:
+                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SHOP_PACK;
                                 break;
-                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_QUEST_AVAILABLE:
-                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_QUEST_AVAILABLE;
+                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SIMPLE_REWARD:
+                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SIMPLE_REWARD;
                                 break;
-                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_MOOD_POINTS_BOOST:
-                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_MOOD_POINTS_BOOST;
+                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.GEAR_PERK_REROLL:
+                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.GEAR_PERK_REROLL;
                                 break;
-                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_ONETIME:
-                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_ONETIME;
+                            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP:
+                                prop = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP;
                                 break;
                             default:
                                 // An unknown kind throws, so the record cannot be read at all; it
@@ -799,26 +799,26 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(value)
         {
-            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_INTERSTITIAL:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_INTERSTITIAL, dest);
+            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN, dest);
                 break;
-            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_REWARDED:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_REWARDED, dest);
+            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER, dest);
                 break;
-            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_PLAYER_PROMO:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_PLAYER_PROMO, dest);
+            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SHOP_PACK:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SHOP_PACK, dest);
                 break;
-            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_QUEST_AVAILABLE:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_QUEST_AVAILABLE, dest);
+            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SIMPLE_REWARD:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SIMPLE_REWARD, dest);
                 break;
-            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_MOOD_POINTS_BOOST:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_MOOD_POINTS_BOOST, dest);
+            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.GEAR_PERK_REROLL:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.GEAR_PERK_REROLL, dest);
                 break;
-            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_ONETIME:
-                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_ONETIME, dest);
+            case Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP:
+                ProtoWriter.WriteInt32((int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, value);
@@ -835,23 +835,23 @@ public sealed partial class ProtoSerializer : TypeModel
         int num = source.ReadInt32();
         switch(num)
         {
-            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_INTERSTITIAL:
-                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_INTERSTITIAL;
+            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN:
+                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN;
                 break;
-            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_REWARDED:
-                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_REWARDED;
+            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER:
+                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER;
                 break;
-            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_PLAYER_PROMO:
-                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_PLAYER_PROMO;
+            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SHOP_PACK:
+                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SHOP_PACK;
                 break;
-            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_QUEST_AVAILABLE:
-                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_QUEST_AVAILABLE;
+            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SIMPLE_REWARD:
+                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.SIMPLE_REWARD;
                 break;
-            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_MOOD_POINTS_BOOST:
-                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_MOOD_POINTS_BOOST;
+            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.GEAR_PERK_REROLL:
+                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.GEAR_PERK_REROLL;
                 break;
-            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_ONETIME:
-                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.REWARDED_AD_TYPE_ONETIME;
+            case (int) Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP:
+                result = Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP;
                 break;
             default:
                 source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RewardedAdTypeEnumProto), num);

@@ -23,18 +23,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		if (value.modificatorDisplaySpecified)
 		{
 			global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto rodModificatorDisplayEnumProto = value.modificatorDisplay;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			// The wire numbers must stay in step with the case-2 switch in Read. A member without
 			// a case throws rather than writing a guessed number.
 			switch (rodModificatorDisplayEnumProto)
 			{
-			case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.Percentage:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ROD_DISPLAY_PERCENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.Absolute:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ROD_DISPLAY_DAMAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.Percent_100:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ROD_DISPLAY_TIME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -45,42 +45,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		if (value.modificatorTypeSpecified)
 		{
 			global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto rodModificatorTypeEnumProto = value.modificatorType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			// The same 0 to 10 mapping appears in the field-3 read, in the standalone enum Write,
 			// and in the standalone enum Read. All four must be changed together.
 			switch (rodModificatorTypeEnumProto)
 			{
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.None:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Math_Sum:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Global_Range:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Instance_Sum:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Instance_List_Important:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_Fish_Increase:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Chosen_X:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Rarity_High:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_Junk_Decrease:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_DifferentKind_Decrease:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Time_Decrease:
+			case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
 			default:
@@ -123,28 +123,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					global::Assets.Code.Model.Proto.Content.RarityEnumProto rarityEnumProto = enumerator2.Current;
 					// Each rarity gets its own field-6 header (unpacked). Example: [Common, Epic]
 					// is written as two headers, with the values 1 and 4.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 					// These wire numbers are the stored format and must match every reader switch
 					// for RarityEnumProto. Renumbering a case makes records already written decode
 					// as a different rarity.
 					switch (rarityEnumProto)
 					{
-					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Junk:
+					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON:
 						global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 						break;
-					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Common:
+					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
-					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Uncommon:
+					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
-					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Rare:
+					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL:
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
-					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Epic:
+					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY:
 						global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						break;
-					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.Legendary:
+					case global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL:
 						global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 						break;
 					default:
@@ -200,13 +200,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				switch (displayValue)
 				{
 				case 0:
-					rodModificatorDisplayEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.Percentage;
+					rodModificatorDisplayEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ROD_DISPLAY_PERCENT;
 					break;
 				case 1:
-					rodModificatorDisplayEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.Absolute;
+					rodModificatorDisplayEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ROD_DISPLAY_DAMAGE;
 					break;
 				case 2:
-					rodModificatorDisplayEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.Percent_100;
+					rodModificatorDisplayEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto.ROD_DISPLAY_TIME;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.RodModificatorDisplayEnumProto), displayValue);
@@ -228,37 +228,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				switch (typeValue)
 				{
 				case 0:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.None;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR;
 					break;
 				case 1:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Math_Sum;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR;
 					break;
 				case 2:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Global_Range;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR;
 					break;
 				case 3:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Instance_Sum;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR;
 					break;
 				case 4:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Instance_List_Important;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR;
 					break;
 				case 5:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_Fish_Increase;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR;
 					break;
 				case 6:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Chosen_X;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE;
 					break;
 				case 7:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Rarity_High;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE;
 					break;
 				case 8:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_Junk_Decrease;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER;
 					break;
 				case 9:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_DifferentKind_Decrease;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR;
 					break;
 				case 10:
-					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Time_Decrease;
+					rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto), typeValue);
@@ -333,29 +333,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				if (reader.WireType == global::ProtoBuf.WireType.String)
 				{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						int rarityValue = reader.ReadInt32();
 						global::Assets.Code.Model.Proto.Content.RarityEnumProto item = default(global::Assets.Code.Model.Proto.Content.RarityEnumProto);
 						switch (rarityValue)
 						{
 						case 0:
-							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Junk;
+							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON;
 							break;
 						case 1:
-							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Common;
+							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE;
 							break;
 						case 2:
-							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Uncommon;
+							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC;
 							break;
 						case 3:
-							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Rare;
+							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL;
 							break;
 						case 4:
-							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Epic;
+							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY;
 							break;
 						case 5:
-							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Legendary;
+							item = global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.RarityEnumProto), rarityValue);
@@ -375,22 +375,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 						switch (rarityValue2)
 						{
 						case 0:
-							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Junk;
+							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON;
 							break;
 						case 1:
-							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Common;
+							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE;
 							break;
 						case 2:
-							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Uncommon;
+							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC;
 							break;
 						case 3:
-							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Rare;
+							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL;
 							break;
 						case 4:
-							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Epic;
+							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY;
 							break;
 						case 5:
-							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.Legendary;
+							item2 = global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.RarityEnumProto), rarityValue2);
@@ -440,40 +440,40 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto value, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.None:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Math_Sum:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Global_Range:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Instance_Sum:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Instance_List_Important:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_Fish_Increase:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Chosen_X:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Rarity_High:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_Junk_Decrease:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_DifferentKind_Decrease:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 			break;
-		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Time_Decrease:
+		case global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 			break;
 		default:
@@ -493,37 +493,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		switch (rawValue)
 		{
 		case 0:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.None;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_WEIGHT_MODIFICATOR;
 			break;
 		case 1:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Math_Sum;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR;
 			break;
 		case 2:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Global_Range;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_STRIKE_DAMAGE_MODIFICATOR;
 			break;
 		case 3:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Instance_Sum;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_LINE_STRENGTH_MODIFICATOR;
 			break;
 		case 4:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Instance_List_Important;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CRITICAL_STRIKE_MODIFICATOR;
 			break;
 		case 5:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_Fish_Increase;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_CHANCE_MODIFICATOR;
 			break;
 		case 6:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Chosen_X;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_VERY_BIG_FISH_CHANCE;
 			break;
 		case 7:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Rarity_High;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_NO_BAD_LUCK_CHANCE;
 			break;
 		case 8:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_Junk_Decrease;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SONAR_PRECISION_ENHANCER;
 			break;
 		case 9:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Harvest_DifferentKind_Decrease;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR;
 			break;
 		case 10:
-			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.Time_Decrease;
+			rodModificatorTypeEnumProto = global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto.ROD_SC_MODIFICATOR_PERCENT;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.RodModificatorTypeEnumProto), rawValue);

@@ -686,7 +686,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
 					// Each element is read with null, so it is always a new object and never
 					// merged into an earlier element.
-					FishRankInBoosterProbabilityProto item = Read(null, source);
+					FishRankInBoosterProbabilityProto item = Read(default(FishRankInBoosterProbabilityProto), source);
 					ProtoReader.EndSubItem(token3, source);
 					// A sub-item with no fields still yields an object, because Read always
 					// returns a non-null instance, so an empty element is still added.
@@ -818,7 +818,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					System.Collections.Generic.List<LastActivityLevelProto> list3 = lastActivitiesLevels;
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					LastActivityLevelProto item = Read(null, source);
+					LastActivityLevelProto item = Read(default(LastActivityLevelProto), source);
 					ProtoReader.EndSubItem(token2, source);
 					list3.Add(item);
 				}
@@ -1358,7 +1358,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					System.Collections.Generic.List<ReelTypeProto> list = reelTypes;
 					SubItemToken token4 = ProtoReader.StartSubItem(source);
-					ReelTypeProto item = Read(null, source);
+					ReelTypeProto item = Read(default(ReelTypeProto), source);
 					ProtoReader.EndSubItem(token4, source);
 					list.Add(item);
 				}
@@ -1722,7 +1722,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token7 = ProtoReader.StartSubItem(source);
 					// Each difficulty entry is read into a new object, so duplicate entries stay
 					// separate in the list.
-					DifficultyProto item = Read(null, source);
+					DifficultyProto item = Read(default(DifficultyProto), source);
 					ProtoReader.EndSubItem(token7, source);
 					list2.Add(item);
 				}
@@ -1748,7 +1748,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token7 = ProtoReader.StartSubItem(source);
 					// Each speed entry is read into a new ReelTypeSpeedProto. Field order among
 					// consecutive entries is kept.
-					ReelTypeSpeedProto item = Read(null, source);
+					ReelTypeSpeedProto item = Read(default(ReelTypeSpeedProto), source);
 					ProtoReader.EndSubItem(token7, source);
 					list4.Add(item);
 				}

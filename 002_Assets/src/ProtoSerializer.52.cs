@@ -279,6 +279,11 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value2, writer);
         }
+        if (obj.visibleSpecified)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(obj.visible, writer);
+        }
         // Preserved unknown fields always go after the known ones.
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -297,6 +302,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         ShopItemRefProto shopItemRefProto = new ShopItemRefProto();
                         ProtoReader.NoteObject(shopItemRefProto, reader);
                         obj = shopItemRefProto;
+                    }
+                    if (num == 3)
+                    {
+                        obj.visible = reader.ReadBoolean();
+                        continue;
                     }
                     reader.AppendExtensionData(obj);
                 }
@@ -348,21 +358,21 @@ public sealed partial class ProtoSerializer : TypeModel
         // The header is written before the value is checked, so an unmapped value throws with the
         // header already in the output.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value != ShopItemTypeEnumProto.Pets)
+        if (value != ShopItemTypeEnumProto.SHOP_ITEM_TYPE_LURE)
         {
-            if (value != ShopItemTypeEnumProto.Eggs)
+            if (value != ShopItemTypeEnumProto.SHOP_ITEM_TYPE_BUFF)
             {
-                if (value != ShopItemTypeEnumProto.Boosts)
+                if (value != ShopItemTypeEnumProto.SHOP_ITEM_TYPE_BOOSTER)
                 {
-                    if (value != ShopItemTypeEnumProto.Avatars)
+                    if (value != ShopItemTypeEnumProto.SHOP_ITEM_TYPE_GEAR)
                     {
-                        if (value != ShopItemTypeEnumProto.PetsAbilities)
+                        if (value != ShopItemTypeEnumProto.SHOP_ITEM_TYPE_IN_APP_PURCHASE)
                         {
-                            if (value != ShopItemTypeEnumProto.UserFrames)
+                            if (value != ShopItemTypeEnumProto.SHOP_ITEM_TYPE_SOFT_CURRENCY)
                             {
-                                if (value != ShopItemTypeEnumProto.SpecialDeals)
+                                if (value != ShopItemTypeEnumProto.SHOP_ITEM_TYPE_SHOP_BUNDLE)
                                 {
-                                    if (value != ShopItemTypeEnumProto.EndBattleArcade)
+                                    if (value != ShopItemTypeEnumProto.SHOP_ITEM_TYPE_OFFER_PACK)
                                     {
                                         // Values outside the eight listed members throw instead of
                                         // writing their raw number.
@@ -437,42 +447,42 @@ public sealed partial class ProtoSerializer : TypeModel
                                     }
                                     else
                                     {
-                                        result = ShopItemTypeEnumProto.EndBattleArcade;
+                                        result = ShopItemTypeEnumProto.SHOP_ITEM_TYPE_OFFER_PACK;
                                     }
                                 }
                                 else
                                 {
-                                    result = ShopItemTypeEnumProto.SpecialDeals;
+                                    result = ShopItemTypeEnumProto.SHOP_ITEM_TYPE_SHOP_BUNDLE;
                                 }
                             }
                             else
                             {
-                                result = ShopItemTypeEnumProto.UserFrames;
+                                result = ShopItemTypeEnumProto.SHOP_ITEM_TYPE_SOFT_CURRENCY;
                             }
                         }
                         else
                         {
-                            result = ShopItemTypeEnumProto.PetsAbilities;
+                            result = ShopItemTypeEnumProto.SHOP_ITEM_TYPE_IN_APP_PURCHASE;
                         }
                     }
                     else
                     {
-                        result = ShopItemTypeEnumProto.Avatars;
+                        result = ShopItemTypeEnumProto.SHOP_ITEM_TYPE_GEAR;
                     }
                 }
                 else
                 {
-                    result = ShopItemTypeEnumProto.Boosts;
+                    result = ShopItemTypeEnumProto.SHOP_ITEM_TYPE_BOOSTER;
                 }
             }
             else
             {
-                result = ShopItemTypeEnumProto.Eggs;
+                result = ShopItemTypeEnumProto.SHOP_ITEM_TYPE_BUFF;
             }
         }
         else
         {
-            result = ShopItemTypeEnumProto.Pets;
+            result = ShopItemTypeEnumProto.SHOP_ITEM_TYPE_LURE;
         }
         return result;
     }
@@ -507,13 +517,13 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // Resource wire numbers are Hard 0, Soft 1, Real 2 and Ad 3. They must stay in step
             // with the Read below.
-            if (resource != ResourceTypeEnumProto.Hard)
+            if (resource != ResourceTypeEnumProto.HARD_CURRENCY)
             {
-                if (resource != ResourceTypeEnumProto.Soft)
+                if (resource != ResourceTypeEnumProto.SOFT_CURRENCY)
                 {
-                    if (resource != ResourceTypeEnumProto.Real)
+                    if (resource != ResourceTypeEnumProto.ENERGY)
                     {
-                        if (resource != ResourceTypeEnumProto.Ad)
+                        if (resource != ResourceTypeEnumProto.EXPERIENCE)
                         {
                             // An unmapped resource throws after its field 3 header has been
                             // written.
@@ -591,22 +601,22 @@ public sealed partial class ProtoSerializer : TypeModel
                                     }
                                     else
                                     {
-                                        resource = ResourceTypeEnumProto.Ad;
+                                        resource = ResourceTypeEnumProto.EXPERIENCE;
                                     }
                                 }
                                 else
                                 {
-                                    resource = ResourceTypeEnumProto.Real;
+                                    resource = ResourceTypeEnumProto.ENERGY;
                                 }
                             }
                             else
                             {
-                                resource = ResourceTypeEnumProto.Soft;
+                                resource = ResourceTypeEnumProto.SOFT_CURRENCY;
                             }
                         }
                         else
                         {
-                            resource = ResourceTypeEnumProto.Hard;
+                            resource = ResourceTypeEnumProto.HARD_CURRENCY;
                         }
                         obj.resource = resource;
                         obj.resourceSpecified = true;

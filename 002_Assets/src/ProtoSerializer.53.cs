@@ -550,16 +550,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // throws instead of writing an unmapped number.
             switch (resource)
             {
-                case ResourceTypeEnumProto.COINS:
+                case ResourceTypeEnumProto.HARD_CURRENCY:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ResourceTypeEnumProto.GEMS:
+                case ResourceTypeEnumProto.SOFT_CURRENCY:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ResourceTypeEnumProto.KEYS:
+                case ResourceTypeEnumProto.ENERGY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ResourceTypeEnumProto.SCULLS:
+                case ResourceTypeEnumProto.EXPERIENCE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -599,16 +599,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     switch (number)
                     {
                         case 0:
-                            resourceTypeEnumProto = ResourceTypeEnumProto.COINS;
+                            resourceTypeEnumProto = ResourceTypeEnumProto.HARD_CURRENCY;
                             break;
                         case 1:
-                            resourceTypeEnumProto = ResourceTypeEnumProto.GEMS;
+                            resourceTypeEnumProto = ResourceTypeEnumProto.SOFT_CURRENCY;
                             break;
                         case 2:
-                            resourceTypeEnumProto = ResourceTypeEnumProto.KEYS;
+                            resourceTypeEnumProto = ResourceTypeEnumProto.ENERGY;
                             break;
                         case 3:
-                            resourceTypeEnumProto = ResourceTypeEnumProto.SCULLS;
+                            resourceTypeEnumProto = ResourceTypeEnumProto.EXPERIENCE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(ResourceTypeEnumProto), number);
@@ -649,28 +649,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // keep the same table.
         switch (value)
         {
-            case StoreEnumProto.FACEBOOK:
+            case StoreEnumProto.GOOGLE_PLAY:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case StoreEnumProto.GOOGLE:
+            case StoreEnumProto.APPLE_APP_STORE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case StoreEnumProto.NVIDIA:
+            case StoreEnumProto.UNDEFINED:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case StoreEnumProto.AMAZON_FIRE:
+            case StoreEnumProto.EDITOR:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case StoreEnumProto.SAMSUNG:
+            case StoreEnumProto.FACEBOOK:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case StoreEnumProto.UNITY:
+            case StoreEnumProto.CAFE_BAZAAR:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case StoreEnumProto.LENOVO:
+            case StoreEnumProto.NUSDK:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case StoreEnumProto.APPTOIDE:
+            case StoreEnumProto.NPSDK:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
@@ -691,28 +691,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         switch (number)
         {
             case 0:
-                result = StoreEnumProto.FACEBOOK;
+                result = StoreEnumProto.GOOGLE_PLAY;
                 break;
             case 1:
-                result = StoreEnumProto.GOOGLE;
+                result = StoreEnumProto.APPLE_APP_STORE;
                 break;
             case 2:
-                result = StoreEnumProto.NVIDIA;
+                result = StoreEnumProto.UNDEFINED;
                 break;
             case 3:
-                result = StoreEnumProto.AMAZON_FIRE;
+                result = StoreEnumProto.EDITOR;
                 break;
             case 4:
-                result = StoreEnumProto.SAMSUNG;
+                result = StoreEnumProto.FACEBOOK;
                 break;
             case 5:
-                result = StoreEnumProto.UNITY;
+                result = StoreEnumProto.CAFE_BAZAAR;
                 break;
             case 6:
-                result = StoreEnumProto.LENOVO;
+                result = StoreEnumProto.NUSDK;
                 break;
             case 7:
-                result = StoreEnumProto.APPTOIDE;
+                result = StoreEnumProto.NPSDK;
                 break;
             default:
                 // As in Read for StartingResourceProto, the assignment after the throw exists only

@@ -41,28 +41,28 @@ public sealed partial class ProtoSerializer : TypeModel
             // that was already stored. The Read side must use the same table.
             switch (store)
             {
-                case StoreEnumProto.ZenreliaStorePlay:
+                case StoreEnumProto.GOOGLE_PLAY:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case StoreEnumProto.ZenreliaStoreApple:
+                case StoreEnumProto.APPLE_APP_STORE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case StoreEnumProto.ZenreliaStoreUnknown:
+                case StoreEnumProto.UNDEFINED:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case StoreEnumProto.ZenreliaStorePaypal:
+                case StoreEnumProto.EDITOR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case StoreEnumProto.ZenreliaStoreAmazon:
+                case StoreEnumProto.FACEBOOK:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case StoreEnumProto.ZenreliaStoreAlipay:
+                case StoreEnumProto.CAFE_BAZAAR:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case StoreEnumProto.ZenreliaStoreOssMm:
+                case StoreEnumProto.NUSDK:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case StoreEnumProto.ZenreliaStoreOssPcs:
+                case StoreEnumProto.NPSDK:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
@@ -124,28 +124,28 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (storeValue)
                     {
                         case 0:
-                            storeEnumProto1 = StoreEnumProto.ZenreliaStorePlay;
+                            storeEnumProto1 = StoreEnumProto.GOOGLE_PLAY;
                             break;
                         case 1:
-                            storeEnumProto1 = StoreEnumProto.ZenreliaStoreApple;
+                            storeEnumProto1 = StoreEnumProto.APPLE_APP_STORE;
                             break;
                         case 2:
-                            storeEnumProto1 = StoreEnumProto.ZenreliaStoreUnknown;
+                            storeEnumProto1 = StoreEnumProto.UNDEFINED;
                             break;
                         case 3:
-                            storeEnumProto1 = StoreEnumProto.ZenreliaStorePaypal;
+                            storeEnumProto1 = StoreEnumProto.EDITOR;
                             break;
                         case 4:
-                            storeEnumProto1 = StoreEnumProto.ZenreliaStoreAmazon;
+                            storeEnumProto1 = StoreEnumProto.FACEBOOK;
                             break;
                         case 5:
-                            storeEnumProto1 = StoreEnumProto.ZenreliaStoreAlipay;
+                            storeEnumProto1 = StoreEnumProto.CAFE_BAZAAR;
                             break;
                         case 6:
-                            storeEnumProto1 = StoreEnumProto.ZenreliaStoreOssMm;
+                            storeEnumProto1 = StoreEnumProto.NUSDK;
                             break;
                         case 7:
-                            storeEnumProto1 = StoreEnumProto.ZenreliaStoreOssPcs;
+                            storeEnumProto1 = StoreEnumProto.NPSDK;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(StoreEnumProto), storeValue);
@@ -189,22 +189,22 @@ public sealed partial class ProtoSerializer : TypeModel
         // stored data, so it must match the Read table.
         switch (value)
         {
-            case StoreValueEnumProto.ZenreliaStorePurchase:
+            case StoreValueEnumProto.EUR_1:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case StoreValueEnumProto.ZenreliaStorePrice:
+            case StoreValueEnumProto.EUR_10:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case StoreValueEnumProto.ZenreliaStoreCurrency:
+            case StoreValueEnumProto.EUR_100:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case StoreValueEnumProto.ZenreliaStoreLocalisingCurrency:
+            case StoreValueEnumProto.EUR_20:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case StoreValueEnumProto.ZenreliaStoreLocalisingPrice:
+            case StoreValueEnumProto.EUR_5:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case StoreValueEnumProto.ZenreliaStoreDescription:
+            case StoreValueEnumProto.EUR_50:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
@@ -225,22 +225,22 @@ public sealed partial class ProtoSerializer : TypeModel
         switch (num)
         {
             case 0:
-                storeValueEnumProto1 = StoreValueEnumProto.ZenreliaStorePurchase;
+                storeValueEnumProto1 = StoreValueEnumProto.EUR_1;
                 break;
             case 1:
-                storeValueEnumProto1 = StoreValueEnumProto.ZenreliaStorePrice;
+                storeValueEnumProto1 = StoreValueEnumProto.EUR_10;
                 break;
             case 2:
-                storeValueEnumProto1 = StoreValueEnumProto.ZenreliaStoreCurrency;
+                storeValueEnumProto1 = StoreValueEnumProto.EUR_100;
                 break;
             case 3:
-                storeValueEnumProto1 = StoreValueEnumProto.ZenreliaStoreLocalisingCurrency;
+                storeValueEnumProto1 = StoreValueEnumProto.EUR_20;
                 break;
             case 4:
-                storeValueEnumProto1 = StoreValueEnumProto.ZenreliaStoreLocalisingPrice;
+                storeValueEnumProto1 = StoreValueEnumProto.EUR_5;
                 break;
             case 5:
-                storeValueEnumProto1 = StoreValueEnumProto.ZenreliaStoreDescription;
+                storeValueEnumProto1 = StoreValueEnumProto.EUR_50;
                 break;
             default:
                 reader.ThrowEnumException(typeof(StoreValueEnumProto), num);

@@ -405,7 +405,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(itemId, dest);
 		}
 		Assets.Code.Model.Proto.Store store = x.store;
-		// Default (0) is still written explicitly. Wire numbers 0 to 6 must match the receiver and
+		// GOOGLE_PLAY (0) is still written explicitly. Wire numbers 0 to 6 must match the receiver and
 		// the same mapping in InAppPurchaseVerifyReceiptRequest.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		switch (store)
@@ -413,25 +413,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, store);
 			break;
-		case Assets.Code.Model.Proto.Store.Default:
+		case Assets.Code.Model.Proto.Store.GOOGLE_PLAY:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.Apple:
+		case Assets.Code.Model.Proto.Store.APPLE_APP_STORE:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.Google:
+		case Assets.Code.Model.Proto.Store.UNDEFINED:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.Amazon:
+		case Assets.Code.Model.Proto.Store.EDITOR:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.RuStore:
+		case Assets.Code.Model.Proto.Store.FACEBOOK:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.Huawei:
+		case Assets.Code.Model.Proto.Store.CAFE_BAZAAR:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.RuStoreRustore:
+		case Assets.Code.Model.Proto.Store.ZENVALOR_STORE:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
 		}
@@ -503,25 +503,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Store), num2);
 					break;
 				case 0:
-					store = Assets.Code.Model.Proto.Store.Default;
+					store = Assets.Code.Model.Proto.Store.GOOGLE_PLAY;
 					break;
 				case 1:
-					store = Assets.Code.Model.Proto.Store.Apple;
+					store = Assets.Code.Model.Proto.Store.APPLE_APP_STORE;
 					break;
 				case 2:
-					store = Assets.Code.Model.Proto.Store.Google;
+					store = Assets.Code.Model.Proto.Store.UNDEFINED;
 					break;
 				case 3:
-					store = Assets.Code.Model.Proto.Store.Amazon;
+					store = Assets.Code.Model.Proto.Store.EDITOR;
 					break;
 				case 4:
-					store = Assets.Code.Model.Proto.Store.RuStore;
+					store = Assets.Code.Model.Proto.Store.FACEBOOK;
 					break;
 				case 5:
-					store = Assets.Code.Model.Proto.Store.Huawei;
+					store = Assets.Code.Model.Proto.Store.CAFE_BAZAAR;
 					break;
 				case 6:
-					store = Assets.Code.Model.Proto.Store.RuStoreRustore;
+					store = Assets.Code.Model.Proto.Store.ZENVALOR_STORE;
 					break;
 				}
 				x.store = store;
@@ -671,25 +671,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, store);
 			break;
-		case Assets.Code.Model.Proto.Store.Default:
+		case Assets.Code.Model.Proto.Store.GOOGLE_PLAY:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.Apple:
+		case Assets.Code.Model.Proto.Store.APPLE_APP_STORE:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.Google:
+		case Assets.Code.Model.Proto.Store.UNDEFINED:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.Amazon:
+		case Assets.Code.Model.Proto.Store.EDITOR:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.RuStore:
+		case Assets.Code.Model.Proto.Store.FACEBOOK:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.Huawei:
+		case Assets.Code.Model.Proto.Store.CAFE_BAZAAR:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case Assets.Code.Model.Proto.Store.RuStoreRustore:
+		case Assets.Code.Model.Proto.Store.ZENVALOR_STORE:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
 		}
@@ -776,25 +776,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Store), num2);
 					break;
 				case 0:
-					store = Assets.Code.Model.Proto.Store.Default;
+					store = Assets.Code.Model.Proto.Store.GOOGLE_PLAY;
 					break;
 				case 1:
-					store = Assets.Code.Model.Proto.Store.Apple;
+					store = Assets.Code.Model.Proto.Store.APPLE_APP_STORE;
 					break;
 				case 2:
-					store = Assets.Code.Model.Proto.Store.Google;
+					store = Assets.Code.Model.Proto.Store.UNDEFINED;
 					break;
 				case 3:
-					store = Assets.Code.Model.Proto.Store.Amazon;
+					store = Assets.Code.Model.Proto.Store.EDITOR;
 					break;
 				case 4:
-					store = Assets.Code.Model.Proto.Store.RuStore;
+					store = Assets.Code.Model.Proto.Store.FACEBOOK;
 					break;
 				case 5:
-					store = Assets.Code.Model.Proto.Store.Huawei;
+					store = Assets.Code.Model.Proto.Store.CAFE_BAZAAR;
 					break;
 				case 6:
-					store = Assets.Code.Model.Proto.Store.RuStoreRustore;
+					store = Assets.Code.Model.Proto.Store.ZENVALOR_STORE;
 					break;
 				}
 				x.store = store;

@@ -18,7 +18,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			// Field numbers are the wire contract. Renumbering any field makes previously stored
 			// data decode into the wrong member.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// A boolean is written as a one-byte varint, 0 or 1. It is written whenever the
 			// Specified flag is set, even when the value is false.
 			ProtoWriter.WriteBoolean(objTyped.bestOffer, writer);
@@ -41,7 +41,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// forceInvisibility
 		if(objTyped.forceInvisibilitySpecified)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(objTyped.forceInvisibility, writer);
 		}
 		// frameColor
@@ -59,7 +59,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// isVisibilityTimeLimited
 		if(objTyped.isVisibilityTimeLimitedSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(objTyped.isVisibilityTimeLimited, writer);
 		}
 		// largeIconAssetBundleEntry
@@ -72,7 +72,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// mostPopular
 		if(objTyped.mostPopularSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(objTyped.mostPopular, writer);
 		}
 		// reward
@@ -371,7 +371,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// availableInDuel
 		if(objTyped.availableInDuelSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(objTyped.availableInDuel, writer);
 		}
 		// hcPricing
@@ -435,7 +435,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// type
 		if(objTyped.typeSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			// Only the eight listed enum members can be written. Any other value, such as one cast
 			// from an int, throws instead of emitting a number that the reader would reject.
 			switch(objTyped.type)
@@ -443,38 +443,38 @@ public sealed partial class ProtoSerializer : TypeModel
 				default:
 					ProtoWriter.ThrowEnumException(writer, objTyped.type);
 					break;
-				case BuffTypeEnumProto.COOLDOWN_REDUCTION: 
+				case BuffTypeEnumProto.LURE_LEVEL: 
 					// The member's own numeric value goes on the wire. The reader maps 0 to 7 back
 					// in this same order, so reordering the enum members breaks existing data.
-					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.COOLDOWN_REDUCTION, writer);
+					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.LURE_LEVEL, writer);
 					break;
-				case BuffTypeEnumProto.ATTACK_BONUS: 
-					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.ATTACK_BONUS, writer);
+				case BuffTypeEnumProto.SC: 
+					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.SC, writer);
 					break;
-				case BuffTypeEnumProto.ATTACK_SPEED_CUT: 
-					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.ATTACK_SPEED_CUT, writer);
+				case BuffTypeEnumProto.FISH_PROBABILITY: 
+					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.FISH_PROBABILITY, writer);
 					break;
-				case BuffTypeEnumProto.ARENA_PROTECTION: 
-					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.ARENA_PROTECTION, writer);
+				case BuffTypeEnumProto.EQUIPMENT: 
+					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.EQUIPMENT, writer);
 					break;
-				case BuffTypeEnumProto.HC_TO_GOLD_BOOST: 
-					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.HC_TO_GOLD_BOOST, writer);
+				case BuffTypeEnumProto.DAMAGE: 
+					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.DAMAGE, writer);
 					break;
-				case BuffTypeEnumProto.HC_TO_DROP_BOOST: 
-					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.HC_TO_DROP_BOOST, writer);
+				case BuffTypeEnumProto.SONAR: 
+					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.SONAR, writer);
 					break;
-				case BuffTypeEnumProto.CANNON_PROTECTION: 
-					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.CANNON_PROTECTION, writer);
+				case BuffTypeEnumProto.INSTANT_FISHING: 
+					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.INSTANT_FISHING, writer);
 					break;
-				case BuffTypeEnumProto.PREFLOP_SURRENDER: 
-					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.PREFLOP_SURRENDER, writer);
+				case BuffTypeEnumProto.GOOD_LUCK: 
+					ProtoWriter.WriteInt32((int)BuffTypeEnumProto.GOOD_LUCK, writer);
 					break;
 			}
 		}
 		// order
 		if(objTyped.orderSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			// A negative order is written as a sign-extended varint of 10 bytes. Small
 			// non-negative values take one byte.
 			ProtoWriter.WriteInt32(objTyped.order, writer);
@@ -624,28 +624,28 @@ public sealed partial class ProtoSerializer : TypeModel
 						reader.ThrowEnumException(typeof(BuffTypeEnumProto), value);
 						break;
 					case 0:
-						obj.type = BuffTypeEnumProto.COOLDOWN_REDUCTION;
+						obj.type = BuffTypeEnumProto.LURE_LEVEL;
 						break;
 					case 1:
-						obj.type = BuffTypeEnumProto.ATTACK_BONUS;
+						obj.type = BuffTypeEnumProto.SC;
 						break;
 					case 2:
-						obj.type = BuffTypeEnumProto.ATTACK_SPEED_CUT;
+						obj.type = BuffTypeEnumProto.FISH_PROBABILITY;
 						break;
 					case 3:
-						obj.type = BuffTypeEnumProto.ARENA_PROTECTION;
+						obj.type = BuffTypeEnumProto.EQUIPMENT;
 						break;
 					case 4:
-						obj.type = BuffTypeEnumProto.HC_TO_GOLD_BOOST;
+						obj.type = BuffTypeEnumProto.DAMAGE;
 						break;
 					case 5:
-						obj.type = BuffTypeEnumProto.HC_TO_DROP_BOOST;
+						obj.type = BuffTypeEnumProto.SONAR;
 						break;
 					case 6:
-						obj.type = BuffTypeEnumProto.CANNON_PROTECTION;
+						obj.type = BuffTypeEnumProto.INSTANT_FISHING;
 						break;
 					case 7:
-						obj.type = BuffTypeEnumProto.PREFLOP_SURRENDER;
+						obj.type = BuffTypeEnumProto.GOOD_LUCK;
 						break;
 				}
 				// This flag is set only after a recognized value was stored, because the default

@@ -117,7 +117,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// lifeTime is always written, even when it is 0. A reader therefore always sees field 1
 		// from this writer.
 		int num = instance.lifeTime;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		List<DuelFishScore> playerFishScores = instance.playerFishScores;
 		if (playerFishScores != null)
@@ -161,7 +161,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				// Lure levels are written unpacked, with one header (0x28) per value. The reader
 				// below also accepts the packed form.
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value4, dest);
 			}
 		}
@@ -228,7 +228,7 @@ public sealed partial class ProtoSerializer : TypeModel
 									// length is used up. The block must be closed with EndSubItem
 									// before the outer loop reads the next header.
 									SubItemToken token = ProtoReader.StartSubItem(source);
-									while (ProtoReader.HasSubValue(WireType.Varint, source))
+									while (ProtoReader.HasSubValue(WireType.Variant, source))
 									{
 										list.Add(source.ReadInt32());
 									}
@@ -339,7 +339,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		// The boolean is always written, so false is sent explicitly as 0 rather than left out.
 		bool result = instance.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(result, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -423,7 +423,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// ALREADY_INVITED=3, INVITE_LIMIT=4, NO_CLAN_MEMBER_RIGHT=5, NO_PLAYER=6. Any other value
 		// throws before a value is written, even though the field header is already out.
 		global::Assets.Code.Model.Proto.InviteToClanReply.Status status = instance.status;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		global::Assets.Code.Model.Proto.InviteToClanReply.Status status2 = status;
 		if (status2 != global::Assets.Code.Model.Proto.InviteToClanReply.Status.SUCCESS)
 		{
@@ -566,7 +566,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.InviteToClanReply.Status value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (value != global::Assets.Code.Model.Proto.InviteToClanReply.Status.SUCCESS)
 		{
 			if (value != global::Assets.Code.Model.Proto.InviteToClanReply.Status.ALREADY_MEMBER)
@@ -759,7 +759,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Assets.Code.Model.Proto.ItemReward), instance.GetType());
 		}
 		global::Assets.Code.Model.Proto.ItemReward.Type type = instance.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		global::Assets.Code.Model.Proto.ItemReward.Type type2 = type;
 		// Type maps UNKNOWN=0, COMMON_ITEM=1, CLAN_ITEM=2, RESOURCE=3. Any other value throws.
 		if (type2 != global::Assets.Code.Model.Proto.ItemReward.Type.UNKNOWN)
@@ -800,7 +800,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// amount is unsigned and always written, including 0. For example, 300 encodes as the
 		// varint bytes 0xAC 0x02.
 		uint num = instance.amount;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(num, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -909,7 +909,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Assets.Code.Model.Proto.ItemReward.Type value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (value != global::Assets.Code.Model.Proto.ItemReward.Type.UNKNOWN)
 		{
 			if (value != global::Assets.Code.Model.Proto.ItemReward.Type.COMMON_ITEM)

@@ -297,43 +297,43 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		// The enum is written as field 1 of its own. The header goes out before the value is
 		// checked, so an unmapped value throws after the header is already in dest.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		// Wire numbers are fixed here case by case, for example HUNGRY_FISH is always 6.
+		// Wire numbers are fixed here case by case, for example QUESTS is always 6.
 		// Reordering or renumbering the enum members does not change the wire, but a new member
 		// needs a case here and in Read.
 		switch (value)
 		{
-			case global::Assets.Code.Model.Proto.LockedFeatureType.POND:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.CHAMPIONSHIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.MYSTERY_MINIGAME:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.GEAR:
 
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.SHELL_FISHING:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.RANKING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.RARE_FISH:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.MAP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.FISH_OF_THE_DAY:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.PROFILE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.HUNGRY_FISH:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.QUESTS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.ACHIEVEMENT_THRESHOLD:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.SHOP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.PERSONAL_BEST:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.SHORT_EVENTS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.HIS_HER_TOGETHER:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.PVP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.RANDOM_DAILY_COMBO_BROKEN:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.CLAN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockedFeatureType.DAILY_QUESTS_INTRO:
+			case global::Assets.Code.Model.Proto.LockedFeatureType.BUFF_SONAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
 			default:
@@ -352,39 +352,39 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 			case 1:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.POND;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.CHAMPIONSHIP;
 				break;
 			case 2:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.MYSTERY_MINIGAME;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.GEAR;
 
 				break;
 			case 3:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.SHELL_FISHING;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.RANKING;
 				break;
 			case 4:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.RARE_FISH;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.MAP;
 				break;
 			case 5:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.FISH_OF_THE_DAY;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.PROFILE;
 				break;
 			case 6:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.HUNGRY_FISH;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.QUESTS;
 				break;
 			case 7:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.ACHIEVEMENT_THRESHOLD;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.SHOP;
 				break;
 			case 8:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.PERSONAL_BEST;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.SHORT_EVENTS;
 				break;
 			case 9:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.HIS_HER_TOGETHER;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.PVP;
 				break;
 			case 10:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.RANDOM_DAILY_COMBO_BROKEN;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.CLAN;
 
 				break;
 			case 11:
-				result = global::Assets.Code.Model.Proto.LockedFeatureType.DAILY_QUESTS_INTRO;
+				result = global::Assets.Code.Model.Proto.LockedFeatureType.BUFF_SONAR;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.LockedFeatureType), num);
@@ -656,18 +656,18 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::Assets.Code.Model.Proto.LockType value, global::ProtoBuf.ProtoWriter dest)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		// The wire numbers are SPECIFIC 1, CHARACTER 2 and CONDITION 3. They must stay in step
+		// The wire numbers are LVL 1, DATE_LCK 2 and ELO_LCK 3. They must stay in step
 		// with the cases in Read below.
 		switch (value)
 		{
-			case global::Assets.Code.Model.Proto.LockType.SPECIFIC:
+			case global::Assets.Code.Model.Proto.LockType.LVL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockType.CHARACTER:
+			case global::Assets.Code.Model.Proto.LockType.DATE_LCK:
 
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::Assets.Code.Model.Proto.LockType.CONDITION:
+			case global::Assets.Code.Model.Proto.LockType.ELO_LCK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -685,14 +685,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 			case 1:
-				result = global::Assets.Code.Model.Proto.LockType.SPECIFIC;
+				result = global::Assets.Code.Model.Proto.LockType.LVL;
 				break;
 			case 2:
-				result = global::Assets.Code.Model.Proto.LockType.CHARACTER;
+				result = global::Assets.Code.Model.Proto.LockType.DATE_LCK;
 
 				break;
 			case 3:
-				result = global::Assets.Code.Model.Proto.LockType.CONDITION;
+				result = global::Assets.Code.Model.Proto.LockType.ELO_LCK;
 				break;
 			default:
 				source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.LockType), num);

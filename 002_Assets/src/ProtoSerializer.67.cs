@@ -8,7 +8,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// means no existing instance was supplied. A non-null value is the instance to read into, as
 	/// protobuf-net's TypeModel contract has it for Deserialize.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 	{
 		// Keys run densely from 0 to 785 with no gaps. Each number is tied to exactly one target
 		// type, so inserting or reordering a case without renumbering the matching type keys would

@@ -14,14 +14,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             // byte.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(value) {
-                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_COMMON:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_COMMON, dest); break;
-                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_RARE:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_RARE, dest); break;
-                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_EPIC:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_EPIC, dest); break;
-                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_LEGENDARY:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_LEGENDARY, dest); break;
-                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_ROD:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_ROD, dest); break;
-                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_BAIT:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_BAIT, dest); break;
-                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_ALL:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_ALL, dest); break;
-                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_COMBI:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_COMBI, dest); break;
+                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.LURE_LEVEL:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.LURE_LEVEL, dest); break;
+                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.SC:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.SC, dest); break;
+                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.FISH_PROBABILITY:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.FISH_PROBABILITY, dest); break;
+                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.EQUIPMENT:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.EQUIPMENT, dest); break;
+                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.DAMAGE:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.DAMAGE, dest); break;
+                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.SONAR:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.SONAR, dest); break;
+                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.INSTANT_FISHING:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.INSTANT_FISHING, dest); break;
+                case Assets.Code.Model.Proto.Content.BuffTypeEnumProto.GOOD_LUCK:global::ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.GOOD_LUCK, dest); break;
                 // A value outside the eight listed members, such as an arbitrary integer cast to
                 // the enum, throws instead of being written.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -37,14 +37,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             Assets.Code.Model.Proto.Content.BuffTypeEnumProto newValue = default(Assets.Code.Model.Proto.Content.BuffTypeEnumProto);
             int raw = source.ReadInt32();
             switch(raw) {
-                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_COMMON: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_COMMON; break;
-                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_RARE: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_RARE; break;
-                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_EPIC: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_EPIC; break;
-                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_LEGENDARY: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_LEGENDARY; break;
-                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_ROD: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_ROD; break;
-                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_BAIT: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_BAIT; break;
-                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_ALL: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_ALL; break;
-                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_COMBI: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.BUFF_TYPE_COMBI; break;
+                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.LURE_LEVEL: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.LURE_LEVEL; break;
+                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.SC: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.SC; break;
+                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.FISH_PROBABILITY: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.FISH_PROBABILITY; break;
+                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.EQUIPMENT: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.EQUIPMENT; break;
+                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.DAMAGE: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.DAMAGE; break;
+                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.SONAR: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.SONAR; break;
+                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.INSTANT_FISHING: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.INSTANT_FISHING; break;
+                case (int)Assets.Code.Model.Proto.Content.BuffTypeEnumProto.GOOD_LUCK: newValue = Assets.Code.Model.Proto.Content.BuffTypeEnumProto.GOOD_LUCK; break;
                 // An integer with no matching member throws here. Data carrying a buff type this
                 // enum does not list fails instead of producing an undefined enum value.
                 default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.BuffTypeEnumProto), raw); break;

@@ -128,67 +128,67 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 			// own backing values. Any other member, such as a cast integer, throws here, so a new
 			// enum member needs a case both here and in every Read.
 			switch (val) {
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleKick:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.PLAY_DUEL:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleFullHearts:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DUEL_WIN_STREAK:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.ExecFullHearts:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CATCH_FISH:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectHearts:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CATCH_FISH_SUMMARY:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectCoins:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_LURE:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectSpins:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.UPGRADE_LURE:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.Grapple:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DONATE_LURE:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FlyingHooks:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_RESOURCES:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.WallBouncesIdle:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_BUFF:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.LogBouncesIdle:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.USE_BUFF:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.HitWallsExec:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_PERK:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.HitLogsExec:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FINISH_CHALLENGE:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectStars:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FINISH_CHAMPIONSHIPS:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectRubies:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.OPEN_BOOSTER:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectSpicies:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_ROD:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectHeroSouls:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.EVOLVE_ROD:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectKashIDLE:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.REDRAW_ROD:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectKashEXEC:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.BEST_CATCH_FISH:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectBrawlTokens:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.OPEN_CHEST:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.KillEnemiesWithSkill:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.ADD_CHEST_HOOK:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
 					break;
-				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CompleteCustomChallenge:
+				case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FISH_DAMAGE:
 					ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
 					break;
 				default:
@@ -262,67 +262,67 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 					switch (val)
 					{
 						case 0:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleKick;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.PLAY_DUEL;
 							break;
 						case 1:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleFullHearts;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DUEL_WIN_STREAK;
 							break;
 						case 2:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.ExecFullHearts;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CATCH_FISH;
 							break;
 						case 3:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectHearts;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CATCH_FISH_SUMMARY;
 							break;
 						case 4:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectCoins;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_LURE;
 							break;
 						case 5:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectSpins;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.UPGRADE_LURE;
 							break;
 						case 6:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.Grapple;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DONATE_LURE;
 							break;
 						case 7:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FlyingHooks;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_RESOURCES;
 							break;
 						case 8:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.WallBouncesIdle;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_BUFF;
 							break;
 						case 9:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.LogBouncesIdle;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.USE_BUFF;
 							break;
 						case 10:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.HitWallsExec;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_PERK;
 							break;
 						case 11:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.HitLogsExec;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FINISH_CHALLENGE;
 							break;
 						case 12:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectStars;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FINISH_CHAMPIONSHIPS;
 							break;
 						case 13:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectRubies;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.OPEN_BOOSTER;
 							break;
 						case 14:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectSpicies;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_ROD;
 							break;
 						case 15:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectHeroSouls;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.EVOLVE_ROD;
 							break;
 						case 16:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectKashIDLE;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.REDRAW_ROD;
 							break;
 						case 17:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectKashEXEC;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.BEST_CATCH_FISH;
 							break;
 						case 18:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectBrawlTokens;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.OPEN_CHEST;
 							break;
 						case 19:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.KillEnemiesWithSkill;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.ADD_CHEST_HOOK;
 							break;
 						case 20:
-							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CompleteCustomChallenge;
+							value.goalType = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FISH_DAMAGE;
 							break;
 						default:
 							source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto), val);
@@ -404,67 +404,67 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto obj, ProtoBuf.ProtoWriter dest) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (obj) {
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleKick:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.PLAY_DUEL:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleFullHearts:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DUEL_WIN_STREAK:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.ExecFullHearts:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CATCH_FISH:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectHearts:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CATCH_FISH_SUMMARY:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectCoins:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_LURE:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectSpins:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.UPGRADE_LURE:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.Grapple:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DONATE_LURE:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(6)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FlyingHooks:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_RESOURCES:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(7)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.WallBouncesIdle:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_BUFF:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(8)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.LogBouncesIdle:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.USE_BUFF:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(9)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.HitWallsExec:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_PERK:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(10)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.HitLogsExec:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FINISH_CHALLENGE:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(11)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectStars:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FINISH_CHAMPIONSHIPS:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(12)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectRubies:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.OPEN_BOOSTER:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(13)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectSpicies:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_ROD:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(14)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectHeroSouls:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.EVOLVE_ROD:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(15)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectKashIDLE:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.REDRAW_ROD:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(16)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectKashEXEC:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.BEST_CATCH_FISH:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(17)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectBrawlTokens:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.OPEN_CHEST:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(18)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.KillEnemiesWithSkill:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.ADD_CHEST_HOOK:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(19)), dest);
 				break;
-			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CompleteCustomChallenge:
+			case Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FISH_DAMAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(((int)(20)), dest);
 				break;
 			default:
@@ -479,72 +479,72 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	private static Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto Read(Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto value, ProtoBuf.ProtoReader source) {
 		// The IdleKick default is never returned for bad input, because the default branch throws.
 		// It only satisfies definite assignment.
-		Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleKick;
+		Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.PLAY_DUEL;
 		int val = source.ReadInt32();
 		switch (val)
 		{
 			case 0:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleKick;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.PLAY_DUEL;
 				break;
 			case 1:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.IdleFullHearts;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DUEL_WIN_STREAK;
 				break;
 			case 2:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.ExecFullHearts;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CATCH_FISH;
 				break;
 			case 3:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectHearts;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CATCH_FISH_SUMMARY;
 				break;
 			case 4:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectCoins;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_LURE;
 				break;
 			case 5:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectSpins;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.UPGRADE_LURE;
 				break;
 			case 6:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.Grapple;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DONATE_LURE;
 				break;
 			case 7:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FlyingHooks;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_RESOURCES;
 				break;
 			case 8:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.WallBouncesIdle;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_BUFF;
 				break;
 			case 9:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.LogBouncesIdle;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.USE_BUFF;
 				break;
 			case 10:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.HitWallsExec;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_PERK;
 				break;
 			case 11:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.HitLogsExec;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FINISH_CHALLENGE;
 				break;
 			case 12:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectStars;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FINISH_CHAMPIONSHIPS;
 				break;
 			case 13:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectRubies;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.OPEN_BOOSTER;
 				break;
 			case 14:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectSpicies;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.GET_ROD;
 				break;
 			case 15:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectHeroSouls;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.EVOLVE_ROD;
 				break;
 			case 16:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectKashIDLE;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.REDRAW_ROD;
 				break;
 			case 17:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectKashEXEC;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.BEST_CATCH_FISH;
 				break;
 			case 18:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CollectBrawlTokens;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.OPEN_CHEST;
 				break;
 			case 19:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.KillEnemiesWithSkill;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.ADD_CHEST_HOOK;
 				break;
 			case 20:
-				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.CompleteCustomChallenge;
+				result = Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.FISH_DAMAGE;
 				break;
 			default:
 				source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto), val);

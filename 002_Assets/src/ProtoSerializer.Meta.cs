@@ -80,13 +80,13 @@ public sealed partial class ProtoSerializer : TypeModel
             default:
               source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto), (int)gradeValue);
               break;
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.UNKNOWN:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOAL_EXCEEDED:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOAL_PENDING:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_C:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_B:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_A:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_S:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.BRONZE_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.SILVER_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOLD_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PLATINUM_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.DIAMOND_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PEARL_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.OBSIDIAN_THRESHOLD:
               value.type = (global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto) gradeValue;
               break;
           }
@@ -166,26 +166,26 @@ public sealed partial class ProtoSerializer : TypeModel
           default:
             ProtoWriter.ThrowEnumException(dest, (object)value.type);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.UNKNOWN:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.UNKNOWN, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.BRONZE_THRESHOLD:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.BRONZE_THRESHOLD, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOAL_EXCEEDED:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOAL_EXCEEDED, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.SILVER_THRESHOLD:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.SILVER_THRESHOLD, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOAL_PENDING:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOAL_PENDING, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOLD_THRESHOLD:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOLD_THRESHOLD, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_C:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_C, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PLATINUM_THRESHOLD:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PLATINUM_THRESHOLD, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_B:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_B, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.DIAMOND_THRESHOLD:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.DIAMOND_THRESHOLD, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_A:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_A, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PEARL_THRESHOLD:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PEARL_THRESHOLD, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_S:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_S, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.OBSIDIAN_THRESHOLD:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.OBSIDIAN_THRESHOLD, dest);
             break;
         }
 
@@ -271,13 +271,13 @@ public sealed partial class ProtoSerializer : TypeModel
             default:
               source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto), (int)gradeValue);
               break;
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.UNKNOWN:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOAL_EXCEEDED:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOAL_PENDING:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_C:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_B:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_A:
-            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GRADE_S:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.BRONZE_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.SILVER_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.GOLD_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PLATINUM_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.DIAMOND_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.PEARL_THRESHOLD:
+            case (int)global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto.OBSIDIAN_THRESHOLD:
               value.type = (global::Assets.Code.Model.Proto.Content.ThresholdGradeEnumProto) gradeValue;
               break;
           }
@@ -427,23 +427,23 @@ public sealed partial class ProtoSerializer : TypeModel
           default:
             ProtoWriter.ThrowEnumException(dest, (object)value.rank);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.C:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.C, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.U:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.U, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.R:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.R, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.RR:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.RR, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SR:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SR, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY, dest);
             break;
-          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SSR:
-            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SSR, dest);
+          case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL:
+            ProtoBuf.ProtoWriter.WriteInt32((int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL, dest);
             break;
         }
 
@@ -479,12 +479,12 @@ public sealed partial class ProtoSerializer : TypeModel
             default:
               source.ThrowEnumException(typeof(global::Assets.Code.Model.Proto.Content.RarityEnumProto), (int)rarityValue);
               break;
-            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.C:
-            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.U:
-            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.R:
-            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.RR:
-            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SR:
-            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SSR:
+            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON:
+            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.RARE:
+            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC:
+            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL:
+            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY:
+            case (int)global::Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL:
               value.rank = (global::Assets.Code.Model.Proto.Content.RarityEnumProto) rarityValue;
               break;
           }

@@ -484,6 +484,12 @@ public sealed partial class ProtoSerializer : TypeModel {
          ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteInt32(tmp42, dest);
       }
+      foreach (global::Assets.Code.Model.Proto.ChallengeStatusReplyPart part in instance.challengeStatuses) {
+         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(part, dest);
+         Write(part, dest);
+         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
    static global::Assets.Code.Model.Proto.ChallengeStatusReply Read(
@@ -576,6 +582,16 @@ public sealed partial class ProtoSerializer : TypeModel {
                   global::System.Int32 tmp = reader.ReadInt32();
                   instance.timeToAutoClaim = tmp;
                   instance.timeToAutoClaimSpecified = true;
+                  continue;
+               }
+            case 6: {
+                  if (instance == null) {
+                     ProtoBuf.ProtoReader.NoteObject(
+                        instance = new global::Assets.Code.Model.Proto.ChallengeStatusReply(), reader);
+                  }
+                  ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                  instance.challengeStatuses.Add(Read(default(global::Assets.Code.Model.Proto.ChallengeStatusReplyPart), reader));
+                  ProtoBuf.ProtoReader.EndSubItem(token, reader);
                   continue;
                }
             default: {

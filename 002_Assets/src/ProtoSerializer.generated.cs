@@ -78,47 +78,47 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// enum does not change the bytes. A new member needs a branch here and a case in Read, or
 		// it is rejected. Example: EVENT_GOAL_MARKET_PAY goes out as tag 0x08 (field 1, varint)
 		// followed by 0x0B.
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_BOOSTER_Base) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.PLAY_DUEL_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)0, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_BUILDING_CREATE) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.DUEL_WIN_STREAK_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)1, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_BUILDING_INVENTORY_USE) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.CATCH_FISH_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)2, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_BUILDING_PRODUCE_FINISH) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.CATCH_FISH_SUMMARY_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)3, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_BUILDING_PRODUCE_START) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_LURE_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)4, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_BUILDING_UPGRADE_FINISH) ProtoBuf.ProtoWriter.WriteInt32((int)5, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.UPGRADE_LURE_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)5, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_INVENTORY_MISSED) ProtoBuf.ProtoWriter.WriteInt32((int)6, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.DONATE_LURE_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)6, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_LEVEL_REACHED) ProtoBuf.ProtoWriter.WriteInt32((int)7, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_RESOURCES_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)7, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MARKET_ASSIGN_PRODUCT) ProtoBuf.ProtoWriter.WriteInt32((int)8, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_BUFF_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)8, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MARKET_DELIVER) ProtoBuf.ProtoWriter.WriteInt32((int)9, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.USE_BUFF_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)9, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MARKET_OKAY) ProtoBuf.ProtoWriter.WriteInt32((int)10, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_PERK_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)10, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MARKET_PAY) ProtoBuf.ProtoWriter.WriteInt32((int)11, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.FINISH_CHALLENGE_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)11, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MARKET_QUEST_SPAWN) ProtoBuf.ProtoWriter.WriteInt32((int)12, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.FINISH_CHAMPIONSHIPS_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)12, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MARKET_REROLL) ProtoBuf.ProtoWriter.WriteInt32((int)13, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.OPEN_BOOSTER_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)13, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MISSION_ACCEPT) ProtoBuf.ProtoWriter.WriteInt32((int)14, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.GET_ROD_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)14, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MISSION_COMPLETE) ProtoBuf.ProtoWriter.WriteInt32((int)15, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVOLVE_ROD_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)15, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_MISSION_VISIT) ProtoBuf.ProtoWriter.WriteInt32((int)16, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.REDRAW_ROD_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)16, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_OUTSIDE_DEAD) ProtoBuf.ProtoWriter.WriteInt32((int)17, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.BEST_CATCH_FISH_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)17, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_PLANTER_BIRTH) ProtoBuf.ProtoWriter.WriteInt32((int)18, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.OPEN_CHEST_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)18, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_PLANTER_DEATH) ProtoBuf.ProtoWriter.WriteInt32((int)19, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.ADD_CHEST_HOOK_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)19, writer_);
 		else
-		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.EVENT_GOAL_QUEST_SPAWN) ProtoBuf.ProtoWriter.WriteInt32((int)20, writer_);
+		if (value_ == Assets.Code.Model.Proto.Content.EventGoalEnumProto.FISH_DAMAGE_GOAL) ProtoBuf.ProtoWriter.WriteInt32((int)20, writer_);
 		else ProtoBuf.ProtoWriter.ThrowEnumException(writer_, value_);
 	}
 	
@@ -127,27 +127,27 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// undefined enum value.
 		int num = reader_.ReadInt32();
 		switch (num) {
-		case (int)0: return EventGoalEnumProto.EVENT_GOAL_BOOSTER_Base;
-		case (int)1: return EventGoalEnumProto.EVENT_GOAL_BUILDING_CREATE;
-		case (int)2: return EventGoalEnumProto.EVENT_GOAL_BUILDING_INVENTORY_USE;
-		case (int)3: return EventGoalEnumProto.EVENT_GOAL_BUILDING_PRODUCE_FINISH;
-		case (int)4: return EventGoalEnumProto.EVENT_GOAL_BUILDING_PRODUCE_START;
-		case (int)5: return EventGoalEnumProto.EVENT_GOAL_BUILDING_UPGRADE_FINISH;
-		case (int)6: return EventGoalEnumProto.EVENT_GOAL_INVENTORY_MISSED;
-		case (int)7: return EventGoalEnumProto.EVENT_GOAL_LEVEL_REACHED;
-		case (int)8: return EventGoalEnumProto.EVENT_GOAL_MARKET_ASSIGN_PRODUCT;
-		case (int)9: return EventGoalEnumProto.EVENT_GOAL_MARKET_DELIVER;
-		case (int)10: return EventGoalEnumProto.EVENT_GOAL_MARKET_OKAY;
-		case (int)11: return EventGoalEnumProto.EVENT_GOAL_MARKET_PAY;
-		case (int)12: return EventGoalEnumProto.EVENT_GOAL_MARKET_QUEST_SPAWN;
-		case (int)13: return EventGoalEnumProto.EVENT_GOAL_MARKET_REROLL;
-		case (int)14: return EventGoalEnumProto.EVENT_GOAL_MISSION_ACCEPT;
-		case (int)15: return EventGoalEnumProto.EVENT_GOAL_MISSION_COMPLETE;
-		case (int)16: return EventGoalEnumProto.EVENT_GOAL_MISSION_VISIT;
-		case (int)17: return EventGoalEnumProto.EVENT_GOAL_OUTSIDE_DEAD;
-		case (int)18: return EventGoalEnumProto.EVENT_GOAL_PLANTER_BIRTH;
-		case (int)19: return EventGoalEnumProto.EVENT_GOAL_PLANTER_DEATH;
-		case (int)20: return EventGoalEnumProto.EVENT_GOAL_QUEST_SPAWN;
+		case (int)0: return EventGoalEnumProto.PLAY_DUEL_GOAL;
+		case (int)1: return EventGoalEnumProto.DUEL_WIN_STREAK_GOAL;
+		case (int)2: return EventGoalEnumProto.CATCH_FISH_GOAL;
+		case (int)3: return EventGoalEnumProto.CATCH_FISH_SUMMARY_GOAL;
+		case (int)4: return EventGoalEnumProto.GET_LURE_GOAL;
+		case (int)5: return EventGoalEnumProto.UPGRADE_LURE_GOAL;
+		case (int)6: return EventGoalEnumProto.DONATE_LURE_GOAL;
+		case (int)7: return EventGoalEnumProto.GET_RESOURCES_GOAL;
+		case (int)8: return EventGoalEnumProto.GET_BUFF_GOAL;
+		case (int)9: return EventGoalEnumProto.USE_BUFF_GOAL;
+		case (int)10: return EventGoalEnumProto.GET_PERK_GOAL;
+		case (int)11: return EventGoalEnumProto.FINISH_CHALLENGE_GOAL;
+		case (int)12: return EventGoalEnumProto.FINISH_CHAMPIONSHIPS_GOAL;
+		case (int)13: return EventGoalEnumProto.OPEN_BOOSTER_GOAL;
+		case (int)14: return EventGoalEnumProto.GET_ROD_GOAL;
+		case (int)15: return EventGoalEnumProto.EVOLVE_ROD_GOAL;
+		case (int)16: return EventGoalEnumProto.REDRAW_ROD_GOAL;
+		case (int)17: return EventGoalEnumProto.BEST_CATCH_FISH_GOAL;
+		case (int)18: return EventGoalEnumProto.OPEN_CHEST_GOAL;
+		case (int)19: return EventGoalEnumProto.ADD_CHEST_HOOK_GOAL;
+		case (int)20: return EventGoalEnumProto.FISH_DAMAGE_GOAL;
 		default:
 			reader_.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.EventGoalEnumProto), num);
 			// The compiler requires a return on this path.

@@ -185,7 +185,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if ((object)a.GetType() != (object)typeof(ShopEnterRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(ShopEnterRequest), a.GetType());
         // The source field is written on every call, with no specified flag. A source never set
-        // goes out as its enum default, and if that default is not one of the seven listed names,
+        // goes out as its enum default, and if that default is not one of the listed names,
         // the call throws.
         ShopEnterRequest.EnterSource source = a.source;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -214,7 +214,14 @@ public sealed partial class ProtoSerializer : TypeModel
             case ShopEnterRequest.EnterSource.ESDailyGift:
                 ProtoWriter.WriteInt32(7, b);
                 break;
-            // Any value outside the seven known sources throws, so an unmapped enum member can
+            case ShopEnterRequest.EnterSource.BUFF_ICON: ProtoWriter.WriteInt32(8, b); break;
+            case ShopEnterRequest.EnterSource.CHALLENGES_WINDOW: ProtoWriter.WriteInt32(9, b); break;
+            case ShopEnterRequest.EnterSource.EVENT_GOAL: ProtoWriter.WriteInt32(10, b); break;
+            case ShopEnterRequest.EnterSource.HC: ProtoWriter.WriteInt32(11, b); break;
+            case ShopEnterRequest.EnterSource.MAINSCREEN_BUTTON: ProtoWriter.WriteInt32(12, b); break;
+            case ShopEnterRequest.EnterSource.RESOURCE_DEFICENCY: ProtoWriter.WriteInt32(13, b); break;
+            case ShopEnterRequest.EnterSource.SC: ProtoWriter.WriteInt32(14, b); break;
+            // Any value outside the known sources throws, so an unmapped enum member can
             // never be written.
             default:
                 ProtoWriter.ThrowEnumException(b, (object)source);
@@ -269,6 +276,14 @@ public sealed partial class ProtoSerializer : TypeModel
                 case ShopEnterRequest.Resource.RTDailyGift:
                     ProtoWriter.WriteInt32(8, b);
                     break;
+                case ShopEnterRequest.Resource.CREATE_CLAN: ProtoWriter.WriteInt32(9, b); break;
+                case ShopEnterRequest.Resource.INSTANT_BOOSTER: ProtoWriter.WriteInt32(10, b); break;
+                case ShopEnterRequest.Resource.RED_RAW_PROPERTY: ProtoWriter.WriteInt32(11, b); break;
+                case ShopEnterRequest.Resource.REFILL: ProtoWriter.WriteInt32(12, b); break;
+                case ShopEnterRequest.Resource.SHOP_ITEM: ProtoWriter.WriteInt32(13, b); break;
+                case ShopEnterRequest.Resource.SHUFFLE_PERK: ProtoWriter.WriteInt32(14, b); break;
+                case ShopEnterRequest.Resource.UPGRADE_EXTENDED_GEAR: ProtoWriter.WriteInt32(15, b); break;
+                case ShopEnterRequest.Resource.UPGRADE_LURE: ProtoWriter.WriteInt32(16, b); break;
                 default:
                     ProtoWriter.ThrowEnumException(b, (object)resource);
                     break;
@@ -302,7 +317,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                         ProtoReader.NoteObject(a = new ShopEnterRequest(), b);
                     int value = b.ReadInt32();
-                    // Numbers 1 to 7 map to the sources. Zero, negative or larger values throw, so
+                    // Numbers 1 to 14 map to the sources. Zero, negative or larger values throw, so
                     // a message from a schema with an added source cannot be read here.
                     switch (value)
                     {
@@ -327,6 +342,13 @@ public sealed partial class ProtoSerializer : TypeModel
                         case 7:
                             enterSource = ShopEnterRequest.EnterSource.ESDailyGift;
                             break;
+                        case 8: enterSource = ShopEnterRequest.EnterSource.BUFF_ICON; break;
+                        case 9: enterSource = ShopEnterRequest.EnterSource.CHALLENGES_WINDOW; break;
+                        case 10: enterSource = ShopEnterRequest.EnterSource.EVENT_GOAL; break;
+                        case 11: enterSource = ShopEnterRequest.EnterSource.HC; break;
+                        case 12: enterSource = ShopEnterRequest.EnterSource.MAINSCREEN_BUTTON; break;
+                        case 13: enterSource = ShopEnterRequest.EnterSource.RESOURCE_DEFICENCY; break;
+                        case 14: enterSource = ShopEnterRequest.EnterSource.SC; break;
                         default:
                             b.ThrowEnumException(typeof(ShopEnterRequest.EnterSource), value);
                             break;
@@ -358,7 +380,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     if (a == null)
                         ProtoReader.NoteObject(a = new ShopEnterRequest(), b);
-                    // Resource values run from 1 to 8, one more than the sources. Anything else
+                    // Resource values run from 1 to 16, two more than the sources. Anything else
                     // throws.
                     int value = b.ReadInt32();
                     switch (value)
@@ -387,6 +409,14 @@ public sealed partial class ProtoSerializer : TypeModel
                         case 8:
                             resource = ShopEnterRequest.Resource.RTDailyGift;
                             break;
+                        case 9: resource = ShopEnterRequest.Resource.CREATE_CLAN; break;
+                        case 10: resource = ShopEnterRequest.Resource.INSTANT_BOOSTER; break;
+                        case 11: resource = ShopEnterRequest.Resource.RED_RAW_PROPERTY; break;
+                        case 12: resource = ShopEnterRequest.Resource.REFILL; break;
+                        case 13: resource = ShopEnterRequest.Resource.SHOP_ITEM; break;
+                        case 14: resource = ShopEnterRequest.Resource.SHUFFLE_PERK; break;
+                        case 15: resource = ShopEnterRequest.Resource.UPGRADE_EXTENDED_GEAR; break;
+                        case 16: resource = ShopEnterRequest.Resource.UPGRADE_LURE; break;
                         default:
                             b.ThrowEnumException(typeof(ShopEnterRequest.Resource), value);
                             break;
@@ -420,7 +450,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
 
     /// <summary>
-    /// This overload writes the enum under field 1 and applies the same 1 to 7 table as the member
+    /// This overload writes the enum under field 1 and applies the same 1 to 14 table as the member
     /// case inside ShopEnterRequest.
     /// </summary>
     private static void Write(ShopEnterRequest.EnterSource a, ProtoWriter b)
@@ -449,6 +479,13 @@ public sealed partial class ProtoSerializer : TypeModel
             case ShopEnterRequest.EnterSource.ESDailyGift:
                 ProtoWriter.WriteInt32(7, b);
                 break;
+            case ShopEnterRequest.EnterSource.BUFF_ICON: ProtoWriter.WriteInt32(8, b); break;
+            case ShopEnterRequest.EnterSource.CHALLENGES_WINDOW: ProtoWriter.WriteInt32(9, b); break;
+            case ShopEnterRequest.EnterSource.EVENT_GOAL: ProtoWriter.WriteInt32(10, b); break;
+            case ShopEnterRequest.EnterSource.HC: ProtoWriter.WriteInt32(11, b); break;
+            case ShopEnterRequest.EnterSource.MAINSCREEN_BUTTON: ProtoWriter.WriteInt32(12, b); break;
+            case ShopEnterRequest.EnterSource.RESOURCE_DEFICENCY: ProtoWriter.WriteInt32(13, b); break;
+            case ShopEnterRequest.EnterSource.SC: ProtoWriter.WriteInt32(14, b); break;
             default:
                 ProtoWriter.ThrowEnumException(b, (object)a);
                 break;
@@ -485,6 +522,13 @@ public sealed partial class ProtoSerializer : TypeModel
             case 7:
                 enterSource = ShopEnterRequest.EnterSource.ESDailyGift;
                 break;
+            case 8: enterSource = ShopEnterRequest.EnterSource.BUFF_ICON; break;
+            case 9: enterSource = ShopEnterRequest.EnterSource.CHALLENGES_WINDOW; break;
+            case 10: enterSource = ShopEnterRequest.EnterSource.EVENT_GOAL; break;
+            case 11: enterSource = ShopEnterRequest.EnterSource.HC; break;
+            case 12: enterSource = ShopEnterRequest.EnterSource.MAINSCREEN_BUTTON; break;
+            case 13: enterSource = ShopEnterRequest.EnterSource.RESOURCE_DEFICENCY; break;
+            case 14: enterSource = ShopEnterRequest.EnterSource.SC; break;
             default:
                 b.ThrowEnumException(typeof(ShopEnterRequest.EnterSource), value);
                 break;
@@ -493,7 +537,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
 
     /// <summary>
-    /// Resource uses its own table of 1 to 8 under field 1. It must stay in step with the copy
+    /// Resource uses its own table of 1 to 16 under field 1. It must stay in step with the copy
     /// inside Write for ShopEnterRequest.
     /// </summary>
     private static void Write(ShopEnterRequest.Resource a, ProtoWriter b)
@@ -525,6 +569,14 @@ public sealed partial class ProtoSerializer : TypeModel
             case ShopEnterRequest.Resource.RTDailyGift:
                 ProtoWriter.WriteInt32(8, b);
                 break;
+            case ShopEnterRequest.Resource.CREATE_CLAN: ProtoWriter.WriteInt32(9, b); break;
+            case ShopEnterRequest.Resource.INSTANT_BOOSTER: ProtoWriter.WriteInt32(10, b); break;
+            case ShopEnterRequest.Resource.RED_RAW_PROPERTY: ProtoWriter.WriteInt32(11, b); break;
+            case ShopEnterRequest.Resource.REFILL: ProtoWriter.WriteInt32(12, b); break;
+            case ShopEnterRequest.Resource.SHOP_ITEM: ProtoWriter.WriteInt32(13, b); break;
+            case ShopEnterRequest.Resource.SHUFFLE_PERK: ProtoWriter.WriteInt32(14, b); break;
+            case ShopEnterRequest.Resource.UPGRADE_EXTENDED_GEAR: ProtoWriter.WriteInt32(15, b); break;
+            case ShopEnterRequest.Resource.UPGRADE_LURE: ProtoWriter.WriteInt32(16, b); break;
             default:
                 ProtoWriter.ThrowEnumException(b, (object)a);
                 break;
@@ -561,6 +613,14 @@ public sealed partial class ProtoSerializer : TypeModel
             case 8:
                 resource = ShopEnterRequest.Resource.RTDailyGift;
                 break;
+            case 9: resource = ShopEnterRequest.Resource.CREATE_CLAN; break;
+            case 10: resource = ShopEnterRequest.Resource.INSTANT_BOOSTER; break;
+            case 11: resource = ShopEnterRequest.Resource.RED_RAW_PROPERTY; break;
+            case 12: resource = ShopEnterRequest.Resource.REFILL; break;
+            case 13: resource = ShopEnterRequest.Resource.SHOP_ITEM; break;
+            case 14: resource = ShopEnterRequest.Resource.SHUFFLE_PERK; break;
+            case 15: resource = ShopEnterRequest.Resource.UPGRADE_EXTENDED_GEAR; break;
+            case 16: resource = ShopEnterRequest.Resource.UPGRADE_LURE; break;
             default:
                 b.ThrowEnumException(typeof(ShopEnterRequest.Resource), value);
                 break;

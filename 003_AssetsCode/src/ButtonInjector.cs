@@ -1,5 +1,5 @@
 using Assets.Code.View.Injectors;
-using UnityEngine.UI;
+using Assets.Code.Gui;
 
 /// <summary>
 /// Binds TemplatedButtonInjector to Button without adding any behaviour.

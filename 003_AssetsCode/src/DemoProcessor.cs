@@ -6,7 +6,6 @@ using Assets.Code.Model.Proto;
 using Assets.Code.Utils;
 using Dallato;
 using ProtoBuf;
-using Semaphore = Assets.Code.Utils.Semaphore;
 using Assets.Code.Managers.Network;
 using UnityEngine;
 

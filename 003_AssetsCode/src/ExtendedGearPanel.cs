@@ -7,8 +7,6 @@ using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Model.Player;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Utils;
-using Assets.Code.Model.Translations;
-using Assets.Code.Model.Content.Fishery;
 
 /// <summary>
 /// Gear upgrade panel for one fishery: level progress, bonuses, premium state and the fishery

@@ -97,6 +97,7 @@ namespace Assets.Code
         [SerializeField] private ToastManager toastManagerPrefab = default;
         [SerializeField] private ClanEventManager clanEventManagerPrefab = null;
         [SerializeField] private EventManager eventManagerPrefab = null;
+        [SerializeField] private DemoManager demoManagerPrefab = null;
 
         private AchievementManager achievementManager;
         private AnalyticsManager analyticsManager;
@@ -162,6 +163,7 @@ namespace Assets.Code
         private ToastManager toastManager;
         private ClanEventManager clanEventManager;
         private EventManager eventManager;
+        private DemoManager demoManager;
 
         public AchievementManager AchievementManager => achievementManager;
         public AnalyticsManager AnalyticsManager => analyticsManager;
@@ -450,6 +452,7 @@ namespace Assets.Code
 			censorshipManager = InitManager(censorshipManagerPrefab);
 			toastManager = InitManager(toastManagerPrefab);
 			shopManager = InitManager(shopManagerPrefab);
+			demoManager = InitManager(demoManagerPrefab);
 		}
 
 		private void OnConfigLoaded()
@@ -515,6 +518,7 @@ namespace Assets.Code
 		public ClanEventManager ClanEventManager => clanEventManager;
 
 		public EventManager EventManager => eventManager;
+		public DemoManager DemoManager => demoManager;
 		
 		
 		private readonly List<AbstractGameManager> managers = new List<AbstractGameManager>();

@@ -4,7 +4,6 @@ using Assets.Code.Model;
 using Assets.Code.Model.Content.Reward;
 using Assets.Code.Utils;
 using Dallato;
-using Stores;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Assets.Code;
 using Assets.Code.Model.Content;
-using Assets.Code.Model.Content.Item.Fish;
 using Assets.Code.Model.Content.Item.Lure;
 using Assets.Code.Model.Proto;
 using Assets.Code.Model.Proto.Content;

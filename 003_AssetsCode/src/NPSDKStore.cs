@@ -5,7 +5,6 @@ using System.Linq;
 using Assets.Code.Managers;
 using UnityEngine.Purchasing;
 using UnityEngine.Purchasing.Extension;
-using UnityEngine.Purchasing.Security;
 using Debug = UnityEngine.Debug;
 
 /// <summary>

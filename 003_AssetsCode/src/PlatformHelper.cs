@@ -43,19 +43,19 @@ namespace Assets.Code
         {
             switch (proto)
             {
-                case PlatformTypeEnumProto.Android:
+                case PlatformTypeEnumProto.ANDROID:
                     return Platform.Android;
-                case PlatformTypeEnumProto.Ios:
+                case PlatformTypeEnumProto.IOS:
                     return Platform.iOS;
-                case PlatformTypeEnumProto.Webgl:
+                case PlatformTypeEnumProto.WEBGL:
                     return Platform.WebGL;
-                case PlatformTypeEnumProto.Unity:
+                case PlatformTypeEnumProto.UNITY:
                     return Platform.Unity;
-                case PlatformTypeEnumProto.Bazaar:
+                case PlatformTypeEnumProto.BAZAAR:
                     return Platform.Bazaar;
-                case PlatformTypeEnumProto.ZenvalorAndroid:
+                case PlatformTypeEnumProto.ZENVALORANDROID:
                     return Platform.ZenvalorAndroid;
-                case PlatformTypeEnumProto.ZenvalorIOS:
+                case PlatformTypeEnumProto.ZENVALORIOS:
                     return Platform.ZenvalorIOS;
                 default:
                     return Platform.Unity;
@@ -64,28 +64,28 @@ namespace Assets.Code
 
         /// <summary>
         /// Reverse of the proto conversion. Values without a case, including combined flag values,
-        /// map to PlatformTypeEnumProto.Unity.
+        /// map to PlatformTypeEnumProto.UNITY.
         /// </summary>
         public static PlatformTypeEnumProto Convert(Platform platform)
         {
             switch (platform)
             {
                 case Platform.Android:
-                    return PlatformTypeEnumProto.Android;
+                    return PlatformTypeEnumProto.ANDROID;
                 case Platform.iOS:
-                    return PlatformTypeEnumProto.Ios;
+                    return PlatformTypeEnumProto.IOS;
                 case Platform.WebGL:
-                    return PlatformTypeEnumProto.Webgl;
+                    return PlatformTypeEnumProto.WEBGL;
                 case Platform.Unity:
-                    return PlatformTypeEnumProto.Unity;
+                    return PlatformTypeEnumProto.UNITY;
                 case Platform.Bazaar:
-                    return PlatformTypeEnumProto.Bazaar;
+                    return PlatformTypeEnumProto.BAZAAR;
                 case Platform.ZenvalorAndroid:
-                    return PlatformTypeEnumProto.ZenvalorAndroid;
+                    return PlatformTypeEnumProto.ZENVALORANDROID;
                 case Platform.ZenvalorIOS:
-                    return PlatformTypeEnumProto.ZenvalorIOS;
+                    return PlatformTypeEnumProto.ZENVALORIOS;
                 default:
-                    return PlatformTypeEnumProto.Unity;
+                    return PlatformTypeEnumProto.UNITY;
             }
         }
     }

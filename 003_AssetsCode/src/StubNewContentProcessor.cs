@@ -1,7 +1,5 @@
 using Assets.Code.Managers.Network;
-using Assets.Code.Model.Event;
 using Assets.Code.Model.Proto;
-using Assets.Code.Model.Theme;
 using Dallato;
 using UnityEngine;
 

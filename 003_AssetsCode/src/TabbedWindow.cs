@@ -1,5 +1,4 @@
-using Assets.Code.Gui.Animations;
-using Assets.Code.Gui.Windows;
+using Assets.Code.Gui;
 using Assets.Code.View.Buttons;
 using Assets.Code.View.TabbedPanels;
 using Dallato;

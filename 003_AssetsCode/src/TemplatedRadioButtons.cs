@@ -2,7 +2,7 @@ using Assets.Code.View.Injectors;
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI;
+using Assets.Code.Gui;
 
 /// <summary>
 /// Keeps at most one injected toggle button on. Selecting a button, by code or by a tap, toggles

@@ -1,3 +1,4 @@
+using Assets.Code.Gui;
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;

@@ -6,7 +6,7 @@ namespace UnityEngine
     [Serializable]
     public struct Matrix4x4
     {
-        private readonly float[] m;
+        private float[] m;
 
         private Matrix4x4(float[] values)
         {
@@ -17,6 +17,33 @@ namespace UnityEngine
         {
             get => (m ?? identity.m)[row * 4 + column];
         }
+
+        // Copy on write: copies of a matrix share their values until one of them is changed. A new
+        // Matrix4x4() reads as identity until its first entry is set, which starts it from zeros.
+        private void Set(int index, float value)
+        {
+            m = m == null ? new float[16] : (float[])m.Clone();
+            m[index] = value;
+        }
+
+        public float m00 { get => this[0, 0]; set => Set(0, value); }
+        public float m01 { get => this[0, 1]; set => Set(1, value); }
+        public float m02 { get => this[0, 2]; set => Set(2, value); }
+        public float m03 { get => this[0, 3]; set => Set(3, value); }
+        public float m10 { get => this[1, 0]; set => Set(4, value); }
+        public float m11 { get => this[1, 1]; set => Set(5, value); }
+        public float m12 { get => this[1, 2]; set => Set(6, value); }
+        public float m13 { get => this[1, 3]; set => Set(7, value); }
+        public float m20 { get => this[2, 0]; set => Set(8, value); }
+        public float m21 { get => this[2, 1]; set => Set(9, value); }
+        public float m22 { get => this[2, 2]; set => Set(10, value); }
+        public float m23 { get => this[2, 3]; set => Set(11, value); }
+        public float m30 { get => this[3, 0]; set => Set(12, value); }
+        public float m31 { get => this[3, 1]; set => Set(13, value); }
+        public float m32 { get => this[3, 2]; set => Set(14, value); }
+        public float m33 { get => this[3, 3]; set => Set(15, value); }
+
+        public static Matrix4x4 Inverse(Matrix4x4 m) => m.inverse;
 
         public static Matrix4x4 identity => new Matrix4x4(new float[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 });
 

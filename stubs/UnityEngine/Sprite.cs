@@ -7,6 +7,7 @@ namespace UnityEngine
         public Rect rect { get; private set; }
         public Vector2 pivot { get; private set; }
         public float pixelsPerUnit { get; private set; } = 100f;
+        public Vector4 border { get; private set; }
         public Bounds bounds => new Bounds(Vector3.zero, new Vector3(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit, 0));
 
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => Create(texture, rect, pivot, 100f);

@@ -115,23 +115,23 @@ namespace Assets.Code.Model.Proto.Content
   public class ExtendedGearMsg : global::ProtoBuf.IExtensible
   {
     private bool? _areRodsLocked;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _basicContestIconAssetBundleEntry;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _basicGearModelAssetBundleEntry;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _basicLargeIconAssetBundleEntry;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _basicSmallIconAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _basicContestIconAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _basicGearModelAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _basicLargeIconAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _basicSmallIconAssetBundleEntry;
     private string _basicTranslationId;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _gearPackIcon;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _gearPackIcon;
     private string _id;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _lineModelAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _lineModelAssetBundleEntry;
     private int? _minLevelToUnlockRods;
-    private global::Assets.Code.Model.Proto.Perks.PerksShuffleMsg _perksShuffle;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _premiumContestIconAssetBundleEntry;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _premiumGearModelAssetBundleEntry;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _premiumLargeIconAssetBundleEntry;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _premiumLineModelAssetBundleEntry;
-    private global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg _premiumSmallIconAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.PerksShuffleMsg _perksShuffle;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _premiumContestIconAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _premiumGearModelAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _premiumLargeIconAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _premiumLineModelAssetBundleEntry;
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _premiumSmallIconAssetBundleEntry;
     private string _premiumTranslationId;
-    private global::Assets.Code.Model.Proto.Common.PriceModelMsg _premiumUpgradePrice;
+    private global::Assets.Code.Model.Proto.Content.PriceModelMsg _premiumUpgradePrice;
     /// <summary>
     /// Readonly and created with the object, so this list is never null; an empty list writes
     /// nothing to the wire.
@@ -142,7 +142,7 @@ namespace Assets.Code.Model.Proto.Content
     /// since Name sets the contract field name used by schema-based tooling.
     /// </summary>
     private int? _profficiencyMultiplier;
-    private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Gear.ExtendedGearSlotUpgradeMsg> _upgrades = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Gear.ExtendedGearSlotUpgradeMsg>();
+    private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ExtendedGearSlotUpgradeMsg> _upgrades = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ExtendedGearSlotUpgradeMsg>();
     private global::ProtoBuf.IExtension extensionObject;
 
     public ExtendedGearMsg() {}
@@ -176,7 +176,7 @@ namespace Assets.Code.Model.Proto.Content
     /// </summary>
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"basicContestIconAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg basicContestIconAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg basicContestIconAssetBundleEntry
     {
       get { return _basicContestIconAssetBundleEntry; }
       set { _basicContestIconAssetBundleEntry = value; }
@@ -184,7 +184,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"basicGearModelAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg basicGearModelAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg basicGearModelAssetBundleEntry
     {
       get { return _basicGearModelAssetBundleEntry; }
       set { _basicGearModelAssetBundleEntry = value; }
@@ -192,7 +192,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"basicLargeIconAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg basicLargeIconAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg basicLargeIconAssetBundleEntry
     {
       get { return _basicLargeIconAssetBundleEntry; }
       set { _basicLargeIconAssetBundleEntry = value; }
@@ -200,7 +200,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"basicSmallIconAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg basicSmallIconAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg basicSmallIconAssetBundleEntry
     {
       get { return _basicSmallIconAssetBundleEntry; }
       set { _basicSmallIconAssetBundleEntry = value; }
@@ -233,7 +233,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"gearPackIcon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg gearPackIcon
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg gearPackIcon
     {
       get { return _gearPackIcon; }
       set { _gearPackIcon = value; }
@@ -262,7 +262,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"lineModelAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg lineModelAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg lineModelAssetBundleEntry
     {
       get { return _lineModelAssetBundleEntry; }
       set { _lineModelAssetBundleEntry = value; }
@@ -294,7 +294,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"perksShuffle", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Perks.PerksShuffleMsg perksShuffle
+    public global::Assets.Code.Model.Proto.Content.PerksShuffleMsg perksShuffle
     {
       get { return _perksShuffle; }
       set { _perksShuffle = value; }
@@ -302,7 +302,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"premiumContestIconAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg premiumContestIconAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg premiumContestIconAssetBundleEntry
     {
       get { return _premiumContestIconAssetBundleEntry; }
       set { _premiumContestIconAssetBundleEntry = value; }
@@ -310,7 +310,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"premiumGearModelAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg premiumGearModelAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg premiumGearModelAssetBundleEntry
     {
       get { return _premiumGearModelAssetBundleEntry; }
       set { _premiumGearModelAssetBundleEntry = value; }
@@ -318,7 +318,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"premiumLargeIconAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg premiumLargeIconAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg premiumLargeIconAssetBundleEntry
     {
       get { return _premiumLargeIconAssetBundleEntry; }
       set { _premiumLargeIconAssetBundleEntry = value; }
@@ -326,7 +326,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"premiumLineModelAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg premiumLineModelAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg premiumLineModelAssetBundleEntry
     {
       get { return _premiumLineModelAssetBundleEntry; }
       set { _premiumLineModelAssetBundleEntry = value; }
@@ -334,7 +334,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"premiumSmallIconAssetBundleEntry", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.AssetBundleEntryMsg premiumSmallIconAssetBundleEntry
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg premiumSmallIconAssetBundleEntry
     {
       get { return _premiumSmallIconAssetBundleEntry; }
       set { _premiumSmallIconAssetBundleEntry = value; }
@@ -363,7 +363,7 @@ namespace Assets.Code.Model.Proto.Content
 
     [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"premiumUpgradePrice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Common.PriceModelMsg premiumUpgradePrice
+    public global::Assets.Code.Model.Proto.Content.PriceModelMsg premiumUpgradePrice
     {
       get { return _premiumUpgradePrice; }
       set { _premiumUpgradePrice = value; }
@@ -401,7 +401,7 @@ namespace Assets.Code.Model.Proto.Content
     private void ResetprofficiencyMultiplier() { profficiencyMultiplierSpecified = false; }
 
     [global::ProtoBuf.ProtoMember(21, Name=@"upgrades", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Gear.ExtendedGearSlotUpgradeMsg> upgrades
+    public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ExtendedGearSlotUpgradeMsg> upgrades
     {
       get { return _upgrades; }
     }
@@ -417,8 +417,8 @@ namespace Assets.Code.Model.Proto.Content
   [global::System.Serializable]
   public class QuestMsg : global::ProtoBuf.IExtensible
   {
-    private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Quest.ConditionMsg> _conditions = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Quest.ConditionMsg>();
-    private global::Assets.Code.Model.Proto.Quest.GoalMsg _goal;
+    private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ConditionMsg> _conditions = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ConditionMsg>();
+    private global::Assets.Code.Model.Proto.Content.GoalMsg _goal;
     private string _id;
     private bool? _isFTUEChampionshipQuest;
     private string _reward;
@@ -432,14 +432,14 @@ namespace Assets.Code.Model.Proto.Content
     /// their conditions.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, Name=@"conditions", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Quest.ConditionMsg> conditions
+    public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ConditionMsg> conditions
     {
       get { return _conditions; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"goal", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Assets.Code.Model.Proto.Quest.GoalMsg goal
+    public global::Assets.Code.Model.Proto.Content.GoalMsg goal
     {
       get { return _goal; }
       set { _goal = value; }
@@ -611,7 +611,7 @@ namespace Assets.Code.Model.Proto.Content
   [global::System.Serializable]
   public class PrestigePointsLeagueMsg : global::ProtoBuf.IExtensible
   {
-    private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Game.ClanEventRankingPlaceMsg> _clanEventRankingMap = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Game.ClanEventRankingPlaceMsg>();
+    private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ClanEventRankingPlaceMsg> _clanEventRankingMap = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ClanEventRankingPlaceMsg>();
     private string _id;
     private global::ProtoBuf.IExtension extensionObject;
 
@@ -622,7 +622,7 @@ namespace Assets.Code.Model.Proto.Content
     /// deserialization.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, Name=@"clanEventRankingMap", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Game.ClanEventRankingPlaceMsg> clanEventRankingMap
+    public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ClanEventRankingPlaceMsg> clanEventRankingMap
     {
       get { return _clanEventRankingMap; }
     }

@@ -1008,6 +1008,13 @@ namespace Assets.Code.Model.Proto.Content
     {
       get { return _zenvalorStoreTable; }
     }
+
+    private readonly global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.GiftCodeShopItemProto> _giftCodeShopItemTable = new global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.GiftCodeShopItemProto>();
+    [global::ProtoBuf.ProtoMember(139, Name = @"giftCodeShopItemTable", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<Assets.Code.Model.Proto.Content.GiftCodeShopItemProto> giftCodeShopItemTable
+    {
+      get { return _giftCodeShopItemTable; }
+    }
     /// <summary>
     /// Holds fields read from the wire whose tag numbers match no member below. Because they are
     /// kept, a message written by a newer schema can be loaded and saved again without losing those

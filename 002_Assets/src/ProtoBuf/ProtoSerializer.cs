@@ -1,7 +1,5 @@
 using System;
 
-namespace ProtoBuf
-{
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -234,7 +232,7 @@ namespace ProtoBuf
                                     // Each element is read into a fresh instance (null target),
                                     // unlike the single embedded messages, which merge into the
                                     // value already held.
-                                    tmp = Read(null, reader);
+                                    tmp = Read(default(Assets.Code.Model.Proto.Content.PackElementProto), reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     field.Add(tmp);
                                 } while (reader.TryReadFieldHeader(fieldNumber));
@@ -303,28 +301,28 @@ namespace ProtoBuf
                 // of being written.
                 switch (val)
                 {
-                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.Unknown:
+                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_LURE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
                         break;
-                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SoftCurrency1:
+                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_BUFF:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
                         break;
-                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SoftCurrency2:
+                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_BOOSTER:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
                         break;
-                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SoftCurrency3:
+                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_GEAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer);
                         break;
-                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.HardCurrency1:
+                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_IN_APP_PURCHASE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer);
                         break;
-                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.HardCurrency2:
+                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_SOFT_CURRENCY:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer);
                         break;
-                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.HardCurrency3:
+                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_SHOP_BUNDLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer);
                         break;
-                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.Item:
+                    case Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_OFFER_PACK:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer);
                         break;
                     default:
@@ -351,6 +349,11 @@ namespace ProtoBuf
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.ProtoWriter.WriteString(val, writer);
                 }
+            }
+            if(obj.visibleSpecified)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(obj.visible, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -392,14 +395,14 @@ namespace ProtoBuf
                         // this reader.
                         switch (tmp)
                         {
-                            case 0: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.Unknown; break;
-                            case 1: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SoftCurrency1; break;
-                            case 2: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SoftCurrency2; break;
-                            case 3: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SoftCurrency3; break;
-                            case 4: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.HardCurrency1; break;
-                            case 5: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.HardCurrency2; break;
-                            case 6: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.HardCurrency3; break;
-                            case 7: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.Item; break;
+                            case 0: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_LURE; break;
+                            case 1: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_BUFF; break;
+                            case 2: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_BOOSTER; break;
+                            case 3: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_GEAR; break;
+                            case 4: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_IN_APP_PURCHASE; break;
+                            case 5: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_SOFT_CURRENCY; break;
+                            case 6: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_SHOP_BUNDLE; break;
+                            case 7: tmp_shopItemType = Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto.SHOP_ITEM_TYPE_OFFER_PACK; break;
                             default:
                                 reader.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.ShopItemTypeEnumProto), tmp);
                                 // ThrowEnumException throws; this assignment exists only so the
@@ -424,7 +427,7 @@ namespace ProtoBuf
                                 {
                                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                     Assets.Code.Model.Proto.Content.ShopItemRefProto tmp;
-                                    tmp = Read(null, reader);
+                                    tmp = Read(default(Assets.Code.Model.Proto.Content.ShopItemRefProto), reader);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                     field.Add(tmp);
                                 } while (reader.TryReadFieldHeader(fieldNumber));
@@ -437,6 +440,10 @@ namespace ProtoBuf
                         if(tmp != null) obj.translationId = tmp;
                         obj.translationIdSpecified = true;
                         }
+                        break;
+                    case 6:
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.ShopCategoryProto(), reader);
+                        obj.visible = reader.ReadBoolean();
                         break;
                     default:
                         if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Assets.Code.Model.Proto.Content.ShopCategoryProto(), reader);
@@ -604,4 +611,3 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

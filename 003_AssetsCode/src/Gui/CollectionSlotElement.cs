@@ -6,7 +6,6 @@ using Assets.Code.View.Elements;
 using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 using Dallato;
-using DG.Tweening;
 using UnityEngine;
 
 namespace Assets.Code.Gui
@@ -58,8 +57,8 @@ namespace Assets.Code.Gui
                 fishTrophies[i].Setup(model.Fish.ElementAtOrDefault(i));
             }
 
-            // Only READY_TO_CLAIM shows as ACTIVE. Every other state shows as INACTIVE.
-            collectionSlotStateSwitch.Switch(model.State == Enums.ClaimableModelState.READY_TO_CLAIM ? CollectionSlotStateSwitch.State.ACTIVE : CollectionSlotStateSwitch.State.INACTIVE);
+            // Only READY_TO_CLAIM shows as CLAIM_REWARD. Every other state shows as BASIC.
+            collectionSlotStateSwitch.Switch(model.State == Enums.ClaimableModelState.READY_TO_CLAIM ? CollectionSlotStateSwitch.State.CLAIM_REWARD : CollectionSlotStateSwitch.State.BASIC);
         }
     }
 }

@@ -387,4 +387,11 @@ namespace Assets.Code.Gui
 
         #endregion
     }
+
+    /// <summary>
+    /// The selector of plain buttons that windows place.
+    /// </summary>
+    public class DynamicRadioButtons : DynamicRadioButtons<Button, ButtonInjector>
+    {
+    }
 }

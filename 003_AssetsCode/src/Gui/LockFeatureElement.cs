@@ -39,7 +39,7 @@ namespace Assets.Code.Gui
         private bool isLocked;
 
         /// <summary>
-        /// Falls back to a Button on the same object. Listens to clickedDisabled because the button
+        /// Falls back to a Button on the same object. Listens to disabledClicked because the button
         /// is disabled while locked. CUSTOM types get their model from outside.
         /// </summary>
         private void Awake()
@@ -51,7 +51,7 @@ namespace Assets.Code.Gui
 
             if(button != null)
             {
-                button.clickedDisabled += OnButtonClicked;
+                button.disabledClicked += OnButtonClicked;
             }
 
             if (type != LockFeatureType.CUSTOM)

@@ -72,7 +72,7 @@ namespace Assets.Code.Gui
             Timer.RemoveTask(timerTaskId);
         }
 
-        private bool Show(Dallato.Input.Events.TapInfo ti)
+        private bool Show(global::Dallato.Input.Events.TapInfo ti)
         {
             ShowBubble();
             return true;

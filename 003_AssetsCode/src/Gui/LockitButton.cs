@@ -14,7 +14,7 @@ namespace Assets.Code.Gui
         private LockitTextContent lockitTextContent;
 
 
-        protected override void SetText(string text)
+        public override void SetText(string text)
         {
             lockitTextContent.Text = text;
         }

@@ -288,19 +288,19 @@ namespace Assets.Code.Gui
 
             var draftAmount = GetDraftAmount();
 
-            // A draft amount of 3 maps to DC2 and 2 maps to DC1. Anything else maps to Empty,
+            // A draft amount of 3 maps to THREE_CARDS and 2 maps to TWO_CARDS. Anything else maps to BASIC,
             // including the default of 1 when there are no booster params. Both switches use the
             // same mapping.
-            draftStateSwitch?.Component.Switch(draftAmount == 3 ? DraftCardsStateSwitch.State.DC2
-                : draftAmount == 2 ? DraftCardsStateSwitch.State.DC1
-                : DraftCardsStateSwitch.State.Empty);
+            draftStateSwitch?.Component.Switch(draftAmount == 3 ? DraftCardsStateSwitch.State.THREE_CARDS
+                : draftAmount == 2 ? DraftCardsStateSwitch.State.TWO_CARDS
+                : DraftCardsStateSwitch.State.BASIC);
 
             draftCardStateSwitch?.Switch(
                 draftAmount == 3
-                    ? DraftCardsStateSwitch.State.DC2
+                    ? DraftCardsStateSwitch.State.THREE_CARDS
                     : draftAmount == 2
-                        ? DraftCardsStateSwitch.State.DC1
-                        : DraftCardsStateSwitch.State.Empty);
+                        ? DraftCardsStateSwitch.State.TWO_CARDS
+                        : DraftCardsStateSwitch.State.BASIC);
 
             var rod = GetRodModel();
 
@@ -391,7 +391,7 @@ namespace Assets.Code.Gui
             // Expects a Window among this element's parents.
             var window = GetWindow();
             window.OnBoosterTapped(new BoosterPopupModel(booster, model.Booster.TranslationId,
-                model.Booster.LargeIcon));
+                model.Booster.LargeIcon, null));
         }
 
         private Window GetWindow()

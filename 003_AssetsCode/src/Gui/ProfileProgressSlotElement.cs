@@ -11,7 +11,6 @@ using Assets.Code.View.Elements;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 using Assets.Code.View.Windows;
 using Dallato;
-using DG.Tweening;
 using UnityEngine;
 
 using Assets.Code.Utils;

@@ -2,20 +2,15 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Code.Controllers.Panel.ScrollPanel;
 using Assets.Code.Enums;
 using Assets.Code.Model.Equipement;
-using Assets.Code.Model.GameConfigModel.DataModels;
 using Assets.Code.Model.Player;
-using Assets.Code.Model.ValueWrappers;
 using Assets.Code.StateMachines.Animations;
-using Assets.Code.StateMachines.GameStateMachine.Popup;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.StatusBar;
 using Dallato;
 using Dallato.Input;
-using DG.Tweening;
 using UnityEngine;
 
 namespace Assets.Code.Gui

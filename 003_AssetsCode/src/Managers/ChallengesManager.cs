@@ -1,4 +1,3 @@
-using Assets.Code.Exceptions;
 using Assets.Code.Managers.Network;
 using Assets.Code.Model;
 using Assets.Code.Model.Content;

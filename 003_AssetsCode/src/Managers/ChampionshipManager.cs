@@ -1,4 +1,3 @@
-using Assets.Code.Exceptions;
 using Assets.Code.Managers.LockFeature;
 using Assets.Code.Managers.Network;
 using Assets.Code.Model.Championship;
@@ -6,7 +5,6 @@ using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Messages;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
-using Assets.Code.Modules.Utils.Mufflon;
 using Assets.Code.Utils;
 using Dallato;
 using System.Collections.Generic;
@@ -68,7 +66,7 @@ namespace Assets.Code.Managers
 		private void InitData(MyProfileReply obj)
 		{
 			OnChampionshipInfo(obj.CurrentChampionshipInfo);
-			lockModel = Game.LockFeatureManager.GetLockModel(Assets.Code.Enums.LockFeatureType.CHAMPIONSHIP);
+			lockModel = Game.LockFeatureManager.GetLockModel(global::Assets.Code.Enums.LockFeatureType.CHAMPIONSHIP);
 			// Whenever the championship lock state changes, the ranking is fetched again with no
 			// callback.
 			lockModel.update += delegate
@@ -79,7 +77,20 @@ namespace Assets.Code.Managers
 
 		public void GetCurrentChampionshipRanking(System.Action<ChampionshipModel, ChampionshipModel, float, float> onOk)
 		{
-			SendGeneralRequest<ChampionshipRankingRequest, ChampionshipRankingReply>(new ChampionshipRankingRequest(), delegate(ChampionshipRankingReply championshipRankingReply)
+			GetChampionshipRanking(new ChampionshipRankingRequest(), onOk);
+		}
+
+		/// <summary>
+		/// The tutorial's championship: asked with its own request, answered like the current one.
+		/// </summary>
+		public void GetFTUEChampionship(System.Action<ChampionshipModel, ChampionshipModel, float, float> onOk)
+		{
+			GetChampionshipRanking(new TutorialChampionshipRankingRequest(), onOk);
+		}
+
+		private void GetChampionshipRanking<TRequest>(TRequest request, System.Action<ChampionshipModel, ChampionshipModel, float, float> onOk) where TRequest : class, ProtoBuf.IExtensible
+		{
+			SendGeneralRequest<TRequest, ChampionshipRankingReply>(request, delegate(ChampionshipRankingReply championshipRankingReply)
 			{
 				// Runs first in the callback, so it runs even if building the models below throws.
 				OnGeneralReply<ChampionshipRankingReply>();
@@ -88,8 +99,8 @@ namespace Assets.Code.Managers
 				// The best rod is used only when all rods of the current gear are unlocked;
 				// otherwise null is passed.
 				RodModel bestRod = extendedGearModel.RodsFullyUnlocked ? backpack.GetBestRod(extendedGearModel.Id) : null;
-				ChampionshipModel arg = ChampionshipModel.Create(Game.PlayerManager.Player.Profile, championshipRankingReply.previous, Assets.Code.Enums.ChampionshipStatus.FINISHED, Game.FisheryManager.VisibleFish, extendedGearModel.Perks, backpack, bestRod);
-				ChampionshipModel arg2 = ChampionshipModel.Create(Game.PlayerManager.Player.Profile, championshipRankingReply.current, Assets.Code.Enums.ChampionshipStatus.ACTIVE, Game.FisheryManager.VisibleFish, extendedGearModel.Perks, backpack, bestRod);
+				ChampionshipModel arg = ChampionshipModel.Create(Game.PlayerManager.Player.Profile, championshipRankingReply.previous, global::Assets.Code.Enums.ChampionshipStatus.FINISHED, Game.FisheryManager.VisibleFish, extendedGearModel.Perks, backpack, bestRod);
+				ChampionshipModel arg2 = ChampionshipModel.Create(Game.PlayerManager.Player.Profile, championshipRankingReply.current, global::Assets.Code.Enums.ChampionshipStatus.ACTIVE, Game.FisheryManager.VisibleFish, extendedGearModel.Perks, backpack, bestRod);
 				// This runs before onOk, so the finish timestamp handed to onOk already reflects
 				// this reply.
 				float nextTimestamp = OnChampionshipInfo(championshipRankingReply.info);

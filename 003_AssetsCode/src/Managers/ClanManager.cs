@@ -12,6 +12,7 @@ using Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;
+using ClanChestStatus = Assets.Code.Model.ClanChestStatus;
 
 namespace Assets.Code.Managers
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Code.Game.Scenes;
 using Assets.Code.Utils;
 
 namespace Assets.Code.Managers

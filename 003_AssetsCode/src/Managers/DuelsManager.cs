@@ -1,5 +1,4 @@
 using Assets.Code.Enums;
-using Assets.Code.Enums.Duels;
 using Assets.Code.Managers.Network;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Content;
@@ -8,7 +7,6 @@ using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Duels;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
-using Assets.Code.Objects;
 using Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.StaticDebug;
 using Assets.Code.Utils;
@@ -56,11 +54,11 @@ namespace Assets.Code.Managers
         {
             get
             {
-                if (model != null && model.State == Assets.Code.Model.Proto.DuelStatusMessage.Status.STATUS_PLAYING)
+                if (model != null && model.State == DuelState.IN_PROGRESS)
                 {
                     return true;
                 }
-                if (Game.GameStateMachine.HasState<GameStateMachine.DuelMainscreenState>() || Game.GameStateMachine.HasState<GameStateMachine.DuelSummaryWindowState>())
+                if (Game.GameStateMachine.HasState<DuelMainscreenState>() || Game.GameStateMachine.HasState<DuelSummaryWindowState>())
                 {
                     return true;
                 }
@@ -134,7 +132,7 @@ namespace Assets.Code.Managers
                     // or fish choice) or when a playing duel ends sooner than one normal interval.
                     // With the defaults and 3 seconds left, 3 < 5, so the server is polled every
                     // 0.5 seconds.
-                    if (model == null || (model.State == Assets.Code.Model.Proto.DuelStatusMessage.Status.STATUS_PLAYING && model.EndTimestamp - Timer.TimeFromStart < intervalBetweenPings))
+                    if (model == null || (model.State == DuelState.IN_PROGRESS && model.EndTimestamp - Timer.TimeFromStart < intervalBetweenPings))
                     {
                         time = intervalBetweenPingsOnFinish;
                     }
@@ -301,14 +299,14 @@ namespace Assets.Code.Managers
             }
             // The ticking flag starts the looping sound once when remaining time drops below the
             // configured threshold, not on every frame.
-            if (IsDuringDuel && !ticking && model != null && model.LifeTime < LiveContent.Settings.TimeToTickBeforeDuelEnd && !Game.GameStateMachine.HasState<GameStateMachine.DuelSummaryWindowState>())
+            if (IsDuringDuel && !ticking && model != null && model.LifeTime < LiveContent.Settings.TimeToTickBeforeDuelEnd && !Game.GameStateMachine.HasState<DuelSummaryWindowState>())
             {
                 ticking = true;
                 Game.SoundManager.PlaySoundEffect(SoundName.PVP_END_TICKING, true);
             }
             // The sound stops when the duel is no longer in progress, time runs out or the summary
             // window opens.
-            if (ticking && model != null && (!IsDuringDuel || model.LifeTime <= 0 || Game.GameStateMachine.HasState<GameStateMachine.DuelSummaryWindowState>()))
+            if (ticking && model != null && (!IsDuringDuel || model.LifeTime <= 0 || Game.GameStateMachine.HasState<DuelSummaryWindowState>()))
             {
                 ticking = false;
                 Game.SoundManager.StopSoundEffect(SoundName.PVP_END_TICKING);
@@ -346,7 +344,7 @@ namespace Assets.Code.Managers
         }
         private void OnDuelInterruptMessage(DuelInterruptMessage message)
         {
-            Game.GameStateMachine.PopAndAddState<GameStateMachine.DuelInterruptWindowState>();
+            Game.GameStateMachine.PopAndAddState<DuelInterruptWindowState>();
         }
         private void OnDuelFinished(DuelFinishedMessage msg)
         {

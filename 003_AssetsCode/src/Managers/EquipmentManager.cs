@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using Assets.Code.Controllers.Animations;
 using Assets.Code.Controllers.Animations.RodLines;
 using Assets.Code.Gui;
-using Assets.Code.Model.Fishery;
 using Assets.Code.Model.Player;
 using UnityEngine;
+using GameObject = UnityEngine.GameObject;
 
 #endregion
 

@@ -7,8 +7,6 @@ using Assets.Code.Enums;
 using Assets.Code.Model;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Events;
-using Assets.Code.Model.Content.Item.Tackle;
-using Assets.Code.Model.Content.LiveEvent;
 using Assets.Code.Model.Events;
 using Assets.Code.Model.Events.ClanEvents;
 using Assets.Code.Model.Events.ShortEvents;
@@ -16,9 +14,10 @@ using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
 using Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.StateMachines.GameStateMachine.Gear;
-using Assets.Code.StateMachines.GameStateMachine.LiveEvents.Windows;
 using Assets.Code.Utils;
 using Dallato;
+using GearWindowState = Assets.Code.StateMachines.GameStateMachine.Gear.GearWindowState;
+using ShortEventModel = Assets.Code.Model.Events.ShortEvents.ShortEventModel;
 
 #endregion
 
@@ -38,7 +37,7 @@ namespace Assets.Code.Managers
 			{
 				// Everything is hidden while the short-events feature is locked. Otherwise only
 				// events that are not finished are shown, ordered by EventHelper.Compare.
-				if (!LockFeature.GetLockModel (LockFeatureType.SHORT_EVENTS).Locked)
+				if (!LockFeatureType.SHORT_EVENTS.GetLockModel ().Locked)
 				{
 					return AllEvents.Where (e => e.Status.State != EventState.Finished)
 									.ToList ()

@@ -1,6 +1,5 @@
 using Assets.Code.Enums;
 using Assets.Code.Model;
-using Assets.Code.Model.Container;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Content.Price;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Controllers.Animations;
 using Assets.Code.Gui;
-using Assets.Code.Managers.Gui;
 using Assets.Code.Managers.Network;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Item;
@@ -11,7 +10,7 @@ using Assets.Code.Model.Proto;
 using Assets.Code.Model.Quest;
 using Assets.Code.Utils;
 using UnityEngine;
-using Assets.Code.Managers.Gui.Windows.WindowModels;
+using GameObject = UnityEngine.GameObject;
 
 namespace Assets.Code.Managers
 {
@@ -330,13 +329,13 @@ namespace Assets.Code.Managers
                 UpdateLastUnlockedFishery(playerInfoReply.lastUnlockedFishery);
             }
 
-            var fisheryLocks = playerInfoReply.activationElements.Where(i => i.type.Equals(ActivationElementCollectionInfo.Type.FISHERY_LOCK)).FirstOrDefault();
+            var fisheryLocks = playerInfoReply.activationElements.Where(i => i.type.Equals(ActivationElementCollectionInfo.Type.FISHERY)).FirstOrDefault();
             if (fisheryLocks != null)
             {
                 UpdateActivationElements(fisheryLocks);
             }
 
-            var fishLocks = playerInfoReply.activationElements.Where(i => i.type.Equals(ActivationElementCollectionInfo.Type.FISH_LOCK)).FirstOrDefault();
+            var fishLocks = playerInfoReply.activationElements.Where(i => i.type.Equals(ActivationElementCollectionInfo.Type.FISH)).FirstOrDefault();
             if (fishLocks != null)
             {
                 visibleFish.Update(fishLocks);

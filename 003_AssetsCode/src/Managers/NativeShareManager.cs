@@ -1,5 +1,4 @@
 using System.IO;
-using Assets.Code.Game.Scenes;
 using UnityEngine;
 
 namespace Assets.Code.Managers

@@ -7,7 +7,6 @@ using Assets.Code.Managers.InAppPurchase.Enums;
 using Assets.Code.Managers.InAppPurchase.Models;
 using Assets.Code.Managers.InAppPurchase.Unity;
 using Assets.Code.Managers.Network;
-using Assets.Code.Managers.Network.Config;
 using Assets.Code.Model;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Content;
@@ -119,6 +118,16 @@ public partial class PaymentManager : AbstractGameManager
         } else {
             onFail.Invoke ();
         }
+    }
+
+    /// <summary>
+    /// Sets up the store with the basic in-apps of the login reply first and then with every
+    /// in-app pack of the content.
+    /// </summary>
+    private void Initialize ()
+    {
+        IEnumerable<string> allItems = LiveContent.IsInitialized ? LiveContent.AllInAppPurchasePacks.Select (pack => pack.Id) : Enumerable.Empty<string> ();
+        InAppPurchaseManager.InitializeWithItemIds (basicItems ?? new List<string> (), allItems);
     }
 
     // Special Scenario - used only when payment process failed, before reward was received (usually due to restart/crash)

@@ -31,7 +31,14 @@ namespace Assets.Code.Managers {
 			// Subscribed before ApplyPatches so any update raised by the patches is saved.
 			preferences.update += OnPlayerPreferencesUpdated;
 			preferences.ApplyPatches();
+			// Remembered once the publisher account login succeeded, so later starts skip the
+			// tap that opens it.
+			Game.ZenvalorManager.onLogin += logged => { if (logged) LOGGED_TO_ZENVALOR_KEY.SetBool(true); };
 		}
+
+		private const string LOGGED_TO_ZENVALOR_KEY = "loggedToZenvalor";
+
+		public bool IsLoggedToZenvalor => LOGGED_TO_ZENVALOR_KEY.GetBool(false);
 
 	    public override void OnGameModelAvailable()
 	    {

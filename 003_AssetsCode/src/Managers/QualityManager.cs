@@ -161,13 +161,13 @@ namespace Assets.Code.Managers {
 
 		public int ScreenWidth{
 			get{
-				return Screen.width;
+				return UnityEngine.Screen.width;
 			}
 		}
 
 		public int ScreenHeight{
 			get{
-				return Screen.height;
+				return UnityEngine.Screen.height;
 			}
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Assets.Code.Game.Scenes;
 using UnityEngine;
 
 namespace Assets.Code.Managers

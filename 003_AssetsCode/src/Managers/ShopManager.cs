@@ -14,6 +14,7 @@ using Assets.Code.Model.Shop;
 using Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.Utils;
 using Dallato;
+using ResourceType = Assets.Code.Enums.ResourceType;
 
 namespace Assets.Code.Managers
 {

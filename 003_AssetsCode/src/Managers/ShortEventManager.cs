@@ -1,13 +1,13 @@
 namespace Assets.Code.Managers
 {
     using System.Linq;
-    using Assets.Code.Managers.Network;
-    using Assets.Code.Model.Content;
-    using Assets.Code.Model.Events.ShortEvents;
-    using Assets.Code.Model.Messages;
-    using Assets.Code.Model.Proto;
-    using Assets.Code.Utils;
-    using Dallato;
+    using global::Assets.Code.Managers.Network;
+    using global::Assets.Code.Model.Content;
+    using global::Assets.Code.Model.Events.ShortEvents;
+    using global::Assets.Code.Model.Messages;
+    using global::Assets.Code.Model.Proto;
+    using global::Assets.Code.Utils;
+    using global::Dallato;
 
     public class ShortEventManager : AbstractRequestGameManager
     {

@@ -4,6 +4,7 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Proto;
 using Assets.Code.Utils;
 using UnityEngine;
+using GameObject = UnityEngine.GameObject;
 
 namespace Assets.Code.Managers
 {
@@ -18,6 +19,13 @@ namespace Assets.Code.Managers
         private bool loaded;
 
         private SplashScreenController splashScreenController;
+
+        /// <summary>
+        /// Lockit id of the hint shown when the splash screen waits for a tap.
+        /// </summary>
+        public readonly string TAP_TO_CONTINUE_TEXT = "loadingScreen_tapToContinue";
+
+        public SplashScreenController Controller => splashScreenController;
 
         private event Action loadingComplete;
 
@@ -61,6 +69,21 @@ namespace Assets.Code.Managers
         {
             splashScreenController.Enable();
             Game.WindowManager.Throbber.SetThrobberPartVisible(false);
+        }
+
+        public void SetActiveProgress(bool active)
+        {
+            splashScreenController.SetActiveProgress(active);
+        }
+
+        public void SetActiveHint(bool active)
+        {
+            splashScreenController.SetActiveHint(active);
+        }
+
+        public void SetHint(string lockitId)
+        {
+            splashScreenController.SetHint(lockitId);
         }
 
         /// <summary>

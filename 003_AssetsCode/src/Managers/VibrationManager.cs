@@ -1,4 +1,3 @@
-using Assets.Code.Controllers.Game.Fishes;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Player;
 using UnityEngine;

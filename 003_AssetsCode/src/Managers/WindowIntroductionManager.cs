@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Assets.Code.Managers.Network;
-using Assets.Code.Messages.WindowsIntroduction;
 using Assets.Code.Model;
-using Assets.Code.Model.CPanel;
 using Assets.Code.Model.Proto;
 
 namespace Assets.Code.Managers

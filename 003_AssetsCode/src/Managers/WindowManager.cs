@@ -6,7 +6,6 @@ using Assets.Code.CommonUtils.Rest;
 using Assets.Code.Controllers.Game;
 using Assets.Code.Enums;
 using Assets.Code.Gui;
-using Assets.Code.ThirdParty;
 using Assets.Code.Utils;
 using Assets.Code.Utils.SerializableDictionaries;
 using Assets.Code.View.Popups;

@@ -1,4 +1,4 @@
-namespace Assets.Code.Model
+namespace Assets.Code.Model.Clans
 {
 	using System;
 	using System.Linq;
@@ -9,6 +9,7 @@ namespace Assets.Code.Model
 	using Assets.Code.Model.Content;
 	using System.Collections.Generic;
 	using Assets.Code.Model.Player;
+	using Assets.Code.Model.Content.Clans;
 
 	/// <summary>
 	/// Clan chest progress. The chests settings are levels whose RequiredHooks values are
@@ -131,11 +132,16 @@ namespace Assets.Code.Model
 		public PlayerProfileModel Player { get; private set; }
 		public TimeModel ExpireTime { get; private set; }
 
+		public ClanApplicationModel(ClanApplicationInfo info)
+			: this(info, LiveContent.Current)
+		{
+		}
+
 		public ClanApplicationModel(ClanApplicationInfo info, ContentModel content)
 		{
 			Id = info.id;
 			Message = info.message;
-			Player = new PlayerProfileModel(info.playerInfo, content);
+			Player = new PlayerProfileModel(info.playerInfo);
 			ExpireTime = TimeModel.FromSecondsFromNowPast(info.lifeTime);
 		}
 	}
@@ -210,6 +216,60 @@ namespace Assets.Code.Model
 			: this(info.overallInfo, content, myProfile, backpack)
 		{
 			Update(info, content);
+		}
+
+		public ClanModel(PlayerProfileModel myProfile, BackpackModel backpackModel)
+			: this(myProfile, LiveContent.Current, backpackModel)
+		{
+		}
+
+		public ClanModel(ClanInfo info, PlayerProfileModel myProfile, BackpackModel backpackModel)
+			: this(info, LiveContent.Current, myProfile, backpackModel)
+		{
+		}
+
+		public ClanBoardModel Board { get; } = new ClanBoardModel();
+		public int PrestigePoints { get; private set; }
+		public ClanLeagueContentModel League { get { return LiveContent.GetLeagueForPrestigePoints(PrestigePoints); } }
+		public int Trophies { get { return Thropies; } }
+		public int RequiredTrophies { get { return RequiredThropies; } }
+		public bool CanRequestDonation { get { return canRequestDonation; } }
+
+		public void Update(ClanInfo info)
+		{
+			Update(info, LiveContent.Current);
+		}
+
+		public void Update(DetailedClanInfo info)
+		{
+			Update(info, LiveContent.Current);
+		}
+
+		public void Update(GetMyClanInfoReply reply)
+		{
+			Update(reply, LiveContent.Current);
+		}
+
+		public void Update(GetClanApplicationsReply reply)
+		{
+			Update(reply, LiveContent.Current);
+		}
+
+		public void Update(ClanBoardReply reply)
+		{
+			Board.Update(reply);
+		}
+
+		public void OnApplicationsConsider(int id, List<ClanApplicationInfo> info)
+		{
+			OnApplicationsConsidern(id, info, LiveContent.Current);
+		}
+
+		/// <summary>The player has applied to this clan.</summary>
+		public void NotifyApplicationsSend()
+		{
+			ApplicationSend = true;
+			SignalUpdate();
 		}
 
 		public bool CanChatBeSend()
@@ -352,6 +412,7 @@ namespace Assets.Code.Model
 			MembersCount = info.members;
 			MembersLimit = info.membersLimit;
 			Thropies = info.trophies;
+			PrestigePoints = info.prestigePoints;
 			Description = info.description;
 			Avatar = content.GetClanAvatar(info.badge);
 			Country = content.GetCountry(info.location);

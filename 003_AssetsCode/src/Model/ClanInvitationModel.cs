@@ -1,4 +1,4 @@
-namespace Assets.Code.Model
+namespace Assets.Code.Model.Clans
 {
 	using Assets.Code.Model.Proto;
 	using Assets.Code.Model.Player;

@@ -1,10 +1,11 @@
-namespace Assets.Code.Model
+namespace Assets.Code.Model.Clans
 {
 	using Assets.Code.Model;
 	using Proto;
 	using Content;
 	using Utils;
 	using Player;
+	using ClanRole = Assets.Code.Model.ClanRole;
 
 	public class ClanMemberModel : BaseUpdatableModel
 	{
@@ -25,12 +26,12 @@ namespace Assets.Code.Model
 		public void Update(ClanMemberInfo info, PlayerLastActivityInfo lastActivityInfo, ContentModel content)
 		{
 			Place = info.place;
-			Role = info.role;
+			Role = (ClanRole)info.role;
 			Donations = info.donations;
 
 			// A new profile object is built on every Update, so references to the old one stop
 			// receiving changes.
-			Profile = new PlayerProfileModel(info.info, content, new PlayerLastActivityModel(lastActivityInfo));
+			Profile = new PlayerProfileModel(info.info, new PlayerLastActivityModel(lastActivityInfo));
 
 			SignalUpdate();
 		}

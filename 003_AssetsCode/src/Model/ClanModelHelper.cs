@@ -22,6 +22,11 @@ namespace Assets.Code.Model
 			}
 		}
 
+		public static string GetTranslation(this Clans.TypeOfClan clanType)
+		{
+			return ((ClanType)clanType).GetTranslation();
+		}
+
 		public static string GetTranslation(this ClanRole clanRole)
 		{
 			switch(clanRole)

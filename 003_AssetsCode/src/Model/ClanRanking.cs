@@ -4,7 +4,7 @@ using Assets.Code.Model.Content;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
 
-namespace Assets.Code.Model
+namespace Assets.Code.Model.Clans
 {
 	public class ClanRankingEntryModel
 	{

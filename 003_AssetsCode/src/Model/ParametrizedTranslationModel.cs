@@ -1,6 +1,7 @@
 using Assets.Code.Model.Proto;
 using Assets.Code.Model.Proto.Content;
 using Assets.Code.Utils;
+using Lockit = Assets.Code.Utils.Lockit;
 using System;
 using System.Collections.Generic;
 

@@ -15,7 +15,7 @@ namespace Assets.Code.Model
         /// Name and Sku both take the item Id. Each record counts a single unit under the "default"
         /// category.
         /// </summary>
-        public static PurchaseDataModel CreateFromItemWithTransactionId(Item item, string transactionId)
+        public static PurchaseDataModel CreateFromItemWithTransactionId(Managers.InAppPurchase.Models.Item item, string transactionId)
         {
             return new PurchaseDataModel
                 {
@@ -32,7 +32,7 @@ namespace Assets.Code.Model
         /// <summary>
         /// Uses the transaction id the item already holds.
         /// </summary>
-        public static PurchaseDataModel CreateFromItem(Item item)
+        public static PurchaseDataModel CreateFromItem(Managers.InAppPurchase.Models.Item item)
         {
             return CreateFromItemWithTransactionId(item, item.TransactionId);
         }

@@ -1,4 +1,5 @@
 using Assets.Code.Model;
+using Assets.Code.Model.Clans;
 using Proto = Assets.Code.Model.Proto;
 using Assets.Code.Model.Player;
 using Assets.Code.Enums;

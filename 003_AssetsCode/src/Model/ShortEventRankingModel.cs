@@ -5,6 +5,7 @@ using Assets.Code.Model.Content;
 
 namespace Assets.Code.Model
 {
+    using Clans;
 	public class ShortEventRankingModel
 	{
 		public ICollection<ShortEventRankingEntryModel> Ranking { get; private set; }

@@ -24,7 +24,7 @@ namespace Assets.Code.Utils
     }
 
     /// <summary>
-    /// Any result other than WIN or LOSS maps to DRAW, so unknown results never count as a win or
+    /// Any result other than WIN or LOOSE maps to DRAW, so unknown results never count as a win or
     /// loss.
     /// </summary>
     public static DuelWinningStatus Convert(DuelResult result)
@@ -33,7 +33,7 @@ namespace Assets.Code.Utils
       {
         case DuelResult.WIN:
           return DuelWinningStatus.PLAYER_WINNING;
-        case DuelResult.LOSS:
+        case DuelResult.LOOSE:
           return DuelWinningStatus.OPPONENT_WINNING;
         default:
           return DuelWinningStatus.DRAW;

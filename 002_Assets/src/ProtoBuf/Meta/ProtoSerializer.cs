@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -343,4 +342,3 @@ namespace ProtoBuf.Meta
 
     }
     
-}

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Dallato.Input;
 using Dallato.Input.Events;
 using Dallato.Options;
 

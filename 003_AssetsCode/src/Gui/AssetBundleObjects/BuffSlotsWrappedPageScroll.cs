@@ -2,7 +2,7 @@ namespace Assets.Code.Gui.AssetBundleObjects {
     using Assets.Code.Gui.TemplatedInjectors;
     using Assets.Code.Model.Player;
     using Assets.Code.View.Elements.Buffs;
-    using Dallato.Controls.Scrolls;
+    using global::Dallato.Controls.Scrolls;
     using System;
     using UnityEngine;
 

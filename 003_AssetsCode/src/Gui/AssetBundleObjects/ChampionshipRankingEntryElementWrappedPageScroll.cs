@@ -1,6 +1,6 @@
 namespace Assets.Code.Gui.AssetBundleObjects {
     using Assets.Code.Model.Championship;
-    using Dallato.Controls.Scrolls;
+    using global::Dallato.Controls.Scrolls;
 
     /// <summary>
     /// Paged scroll of championship ranking entries.

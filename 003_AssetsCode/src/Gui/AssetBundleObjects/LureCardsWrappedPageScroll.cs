@@ -1,6 +1,6 @@
 namespace Assets.Code.Gui.AssetBundleObjects {
     using Assets.Code.Model.Player;
-    using Dallato.Controls.Scrolls;
+    using global::Dallato.Controls.Scrolls;
     using System.Collections.Generic;
 
     /// <summary>

@@ -1,10 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
-using Assets.Code.View.Elements.Championship;
 using Assets.Code.Utils.StateSwitches;
-using IoCPlus;
-using Assets.Code.Services;
 
 namespace Assets.Code.Gui.StateSwitches {
     /// <summary>

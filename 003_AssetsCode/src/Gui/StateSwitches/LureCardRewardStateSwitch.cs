@@ -1,5 +1,5 @@
 namespace Assets.Code.Gui.StateSwitches {
-    public class LureCardRewardStateSwitch : StateSwitch<LureCardRewardStateParameter, LureCardRewardStateSwitch.State> {
+    public class LureCardRewardStateSwitch : StateSwitch<LureCardRewardStateSwitchParameter, LureCardRewardStateSwitch.State> {
         public enum State {
             BASIC,
             LURE_CARD,

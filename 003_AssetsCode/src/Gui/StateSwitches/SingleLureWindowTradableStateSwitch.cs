@@ -1,8 +1,6 @@
 using System;
 
 using Assets.Code.Enums;
-using Assets.Code.View.StateSwitches;
-using Assets.Code.Gui.TemplatedComponents;
 using Assets.Code.Utils.StateSwitches;
 
 namespace Assets.Code.Gui.StateSwitches

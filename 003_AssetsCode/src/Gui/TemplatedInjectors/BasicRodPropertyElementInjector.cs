@@ -1,4 +1,3 @@
-using Assets.Code.Services.Translators.Gear;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 using UnityEngine;
 

@@ -7,7 +7,7 @@ namespace Assets.Code.Gui.TemplatedInjectors
     /// <summary>
     /// A ranking entry that can be filled through ISetupable with a ChampionshipRankingEntryModel.
     /// </summary>
-    public class ChampionshipRankingEntryElementInjector : TemplatedInjector<ChampionshipRankingEntryElement>, Dallato.ISetupable<ChampionshipRankingEntryModel>
+    public class ChampionshipRankingEntryElementInjector : TemplatedInjector<ChampionshipRankingEntryElement>, global::Dallato.ISetupable<ChampionshipRankingEntryModel>
     {
         [SerializeField]
         private bool allowTapPlayer = true;

@@ -1,8 +1,5 @@
-using Assets.Code.Controllers.Popups.QuestPopupControllers;
 using Assets.Code.Gui;
 using Assets.Code.Model.Content.Item;
-using Assets.Code.Model.Logic.Rewards;
-using Assets.Code.Networking;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;

@@ -5,7 +5,7 @@ namespace Assets.Code.Gui.TemplatedInjectors
     /// <summary>
     /// Collection slot that can be filled through ISetupable with a FishCollectionModel.
     /// </summary>
-    public class CollectionSlotElementInjector : TemplatedInjector<CollectionSlotElement>, Dallato.ISetupable<FishCollectionModel>
+    public class CollectionSlotElementInjector : TemplatedInjector<CollectionSlotElement>, global::Dallato.ISetupable<FishCollectionModel>
     {
         public void Setup(FishCollectionModel collectionModel)
         {

@@ -1,4 +1,4 @@
-using Assets.Code.View.Elements.Mainscreen.Buffs;
+using Assets.Code.View.Elements.Buffs;
 using UnityEngine;
 
 namespace Assets.Code.Gui.TemplatedInjectors

@@ -1,5 +1,3 @@
-using Assets.Code.Controllers.Gui;
-using Assets.Code.Model.Player.Item;
 using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.Gui.TemplatedInjectors

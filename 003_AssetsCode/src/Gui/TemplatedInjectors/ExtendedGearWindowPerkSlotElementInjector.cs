@@ -6,7 +6,7 @@ namespace Assets.Code.Gui.TemplatedInjectors
     /// <summary>
     /// Perk slot that can be filled through ISetupable with an ExtendedGearPerkSlotModel model.
     /// </summary>
-    class ExtendedGearWindowPerkSlotElementInjector : TemplatedInjector<ExtendedGearWindowPerkSlotElement>, Dallato.ISetupable<ExtendedGearPerkSlotModel>
+    class ExtendedGearWindowPerkSlotElementInjector : TemplatedInjector<ExtendedGearWindowPerkSlotElement>, global::Dallato.ISetupable<ExtendedGearPerkSlotModel>
     {
         #region ISetupable
 

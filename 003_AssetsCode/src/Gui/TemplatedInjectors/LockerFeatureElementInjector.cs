@@ -16,7 +16,7 @@ namespace Assets.Code.Gui.TemplatedInjectors
         {
             base.InitInstance();
             if (!overrideValues) return;
-            var w = Component.gameObject.GetComponent<Dallato.Widget>();
+            var w = Component.gameObject.GetComponent<global::Dallato.Widget>();
             // size.z is used both as the widget depth and as the collider depth.
             w.Width = size.x;
             w.Height = size.y;

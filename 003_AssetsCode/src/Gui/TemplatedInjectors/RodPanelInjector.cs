@@ -1,4 +1,3 @@
-using Assets.Code.Utils.Templates;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 
 namespace Assets.Code.Gui.TemplatedInjectors {

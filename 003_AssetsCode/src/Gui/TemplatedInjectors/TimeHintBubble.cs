@@ -1,5 +1,4 @@
 using Assets.Code.View.Elements.Mainscreen;
-using Assets.Code.View.Injectors.Intefaces;
 using Dallato;
 using UnityEngine;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Assets.Code.Controllers.Animators;
-using Assets.Code.StateMachines;
+using CoreStateMachine = Assets.Code.StateMachines.CoreStateMachine;
 using UnityEngine;
 using Dallato;
 

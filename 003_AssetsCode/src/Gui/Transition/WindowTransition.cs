@@ -1,5 +1,5 @@
 using System;
-using Assets.Code.StateMachines;
+using CoreStateMachine = Assets.Code.StateMachines.CoreStateMachine;
 using UnityEngine;
 using Dallato;
 

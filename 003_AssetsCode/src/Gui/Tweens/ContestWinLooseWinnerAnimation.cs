@@ -87,7 +87,7 @@ namespace Assets.Code.Gui.Tweens
         {
             // Blocks widget relayout, which would otherwise overwrite the tweened scale and
             // position.
-            objToMove.GetComponent<Dallato.Widget>().suppressRevalidate = true;
+            objToMove.GetComponent<global::Dallato.Widget>().suppressRevalidate = true;
 
             var objScale = objToMove.transform.localScale;
 

@@ -74,7 +74,7 @@ namespace Assets.Code.Gui.Tweens
 
         private void AnimatePlayerSlot(GameObject target, GameObject[] objectsToShake)
         {
-            objToMove.GetComponent<Dallato.Widget>().suppressRevalidate = true;
+            objToMove.GetComponent<global::Dallato.Widget>().suppressRevalidate = true;
             var initScale = objToMove.transform.localScale;
             // There are two parallel tracks. The first scales up over sizeTime, then back over
             // moveTime. The second waits sizeTime, so the move starts with the shrink. With the

@@ -1,5 +1,4 @@
 using System;
-using Assets.Code.Controllers.Gui;
 using Assets.Code.Enums;
 using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Model.Content.Item;

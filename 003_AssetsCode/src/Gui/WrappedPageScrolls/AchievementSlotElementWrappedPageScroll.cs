@@ -1,7 +1,7 @@
 namespace Assets.Code.Gui.WrappedPageScrolls {
     using Assets.Code.Gui.TemplatedInjectors;
     using Assets.Code.Model.Quest;
-    using Dallato.Controls.Scrolls;
+    using global::Dallato.Controls.Scrolls;
 
     /// <summary>
     /// Paged scroll of AchievementModel entries.

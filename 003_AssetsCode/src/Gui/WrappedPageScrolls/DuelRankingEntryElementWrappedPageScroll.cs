@@ -1,6 +1,6 @@
 namespace Assets.Code.Gui.WrappedPageScrolls {
     using Assets.Code.Model.Duels;
-    using Dallato.Controls.Scrolls;
+    using global::Dallato.Controls.Scrolls;
 
     /// <summary>
     /// Paged scroll of duel ranking entries.

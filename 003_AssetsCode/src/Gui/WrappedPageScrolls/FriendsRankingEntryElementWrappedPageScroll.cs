@@ -1,6 +1,6 @@
 namespace Assets.Code.Gui.WrappedPageScrolls {
     using Assets.Code.Model.Duels;
-    using Dallato.Controls.Scrolls;
+    using global::Dallato.Controls.Scrolls;
 
     /// <summary>
     /// Uses DuelRankingEntryModel as its item type, the same as the duel ranking scroll.

@@ -1,6 +1,6 @@
 namespace Assets.Code.Gui.WrappedPageScrolls {
     using Assets.Code.Model;
-    using Dallato.Controls.Scrolls;
+    using global::Dallato.Controls.Scrolls;
 
     /// <summary>
     /// Paged scroll of short event ranking entries.

@@ -9,6 +9,8 @@ using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
 using Assets.Code.Utils;
 using UnityEngine;
+using GameObject = UnityEngine.GameObject;
+using ResourceType = Assets.Code.Enums.ResourceType;
 
 namespace Assets.Code.Managers.Analytics
 {

@@ -58,7 +58,7 @@ namespace Assets.Code.Managers.Assets
             // as a failure.
             if (asset == null)
             {
-                CallDelegate(path, null, false, "asset is null");
+                CallDelegate<T>(path, null, false, "asset is null");
             }
             else
             {

@@ -1,8 +1,10 @@
 using Assets.Code.Managers.Network;
 using Assets.Code.Model;
-using Assets.Code.Model.Content.LiveContent;
+using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Price;
 using Assets.Code.Model.Proto;
+using ClanRole = Assets.Code.Model.Proto.ClanRole;
+using ClanType = Assets.Code.Model.Proto.ClanType;
 using Dallato;
 using UnityEngine;
 
@@ -121,7 +123,7 @@ namespace Assets.Code.Managers.Clan
             }
 
             // UNKNOWN means leave the type as it is.
-            if (clanType != ClanType.UNKNOWN)
+            if (clanType != default(ClanType))
             {
                 request.type = clanType;
             }
@@ -205,7 +207,7 @@ namespace Assets.Code.Managers.Clan
         /// </summary>
         internal void SendSearchForClan(string clanName)
         {
-            SendGeneralRequest(new SearchForClanRequest { name = clanName }, OnReply);
+            SendGeneralRequest<SearchForClanRequest, SearchForClanReply>(new SearchForClanRequest { name = clanName }, OnReply);
         }
 
         private void OnReply(SearchForClanReply obj)

@@ -4,7 +4,7 @@ namespace Assets.Code.Managers.LocalNotification
 {
   public class AndroidLocalNotificationManager : UnityLocalNotificationManager
   {
-    private Assets.Code.Managers.Native.Android.LocalNotificationManager nativeAndroidLocalNotificationManager;
+    private global::Assets.Code.Managers.Native.Android.LocalNotificationManager nativeAndroidLocalNotificationManager;
 
     protected override void ScheduleLocalNotification(int notificationId, int delaySeconds, string title, string contentText)
     {
@@ -23,7 +23,7 @@ namespace Assets.Code.Managers.LocalNotification
     {
       // On an active GameObject, Unity runs the added component's Awake at once, which creates its
       // Java object.
-      nativeAndroidLocalNotificationManager = gameObject.AddComponent<Assets.Code.Managers.Native.Android.LocalNotificationManager>();
+      nativeAndroidLocalNotificationManager = gameObject.AddComponent<global::Assets.Code.Managers.Native.Android.LocalNotificationManager>();
     }
   }
 }

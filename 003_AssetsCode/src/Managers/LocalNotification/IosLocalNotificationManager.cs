@@ -1,4 +1,3 @@
-using UnityEngine.iOS;
 
 namespace Assets.Code.Managers.LocalNotification
 {

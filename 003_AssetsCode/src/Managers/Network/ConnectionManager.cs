@@ -124,6 +124,28 @@ namespace Assets.Code.Managers.Network {
         {
             processors.ForEach(p => p.Connect());
         }
+
+        public void EnableStubRequests(bool enable)
+        {
+            enableStubRequests = enable;
+        }
+
+        /// <summary>
+        /// Processors of another object join this one's; they are asked before the network
+        /// processor, which stays last.
+        /// </summary>
+        public void AddRequestProcessors(IEnumerable<RequestProcessor> added)
+        {
+            foreach (var p in added)
+            {
+                if (processors.Contains(p))
+                    continue;
+                processors.Insert(processors.Count - 1, p);
+                p.onResponse += OnResponse;
+                p.SetupWithGame(Game);
+                p.Connect();
+            }
+        }
         public void RestartGame(string reason)
         {
             Game.Restart(reason);
@@ -290,7 +312,7 @@ namespace Assets.Code.Managers.Network {
                 }
 
                 var accept = p.AcceptRequest(request);
-                if (accept != AcceptRequestMode.NotAccept)
+                if (accept != AcceptRequestMode.NoAccept)
                 {
                     result.Add(p);
                 }

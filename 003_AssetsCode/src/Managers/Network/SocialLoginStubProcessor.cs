@@ -2,7 +2,6 @@ using UnityEngine;
 using Dallato;
 using Assets.Code.Model.Proto;
 using ProtoBuf;
-using Dallato.Network;
 using Dallato.Options;
 
 namespace Assets.Code.Managers.Network {

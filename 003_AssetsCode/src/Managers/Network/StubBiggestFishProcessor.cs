@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using ProtoBuf;
-using Dallato.Network;
 using Assets.Code.Model.Proto;
 
 namespace Assets.Code.Managers.Network {

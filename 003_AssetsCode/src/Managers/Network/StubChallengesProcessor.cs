@@ -4,7 +4,6 @@ using Dallato;
 using Dallato.Options;
 using Assets.Code.Model.Proto;
 using System.Linq;
-using Dallato.Network;
 using ProtoBuf;
 
 namespace Assets.Code.Managers.Network {

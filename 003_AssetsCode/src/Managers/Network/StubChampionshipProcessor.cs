@@ -1,6 +1,5 @@
 using UnityEngine;
 using Dallato;
-using Dallato.Network;
 using ProtoBuf;
 using Assets.Code.Model.Proto;
 

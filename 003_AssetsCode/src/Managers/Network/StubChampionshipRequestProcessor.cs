@@ -1,6 +1,5 @@
 using UnityEngine;
 using Dallato;
-using Dallato.Network;
 using Assets.Code.Model.Proto;
 using ProtoBuf;
 

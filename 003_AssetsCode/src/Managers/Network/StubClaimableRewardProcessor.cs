@@ -4,7 +4,6 @@ using Dallato;
 using ProtoBuf;
 using Assets.Code.Model.Proto;
 using System.Linq;
-using Dallato.Network;
 using Dallato.Options;
 
 namespace Assets.Code.Managers.Network {

@@ -9,7 +9,7 @@ namespace Assets.Code.Managers.Network
 		[SerializeField]
 		private LevelUpData levelUp;
 
-		[Dallato.StubEditorMethod(null, true)]
+		[global::Dallato.StubEditorMethod(null, true)]
 		public void GenerateLevelUp()
 		{
 			// Pushed without any request, so the client receives it as an unsolicited event.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
-using Assets.Code.Network.Errors;
 using ProtoBuf;
 using UnityEngine;
 

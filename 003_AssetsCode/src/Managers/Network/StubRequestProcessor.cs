@@ -8,13 +8,8 @@ using Assets.Code.Utils;
 using Assets.Code.Model.Proto;
 using Dallato;
 using UnityEngine;
-using BackingDataDict = System.Collections.Generic.Dictionary<string, Assets.Code.Managers.Configs.BackingDataDefinition>;
 using Assets.Code.Managers.Player;
-using Assets.Code.FreeBonuses;
-using Assets.Code.AssetBundles.Internal;
-using Assets.Code.Utils.Deeplink;
 
-using BackingObject = System.Collections.Generic.KeyValuePair<string, Assets.Code.Managers.Configs.BackingDataDefinition>;
 using Assets.Code.Managers.Configs;
 
 namespace Assets.Code.Managers.Network
@@ -391,7 +386,7 @@ namespace Assets.Code.Managers.Network
 		}
 
 
-		void Awake()
+		protected void Awake()
 		{
 			// Handlers are found once by reflection on the runtime type, so public ProcessRequest
 			// and ProcessResponse methods of subclasses are included.

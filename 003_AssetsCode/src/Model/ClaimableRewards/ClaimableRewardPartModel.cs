@@ -5,6 +5,7 @@ using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
+using ResourceType = Assets.Code.Enums.ResourceType;
 using Assets.Code.Utils;
 
 namespace Assets.Code.Model.ClaimableRewards

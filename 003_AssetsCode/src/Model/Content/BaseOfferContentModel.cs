@@ -2,7 +2,6 @@ using Assets.Code.Model.Content.Reward;
 using Assets.Code.Model.Proto.Content;
 using UnityEngine;
 using Assets.Code.Model.Content.Price;
-using Assets.Code.Model.Enum;
 
 namespace Assets.Code.Model.Content
 {

@@ -6,7 +6,6 @@ using Assets.Code.Model.Content.Events.ClanEvents;
 using Assets.Code.Model.Content.Events.ShortEvents;
 using Assets.Code.Model.Content.Item.Booster;
 using Assets.Code.Model.Content.Item.Buff;
-using Assets.Code.Model.Content.Item.Character;
 using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.Model.Content.Item.Lure;
@@ -93,6 +92,7 @@ namespace Assets.Code.Model.Content
         public Dictionary<string, FishContentModel> fish;
 
         [Container("fishSizeCategoriesTable", "id")]
+        [AfterParseContainer("AfterParseFishSizeCategories")]
         public Dictionary<string, FishSizeCategoryContentModel> fishSizeCategories;
 
         [Container("charactersAssetsTable", "id")]
@@ -822,6 +822,14 @@ namespace Assets.Code.Model.Content
         private void AfterParseBuff(BuffProto proto, BuffContentModel buff)
         {
             packElements[PackElementType.BUFF][buff.Id] = new BuffPackElementContentModel(buff);
+        }
+
+        void AfterParseFishSizeCategories()
+        {
+            // The size classes are ranked by the smallest normalized size they start at.
+            var ordered = fishSizeCategories.Values.OrderBy((c) => c.NormalizedSize.Min).ToList();
+            for (int i = 0; i < ordered.Count; i++)
+                ordered[i].FishSize = (FishSize)i;
         }
 
         void AfterParseFisheries()

@@ -1,7 +1,5 @@
 using System;
 using Assets.Code.Enums;
-using Assets.Code.LiveContents;
-using Assets.Code.Model.Enum;
 using Assets.Code.Model.Proto.Content;
 using Assets.Code.Utils;
 using UnityEngine;

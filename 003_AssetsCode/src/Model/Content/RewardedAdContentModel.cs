@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Code.LiveContents;
 using Assets.Code.Managers;
 using Assets.Code.Model.Content.Reward;
 using Assets.Code.Model.Proto.Content;
@@ -33,13 +32,13 @@ namespace Assets.Code.Model.Content
         {
             switch (msg.type)
             {
-                case RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLIER:
+                case RewardedAdTypeEnumProto.FISHING_REWARD_MULTIPLAYER:
                     return new RewardedAdFishingRewardMultiplierContentModel(manager, msg);
-                case RewardedAdTypeEnumProto.SHOP:
+                case RewardedAdTypeEnumProto.SHOP_PACK:
                     return new ShopPackAdRewardedContentModel(manager, msg);
-                case RewardedAdTypeEnumProto.OPEN_CHEST:
+                case RewardedAdTypeEnumProto.SIMPLE_REWARD:
                     return new RewardedAdWithRewardContentModel(manager, msg);
-                case RewardedAdTypeEnumProto.TIMED_BOOSTER:
+                case RewardedAdTypeEnumProto.TIMED_BOOSTER_OPEN:
                     return new RewardedAdTimedBoosterContentModel(manager, msg);
                 case RewardedAdTypeEnumProto.TIMED_BOOSTER_SPEED_UP:
                     return new RewardedAdTimedBoosterSpeedUpContentModel(manager, msg);

@@ -1,5 +1,4 @@
 using Assets.Code.Enums;
-using Assets.Code.LiveContents;
 using Assets.Code.Managers;
 using Assets.Code.Model.Content.Reward;
 using Assets.Code.Model.Proto.Content;

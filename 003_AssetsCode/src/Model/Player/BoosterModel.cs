@@ -3,6 +3,7 @@ using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Duels;
 using Assets.Code.Model.Content.Item.Booster;
 using Assets.Code.Model.Proto;
+using ResourceType = Assets.Code.Enums.ResourceType;
 using System.Collections.Generic;
 using System.Linq;
 

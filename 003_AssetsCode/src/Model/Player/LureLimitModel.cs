@@ -1,7 +1,6 @@
 using Assets.Code.Enums;
 using Assets.Code.Model.Proto;
 using Assets.Code.Utils;
-using Assets.Code.Utils.BackendLogger;
 using System;
 
 namespace Assets.Code.Model.Player
@@ -101,8 +100,7 @@ namespace Assets.Code.Model.Player
             {
                 timerTaskId = Timer.AddTask(
                     () => OnUsabilityChanged(),
-                    this.TimeToChangeUsability.TimeToEnd,
-                    blockEventsWhilePaused: false
+                    this.TimeToChangeUsability.TimeToEnd
                 );
             }
         }

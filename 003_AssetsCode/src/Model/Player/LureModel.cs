@@ -180,7 +180,7 @@ namespace Assets.Code.Model.Player
             {
                 // The amount must exceed the next upgrade's fusion quantity. For example, a fusion
                 // quantity of 5 needs Amount 6.
-                return base.UpgradeableStatus == UpgradeableStatus.NONE
+                return base.UpgradeableStatus == UpgradeableStatus.UPGRADEABLE
                      && Amount > NextUpgrade.FusionQuantity
                         ? UpgradeableStatus.UPGRADEABLE
                         : UpgradeableStatus.NOT_UPGRADEABLE;
@@ -192,7 +192,7 @@ namespace Assets.Code.Model.Player
         /// </summary>
         public UpgradeableStatus GetUpgradeableStatus(int amount)
         {
-            return base.UpgradeableStatus == UpgradeableStatus.NONE
+            return base.UpgradeableStatus == UpgradeableStatus.UPGRADEABLE
                  && amount > NextUpgrade.FusionQuantity
                     ? UpgradeableStatus.UPGRADEABLE
                     : UpgradeableStatus.NOT_UPGRADEABLE;

@@ -1,6 +1,7 @@
 using Assets.Code.Enums;
 using Assets.Code.Model.Item;
 using Assets.Code.Model.Proto;
+using ResourceType = Assets.Code.Enums.ResourceType;
 using Assets.Code.Utils;
 using System;
 using System.Collections.Generic;

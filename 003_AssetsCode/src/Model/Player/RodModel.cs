@@ -203,7 +203,7 @@ namespace Assets.Code.Model.Player
         public string GetWeightPercentageBonusText(LureModel lure)
         {
             var weight = GetWeightPercentageBonus(lure);
-            string format = LockitValues.GetModifierFormat(weight);
+            string format = Lockit.Values.GetModifierFormat(weight);
             return Lockit.Values.GetAddPercentText(weight.ToString(format));
         }
     }

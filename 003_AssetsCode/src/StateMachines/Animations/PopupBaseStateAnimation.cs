@@ -1,10 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Assets.Code.Utils;
-using DG.Tweening;
 using Dallato;
 using Assets.Code.Gui;
-using Assets.Code.Dev;
 
 namespace Assets.Code.StateMachines.Animations
 {

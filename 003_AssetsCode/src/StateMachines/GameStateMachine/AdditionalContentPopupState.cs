@@ -16,7 +16,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             // Converts bytes to megabytes with two decimals; for example, 5242880 bytes shows as
             // "5.00mb".
             var description = string.Format("{0} {1:N2}mb", Lockit.GetLockit(ADDITIONAL_CONTENT_WINDOW_DESCRIPTION),(sizeInBytes/1024.0/1024.0));
-            Setup(title, description, onClick, true);
+            Setup(title, description, onClick);
         }
     }
 }

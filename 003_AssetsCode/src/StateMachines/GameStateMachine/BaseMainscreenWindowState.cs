@@ -14,7 +14,6 @@ using Assets.Code.Enums;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Proto;
-using Assets.Code.Model.Quest.Condition;
 using Assets.Code.Utils;
 
 namespace Assets.Code.StateMachines.GameStateMachine

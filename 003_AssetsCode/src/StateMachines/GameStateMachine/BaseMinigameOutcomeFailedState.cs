@@ -1,15 +1,11 @@
-using Assets.Code.Layouts;
 using Assets.Code.Model;
-using Assets.Code.Model.Boosters;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Duels;
 using Assets.Code.Model.Minigame;
 using Assets.Code.Model.Content.Price;
-using Assets.Code.StateMachines.Common;
 using Assets.Code.Utils;
 using Assets.Code.View.Windows;
 using Dallato;
-using DG.Tweening;
 using Assets.Code.Enums;
 
 namespace Assets.Code.StateMachines.GameStateMachine

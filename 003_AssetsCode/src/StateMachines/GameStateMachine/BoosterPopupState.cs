@@ -4,7 +4,6 @@ using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.View.Common;
 using Assets.Code.View.Windows;
 using Dallato;
 using UnityEngine;

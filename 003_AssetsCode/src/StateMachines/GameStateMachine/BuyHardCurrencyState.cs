@@ -1,7 +1,6 @@
 using Assets.Code.Enums;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Shop;
-using Assets.Code.Resources;
 using Assets.Code.View.Windows;
 using Dallato;
 

@@ -5,14 +5,10 @@ using Assets.Code.Enums;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.Model.Player;
-using Assets.Code.Resources;
 using Assets.Code.Utils;
-using Assets.Code.Utils.Extensions;
-using Assets.Code.View.Common;
 using Assets.Code.View.Windows;
 using Dallato;
 using UnityEngine;
-using Assets.Code.View.Components.Lure;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {

@@ -1,8 +1,6 @@
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.Utils.Extensions;
-using Assets.Code.View.Components.Lure;
 using Assets.Code.View.Windows;
 using UnityEngine;
 

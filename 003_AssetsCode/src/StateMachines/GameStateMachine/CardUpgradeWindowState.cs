@@ -1,6 +1,5 @@
 using System;
 using Assets.Code.Model.Player;
-using Assets.Code.View.Components.Lure;
 using Assets.Code.View.Windows;
 
 namespace Assets.Code.StateMachines.GameStateMachine

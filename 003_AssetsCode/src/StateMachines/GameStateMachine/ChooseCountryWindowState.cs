@@ -3,7 +3,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     using Assets.Code.Model.Content;
     using Assets.Code.View.Windows;
     using System.Collections.Generic;
-    using Dallato;
+    using global::Dallato;
 
     public class ChooseCountryWindowState : AdvancedWindowState<ChooseCountryWindowState, ChooseCountryWindow, bool, ChooseCountryWindow.Model>
     {

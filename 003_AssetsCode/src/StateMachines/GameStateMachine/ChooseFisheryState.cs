@@ -1,15 +1,13 @@
-using Assets.Code.Dev;
 using Assets.Code.Managers;
 using Assets.Code.Model.Player;
 using Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.Utils;
-using Assets.Code.View.Huds;
 using Assets.Code.View.Windows;
 using System;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {
-	public class ChooseFisheryState : WindowState<ChooseFisheryWindow, FisheryModel>
+	public class ChooseFisheryState : WindowState<ChooseFisheryState, ChooseFisheryWindow, FisheryModel>
     {
         private Counter changeFisheryCounter;
 

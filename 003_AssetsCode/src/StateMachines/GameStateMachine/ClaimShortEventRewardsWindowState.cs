@@ -3,7 +3,7 @@ using Assets.Code.Model;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {
-	public class ClaimShortEventRewardsWindowState : WindowState<Assets.Code.View.Windows.ClaimShowEventRewardWindow, List<ShortEventRewardModel>>
+	public class ClaimShortEventRewardsWindowState : WindowState<ClaimShortEventRewardsWindowState, Assets.Code.View.Windows.ClaimShowEventRewardWindow, List<ShortEventRewardModel>>
 	{
 
 		private int rewardsToClaim;

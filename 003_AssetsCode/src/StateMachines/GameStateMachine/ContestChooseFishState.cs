@@ -5,7 +5,6 @@ using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Assets.Code.View.Windows;
-using Dallato.Windows;
 using System;
 using System.Linq;
 using UnityEngine;
@@ -16,7 +15,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Fish-choice screen before a duel; it moves to the main screen only after both the select
     /// animation and the server's duel start.
     /// </summary>
-    public class ContestChooseFishState : AdvancedWindowState<ContestChooseFishWindow, DuelInitModel, ContestChooseFishWindow.Model>
+    public class ContestChooseFishState : AdvancedWindowState<ContestChooseFishState, ContestChooseFishWindow, DuelInitModel, ContestChooseFishWindow.Model>
     {
         private bool initialized;
         private FishContentModel fishToSelect;
@@ -81,9 +80,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
             // keeps resume from adding duplicate handlers.
             if (!initialized)
             {
-                Game.DuelsManager.OnDuelStarted(OnDuelStarted);
+                Game.DuelsManager.duelStarted += OnDuelStarted;
                 window.lureSelected += OnUserSelectedLure;
-                Game.DuelsManager.OnFishSelected(OnFishSelected);
+                Game.DuelsManager.fishSelected += OnFishSelected;
                 initialized = true;
             }
 
@@ -113,7 +112,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         private void OnDuelStarted()
         {
             // Unsubscribed straight away so one state instance counts the duel start only once.
-            Game.DuelsManager.onDuelStarted -= OnDuelStarted;
+            Game.DuelsManager.duelStarted -= OnDuelStarted;
             finishCounter.Count();
         }
 

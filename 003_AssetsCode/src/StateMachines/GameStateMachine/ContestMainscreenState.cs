@@ -9,9 +9,7 @@ using Assets.Code.Model.Duels;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Equipement;
-using Assets.Code.Utils.Purchasing.RequestManaging;
 using Assets.Code.Model.Content.Item.Booster;
-using Assets.Code.View.Windows.PopupWindows;
 using System.Linq;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Content.Duels;
@@ -22,7 +20,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Main duel screen: lure switching, buffs, chat, leave, and moving to the result screen on
     /// finish.
     /// </summary>
-    public class ContestMainscreenState : AdvancedWindowState<ContestMainscreenWindow, DuelModel, ContestMainscreenWindow.Model>
+    public class ContestMainscreenState : AdvancedWindowState<ContestMainscreenState, ContestMainscreenWindow, DuelModel, ContestMainscreenWindow.Model>
     {
         /// <summary>
         /// Guards against opening the result screen twice, since finish is checked both at setup

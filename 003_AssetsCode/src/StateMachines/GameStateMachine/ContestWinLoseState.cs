@@ -7,9 +7,7 @@ using Assets.Code.Model.Content.Item.Booster;
 using Assets.Code.Model.Duels;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.Utils.Purchasing.RequestManaging;
 using Assets.Code.View.Windows;
-using Assets.Code.View.Windows.PopupWindows;
 using UnityEngine;
 
 namespace Assets.Code.StateMachines.GameStateMachine
@@ -18,7 +16,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Result screen: win animation or lose sound, rewards claimed on leaving, and share
     /// availability.
     /// </summary>
-    public class ContestWinLoseState : AdvancedWindowState<ContestWinLoseWindow, DuelModel, ContestWinLoseWindow.Model>
+    public class ContestWinLoseState : AdvancedWindowState<ContestWinLoseState, ContestWinLoseWindow, DuelModel, ContestWinLoseWindow.Model>
     {
         private bool rewardsClaimed;
         /// <summary>

@@ -5,8 +5,6 @@ using Assets.Code.Model.Player;
 using Assets.Code.Model;
 using Assets.Code.Model.Content;
 using Assets.Code.StateMachines.CoreStateMachine;
-using Assets.Code.StateMachines.FisheryStateMachine;
-using Assets.Code.TutorialMessages;
 using Assets.Code.View.Windows;
 using Assets.Code.Enums;
 using Assets.Code.Model.Content.Duels;

@@ -1,5 +1,4 @@
 using Assets.Code.Model.Events;
-using Assets.Code.Model.Player.DuelsRelated.MapRelated;
 using Assets.Code.View.Windows;
 
 namespace Assets.Code.StateMachines.GameStateMachine

@@ -7,7 +7,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// <summary>
     /// This adds nothing to WindowState. It only fixes the window type and the model list type.
     /// </summary>
-    public class EvnetsRankRewardPopupStateRedesign : WindowState<Assets.Code.View.Windows.EvnetsRankRewardPopupRedesign, List<ShortEventRankingRewardModel>>
+    public class EvnetsRankRewardPopupStateRedesign : WindowState<EvnetsRankRewardPopupStateRedesign, Assets.Code.View.Windows.EvnetsRankRewardPopupRedesign, List<ShortEventRankingRewardModel>>
     {
     }
 }

@@ -1,12 +1,7 @@
 using Assets.Code.Model.Championship;
-using Assets.Code.Model.Content.ChampionshipReward;
-using Assets.Code.Model.Earning;
 using Assets.Code.Model.Player;
-using Assets.Code.View.Loaders;
 using Assets.Code.View.Windows;
 using ICSharpCode.SharpZipLib.Zip;
-using Assets.Code.Model.OfferPack;
-using Assets.Code.View.Popups.Error;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {
@@ -14,7 +9,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Tutorial championship screen; the window is only set up once the FTUE championship has been
     /// fetched.
     /// </summary>
-    public class FTUE_ChampionshipWindowState : AdvancedWindowState<FTUE_ChampionshipWindow, ChampionshipModel>
+    public class FTUE_ChampionshipWindowState : AdvancedWindowState<FTUE_ChampionshipWindowState, FTUE_ChampionshipWindow, ChampionshipModel>
     {
         private ChampionshipModel model;
 

@@ -1,6 +1,5 @@
 using Assets.Code.Model.Tutorial;
 using Assets.Code.Utils;
-using Assets.Code.View.Popups.Error;
 using Assets.Code.View.Windows;
 
 namespace Assets.Code.StateMachines.GameStateMachine
@@ -8,7 +7,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// <summary>
     /// Tutorial difficulty choice; the screen closes only after the manager reports success.
     /// </summary>
-    public class FTUE_ChooseDifficultyWindowState : WindowState<FTUE_ChooseDifficultyWindow>
+    public class FTUE_ChooseDifficultyWindowState : WindowState<FTUE_ChooseDifficultyWindowState, FTUE_ChooseDifficultyWindow>
     {
         protected override void OnResumeState()
         {

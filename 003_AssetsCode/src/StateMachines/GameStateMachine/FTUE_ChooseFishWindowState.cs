@@ -10,7 +10,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// <summary>
     /// Tutorial lure picker showing only the lures allowed by the current mini-step.
     /// </summary>
-    public class FTUE_ChooseFishWindowState : AdvancedWindowState<FTUE_ChooseFishWindow, TutorialMiniStepModel, List<LureModel>>
+    public class FTUE_ChooseFishWindowState : AdvancedWindowState<FTUE_ChooseFishWindowState, FTUE_ChooseFishWindow, TutorialMiniStepModel, List<LureModel>>
     {
 		protected override List<LureModel> ConvertStateModelToWindowModel(TutorialMiniStepModel ministep)
 		{
@@ -41,7 +41,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             // Input is blocked for the 1 second delay and until equipment loads, so no second pick
             // can slip in.
-            Dallato.Root.GetInstance().BlockInput();
+            global::Dallato.Root.GetInstance().BlockInput();
             Timer.AddTask(FinishState, 1f, false);
         }
 
@@ -49,7 +49,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             Game.EquipmentManager.WaitForEquipment(() =>
             {
-                Dallato.Root.GetInstance().UnlockInput();
+                global::Dallato.Root.GetInstance().UnlockInput();
                 OnBackButtonClicked();
                 // When the step calls for it, casting resumes on the main screen this state
                 // returns to; the cast fails if that screen is not the current state.

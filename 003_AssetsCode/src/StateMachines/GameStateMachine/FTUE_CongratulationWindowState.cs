@@ -5,7 +5,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// <summary>
     /// Tutorial congratulation screen leading to the championship.
     /// </summary>
-    public class FTUE_CongratulationWindowState : WindowState<FTUE_CongratulationWindow>
+    public class FTUE_CongratulationWindowState : WindowState<FTUE_CongratulationWindowState, FTUE_CongratulationWindow>
     {
         protected override void OnResumeState()
         {

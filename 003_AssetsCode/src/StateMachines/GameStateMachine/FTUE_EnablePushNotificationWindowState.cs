@@ -5,7 +5,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// <summary>
     /// Tutorial prompt for push notifications; every way out claims the frontend mini-step first.
     /// </summary>
-    public class FTUE_EnablePushNotificationWindowState : WindowState<FTUE_EnablePushNotificationWindow>
+    public class FTUE_EnablePushNotificationWindowState : WindowState<FTUE_EnablePushNotificationWindowState, FTUE_EnablePushNotificationWindow>
     {
         protected override void OnResumeState()
         {

@@ -1,6 +1,5 @@
 using Assets.Code.Model.Equipement;
 using Assets.Code.Utils;
-using Assets.Code.View.Loaders.DetailLoaders;
 using Assets.Code.View.Windows;
 
 namespace Assets.Code.StateMachines.GameStateMachine
@@ -9,7 +8,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Tutorial main screen; it hands over to the normal main screen once the first tutorial part
     /// is done.
     /// </summary>
-    public class FTUE_MainscreenWindowState : WindowState<FTUE_MainscreenWindow>
+    public class FTUE_MainscreenWindowState : WindowState<FTUE_MainscreenWindowState, FTUE_MainscreenWindow>
     {
         protected override void OnStartState()
         {
@@ -35,7 +34,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             // state changes.
             if (Game.TutorialManager.FirstPartFinished)
             {
-                ChangeStateAndRemoveMeFromHistory<MainscreenWindowState>();
+                Game.GameStateMachine.OpenMainscreen();
             }
             else
             {
@@ -91,7 +90,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
 
         public void OpenNormalMainscreen()
         {
-            ChangeStateAndRemoveMeFromHistory<MainscreenWindowState>();
+            Game.GameStateMachine.OpenMainscreen();
         }
 
         /// <summary>

@@ -1,7 +1,5 @@
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Utils;
-using Assets.Code.View.Popups.Error;
-using Assets.Code.View.Popups.Reward;
 using Assets.Code.View.Windows;
 
 namespace Assets.Code.StateMachines.GameStateMachine

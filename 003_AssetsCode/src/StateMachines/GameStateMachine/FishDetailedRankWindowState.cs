@@ -17,7 +17,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// <summary>
     /// Invoked once the ranking has been set into the window.
     /// </summary>
-    public Dallato.OrderedDelegate animationStart = new Dallato.OrderedDelegate();
+    public global::Dallato.OrderedDelegate animationStart = new global::Dallato.OrderedDelegate();
     private Vector3? initialPosition;
     private bool isRankingLoaded;
     private bool standardInitialPosition;
@@ -28,7 +28,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// </summary>
     private void Awake()
     {
-      Dallato.Root.GetInstance().BlockInput();
+      global::Dallato.Root.GetInstance().BlockInput();
     }
 
     /// <summary>
@@ -64,7 +64,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     protected override void OnStartState()
     {
       base.OnStartState();
-      Dallato.Root.GetInstance().UnlockInput();
+      global::Dallato.Root.GetInstance().UnlockInput();
 
       // If both a custom and the standard position were requested, the standard one wins because
       // it is applied last.

@@ -1,10 +1,8 @@
 using System;
 using Assets.Code.Enums;
 using Assets.Code.Model.Content;
-using Assets.Code.Model.PlayerReportModel;
 using Assets.Code.StateMachines.CoreStateMachine;
 using Assets.Code.Utils;
-using Assets.Code.Utils.CoroutineRunner;
 using Assets.Code.View.Popups;
 using Assets.Code.View.Windows;
 using Dallato;

@@ -21,9 +21,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Window state fed by four separate values; Setup stores all four and the window receives them
     /// unchanged in the same order.
     /// </summary>
-    public class WindowState<TState, TWindow, TData1, TData2, TData3, TData4> : ExternalModelWindowState<TState, TWindow>, Dallato.ISetupableBuilderAlike<TState, TData1, TData2, TData3, TData4>
+    public class WindowState<TState, TWindow, TData1, TData2, TData3, TData4> : ExternalModelWindowState<TState, TWindow>, global::Dallato.ISetupableBuilderAlike<TState, TData1, TData2, TData3, TData4>
                                     where TState : WindowState<TState, TWindow, TData1, TData2, TData3, TData4>
-                                    where TWindow : Assets.Code.Gui.Window, Dallato.ISetupable<TData1, TData2, TData3, TData4>, new()
+                                    where TWindow : Assets.Code.Gui.Window, global::Dallato.ISetupable<TData1, TData2, TData3, TData4>, new()
     {
         protected TData1 stateModel1;
         protected TData2 stateModel2;
@@ -56,9 +56,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Window state whose stored data differs from the window's model; subclasses convert it on
     /// every window setup.
     /// </summary>
-    public abstract class AdvancedWindowState<TState, TWindow, TData, TWindowModel> : ExternalModelWindowState<TState, TWindow>, Dallato.ISetupableBuilderAlike<TState, TData>
+    public abstract class AdvancedWindowState<TState, TWindow, TData, TWindowModel> : ExternalModelWindowState<TState, TWindow>, global::Dallato.ISetupableBuilderAlike<TState, TData>
         where TState : AdvancedWindowState<TState, TWindow, TData, TWindowModel>
-        where TWindow : Assets.Code.Gui.Window, Dallato.ISetupable<TWindowModel>, new()
+        where TWindow : Assets.Code.Gui.Window, global::Dallato.ISetupable<TWindowModel>, new()
     {
         protected TData stateModel;
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Assets.Code.Enums;
-using Assets.Code.Framework.LogManager;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;

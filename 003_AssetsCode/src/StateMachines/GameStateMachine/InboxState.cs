@@ -5,6 +5,7 @@ using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
 using Assets.Code.StateMachines.CoreStateMachine;
 using Assets.Code.Utils;
+using Lockit = Assets.Code.Utils.Lockit;
 using Assets.Code.View.Windows;
 
 namespace Assets.Code.StateMachines.GameStateMachine

@@ -12,7 +12,6 @@ using Assets.Code.StaticDebug;
 using Assets.Code.Utils;
 using UnityEngine;
 using UnityEngine.Networking;
-using AnimationState = Assets.Code.Model.Minigames.AnimationState;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {

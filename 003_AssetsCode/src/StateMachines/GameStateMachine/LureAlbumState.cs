@@ -18,7 +18,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Lure album: every lure grouped by fishery in rank order, best rarity first within each, with
     /// optional fishery and rarity filters.
     /// </summary>
-    public class LureAlbumState : AdvancedWindowState<LureAlbumWindow, LureAlbumWindow.Model>
+    public class LureAlbumState : AdvancedWindowState<LureAlbumState, LureAlbumWindow, LureAlbumWindow.Model>
     {
         private class FisheryContentModelComparer : Comparer<FisheryContentModel>
         {

@@ -1,7 +1,6 @@
 using System.Linq;
 using Assets.Code.Model;
 using Assets.Code.Model.Content;
-using Assets.Code.StateMachines.Common;
 using Assets.Code.Utils;
 using Assets.Code.View.Windows;
 using Dallato;

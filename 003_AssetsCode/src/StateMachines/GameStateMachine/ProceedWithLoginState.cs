@@ -2,9 +2,6 @@ using Assets.Code.Managers;
 using Assets.Code.Managers.Analytics;
 using Assets.Code.Model;
 using Assets.Code.Model.Proto;
-using Assets.Code.Model.Translator;
-using Assets.Code.Model.Units;
-using Assets.Code.StateMachines.Common;
 using Assets.Code.StaticDebug;
 using Assets.Code.Utils;
 using Dallato;
@@ -85,7 +82,7 @@ namespace Assets.Code.StateMachines.GameStateMachine {
                 Debug.Log("Content is up to date, read local");
                 // Null data with the server hash means the cached content is reused.
                 Game.ContentManager.SetupWithContentReply(null, loginReply.modelMD5);
-                Dallato.DelegateHelper.Invoke(onFinish);
+                global::Dallato.DelegateHelper.Invoke(onFinish);
             }
             else
             {
@@ -134,7 +131,7 @@ namespace Assets.Code.StateMachines.GameStateMachine {
                     byte[] data = www.downloadHandler.data;
                     Debug.Log("[Content] Content data received, bytes count: " + data.Length);
                     Game.ContentManager.SetupWithContentReply(www.downloadHandler.data, loginReply.modelMD5);
-                    Dallato.DelegateHelper.Invoke(onFinish);
+                    global::Dallato.DelegateHelper.Invoke(onFinish);
                 }
             }
         }
@@ -156,7 +153,7 @@ namespace Assets.Code.StateMachines.GameStateMachine {
                     lockitLanguage = ProtoUtils.DecodeMessage<LockitLanguage>(bytes);
                     Game.LockitManager.SetupWithLockitReply(lockitLanguage.sentences);
 
-                    Dallato.DelegateHelper.Invoke(onFinish);
+                    global::Dallato.DelegateHelper.Invoke(onFinish);
                 }
                 else
                 {
@@ -175,7 +172,7 @@ namespace Assets.Code.StateMachines.GameStateMachine {
                         Debug.Log("[Lockit] lockit.bytes is up to date with server");
                         LockitLanguage language = ProtoUtils.DecodeMessage<LockitLanguage>(lockitData);
                         Game.LockitManager.SetupWithLockitReply(language.sentences);
-                        Dallato.DelegateHelper.Invoke(onFinish);
+                        global::Dallato.DelegateHelper.Invoke(onFinish);
                     } else
                     {
                         // Only the difference from the local data is downloaded.
@@ -186,7 +183,7 @@ namespace Assets.Code.StateMachines.GameStateMachine {
             else
             {
                 Game.LockitManager.SetupWithLockitReply(loginReply.lockits);
-                Dallato.DelegateHelper.Invoke(onFinish);
+                global::Dallato.DelegateHelper.Invoke(onFinish);
             }
 
         }
@@ -244,7 +241,7 @@ namespace Assets.Code.StateMachines.GameStateMachine {
                 Profiler.OnActionFinished("LOCKIT_DECODE");
                 Game.LockitManager.SetupWithLockitReply(lockitLanguage.sentences);
 
-                Dallato.DelegateHelper.Invoke(onFinish);
+                global::Dallato.DelegateHelper.Invoke(onFinish);
             }
         }
 

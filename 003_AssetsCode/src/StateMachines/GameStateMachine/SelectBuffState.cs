@@ -10,7 +10,7 @@ namespace Assets.Code.StateMachines.GameStateMachine {
 	/// Lists one entry per buff in content, taken from the backpack, so the window shows buffs the
 	/// player does not own too.
 	/// </summary>
-	public class SelectBuffState : WindowState<SelectBuffWindow, IEnumerable<BuffModel>> {
+	public class SelectBuffState : WindowState<SelectBuffState, SelectBuffWindow, IEnumerable<BuffModel>> {
 		public SelectBuffState() { }
 
 		protected override void OnStartState() {

@@ -5,21 +5,12 @@ using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.Model.Messages;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.View.Elements.Dialogs;
-using Assets.Code.View.Elements.Dialogs.SocialLogin;
 using Assets.Code.View.Elements.Gear;
-using Assets.Code.View.Elements.Inventory;
 using Assets.Code.View.Elements.Mainscreen;
-using Assets.Code.View.Elements.Mainscreen.Competition;
-using Assets.Code.View.Elements.Mainscreen.Harbor;
 using Assets.Code.View.Elements.Mainscreen.Profile;
-using Assets.Code.View.Elements.Mainscreen.Settings;
-using Assets.Code.View.Elements.RodUpgrade;
-using Assets.Code.View.Elements.ShopKeeper;
 using Assets.Code.View.Windows;
 using Assets.Code.View.Windows.Gear;
 using Dallato;
-using Assets.Code.View.Windows.FishyMail;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {

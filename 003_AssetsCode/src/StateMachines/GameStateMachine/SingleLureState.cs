@@ -3,10 +3,9 @@ using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Player;
 using Assets.Code.View.Windows;
 using System.Collections.Generic;
-using Assets.Code.BattleLogic;
 
 namespace Assets.Code.StateMachines.GameStateMachine {
-	public partial class SingleLureState : WindowState<SingleLureWindow, LureModel, bool, FisheryModel> {
+	public partial class SingleLureState : WindowState<SingleLureState, SingleLureWindow, LureModel, bool, FisheryModel> {
 		private LureModel lureModel;
 		private List<LureModel> allLureModels;
 		private bool isNew;

@@ -11,8 +11,8 @@ namespace Assets.Code.StateMachines.GameStateMachine
     {
         private WindowState windowState;
         protected Game Game { get { return windowState.Game; } }
-        protected Dallato.EventDispatcher Dispatcher { get { return windowState.Dispatcher; } }
-        protected Dallato.EventDispatcher LifetimeDispatcher { get { return windowState.LifetimeDispatcher; } }
+        protected global::Dallato.EventDispatcher Dispatcher { get { return windowState.Dispatcher; } }
+        protected global::Dallato.EventDispatcher LifetimeDispatcher { get { return windowState.LifetimeDispatcher; } }
 
         public void SetupState(WindowState state)
         {

@@ -309,7 +309,7 @@ namespace Assets.Code.Utils.StateSwitches
 
             foreach (var parameter in fixedWidgetSize)
             {
-                parameter.BeginApply();
+                parameter.LerpApply(ratio);
             }
         }
 

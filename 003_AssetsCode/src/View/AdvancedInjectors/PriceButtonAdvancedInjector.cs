@@ -9,7 +9,7 @@ namespace Assets.Code.View.AdvancedInjectors
 	/// </summary>
 	public class PriceButtonAdvancedInjector :
 		TemplatedButtonAdvancedInjector<PriceButton>,
-		Dallato.ISetupable<SinglePriceContentModel>
+		global::Dallato.ISetupable<SinglePriceContentModel>
 	{
 		[SerializeField]
 		private string translationId;

@@ -1,3 +1,4 @@
+using Assets.Code.View.Elements.Mainscreen;
 namespace Assets.Code.View.Elements
 {
     using System;

@@ -2,6 +2,7 @@ using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Model.Content.Reward;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

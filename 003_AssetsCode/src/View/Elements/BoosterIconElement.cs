@@ -1,5 +1,4 @@
 using Assets.Code.Gui.AssetBundleObjects;
-using Assets.Code.Gui.Sorting;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model;

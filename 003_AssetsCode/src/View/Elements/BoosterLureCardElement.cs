@@ -11,6 +11,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Gui;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
 

@@ -5,6 +5,7 @@ using Dallato;
 using System;
 using UnityEngine;
 using Assets.Code.Gui;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

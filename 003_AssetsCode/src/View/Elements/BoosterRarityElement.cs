@@ -4,6 +4,7 @@ using Assets.Code.Model.Content.Item.Lure;
 using Assets.Code.Model.Content.Reward;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

@@ -3,6 +3,7 @@ using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

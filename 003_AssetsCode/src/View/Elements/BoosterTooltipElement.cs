@@ -6,6 +6,7 @@ using UnityEngine;
 using Assets.Code.Utils;
 using Dallato;
 using Assets.Code.Model.Player;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

@@ -4,6 +4,7 @@ using Assets.Code.Model.Player;
 using Dallato;
 using System;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

@@ -10,6 +10,8 @@ using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Gear;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
+using Assets.Code.View.Elements.Mainscreen.Gear;
 
 namespace Assets.Code.View.Elements {
   /// <summary>

@@ -3,6 +3,7 @@ using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Championship;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
   /// <summary>

@@ -7,6 +7,8 @@ using Assets.Code.Model.Championship;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Gear;
+using Assets.Code.View.Elements.Mainscreen;
+using Assets.Code.View.Elements.Mainscreen.Gear;
 
 namespace Assets.Code.View.Elements {
   /// <summary>

@@ -1,7 +1,9 @@
 using System;
 using Assets.Code.Gui;
 using Assets.Code.Model;
+using Assets.Code.Model.Clans;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
   /// <summary>

@@ -1,9 +1,10 @@
 using System;
-using Assets.Code.Gui.Scrolls;
 using Assets.Code.Model;
+using Assets.Code.Model.Clans;
 using Dallato;
 using Dallato.Scrolls;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
   /// <summary>

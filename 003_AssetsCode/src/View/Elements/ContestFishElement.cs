@@ -5,6 +5,7 @@ using Assets.Code.Model.Duels;
 using Assets.Code.Model.Equipement;
 using Assets.Code.View.Windows;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

@@ -10,6 +10,7 @@ using Assets.Code.Utils;
 using Dallato;
 using Dallato.Input.Events;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

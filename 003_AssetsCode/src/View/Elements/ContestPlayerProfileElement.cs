@@ -4,6 +4,7 @@ using Assets.Code.Model.Duels;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {
@@ -17,7 +18,7 @@ namespace Assets.Code.View.Elements
 		private PlayerElement playerElement;
 
 		[SerializeField]
-		private Dallato.TextContent sumOfPointsText;
+		private global::Dallato.TextContent sumOfPointsText;
 
 		[SerializeField]
 		private ContestFishThumbailElementInjector[] fishInectors;

@@ -6,7 +6,6 @@ using Assets.Code.Model;
 using Assets.Code.Model.ClanDuelResultWallMessage;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
-using DG.Tweening;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements

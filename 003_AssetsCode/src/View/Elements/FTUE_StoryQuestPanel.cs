@@ -40,7 +40,7 @@ namespace Assets.Code.View.Elements {
             Window window = GetComponentInParent<Window>();
 
             ClaimResourceAnimation.Instance.Animate(type, (int) model.Reward.CurrentPack.FirstPackElement.Amount.Min,
-                reward.GetComponent<Dallato.Widget>(), window, null);
+                reward.GetComponent<global::Dallato.Widget>(), window, null);
         }
         
         private void Awake() {

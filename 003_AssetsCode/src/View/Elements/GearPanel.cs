@@ -2,10 +2,10 @@ using System;
 using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
-using Assets.Code.Gui.Tools;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
     /// <summary>
@@ -15,23 +15,23 @@ namespace Assets.Code.View.Elements {
     public class GearPanel : MonoBehaviour {
 
         [SerializeField] private AssetBundleSpriteQuadContent fisheryIcon;
-        [SerializeField] private Dallato.LockitTextContent fisheryNameText;
+        [SerializeField] private global::Dallato.LockitTextContent fisheryNameText;
         [SerializeField] private AssetBundleSpriteQuadContent rodIcon;
-        [SerializeField] private Dallato.LockitTextContent rodNameText;
+        [SerializeField] private global::Dallato.LockitTextContent rodNameText;
         [SerializeField] private ProgressBar progressBar;
-        [SerializeField] private Dallato.TextContent maxWeightText;
-        [SerializeField] private Dallato.TextContent maxSpeedText;
+        [SerializeField] private global::Dallato.TextContent maxWeightText;
+        [SerializeField] private global::Dallato.TextContent maxSpeedText;
         [SerializeField] private PremiumGearStateSwitch premiumStateSwitch;
         [SerializeField] private PriceButtonInjector upgradeGearButton;
         [SerializeField] private SwipeNavigation swipeNavitation;
         [SerializeField] private GearWindowFisheryAvailableStateSwitch fisheryAvailableStateSwitch;
 
-        [SerializeField] private Dallato.TextContent currentUpgradeNumberText;
-        [SerializeField] private Dallato.TextContent nextUpgradeNumberText;
+        [SerializeField] private global::Dallato.TextContent currentUpgradeNumberText;
+        [SerializeField] private global::Dallato.TextContent nextUpgradeNumberText;
         [SerializeField] private GearMaxLevelStateSwitch maxLevelStateSwitch;
-        [SerializeField] private Dallato.TextContent lockedText;
+        [SerializeField] private global::Dallato.TextContent lockedText;
         [SerializeField] private string lockedTextTranslationId;
-        [SerializeField] private Dallato.TextContent proGearText;
+        [SerializeField] private global::Dallato.TextContent proGearText;
         [SerializeField] private string proGearTextTranslationId;
 
         private GearModel gearModel;

@@ -5,6 +5,7 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Utils;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
     /// <summary>
@@ -21,7 +22,7 @@ namespace Assets.Code.View.Elements {
         private bool showFishIcon;
 
         public void SuppressTooltipMask() {
-            Dallato.MaskedContent.SuppressMaskRecursive(tooltip.gameObject);
+            global::Dallato.MaskedContent.SuppressMaskRecursive(tooltip.gameObject);
         }
 
         public void SetupShowFishIcon(bool showFishIcon) {

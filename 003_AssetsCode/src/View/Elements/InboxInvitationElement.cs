@@ -6,7 +6,9 @@ using Dallato;
 using Assets.Code.Gui;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model;
+using Assets.Code.Model.Clans;
 using Assets.Code.Utils;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

@@ -1,5 +1,6 @@
 using Assets.Code.Model;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

@@ -5,6 +5,7 @@ using Assets.Code.Model;
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

@@ -6,6 +6,7 @@ using Dallato.Input.Events;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Content.Price;
 using Assets.Code.Utils;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

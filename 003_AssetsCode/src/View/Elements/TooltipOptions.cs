@@ -19,19 +19,19 @@ namespace Assets.Code.View.Elements
 		}
 
 		[Serializable]
-		private class TooltipAnimationTypeOption : Dallato.Options.Option<TooltipOptions.TooltipAnimationType> {}
+		private class TooltipAnimationTypeOption : global::Dallato.Options.Option<TooltipOptions.TooltipAnimationType> {}
 		[Serializable]
-		private class HideOnStartTypeOption : Dallato.Options.Option<TooltipOptions.HideOnStartType> {}
+		private class HideOnStartTypeOption : global::Dallato.Options.Option<TooltipOptions.HideOnStartType> {}
 
 		[Serializable]
 		public class TooltipSizeAnimationOptions 
 		{
-			[SerializeField] private Dallato.Options.FloatOption showTime;
-			[SerializeField] private Dallato.Options.FloatOption hideTime;
-			[SerializeField] private Dallato.Options.Vector3Option visibleSize;
-			[SerializeField] private Dallato.Options.Vector3Option invisibleSize;
-			[SerializeField] private Dallato.Options.CurveOption showCurve;
-			[SerializeField] private Dallato.Options.CurveOption hideCurve;
+			[SerializeField] private global::Dallato.Options.FloatOption showTime;
+			[SerializeField] private global::Dallato.Options.FloatOption hideTime;
+			[SerializeField] private global::Dallato.Options.Vector3Option visibleSize;
+			[SerializeField] private global::Dallato.Options.Vector3Option invisibleSize;
+			[SerializeField] private global::Dallato.Options.CurveOption showCurve;
+			[SerializeField] private global::Dallato.Options.CurveOption hideCurve;
 			
 			public float ShowTime
 			{
@@ -64,9 +64,9 @@ namespace Assets.Code.View.Elements
 		[Serializable]
 		public class TooltipBlendeOptions 
         {
-			[SerializeField] private Dallato.Options.BoolOption generateBlende = new Dallato.Options.BoolOption();
-			[SerializeField] private Dallato.Options.BoolOption colorizeGeneratedBlende = new Dallato.Options.BoolOption();
-			[SerializeField] private Dallato.Options.ColorOption generatedBlendeColor = new Dallato.Options.ColorOption();
+			[SerializeField] private global::Dallato.Options.BoolOption generateBlende = new global::Dallato.Options.BoolOption();
+			[SerializeField] private global::Dallato.Options.BoolOption colorizeGeneratedBlende = new global::Dallato.Options.BoolOption();
+			[SerializeField] private global::Dallato.Options.ColorOption generatedBlendeColor = new global::Dallato.Options.ColorOption();
 			/// <summary>
 			/// Not an option wrapper, so it has no fallback to the defaults; 0 means automatic
 			/// placement.
@@ -96,7 +96,7 @@ namespace Assets.Code.View.Elements
 
 		[SerializeField] private TooltipAnimationTypeOption animationType;
 		[SerializeField] private TooltipSizeAnimationOptions sizeAnimation;
-		[SerializeField] private Dallato.Options.FloatOption restTime;
+		[SerializeField] private global::Dallato.Options.FloatOption restTime;
 		[SerializeField] private TooltipBlendeOptions blende;
 		[SerializeField] private HideOnStartTypeOption hideOnStart;
 

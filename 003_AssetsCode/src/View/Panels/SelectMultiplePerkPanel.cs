@@ -59,7 +59,7 @@ namespace Assets.Code.View.Panels
 
 		private void OnSelect(ShuffledExtendedGearPerkSlotElement obj)
 		{
-			Dallato.Root.GetInstance().BlockInput();
+			global::Dallato.Root.GetInstance().BlockInput();
 			choosenElement = obj;
 			Vector3 pos = obj.gameObject.transform.position;
 			Vector3 targetPosition = new Vector3(pos.x, pos.y, pos.z);
@@ -106,7 +106,7 @@ namespace Assets.Code.View.Panels
 		private void OnHideAnimationFinished()
 		{
 			if (perkSelected != null) {
-				Dallato.Root.GetInstance().UnlockInput();
+				global::Dallato.Root.GetInstance().UnlockInput();
 				perkSelected(choosenElement.Model, choosenElement.gameObject.transform.position);
 			}
 		}

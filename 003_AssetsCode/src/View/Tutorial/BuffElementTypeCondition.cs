@@ -1,7 +1,7 @@
 using Assets.Code.Enums;
 using Assets.Code.Model.Tutorial;
-using Assets.Code.View.Elements.Mainscreen.Buffs;
 using UnityEngine;
+using Assets.Code.View.Elements.Buffs;
 
 namespace Assets.Code.View.Tutorial
 {

@@ -23,7 +23,7 @@ namespace Assets.Code.View.Tutorial
 					obj = this.gameObject;
 				}
 
-				handlers = Dallato.Util.GetGestureHandlers(obj);
+				handlers = global::Dallato.Util.GetGestureHandlers(obj);
 			}
 
 			if (enabled) {

@@ -4,6 +4,7 @@ using Assets.Code.Gui;
 using Assets.Code.Model.Tutorial;
 using Assets.Code.View.Elements;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Tutorial
 {

@@ -13,17 +13,17 @@ namespace Assets.Code.View.Windows
 	/// Asks which account to keep, the device save or the online account. Setup takes the other
 	/// player's level, name and a mode flag.
 	/// </summary>
-	public class AccountAlertPopup : Window, Dallato.ISetupable<int, string, bool>
+	public class AccountAlertPopup : Window, global::Dallato.ISetupable<int, string, bool>
 	{
 
 		public event Action newAccountButtonClicked;
 		public event Action oldAccountButtonClicked;
 
 		[SerializeField]
-		private Dallato.TextContent gameCenterPlayerLevelText;
+		private global::Dallato.TextContent gameCenterPlayerLevelText;
 
 		[SerializeField]
-		private Dallato.TextContent devicePlayerLevelText;
+		private global::Dallato.TextContent devicePlayerLevelText;
 
 		[SerializeField]
 		private ButtonInjector newAccountButton;

@@ -9,13 +9,14 @@ using Assets.Code.Model.Proto.Content;
 using Assets.Code.Model.Quest;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
-using Assets.Code.View.Elements.Mainscreen.Buffs;
 using Assets.Code.View.Elements.Mainscreen.Events.ShortEvents;
-using Assets.Code.View.Elements.Mainscreen.Mainscreen;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using Assets.Code.View.Elements;
+using Assets.Code.View.Elements.Buffs;
+using Assets.Code.View.Elements.Mainscreen.Events;
 
 namespace Assets.Code.View.Windows
 {
@@ -66,7 +67,7 @@ namespace Assets.Code.View.Windows
 		private DuelBuffSlotElement[] buffs;
 
 		[SerializeField]
-		protected Dallato.PackLayout buffPackLayout;
+		protected global::Dallato.PackLayout buffPackLayout;
 
 		[SerializeField]
 		private EventSimpleElementPanel shortEventPanel;
@@ -87,61 +88,61 @@ namespace Assets.Code.View.Windows
 		private ChampionshipButton championshipButton;
 
 		[SerializeField]
-		protected ChallengeMainscreenButton challengeButton;
+		protected Elements.SpecialOffers.ChallengeMainscreenButton challengeButton;
 
 		[SerializeField]
-		private ChallengeMainscreenButton grandChallengeButton;
+		private Elements.SpecialOffers.ChallengeMainscreenButton grandChallengeButton;
 
 		[SerializeField]
-		protected Dallato.PackLayout challengesPackLayout;
+		protected global::Dallato.PackLayout challengesPackLayout;
 
-		public Dallato.OrderedDelegate startFishing = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate startFishing = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate startDuel = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate startDuel = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate openShop = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate openShop = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate openEquipment = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate openEquipment = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate openCardAlbum = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate openCardAlbum = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate openClanWindow = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate openClanWindow = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate openEventWindow = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate openEventWindow = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate openProfileWindow = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate openProfileWindow = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate openChampionshipsWindow = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate openChampionshipsWindow = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate openRankingWindow = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate openRankingWindow = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate<ChallengeStatusModelPart> openChallengeWindow = new Dallato.OrderedDelegate<ChallengeStatusModelPart>();
+		public global::Dallato.OrderedDelegate<ChallengeStatusModelPart> openChallengeWindow = new global::Dallato.OrderedDelegate<ChallengeStatusModelPart>();
 
-		public Dallato.OrderedDelegate<ChallengeStatusModelPart> openGrandChallengeWindow = new Dallato.OrderedDelegate<ChallengeStatusModelPart>();
+		public global::Dallato.OrderedDelegate<ChallengeStatusModelPart> openGrandChallengeWindow = new global::Dallato.OrderedDelegate<ChallengeStatusModelPart>();
 
-		public Dallato.OrderedDelegate<OfferPackModel> showOfferPack = new Dallato.OrderedDelegate<OfferPackModel>();
+		public global::Dallato.OrderedDelegate<OfferPackModel> showOfferPack = new global::Dallato.OrderedDelegate<OfferPackModel>();
 
-		public Dallato.OrderedDelegate<Model.Events.EventModel> showEvent = new Dallato.OrderedDelegate<Model.Events.EventModel>();
+		public global::Dallato.OrderedDelegate<Model.Events.EventModel> showEvent = new global::Dallato.OrderedDelegate<Model.Events.EventModel>();
 
-		public Dallato.OrderedDelegate<StoryQuestModel> showStoryQuest = new Dallato.OrderedDelegate<StoryQuestModel>();
+		public global::Dallato.OrderedDelegate<StoryQuestModel> showStoryQuest = new global::Dallato.OrderedDelegate<StoryQuestModel>();
 
-		public Dallato.OrderedDelegate claimFreeReward = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate claimFreeReward = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate claimDuelBooster = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate claimDuelBooster = new global::Dallato.OrderedDelegate();
 
-		public Dallato.OrderedDelegate<TimedBoosterModel> timedBoosterStartOpen = new Dallato.OrderedDelegate<TimedBoosterModel>();
+		public global::Dallato.OrderedDelegate<TimedBoosterModel> timedBoosterStartOpen = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
 
-		public Dallato.OrderedDelegate<TimedBoosterModel> timedBoosterInstantOpen = new Dallato.OrderedDelegate<TimedBoosterModel>();
+		public global::Dallato.OrderedDelegate<TimedBoosterModel> timedBoosterInstantOpen = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
 
-		public Dallato.OrderedDelegate<TimedBoosterModel> timedBoosterClaimClicked = new Dallato.OrderedDelegate<TimedBoosterModel>();
+		public global::Dallato.OrderedDelegate<TimedBoosterModel> timedBoosterClaimClicked = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
 
-		public Dallato.OrderedDelegate<BuffModel> buyBuff = new Dallato.OrderedDelegate<BuffModel>();
+		public global::Dallato.OrderedDelegate<BuffModel> buyBuff = new global::Dallato.OrderedDelegate<BuffModel>();
 
-		public Dallato.OrderedDelegate<BuffModel> equipBuff = new Dallato.OrderedDelegate<BuffModel>();
+		public global::Dallato.OrderedDelegate<BuffModel> equipBuff = new global::Dallato.OrderedDelegate<BuffModel>();
 
-		public Dallato.OrderedDelegate<BuffModel> unequipBuff = new Dallato.OrderedDelegate<BuffModel>();
+		public global::Dallato.OrderedDelegate<BuffModel> unequipBuff = new global::Dallato.OrderedDelegate<BuffModel>();
 
-		public Dallato.OrderedDelegate forceFinishQuest = new Dallato.OrderedDelegate();
+		public global::Dallato.OrderedDelegate forceFinishQuest = new global::Dallato.OrderedDelegate();
 
 		public abstract void SetupOfferPack(OfferPackModel model);
 

@@ -12,6 +12,7 @@ using Assets.Code.View.Panels;
 using Dallato;
 using UnityEngine;
 using Assets.Code.Utils;
+using Assets.Code.View.Elements.Mainscreen.GeneratorCheck;
 
 namespace Assets.Code.View.Windows {
 

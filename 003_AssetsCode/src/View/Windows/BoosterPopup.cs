@@ -11,6 +11,7 @@ using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Panels;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements;
 
 namespace Assets.Code.View.Windows {
 	public class BoosterPopup : Window, ISetupable<BoosterPopup.Model> {

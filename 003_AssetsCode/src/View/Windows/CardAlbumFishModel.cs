@@ -4,7 +4,7 @@ namespace Assets.Code.View.Windows
     using Assets.Code.Gui;
     using Assets.Code.Gui.StateSwitches;
     using Assets.Code.Model.Player;
-    using Dallato;
+    using global::Dallato;
     using System;
     using System.Collections.Generic;
     using UnityEngine;

@@ -1,8 +1,7 @@
 using Assets.Code.Gui;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Messages;
-using Assets.Code.Utils.LoaderAssets;
-using Assets.Code.Utils.Lockit;
+using Values = Assets.Code.Utils.Lockit.Values;
 using Dallato;
 using UnityEngine;
 

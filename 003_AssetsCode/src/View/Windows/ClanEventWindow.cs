@@ -8,7 +8,7 @@ namespace Assets.Code.View.Windows
     using Assets.Code.View.Elements.Mainscreen.Clans;
     using Assets.Code.View.Elements.Mainscreen.Events;
     using Assets.Code.View.Elements.Mainscreen.Events.ClanEvents;
-    using Dallato;
+    using global::Dallato;
     using UnityEngine;
 
     public class ClanEventWindow : EventWindow<ClanEventModel, ClanEventIntervalModel, ClanEventGoalModel>

@@ -2,7 +2,7 @@ namespace Assets.Code.View.Windows
 {
     using Code.Gui;
     using Code.View.Elements.Mainscreen.Clans;
-    using Dallato;
+    using global::Dallato;
 
     using UnityEngine;
 

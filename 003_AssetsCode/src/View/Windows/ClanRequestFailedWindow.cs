@@ -1,7 +1,7 @@
 namespace Assets.Code.View.Windows
 {
     using Code.Gui;
-    using Dallato;
+    using global::Dallato;
 
     using UnityEngine;
 

@@ -312,7 +312,7 @@ namespace Assets.Code.View.Windows
             if (tabSelectionBG == null) return;
             
             var button = navigationBar.GetButton(tab);
-            tabSelectionBG.target = button.GetComponent<Dallato.Widget>();
+            tabSelectionBG.target = button.GetComponent<global::Dallato.Widget>();
         }
         public void SetupCountry(CountryContentModel country)
         {

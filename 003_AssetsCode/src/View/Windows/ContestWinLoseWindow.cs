@@ -7,6 +7,7 @@ using Dallato;
 using Assets.Code.Enums;
 using Assets.Code.Utils;
 using Assets.Code.Model;
+using Assets.Code.Model.Clans;
 using Assets.Code.View.Elements.Gear;
 using Assets.Code.View.Elements;
 using Assets.Code.Gui.StateSwitches;
@@ -16,6 +17,8 @@ using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Fishing.ConfigTypes;
 using Assets.Code.Model.Player;
 using Assets.Code.StateMachines;
+using Assets.Code.View.Elements.Mainscreen;
+using Assets.Code.View.Elements.Mainscreen.Gear;
 
 namespace Assets.Code.View.Windows
 {

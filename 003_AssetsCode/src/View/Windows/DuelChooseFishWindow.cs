@@ -10,6 +10,7 @@ using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.Mainscreen.Duel;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Duel;
 
 namespace Assets.Code.View.Windows
 {

@@ -12,7 +12,6 @@ using Assets.Code.StateMachines.BaseStateMachine;
 using Assets.Code.StateMachines.BaseStateMachine.Events;
 using Assets.Code.StateMachines.Duel.Events;
 using Assets.Code.Utils;
-using Assets.Code.View.Elements.Mainscreen.Buffs;
 using Assets.Code.View.Elements.Mainscreen.Duel;
 using Assets.Code.View.Elements.Overview;
 using Dallato;
@@ -21,6 +20,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using Assets.Code.View.Elements.Buffs;
+using Assets.Code.View.Elements.Duel;
 
 namespace Assets.Code.View.Windows
 {

@@ -5,6 +5,7 @@ using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.Mainscreen.Duel;
 using Dallato;
+using Assets.Code.View.Elements.Duel;
 
 namespace Assets.Code.View.Windows
 {
@@ -92,7 +93,7 @@ namespace Assets.Code.View.Windows
 
 		private void UpdateTimer()
 		{
-			if (duelModel.State == DuelModel.DuelState.TimeIsUp)
+			if (duelModel.State == DuelState.TimeIsUp)
 			{
 				timer.Setup(duelModel.EndTimestamp);
 			}

@@ -11,7 +11,6 @@ using Assets.Code.Model.Content.Country;
 using Assets.Code.Model.Content.Setting;
 using Assets.Code.Model.Content.Tribe;
 using Assets.Code.Model.Player;
-using Assets.Code.Utils.Messages;
 using Assets.Code.View.Elements.Mainscreen;
 using UnityEngine;
 using Dallato;

@@ -6,7 +6,6 @@ using Dallato;
 using Assets.Code.View.Elements.Mainscreen.Events;
 using Assets.Code.View.Elements;
 using Assets.Code.Gui.TemplatedInjectors;
-using Assets.Code.Controllers.Events;
 using Assets.Code.Gui;
 
 namespace Assets.Code.View.Windows

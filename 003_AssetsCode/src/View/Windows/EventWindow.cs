@@ -4,7 +4,6 @@ using System.Linq;
 
 using UnityEngine;
 
-using Assets.Code.Controllers.Events;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Managers;

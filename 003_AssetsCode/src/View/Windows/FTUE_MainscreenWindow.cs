@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Assets.Code.Components.StatusBar;
-using Assets.Code.Controllers.Player;
 using Assets.Code.Enums;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
@@ -20,7 +19,6 @@ using Assets.Code.View.Panels.MainScreen;
 using Assets.Code.View.Tutorial;
 using Assets.Code.View.Windows.CardAlbumWindowTabs;
 using Dallato;
-using Dallato.Extensions.QuadContentExtensions;
 using Dallato.Input.Events;
 using Core.SecurePlayerPrefsBridge;
 using UnityEngine;

@@ -32,7 +32,7 @@ namespace Assets.Code.View.Windows {
 		private FishRankThumbailElement mainElementInjector;
 		
 		[SerializeField]
-		private Dallato.Mask mask;
+		private global::Dallato.Mask mask;
 
 		[SerializeField]
 		private VirtualElementShowAnimation showAnimation;
@@ -44,7 +44,7 @@ namespace Assets.Code.View.Windows {
 		private AnimationCurve animationDynamic = AnimationCurve.Linear(0, 0, 1, 1);
 
 		[SerializeField]
-		private Dallato.Widget blende;
+		private global::Dallato.Widget blende;
 
 		[SerializeField]
 		private float blendeFadeInTime = 0.3f;

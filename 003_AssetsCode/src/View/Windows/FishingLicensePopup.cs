@@ -4,7 +4,6 @@ using Assets.Code.Gui;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Player;
-using Assets.Code.Utils.Lockit;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 using Dallato;
 using UnityEngine;

@@ -4,7 +4,6 @@ using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 using Dallato;
 using UnityEngine;
-using EventHandler = Dallato.EventHandler;
 
 namespace Assets.Code.View.Windows
 {
@@ -71,7 +70,7 @@ namespace Assets.Code.View.Windows
                               });
         }
 
-        private bool OnBlendeClicked(Dallato.Input.Events.TapInfo ti)
+        private bool OnBlendeClicked(global::Dallato.Input.Events.TapInfo ti)
         {
 
             // Returns true only when the tap is forwarded, so an early tap or one with no

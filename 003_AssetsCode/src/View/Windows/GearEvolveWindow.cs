@@ -1,4 +1,3 @@
-using Assets.Code.Controllers.Inventory;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
@@ -12,7 +11,6 @@ using Dallato;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using EventHandler = Dallato.EventHandler;
 
 namespace Assets.Code.View.Windows
 {

@@ -10,7 +10,6 @@ using Gui.Repacked;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using Widget = Dallato.Scrolls.Widget;
 
 namespace Assets.Code.View.Windows
 {
@@ -34,7 +33,7 @@ namespace Assets.Code.View.Windows
 			Hashtable hash = new Hashtable();
 			hash["scale"] = TweenValue.GetLocalScale(root);
 
-			root.GetComponent<Dallato.Widget>().RevalidateHierarchy();
+			root.GetComponent<global::Dallato.Widget>().RevalidateHierarchy();
 			return hash;
 		}
 
@@ -81,7 +80,7 @@ namespace Assets.Code.View.Windows
 		public override void AfterSetup(Hashtable values)
 		{
 			TweenValue.SetLocalScale(root, (Vector3)values["scale"]);
-			root.GetComponent<Dallato.Widget>().RevalidateHierarchy();
+			root.GetComponent<global::Dallato.Widget>().RevalidateHierarchy();
 		}
 
 		public override void AfterAnimation(AnimationType type)

@@ -1,4 +1,3 @@
-using Assets.Code.Controllers.Inventory;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
@@ -17,7 +16,6 @@ using System.Linq;
 using UnityEngine;
 using Assets.Code.Utils;
 using UnityEngine.Assertions;
-using EventHandler = Dallato.EventHandler;
 
 namespace Assets.Code.View.Windows
 {

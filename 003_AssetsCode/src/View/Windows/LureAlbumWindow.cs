@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Assets.Code.View.Elements.lureAlbum;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Windows {
 	/// <summary>

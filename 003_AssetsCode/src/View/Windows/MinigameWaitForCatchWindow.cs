@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Assets.Code.Controllers.Environment;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;

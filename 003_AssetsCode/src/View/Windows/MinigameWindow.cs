@@ -23,7 +23,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Assets.Code.ContentModels;
-using Dallato.Gestures.Recognizers;
 using Dallato.Input.Events;
 using Assets.Code.Tutorial;
 

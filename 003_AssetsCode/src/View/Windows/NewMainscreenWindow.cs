@@ -2,22 +2,9 @@ namespace Assets.Code.View.Windows
 {
 	using UnityEngine;
 	using Assets.Code.Gui;
-	using Dallato;
-	using Assets.Code.Lib;
+	using global::Dallato;
 	using Assets.Code.Model;
-	using Assets.Code.Manager;
-	using Assets.Code.View.Elements.PopUps.Cutscene;
-	using Assets.Code.View.Elements.PlayerTypeTutorial;
-	using Assets.Code.NetworkCommunication;
-	using Assets.Code.NetworkCommunication.Requests;
 	using Assets.Code.View.Elements.Mainscreen;
-	using Assets.Code.Manager.CoroutineManager.CoroutineTasks;
-	using Assets.Code.View.Elements.Mainscreen.Mainscreen;
-	using Assets.Code.Lib.AnimationTask;
-	using Assets.Code.View.Elements.PopUps.Notification;
-	using Assets.Code.Data;
-	using Assets.Code.View.Elements.World;
-	using Assets.Code.Manager.SoundManager.Scripts;
 
 	/// <summary>
 	/// Main screen variant that adds settings, gift-code buttons and a drop-down menu on top of the

@@ -4,6 +4,7 @@ using Assets.Code.Model;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements;
 
 namespace Assets.Code.View.Windows
 {

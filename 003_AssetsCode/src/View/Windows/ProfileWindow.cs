@@ -10,6 +10,7 @@ using Assets.Code.View.Injectors;
 using Dallato;
 using System.Collections.Generic;
 using UnityEngine;
+using Assets.Code.View.Sections.Profile;
 
 namespace Assets.Code.View.Windows
 {

@@ -1,4 +1,3 @@
-using Assets.Code.Enums.Duels;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
@@ -20,7 +19,7 @@ namespace Assets.Code.View.Windows
     /// Ranking screen with duel, biggest-fish, friends and clan tabs. Setup can arrive before or
     /// after Start, so the model is kept and applied once both have happened.
     /// </summary>
-    public class RankWindow : Assets.Code.Gui.Window, Dallato.ISetupable<RankWindow.Model>
+    public class RankWindow : Assets.Code.Gui.Window, global::Dallato.ISetupable<RankWindow.Model>
     {
         public class Model
         {

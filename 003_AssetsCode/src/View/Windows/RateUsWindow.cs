@@ -12,7 +12,7 @@ namespace Assets.Code.View.Windows
     /// Rate prompt. Five stars raises fiveStar directly, one to four stars switches to the comment
     /// state, and send passes on the typed comment.
     /// </summary>
-    public class RateUsWindow : Gui.Window, Dallato.ISetupable<RewardContentModel>
+    public class RateUsWindow : Gui.Window, global::Dallato.ISetupable<RewardContentModel>
     {
         public OrderedDelegate fiveStar = new OrderedDelegate();
         public OrderedDelegate<string> send = new OrderedDelegate<string>();

@@ -8,7 +8,7 @@ namespace Assets.Code.View.Windows
     /// <summary>
     /// Prompt offering a reload. The window itself only shows texts and forwards the button click.
     /// </summary>
-    public class ReloadWindow : Gui.Window, Dallato.ISetupable<ReloadWindow.Model>
+    public class ReloadWindow : Gui.Window, global::Dallato.ISetupable<ReloadWindow.Model>
     {
         public class Model
         {

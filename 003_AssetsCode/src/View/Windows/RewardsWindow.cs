@@ -23,14 +23,14 @@ namespace Assets.Code.View.Windows
     /// subtitle and hands them to the private Setup with the reward model.
     /// </summary>
     public class RewardsWindow : Gui.Window,
-        Dallato.ISetupable<CompletedQuestInfo>,
-        Dallato.ISetupable<ChampionshipReceivedRewardModel>,
-        Dallato.ISetupable<InAppPurchaseRewardModel>,
-        Dallato.ISetupable<ClaimableRewardModel>,
-        Dallato.ISetupable<ChallengeBundleRewardModel>,
-        Dallato.ISetupable<ChallengeReceivedRewardModel>,
-        Dallato.ISetupable<MinigameModel>,
-        Dallato.ISetupable<GiftCodeMessage>
+        global::Dallato.ISetupable<CompletedQuestInfo>,
+        global::Dallato.ISetupable<ChampionshipReceivedRewardModel>,
+        global::Dallato.ISetupable<InAppPurchaseRewardModel>,
+        global::Dallato.ISetupable<ClaimableRewardModel>,
+        global::Dallato.ISetupable<ChallengeBundleRewardModel>,
+        global::Dallato.ISetupable<ChallengeReceivedRewardModel>,
+        global::Dallato.ISetupable<MinigameModel>,
+        global::Dallato.ISetupable<GiftCodeMessage>
     {
         public OrderedDelegate claimClicked = new OrderedDelegate();
         public OrderedDelegate claimFinished = new OrderedDelegate();
@@ -88,7 +88,7 @@ namespace Assets.Code.View.Windows
             base.Awake();
             // The blende stays hidden until Claim. A tap on it raises claimFinished without
             // waiting for the slot sequence.
-            Dallato.Util.GetGestureHandlers(this.blende).tap.Add(this.OnBlendeTap);
+            global::Dallato.Util.GetGestureHandlers(this.blende).tap.Add(this.OnBlendeTap);
             this.blende.gameObject.SetActive(false);
         }
 

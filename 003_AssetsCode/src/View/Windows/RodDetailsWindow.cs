@@ -7,6 +7,7 @@ using Dallato;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen.Gear;
 
 namespace Assets.Code.View.Windows {
     public class RodDetailsWindow : Window, ISetupable<RodDetailsWindow.Model> {

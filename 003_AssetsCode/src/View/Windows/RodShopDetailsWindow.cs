@@ -10,6 +10,7 @@ using Dallato;
 using ElRaccoone.Tweens;
 using System;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen.Gear;
 
 namespace Assets.Code.View.Windows {
     /// <summary>

@@ -5,7 +5,7 @@ namespace Assets.Code.View.Windows
     /// <summary>
     /// Consent notice. Each button only forwards its click to the matching public delegate.
     /// </summary>
-    public class RodoWindow : Gui.Window, Dallato.ISetupable<bool>
+    public class RodoWindow : Gui.Window, global::Dallato.ISetupable<bool>
     {
         public OrderedDelegate okButtonClicked = new OrderedDelegate();
         public OrderedDelegate termsOfServiceButtonClicked = new OrderedDelegate();

@@ -9,7 +9,7 @@ namespace Assets.Code.View.Windows
     /// Loops the search animation until StopAnimation. animationFinished is raised once, when the
     /// closing state exits or when the player taps the blende.
     /// </summary>
-    public class SearchForOpponentWindow : Gui.Window, Dallato.ISetupable<string>
+    public class SearchForOpponentWindow : Gui.Window, global::Dallato.ISetupable<string>
     {
         public class Model
         {
@@ -49,7 +49,7 @@ namespace Assets.Code.View.Windows
             // The blende becomes active only after searching stops, so a tap can skip the closing
             // animation.
             this.clickBlende.SetActive(true);
-            Dallato.Util.GetGestureHandlers(this.clickBlende).tap.Add(this.OnBlendeClicked);
+            global::Dallato.Util.GetGestureHandlers(this.clickBlende).tap.Add(this.OnBlendeClicked);
         }
 
         public void Setup(string model)

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Assets.Code.View.Windows
 {
-    public class SelectCardToAssignWindow : Gui.Window, Dallato.ISetupable<SelectCardToAssignWindow.Model>
+    public class SelectCardToAssignWindow : Gui.Window, global::Dallato.ISetupable<SelectCardToAssignWindow.Model>
     {
         public class Model
         {

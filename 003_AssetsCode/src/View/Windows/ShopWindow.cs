@@ -11,6 +11,7 @@ using Assets.Code.View.Elements.Mainscreen.Reports;
 using Dallato;
 using Dallato.Scrolls;
 using UnityEngine;
+using Assets.Code.View.Elements;
 
 namespace Assets.Code.View.Windows
 {

@@ -16,6 +16,7 @@ using Assets.Code.View.Elements.StatusBar;
 using Dallato;
 using Dallato.Input.Events;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Windows {
 	public class SingleLureWindow : Window, ISetupable<LureModel, bool, FisheryModel> {

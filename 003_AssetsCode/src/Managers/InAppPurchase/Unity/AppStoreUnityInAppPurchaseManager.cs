@@ -1,5 +1,4 @@
 using Assets.Code.Managers.InAppPurchase;
-using Assets.Code.Model.Ad.Services;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Assets.Code.Model.Content.Item;
 using Assets.Code.Model.Proto.Content;
 using System;
 using System.Collections.Generic;
-using Assets.Code.Model.Enum;
 using Assets.Code.Utils;
 
 namespace Assets.Code.Model.Content.Shop

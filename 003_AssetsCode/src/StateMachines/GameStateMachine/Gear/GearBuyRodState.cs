@@ -2,10 +2,8 @@ using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Enums;
 using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Gear;
-using Assets.Code.View.Elements.HUD;
 using Assets.Code.Managers;
 using Assets.Code.Model;
-using Assets.Code.View.Elements.Dialogs;
 
 namespace Assets.Code.StateMachines.GameStateMachine.Gear
 {

@@ -1,6 +1,5 @@
 using Assets.Code.Model;
 using Assets.Code.View.Elements.Gear;
-using Assets.Code.View.Elements.HUD;
 
 namespace Assets.Code.StateMachines.GameStateMachine.Gear
 {

@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using Assets.Code.Enums;
 using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Gear;
-using Assets.Code.View.Elements.HUD;
 using Assets.Code.View.Windows;
 using Assets.Code.View.Windows.Gear;
+using GearEvolveSummaryWindow = Assets.Code.View.Windows.Gear.GearEvolveSummaryWindow;
 using Dallato;
 
 namespace Assets.Code.StateMachines.GameStateMachine.Gear

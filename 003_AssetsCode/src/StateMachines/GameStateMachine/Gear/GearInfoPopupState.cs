@@ -1,6 +1,5 @@
 using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.View.Elements.Gear;
-using Assets.Code.View.Elements.HUD;
 using Assets.Code.View.Windows;
 
 namespace Assets.Code.StateMachines.GameStateMachine.Gear

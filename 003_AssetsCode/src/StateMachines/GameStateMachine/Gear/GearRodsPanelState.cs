@@ -2,6 +2,7 @@ using Assets.Code.Model.Player;
 using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.View.Elements.Gear;
+using Assets.Code.View.Elements.Gear.NewGear;
 
 namespace Assets.Code.StateMachines.GameStateMachine.Gear
 {

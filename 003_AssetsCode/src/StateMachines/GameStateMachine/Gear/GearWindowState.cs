@@ -8,6 +8,7 @@ using Assets.Code.Model.Content;
 using Assets.Code.Model.Player;
 using Assets.Code.StateMachines.CoreStateMachine;
 using Assets.Code.View.Elements.Gear;
+using Assets.Code.View.Elements.Gear.NewGear;
 using Assets.Code.View.Windows.Gear;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 

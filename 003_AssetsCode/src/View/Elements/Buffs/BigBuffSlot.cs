@@ -4,16 +4,14 @@ using Dallato;
 using Dallato.Options;
 using Assets.Code.Gui;
 using Assets.Code.Gui.AssetBundleObjects;
-using Assets.Code.Gui.Options;
-using Assets.Code.Gui.Scroll;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Utils;
 using Assets.Code.Gui.Tweens;
 using Assets.Code.Model;
-using DG.Tweening;
 using Assets.Code.Enums;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Player;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Buffs
 {

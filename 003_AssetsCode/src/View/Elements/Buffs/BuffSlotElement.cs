@@ -6,6 +6,7 @@ using Assets.Code.Gui;
 using Assets.Code.Utils;
 using Assets.Code.Model.Player;
 using Assets.Code.Enums;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Buffs
 {
@@ -62,11 +63,11 @@ namespace Assets.Code.View.Elements.Buffs
         {
             if (buffModel.IsEquipped)
             {
-                Dallato.Util.SetShaderRecursive(buffIcon.gameObject, Dallato.Shaders.Standard);
+                global::Dallato.Util.SetShaderRecursive(buffIcon.gameObject, global::Dallato.Shaders.Standard);
             }
             else
             {
-                Dallato.Util.SetShaderRecursive(buffIcon.gameObject, Dallato.Shaders.Desaturate);
+                global::Dallato.Util.SetShaderRecursive(buffIcon.gameObject, global::Dallato.Shaders.Desaturate);
             }
         }
 

@@ -6,6 +6,7 @@ using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Dallato.Input.Events;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Buffs
 {
@@ -37,7 +38,7 @@ namespace Assets.Code.View.Elements.Buffs
 		private BuffTooltipStateSwitch miniMenuPositionStateSwitch;
 
 		[SerializeField]
-		private Dallato.LockitTextContent infoText;
+		private global::Dallato.LockitTextContent infoText;
 
 		[SerializeField]
 		private TooltipElement tooltip;
@@ -54,11 +55,11 @@ namespace Assets.Code.View.Elements.Buffs
 
 		private bool windowHasButtons;
 
-		public Dallato.OrderedDelegate<BuffModel> buffBought = new Dallato.OrderedDelegate<BuffModel>();
+		public global::Dallato.OrderedDelegate<BuffModel> buffBought = new global::Dallato.OrderedDelegate<BuffModel>();
 
-		public Dallato.OrderedDelegate<BuffModel> buffEquiped = new Dallato.OrderedDelegate<BuffModel>();
+		public global::Dallato.OrderedDelegate<BuffModel> buffEquiped = new global::Dallato.OrderedDelegate<BuffModel>();
 
-		public Dallato.OrderedDelegate<BuffModel> buffUnequiped = new Dallato.OrderedDelegate<BuffModel>();
+		public global::Dallato.OrderedDelegate<BuffModel> buffUnequiped = new global::Dallato.OrderedDelegate<BuffModel>();
 
 		public void SetMinimenuPosition(MinimenuPosition minimenuPositon)
 		{
@@ -73,10 +74,10 @@ namespace Assets.Code.View.Elements.Buffs
 			};
 			// Touch down clears cancelClick before a long press can set it, so each new touch
 			// starts unblocked.
-			Dallato.Util.GetGestureHandlers(base.gameObject).tap.Add(OnClicked);
-			Dallato.Util.GetGestureHandlers(base.gameObject).longPress.Add(OnLongPress);
-			Dallato.Util.GetGestureHandlers(base.gameObject).touchDown.Add(OnTouchDown);
-			Dallato.Util.GetGestureHandlers(base.gameObject).touchUp.Add(OnTouchUp);
+			global::Dallato.Util.GetGestureHandlers(base.gameObject).tap.Add(OnClicked);
+			global::Dallato.Util.GetGestureHandlers(base.gameObject).longPress.Add(OnLongPress);
+			global::Dallato.Util.GetGestureHandlers(base.gameObject).touchDown.Add(OnTouchDown);
+			global::Dallato.Util.GetGestureHandlers(base.gameObject).touchUp.Add(OnTouchUp);
 		}
 
 		protected override void Setup()
@@ -111,7 +112,7 @@ namespace Assets.Code.View.Elements.Buffs
 		/// Checked in order: equipped unequips, owned equips, none owned opens the menu with buy
 		/// buttons. The tap is always consumed, even while blocked.
 		/// </summary>
-		private bool OnClicked(Dallato.Input.Events.TapInfo ti)
+		private bool OnClicked(global::Dallato.Input.Events.TapInfo ti)
 		{
 			if (!isMinimenuOpen && !cancelClick)
 			{
@@ -139,7 +140,7 @@ namespace Assets.Code.View.Elements.Buffs
 			return true;
 		}
 
-		private bool OnLongPress(Dallato.Input.Events.LongPressInfo ti)
+		private bool OnLongPress(global::Dallato.Input.Events.LongPressInfo ti)
 		{
 			if (!isMinimenuOpen)
 			{
@@ -149,7 +150,7 @@ namespace Assets.Code.View.Elements.Buffs
 			return true;
 		}
 
-		private bool OnTouchDown(Dallato.Input.Events.TouchDownInfo ti)
+		private bool OnTouchDown(global::Dallato.Input.Events.TouchDownInfo ti)
 		{
 			cancelClick = false;
 			return true;
@@ -159,7 +160,7 @@ namespace Assets.Code.View.Elements.Buffs
 		/// Returns false so the release still reaches other handlers. Any open mini menu closes on
 		/// release.
 		/// </summary>
-		private bool OnTouchUp(Dallato.Input.Events.TouchUpInfo ti)
+		private bool OnTouchUp(global::Dallato.Input.Events.TouchUpInfo ti)
 		{
 			if (isMinimenuOpen)
 			{

@@ -3,6 +3,7 @@ using Assets.Code.Gui;
 using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Model.Content.Duels;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Duel
 {
@@ -14,7 +15,7 @@ namespace Assets.Code.View.Elements.Duel
 		public event Action<DuelChatItemContentModel> clicked;
 
 		[SerializeField]
-		private Dallato.TextContent text;
+		private global::Dallato.TextContent text;
 
 		[SerializeField]
 		private AssetBundleSpriteQuadContent icon;

@@ -7,6 +7,7 @@ using Assets.Code.Model.Content.Duels;
 using Assets.Code.Model.Duels;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Duel
 {

@@ -4,6 +4,7 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Equipement;
 using Assets.Code.View.Windows;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Duel
 {

@@ -1,5 +1,6 @@
 using Assets.Code.Gui;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Duel
 {

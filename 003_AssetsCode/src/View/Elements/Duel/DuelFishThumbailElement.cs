@@ -5,6 +5,7 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Duels;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Duel
 {
@@ -14,7 +15,7 @@ namespace Assets.Code.View.Elements.Duel
 		private AssetBundleSpriteQuadContent fishIcon;
 
 		[SerializeField]
-		private Dallato.TextContent pointsText;
+		private global::Dallato.TextContent pointsText;
 
 		[SerializeField]
 		private ContestFishElementStateSwitch comparasionSwitch;

@@ -3,6 +3,7 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Duels;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Duel
 {
@@ -15,7 +16,7 @@ namespace Assets.Code.View.Elements.Duel
 		private PlayerElement playerElement;
 
 		[SerializeField]
-		private Dallato.TextContent sumOfPointsText;
+		private global::Dallato.TextContent sumOfPointsText;
 
 		[SerializeField]
 		private DuelFishThumbailElementInjector[] fishInectors;

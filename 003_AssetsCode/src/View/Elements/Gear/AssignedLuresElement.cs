@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Gear
 {

@@ -1,6 +1,7 @@
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Player;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Gear
 {

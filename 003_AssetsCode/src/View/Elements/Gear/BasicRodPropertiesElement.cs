@@ -1,6 +1,7 @@
 using Assets.Code.Model.Content.Item.Gear;
 using UnityEngine;
 using Dallato;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Gear
 {

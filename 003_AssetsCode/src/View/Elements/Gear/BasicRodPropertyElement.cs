@@ -19,7 +19,7 @@ namespace Assets.Code.View.Elements.Gear
         private float valueAnimationTime = 1;
 
         [SerializeField]
-        private Dallato.TextContent propertyValue;
+        private global::Dallato.TextContent propertyValue;
         [SerializeField]
         private Button button;
         [SerializeField]

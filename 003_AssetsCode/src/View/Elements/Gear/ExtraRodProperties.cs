@@ -20,9 +20,9 @@ namespace Assets.Code.View.Elements.Gear
         private bool hideLockedProperties;
         [Header("Can be null")]
         [SerializeField]
-        private Dallato.VerticalStretch verticalStretch;
+        private global::Dallato.VerticalStretch verticalStretch;
         [SerializeField]
-        private Dallato.Widget[] revalidateAfterStretch;
+        private global::Dallato.Widget[] revalidateAfterStretch;
 
         public RodPropertyElement[] Elements => properties;
 
@@ -78,7 +78,7 @@ namespace Assets.Code.View.Elements.Gear
                 verticalStretch.ResetSize();
                 if (revalidateAfterStretch != null)
                 {
-                    foreach (Dallato.Widget widget in revalidateAfterStretch)
+                    foreach (global::Dallato.Widget widget in revalidateAfterStretch)
                     {
                         widget.Revalidate();
                     }
@@ -121,7 +121,7 @@ namespace Assets.Code.View.Elements.Gear
                 return verticalStretch.GetSize();
             }
 
-            return GetComponent<Dallato.Widget>().volume.Size;
+            return GetComponent<global::Dallato.Widget>().volume.Size;
         }
 
         public void AnimateShow(System.Action onFinish, int skipFirstNum = 0)

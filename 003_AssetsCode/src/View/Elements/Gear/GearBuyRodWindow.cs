@@ -1,3 +1,4 @@
+using Assets.Code.View.Elements.Mainscreen.Gear;
 namespace Assets.Code.View.Elements.Gear
 {
     using Assets.Code.Gui;
@@ -6,7 +7,7 @@ namespace Assets.Code.View.Elements.Gear
     using Assets.Code.Model;
     using Assets.Code.Model.Content.Item.Gear;
     using Assets.Code.Model.Player;
-    using Dallato;
+    using global::Dallato;
     using System;
     using UnityEngine;
 

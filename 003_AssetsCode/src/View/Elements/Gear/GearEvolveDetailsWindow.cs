@@ -1,9 +1,10 @@
+using Assets.Code.View.Elements.Mainscreen.Gear;
 namespace Assets.Code.View.Elements.Gear
 {
     using Assets.Code.Gui;
     using Assets.Code.Model.Content.Item.Gear;
     using Assets.Code.Model.Player;
-    using Dallato;
+    using global::Dallato;
     using System.Collections.Generic;
     using UnityEngine;
 

@@ -2,6 +2,7 @@ using Assets.Code.Gui;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Gear
 {

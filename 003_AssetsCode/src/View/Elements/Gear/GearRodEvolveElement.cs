@@ -2,6 +2,7 @@ using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Content.Item.Gear;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Gear
 {

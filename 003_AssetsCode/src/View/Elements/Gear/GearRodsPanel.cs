@@ -4,6 +4,7 @@ using Dallato;
 using Dallato.Scrolls;
 using Assets.Code.Utils;
 using Assets.Code.Model.Player;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Gear
 {

@@ -9,6 +9,7 @@ using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 using Dallato;
 using UnityEngine;
+using Assets.Code.View.Elements.Gear.NewGear;
 
 namespace Assets.Code.View.Elements.Gear
 {

@@ -3,6 +3,7 @@ using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
 using System;
 using UnityEngine;
+using Assets.Code.View.Elements.Gear.NewGear;
 
 namespace Assets.Code.View.Elements.Gear
 {

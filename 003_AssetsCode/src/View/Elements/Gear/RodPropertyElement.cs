@@ -1,3 +1,4 @@
+using Assets.Code.View.Elements.Mainscreen;
 namespace Assets.Code.View.Elements.Gear
 {
     using Assets.Code.Gui;
@@ -6,7 +7,7 @@ namespace Assets.Code.View.Elements.Gear
     using Assets.Code.Gui.TemplatedInjectors;
     using Assets.Code.Model.Player;
     using Assets.Code.Utils;
-    using Dallato;
+    using global::Dallato;
     using System;
     using UnityEngine;
 

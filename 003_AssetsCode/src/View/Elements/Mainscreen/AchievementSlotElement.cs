@@ -7,7 +7,7 @@ namespace Assets.Code.View.Elements.Mainscreen
     using Assets.Code.Model.Content.Reward;
     using Assets.Code.Model.Quest;
     using Assets.Code.Utils;
-    using Dallato;
+    using global::Dallato;
     using System;
     using System.Collections.Generic;
     using System.Globalization;

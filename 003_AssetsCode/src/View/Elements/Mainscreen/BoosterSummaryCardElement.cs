@@ -4,7 +4,6 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.Utils.Lockit;
 using Dallato;
 using System;
 using UnityEngine;

@@ -36,7 +36,7 @@ namespace Assets.Code.View.Elements.Mainscreen
             return RankingPlaceStateSwitch.State.BASIC;
         }
 
-        private bool OnClicked(Dallato.Input.Events.TapInfo ti)
+        private bool OnClicked(global::Dallato.Input.Events.TapInfo ti)
         {
             if(clicked!=null)
             {

@@ -1,5 +1,4 @@
 using Assets.Code.Utils;
-using Assets.Code.Utils.Lockit;
 using Dallato;
 using UnityEngine;
 

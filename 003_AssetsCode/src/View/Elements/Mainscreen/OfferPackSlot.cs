@@ -298,7 +298,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 			}
 		}
 
-		private bool OnTap(Dallato.Input.Events.TapInfo ti)
+		private bool OnTap(global::Dallato.Input.Events.TapInfo ti)
 		{
 			if(!isInPreview)
 			{

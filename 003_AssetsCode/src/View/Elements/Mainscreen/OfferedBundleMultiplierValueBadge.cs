@@ -1,6 +1,5 @@
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Content;
-using Assets.Code.Utils.Lockit;
 using Dallato;
 using UnityEngine;
 

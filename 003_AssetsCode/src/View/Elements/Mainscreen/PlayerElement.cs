@@ -58,7 +58,7 @@ namespace Assets.Code.View.Elements.Mainscreen
             if (avatar != null)
             {
                 defaultAvatar = avatar.Sprite;
-                Dallato.Util.GetGestureHandlers(avatar.gameObject).tap.Add(ShowPlayerProfile);
+                global::Dallato.Util.GetGestureHandlers(avatar.gameObject).tap.Add(ShowPlayerProfile);
             }
 
             if (clanButton != null)
@@ -68,7 +68,7 @@ namespace Assets.Code.View.Elements.Mainscreen
             
             // Both the avatar and the whole element get a tap handler, so a tap on the avatar may
             // reach ShowPlayerProfile twice if the gesture system does not stop it.
-            Dallato.Util.GetGestureHandlers(gameObject).tap.Add(ShowPlayerProfile);
+            global::Dallato.Util.GetGestureHandlers(gameObject).tap.Add(ShowPlayerProfile);
         }
         
         public void AllowTapPlayer(bool allow)
@@ -186,7 +186,7 @@ namespace Assets.Code.View.Elements.Mainscreen
         /// Always reports the tap as handled. Listeners on clicked are told even when opening the
         /// profile is switched off.
         /// </summary>
-        private bool ShowPlayerProfile(Dallato.Input.Events.TapInfo tap)
+        private bool ShowPlayerProfile(global::Dallato.Input.Events.TapInfo tap)
         {
             if (model == null)
                 return true;

@@ -11,7 +11,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 {
     using Assets.Code.Model.Duels;
     using UnityEngine;
-    using Dallato;
+    using global::Dallato;
 
     /// <summary>
     /// Shows a ranking entry from a previous period, or hides itself when given null.

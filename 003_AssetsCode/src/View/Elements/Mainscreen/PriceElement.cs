@@ -8,7 +8,7 @@ using Assets.Code.View.Elements.Mainscreen.Clans;
 
 namespace Assets.Code.View.Elements.Mainscreen
 {
-    using Dallato;
+    using global::Dallato;
 
     /// <summary>
     /// Shows either a game-currency price from the model or a real-money store price; the two modes

@@ -3,7 +3,7 @@ using Text=UnityEngine.UI.Text;
 
 namespace Assets.Code.View.Elements.Mainscreen
 {
-    using Dallato;
+    using global::Dallato;
     public class ResourcePanel : MonoBehaviour
     {
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 
-using Assets.Code.Controllers.Config;
 using Assets.Code.Enums;
 using Assets.Code.Gui;
 using Assets.Code.Gui.AssetBundleObjects;

@@ -1,8 +1,7 @@
-using Assets.Code.Game.Scenes;
 using Dallato;
 using UnityEngine;
 
-namespace Assets.Code.View.Elements.Mainscreen
+namespace Assets.Code.View.Elements
 {
 	/// <summary>
 	/// Tracks a model through enable/disable so subclasses get change notifications only when they

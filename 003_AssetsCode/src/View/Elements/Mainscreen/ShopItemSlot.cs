@@ -430,11 +430,11 @@ namespace Assets.Code.View.Elements.Mainscreen {
 		/// </summary>
 		private IEnumerator SelectAnimationCoroutine() {
 			if (scaleSwitch != null) {
-				Dallato.Root.GetInstance().BlockInput();
+				global::Dallato.Root.GetInstance().BlockInput();
 				scaleSwitch.Switch(true);
 				yield return new WaitForSeconds(scaleSwitch.TransitionDuration);
 				scaleSwitch.Switch(false);
-				Dallato.Root.GetInstance().UnlockInput();
+				global::Dallato.Root.GetInstance().UnlockInput();
 			}
 		}
 

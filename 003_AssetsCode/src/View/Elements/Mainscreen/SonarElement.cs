@@ -4,7 +4,7 @@ namespace Assets.Code.View.Elements.Mainscreen
     using Assets.Code.Gui.AssetBundleObjects;
     using Assets.Code.Gui.StateSwitches;
     using Assets.Code.Utils;
-    using Dallato;
+    using global::Dallato;
     using System;
     using UnityEngine;
 

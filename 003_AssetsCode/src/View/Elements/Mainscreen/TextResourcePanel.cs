@@ -2,7 +2,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
     public class TextResourcePanel : ResourcePanel {
 
         [UnityEngine.SerializeField]
-        private Dallato.TextContent valueTextContent;
+        private global::Dallato.TextContent valueTextContent;
 
 
         /// <summary>

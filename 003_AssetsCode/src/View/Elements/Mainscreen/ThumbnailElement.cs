@@ -2,8 +2,6 @@ using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Model;
 using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Player;
-using Assets.Code.Utils.AssetBundleManager;
-using Assets.Code.Utils.Static;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements.Mainscreen {
@@ -13,7 +11,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
         [SerializeField]
         private AssetBundleSpriteQuadContent sprite;
         [SerializeField]
-        private Dallato.SpriteQuadContent frame;
+        private global::Dallato.SpriteQuadContent frame;
         [SerializeField]
         private AssetBundleSpriteQuadContent questIcon;
 

@@ -21,7 +21,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
         [SerializeField]
         private TimerTextContent timer;
         [SerializeField]
-        private Dallato.TextContent priceText;
+        private global::Dallato.TextContent priceText;
         [SerializeField]
         private TooltipElement tooltipElement;
         [SerializeField]
@@ -34,11 +34,11 @@ namespace Assets.Code.View.Elements.Mainscreen {
         private Animator awaitingAnimator;
         [SerializeField]
         private ToggleStateSwitch shakeStateSwitch;
-        public Dallato.OrderedDelegate<TimedBoosterModel> startOpen = new Dallato.OrderedDelegate<TimedBoosterModel>();
-        public Dallato.OrderedDelegate<TimedBoosterModel> instantOpen = new Dallato.OrderedDelegate<TimedBoosterModel>();
-        public Dallato.OrderedDelegate<TimedBoosterModel> claimOpen = new Dallato.OrderedDelegate<TimedBoosterModel>();
-        public Dallato.OrderedDelegate<TimedBoosterModel, RewardedAdContentModel> watchAd = new Dallato.OrderedDelegate<TimedBoosterModel, RewardedAdContentModel>();
-        public Dallato.OrderedDelegate anyTooltipShown = new Dallato.OrderedDelegate();
+        public global::Dallato.OrderedDelegate<TimedBoosterModel> startOpen = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
+        public global::Dallato.OrderedDelegate<TimedBoosterModel> instantOpen = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
+        public global::Dallato.OrderedDelegate<TimedBoosterModel> claimOpen = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
+        public global::Dallato.OrderedDelegate<TimedBoosterModel, RewardedAdContentModel> watchAd = new global::Dallato.OrderedDelegate<TimedBoosterModel, RewardedAdContentModel>();
+        public global::Dallato.OrderedDelegate anyTooltipShown = new global::Dallato.OrderedDelegate();
 
         /// <summary>
         /// -1 means no pending open-finished task; SetupTimer removes the old task and resets this

@@ -7,7 +7,6 @@ using Assets.Code.Model.Content;
 using Assets.Code.Model.Player;
 using Assets.Code.Reporters;
 using Assets.Code.Utils;
-using Assets.Code.Utils.Static;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements.Mainscreen {
@@ -17,11 +16,11 @@ namespace Assets.Code.View.Elements.Mainscreen {
     /// </summary>
     public class TimeBoosterTooltipElement : TemplatedTooltipElement<TimedBoosterModel> {
 
-        public Dallato.OrderedDelegate<TimedBoosterModel> instantOpen = new Dallato.OrderedDelegate<TimedBoosterModel>();
-        public Dallato.OrderedDelegate<TimedBoosterModel> claimOpen = new Dallato.OrderedDelegate<TimedBoosterModel>();
-        public Dallato.OrderedDelegate<TimedBoosterModel> startOpen = new Dallato.OrderedDelegate<TimedBoosterModel>();
-        public Dallato.OrderedDelegate<TimedBoosterModel, RewardedAdTimedBoosterContentModel> watchAd = new Dallato.OrderedDelegate<TimedBoosterModel, RewardedAdTimedBoosterContentModel>();
-        public Dallato.OrderedDelegate speedAd = new Dallato.OrderedDelegate();
+        public global::Dallato.OrderedDelegate<TimedBoosterModel> instantOpen = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
+        public global::Dallato.OrderedDelegate<TimedBoosterModel> claimOpen = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
+        public global::Dallato.OrderedDelegate<TimedBoosterModel> startOpen = new global::Dallato.OrderedDelegate<TimedBoosterModel>();
+        public global::Dallato.OrderedDelegate<TimedBoosterModel, RewardedAdTimedBoosterContentModel> watchAd = new global::Dallato.OrderedDelegate<TimedBoosterModel, RewardedAdTimedBoosterContentModel>();
+        public global::Dallato.OrderedDelegate speedAd = new global::Dallato.OrderedDelegate();
 
         [SerializeField]
         private AssetBundleSpriteQuadContent icon;
@@ -34,7 +33,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
         [SerializeField]
         private TimerTextContent timer;
         [SerializeField]
-        private Dallato.TextContent scText;
+        private global::Dallato.TextContent scText;
         [SerializeField]
         private RewardAmountTextContent lureText;
         [SerializeField]

@@ -8,7 +8,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
     /// Label that counts down to Timestamp, measured on Timer.TimeFromStart, with optional prefix
     /// and suffix text that can change once the time is reached.
     /// </summary>
-    public class TimerTextContent : Dallato.TextContent {
+    public class TimerTextContent : global::Dallato.TextContent {
 
         [Serializable]
         private class TextPartPerState {

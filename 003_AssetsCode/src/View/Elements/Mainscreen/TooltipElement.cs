@@ -4,8 +4,6 @@ using Dallato;
 using UnityEngine;
 using UnityEngine.Assertions;
 using System.Linq;
-using Dallato.Util.Extensions.Array;
-using Dallato.Util.Extensions.Assertions;
 using System;
 
 namespace Assets.Code.View.Elements.Mainscreen

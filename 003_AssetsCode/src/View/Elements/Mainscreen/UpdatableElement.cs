@@ -1,9 +1,8 @@
-using Assets.Code.Game.Scenes;
 using Assets.Code.Model;
 using Assets.Code.View.Elements.Common;
 using UnityEngine;
 
-namespace Assets.Code.View.Elements.Mainscreen
+namespace Assets.Code.View.Elements
 {
 	public abstract class UpdatableElement<T> : SetupableElement<T> where T : UpdatableModel
 	{

@@ -16,9 +16,9 @@ namespace Assets.Code.View.Elements.Minigame
     [SerializeField]
     private ExtendedGearPerkIconStateSwitch perkColorSwitch;
     [SerializeField]
-    private Dallato.TextContent buffText;
+    private global::Dallato.TextContent buffText;
     [SerializeField]
-    private Dallato.TextContent buffValueText;
+    private global::Dallato.TextContent buffValueText;
 
     public void SetActive(bool isActive)
     {

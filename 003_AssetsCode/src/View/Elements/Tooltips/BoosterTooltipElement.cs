@@ -11,6 +11,7 @@ using Dallato;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 /// <summary>
 /// Displays booster info in a tooltip.

@@ -7,6 +7,7 @@ using Assets.Code.View.Elements.Gear;
 using Dallato;
 using UnityEngine;
 using UnityEngine.Serialization;
+using Assets.Code.View.Elements.Mainscreen.Gear;
 
 namespace Assets.Code.View.Windows.Gear
 {

@@ -13,6 +13,7 @@ using Dallato;
 using JetBrains.Annotations;
 using UnityEngine;
 using UnityEngine.Serialization;
+using Assets.Code.View.Elements.Mainscreen.Gear;
 
 namespace Assets.Code.View.Windows.Gear
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Assets.Code.Gui;
-using Assets.Code.Gui.Texts;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Gear;

@@ -4,8 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Assets.Code.Model.Proto;
 
-namespace Assets.Code.Model.Proto
-{
     public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -199,7 +197,7 @@ namespace Assets.Code.Model.Proto
                                         var a2 = ProtoBuf.ProtoReader.StartSubItem(b);
                                         // A null seed makes the nested Read create a fresh element
                                         // for each entry.
-                                        var c = Assets.Code.Model.Proto.ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimRewardSingleDraftLures)null, b);
+                                        var c = ProtoSerializer.Read((Assets.Code.Model.Proto.ClaimRewardSingleDraftLures)null, b);
                                         ProtoBuf.ProtoReader.EndSubItem(a2, b);
                                         subItemParent.Add(c);
                                     }
@@ -584,9 +582,9 @@ namespace Assets.Code.Model.Proto
                         // value throws instead of being written.
                         switch (k)
                         {
-                            case Assets.Code.Model.Proto.ClanRole.ADMIN:
+                            case Assets.Code.Model.Proto.ClanRole.CO_LEADER:
                                 {
-                                    ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.ClanRole.ADMIN, b);
+                                    ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.ClanRole.CO_LEADER, b);
                                     break;
                                 }
                             case Assets.Code.Model.Proto.ClanRole.MEMBER:
@@ -594,14 +592,14 @@ namespace Assets.Code.Model.Proto
                                     ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.ClanRole.MEMBER, b);
                                     break;
                                 }
-                            case Assets.Code.Model.Proto.ClanRole.OWNER:
+                            case Assets.Code.Model.Proto.ClanRole.LEADER:
                                 {
-                                    ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.ClanRole.OWNER, b);
+                                    ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.ClanRole.LEADER, b);
                                     break;
                                 }
-                            case Assets.Code.Model.Proto.ClanRole.REQUESTED_MEMBER:
+                            case Assets.Code.Model.Proto.ClanRole.ELDER:
                                 {
-                                    ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.ClanRole.REQUESTED_MEMBER, b);
+                                    ProtoBuf.ProtoWriter.WriteInt32((int)Assets.Code.Model.Proto.ClanRole.ELDER, b);
                                     break;
                                 }
                             // A new ClanRole member needs a matching case here before it can be
@@ -627,4 +625,3 @@ namespace Assets.Code.Model.Proto
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
     }
-}

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-namespace Assets.Code.Model.Proto {
   public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads a promotion message until the reader reports the end of the message or sub-item. If
@@ -64,7 +63,7 @@ namespace Assets.Code.Model.Proto {
             // StartSubItem and EndSubItem must stay paired around the nested Write so the length
             // prefix matches the bytes produced.
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
-            Assets.Code.Model.Proto.ProtoSerializer.Write(current, dest);
+            ProtoSerializer.Write(current, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
@@ -83,7 +82,7 @@ namespace Assets.Code.Model.Proto {
             Assets.Code.Model.Proto.ChampionshipFish current = enumerator.Current;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
-            Assets.Code.Model.Proto.ProtoSerializer.Write(current, dest);
+            ProtoSerializer.Write(current, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
         }
@@ -156,7 +155,7 @@ namespace Assets.Code.Model.Proto {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each entry is read into a fresh object because null is passed in, so every
               // occurrence of field 2 becomes its own entry.
-              Assets.Code.Model.Proto.ChampionshipRankingEntry championshipRankingEntry = Assets.Code.Model.Proto.ProtoSerializer.Read((Assets.Code.Model.Proto.ChampionshipRankingEntry) null, source);
+              Assets.Code.Model.Proto.ChampionshipRankingEntry championshipRankingEntry = ProtoSerializer.Read((Assets.Code.Model.Proto.ChampionshipRankingEntry) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
               targetList.Add(championshipRankingEntry);
             }
@@ -188,7 +187,7 @@ namespace Assets.Code.Model.Proto {
             do {
               List<Assets.Code.Model.Proto.ChampionshipFish> targetList = championshipFishList;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              Assets.Code.Model.Proto.ChampionshipFish championshipFish = Assets.Code.Model.Proto.ProtoSerializer.Read((Assets.Code.Model.Proto.ChampionshipFish) null, source);
+              Assets.Code.Model.Proto.ChampionshipFish championshipFish = ProtoSerializer.Read((Assets.Code.Model.Proto.ChampionshipFish) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
               targetList.Add(championshipFish);
             }
@@ -263,7 +262,7 @@ namespace Assets.Code.Model.Proto {
       if (playerInfo != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) playerInfo, dest);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(playerInfo, dest);
+        ProtoSerializer.Write(playerInfo, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       int points = instance.points;
@@ -273,7 +272,7 @@ namespace Assets.Code.Model.Proto {
       if (extendedGearInfo != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) extendedGearInfo, dest);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(extendedGearInfo, dest);
+        ProtoSerializer.Write(extendedGearInfo, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -305,7 +304,7 @@ namespace Assets.Code.Model.Proto {
             // therefore read into the same object rather than into a new one.
             Assets.Code.Model.Proto.PlayerGeneralInfo generalInfo1 = instance.playerInfo;
             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-            Assets.Code.Model.Proto.PlayerGeneralInfo generalInfo2 = Assets.Code.Model.Proto.ProtoSerializer.Read(generalInfo1, source);
+            Assets.Code.Model.Proto.PlayerGeneralInfo generalInfo2 = ProtoSerializer.Read(generalInfo1, source);
             ProtoBuf.ProtoReader.EndSubItem(token1, source);
             Assets.Code.Model.Proto.PlayerGeneralInfo generalInfo3 = generalInfo2;
             // A null result leaves playerInfo unchanged.
@@ -333,7 +332,7 @@ namespace Assets.Code.Model.Proto {
             // read into the same object.
             Assets.Code.Model.Proto.ExtendedGearSimpleInfo simpleInfo1 = instance.extendedGearInfo;
             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-            Assets.Code.Model.Proto.ExtendedGearSimpleInfo simpleInfo2 = Assets.Code.Model.Proto.ProtoSerializer.Read(simpleInfo1, source);
+            Assets.Code.Model.Proto.ExtendedGearSimpleInfo simpleInfo2 = ProtoSerializer.Read(simpleInfo1, source);
             ProtoBuf.ProtoReader.EndSubItem(token2, source);
             Assets.Code.Model.Proto.ExtendedGearSimpleInfo simpleInfo3 = simpleInfo2;
             if (simpleInfo3 != null) {
@@ -369,21 +368,21 @@ namespace Assets.Code.Model.Proto {
       if (current != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(current, dest);
+        ProtoSerializer.Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       Assets.Code.Model.Proto.ChampionshipRanking previous = instance.previous;
       if (previous != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) previous, dest);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(previous, dest);
+        ProtoSerializer.Write(previous, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       Assets.Code.Model.Proto.CurrentChampionshipInfo info = instance.info;
       if (info != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) info, dest);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(info, dest);
+        ProtoSerializer.Write(info, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -406,7 +405,7 @@ namespace Assets.Code.Model.Proto {
             // the same object.
             Assets.Code.Model.Proto.ChampionshipRanking championshipRanking1 = instance.current;
             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-            Assets.Code.Model.Proto.ChampionshipRanking championshipRanking2 = Assets.Code.Model.Proto.ProtoSerializer.Read(championshipRanking1, source);
+            Assets.Code.Model.Proto.ChampionshipRanking championshipRanking2 = ProtoSerializer.Read(championshipRanking1, source);
             ProtoBuf.ProtoReader.EndSubItem(token1, source);
             Assets.Code.Model.Proto.ChampionshipRanking championshipRanking3 = championshipRanking2;
             if (championshipRanking3 != null) {
@@ -423,7 +422,7 @@ namespace Assets.Code.Model.Proto {
             // The previous ranking follows the same rule as current, using field 2.
             Assets.Code.Model.Proto.ChampionshipRanking championshipRanking4 = instance.previous;
             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-            Assets.Code.Model.Proto.ChampionshipRanking championshipRanking5 = Assets.Code.Model.Proto.ProtoSerializer.Read(championshipRanking4, source);
+            Assets.Code.Model.Proto.ChampionshipRanking championshipRanking5 = ProtoSerializer.Read(championshipRanking4, source);
             ProtoBuf.ProtoReader.EndSubItem(token2, source);
             Assets.Code.Model.Proto.ChampionshipRanking championshipRanking6 = championshipRanking5;
             if (championshipRanking6 != null) {
@@ -439,7 +438,7 @@ namespace Assets.Code.Model.Proto {
             }
             Assets.Code.Model.Proto.CurrentChampionshipInfo currentChampionshipInfo1 = instance.info;
             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
-            Assets.Code.Model.Proto.CurrentChampionshipInfo currentChampionshipInfo2 = Assets.Code.Model.Proto.ProtoSerializer.Read(currentChampionshipInfo1, source);
+            Assets.Code.Model.Proto.CurrentChampionshipInfo currentChampionshipInfo2 = ProtoSerializer.Read(currentChampionshipInfo1, source);
             ProtoBuf.ProtoReader.EndSubItem(token3, source);
             Assets.Code.Model.Proto.CurrentChampionshipInfo currentChampionshipInfo3 = currentChampionshipInfo2;
             if (currentChampionshipInfo3 != null) {
@@ -514,7 +513,7 @@ namespace Assets.Code.Model.Proto {
       if (reward != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) reward, dest);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(reward, dest);
+        ProtoSerializer.Write(reward, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       string championshipId = instance.championshipId;
@@ -553,7 +552,7 @@ namespace Assets.Code.Model.Proto {
             // object.
             Assets.Code.Model.Proto.ClaimableReward claimableReward1 = instance.reward;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            Assets.Code.Model.Proto.ClaimableReward claimableReward2 = Assets.Code.Model.Proto.ProtoSerializer.Read(claimableReward1, source);
+            Assets.Code.Model.Proto.ClaimableReward claimableReward2 = ProtoSerializer.Read(claimableReward1, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             Assets.Code.Model.Proto.ClaimableReward claimableReward3 = claimableReward2;
             if (claimableReward3 != null) {
@@ -674,21 +673,21 @@ namespace Assets.Code.Model.Proto {
       // The field-1 header is written before the value is checked. When ThrowEnumException fires,
       // dest already holds that header and the message is left incomplete.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-      // Each status is mapped by name to a fixed wire number: Ok 1, NoPermission 2,
-      // InvalidTargetRole 3, MemberNotFound 4. The bytes sent therefore do not depend on the
+      // Each status is mapped by name to a fixed wire number: SUCCESS 1, FAILED_ROLE_VALUE_IS_TOO_HIGH 2,
+      // FAILED_ROLE_VALUE_IS_TOO_LOW 3, FAILED_MEMBER_MULTIPLIER_IS_HIGH 4. The bytes sent therefore do not depend on the
       // enum's own numeric values. A new enum member needs its own case here, or writing it
       // throws.
       switch (status) {
-        case Assets.Code.Model.Proto.ChangeClanMemberRoleReply.Status.Ok:
+        case Assets.Code.Model.Proto.ChangeClanMemberRoleReply.Status.SUCCESS:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case Assets.Code.Model.Proto.ChangeClanMemberRoleReply.Status.NoPermission:
+        case Assets.Code.Model.Proto.ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_HIGH:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case Assets.Code.Model.Proto.ChangeClanMemberRoleReply.Status.InvalidTargetRole:
+        case Assets.Code.Model.Proto.ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_LOW:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case Assets.Code.Model.Proto.ChangeClanMemberRoleReply.Status.MemberNotFound:
+        case Assets.Code.Model.Proto.ChangeClanMemberRoleReply.Status.FAILED_MEMBER_MULTIPLIER_IS_HIGH:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -699,10 +698,9 @@ namespace Assets.Code.Model.Proto {
       if (info != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) info, dest);
-        Assets.Code.Model.Proto.ProtoSerializer.Write(info, dest);
+        ProtoSerializer.Write(info, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
     }
   }
-}

@@ -30,24 +30,24 @@ namespace Assets.Code.Model.Content.Events.ShortEvents
       TextTransformer.ReplaceDelegate del = null;
       switch (conditionType)
       {
-        case EventConditionEnumProto.PLACE_IN_FISHERY_RANKING:
+        case EventConditionEnumProto.FISHERY:
           // The condition here holds a fishery id, and the placeholder shows that fishery's name.
           del = () => LiveContent.GetFishery(condition).Name;
           transformer.Add("{ec_fishery}", del);
           break;
-        case EventConditionEnumProto.WEIGHT_ABOVE:
+        case EventConditionEnumProto.WEIGHT_BIGGER:
           del = () => condition;
           transformer.Add("{ec_weight_bigger}", del);
           break;
-        case EventConditionEnumProto.WEIGHT_BELOW:
+        case EventConditionEnumProto.WEIGHT_SMALLER:
           del = () => condition;
           transformer.Add("{ec_weight_smaller}", del);
           break;
-        case EventConditionEnumProto.CATCH_FISH_OF_SIZE_AND_ABOVE:
+        case EventConditionEnumProto.EC_POINTS:
           del = () => condition;
           transformer.Add("{ec_fish_points}", del);
           break;
-        case EventConditionEnumProto.CATCH_FISH_OF_SIZE_RATING_AND_ABOVE:
+        case EventConditionEnumProto.STARS:
           // Size rating conditions fill two placeholders from the same size category: its star
           // count and its translated name.
           del = () => LiveContent.GetFishSizeCategory(condition).StarsCount.ToString();
@@ -55,72 +55,72 @@ namespace Assets.Code.Model.Content.Events.ShortEvents
           del = () => Lockit.GetLockit(LiveContent.GetFishSizeCategory(condition).TranslationId);
           transformer.Add("{ec_fish_stars_translation}", del);
           break;
-        case EventConditionEnumProto.GEAR_IS_USED:
+        case EventConditionEnumProto.GEAR:
           del = () => Lockit.GetLockit(LiveContent.GetExtendedGear(condition).TranslationId);
           transformer.Add("{ec_gear}", del);
           break;
         // For rarity conditions the condition value itself is used as the translation key.
-        case EventConditionEnumProto.CATCH_FISH_OF_RARITY:
+        case EventConditionEnumProto.FISH_RARITY:
           del = () => Lockit.GetLockit(condition);
           transformer.Add("{ec_rarity}", del);
           break;
-        case EventConditionEnumProto.BEAT_WITH_RARITY:
+        case EventConditionEnumProto.LURE_RARITY:
           del = () => Lockit.GetLockit(condition);
           transformer.Add("{ec_rarity}", del);
           break;
-        case EventConditionEnumProto.BEAT_WITH_TITLE:
+        case EventConditionEnumProto.FISH_ID:
           del = () => Lockit.GetLockit(LiveContent.GetFish(condition).TranslationId);
           transformer.Add("{ec_fish}", del);
           break;
-        case EventConditionEnumProto.BEAT_WITH_BOOSTER:
+        case EventConditionEnumProto.BOOSTER_ID:
           // Booster names are upper-cased, unlike the other translated names.
           del = () => Lockit.GetLockit(LiveContent.GetBooster(condition).TranslationId).ToUpper();
           transformer.Add("{ec_booster}", del);
           break;
-        case EventConditionEnumProto.BEAT_WITH_BUFF:
+        case EventConditionEnumProto.BUFF_ID:
           del = () => Lockit.GetLockit(LiveContent.GetBuff(condition).TranslationId);
           transformer.Add("{ec_buff}", del);
           break;
-        case EventConditionEnumProto.BEAT_WITH_LURE:
+        case EventConditionEnumProto.LURE_ID:
           del = () => Lockit.GetLockit(LiveContent.GetLure(condition).TranslationId);
           transformer.Add("{ec_lure}", del);
           break;
-        // Both experience conditions share the "{ec_level}" placeholder and show the raw value.
-        case EventConditionEnumProto.EXPERIENCE_GREATER:
-        case EventConditionEnumProto.EXPERIENCE_IN_FISHERY_GREATER:
+        // Both level conditions share the "{ec_level}" placeholder and show the raw value.
+        case EventConditionEnumProto.LURE_LVL:
+        case EventConditionEnumProto.ROD_LEVEL:
           del = () => condition;
           transformer.Add("{ec_level}", del);
           break;
-        case EventConditionEnumProto.CARD_ACCUMULATE_STREAK:
-        case EventConditionEnumProto.CARD_MIN_RESULT:
+        case EventConditionEnumProto.MAX_STREAK:
+        case EventConditionEnumProto.MIN_STREAK:
           del = () => condition;
           transformer.Add("{ec_streak}", del);
           break;
-        case EventConditionEnumProto.GEAR_PERK_IS_USED:
+        case EventConditionEnumProto.PERK_ID:
           del = () => Lockit.GetLockit(LiveContent.GetExtendedGearPerk(condition).TranslationId);
           transformer.Add("{ec_perk}", del);
           break;
-        // Prefix and suffix conditions both fill "{ec_place}" with the raw value.
-        case EventConditionEnumProto.BATTLETAG_PREFIX:
-        case EventConditionEnumProto.BATTLETAG_SUFFIX:
+        // Best and worst place conditions both fill "{ec_place}" with the raw value.
+        case EventConditionEnumProto.BEST_PLACE:
+        case EventConditionEnumProto.WORST_PLACE:
           del = () => condition;
           transformer.Add("{ec_place}", del);
           break;
-        case EventConditionEnumProto.PLACE_IN_GLOBAL_RANKING:
-        case EventConditionEnumProto.PLACE_ON_FISHPASS:
-        case EventConditionEnumProto.PLACE_IN_THRESHOLD:
-        case EventConditionEnumProto.PLAYER_LEVEL_GREATER:
-        case EventConditionEnumProto.PLAYER_LEVEL_EXACT:
-        case EventConditionEnumProto.BEAT_WITH_FISH_LEVEL:
-        case EventConditionEnumProto.COMMITED_FACE_TO_FACE_BEFORE:
-        case EventConditionEnumProto.COMMITED_FACE_TO_FACE_AFTER:
-        case EventConditionEnumProto.CLAN_LEVEL_GREATER:
-        case EventConditionEnumProto.CLAN_LEVEL_LESS:
-        case EventConditionEnumProto.CLAN_RANK:
-        case EventConditionEnumProto.FISHERY_EXPERIENCE_GREATER:
-        case EventConditionEnumProto.FISHERY_EXPERIENCE_LESS:
-        case EventConditionEnumProto.GEAR_PERK_STARS:
-        case EventConditionEnumProto.CLAIMED_LEAGUE_REWARD:
+        case EventConditionEnumProto.EC_FISH_PROBABILITY:
+        case EventConditionEnumProto.FISH_WEIGHT:
+        case EventConditionEnumProto.ROD_DAMAGE:
+        case EventConditionEnumProto.SURRENDED:
+        case EventConditionEnumProto.TOTAL_WIN:
+        case EventConditionEnumProto.RESOURCE_NAME:
+        case EventConditionEnumProto.DUEL:
+        case EventConditionEnumProto.EC_DUEL_RESULT:
+        case EventConditionEnumProto.ROD_FISHERY:
+        case EventConditionEnumProto.ROD_TAG:
+        case EventConditionEnumProto.ROD_PROPERTY_ID:
+        case EventConditionEnumProto.ROD_PROPERTY_VALUE:
+        case EventConditionEnumProto.ROD_ID:
+        case EventConditionEnumProto.PERK_RARITY:
+        case EventConditionEnumProto.TAG:
           break;
       }
     }

@@ -77,44 +77,44 @@ namespace Assets.Code.Model.Content.Events.ShortEvents
             EventShortcutType type = EventShortcutType.None;
             switch (targetType)
             {
-                case Proto.Content.EventGoalEnumProto.FINISH_CHAMPIONSHIPS:
+                case Proto.Content.EventGoalEnumProto.FINISH_CHAMPIONSHIPS_GOAL:
                     type = EventShortcutType.Championships;
                     break;
-                case Proto.Content.EventGoalEnumProto.CATCH_FISH:
-                case Proto.Content.EventGoalEnumProto.CATCH_FISH_SUMMARY:
-                case Proto.Content.EventGoalEnumProto.UPGRADE_LURE:
-                case Proto.Content.EventGoalEnumProto.BEST_CATCH_FISH:
+                case Proto.Content.EventGoalEnumProto.CATCH_FISH_GOAL:
+                case Proto.Content.EventGoalEnumProto.CATCH_FISH_SUMMARY_GOAL:
+                case Proto.Content.EventGoalEnumProto.UPGRADE_LURE_GOAL:
+                case Proto.Content.EventGoalEnumProto.BEST_CATCH_FISH_GOAL:
                     type = EventShortcutType.CardAlbum;
                     break;
-                case Proto.Content.EventGoalEnumProto.GET_ROD:
+                case Proto.Content.EventGoalEnumProto.GET_ROD_GOAL:
                     type = EventShortcutType.GearWindow;
                     break;
-                case Proto.Content.EventGoalEnumProto.DONATE_LURE:
-                case Proto.Content.EventGoalEnumProto.OPEN_CHEST:
-                case Proto.Content.EventGoalEnumProto.ADD_CHEST_HOOK:
+                case Proto.Content.EventGoalEnumProto.DONATE_LURE_GOAL:
+                case Proto.Content.EventGoalEnumProto.OPEN_CHEST_GOAL:
+                case Proto.Content.EventGoalEnumProto.ADD_CHEST_HOOK_GOAL:
                     type = EventShortcutType.ClanWindow;
                     break;
-                case Proto.Content.EventGoalEnumProto.GET_LURE:
-                case Proto.Content.EventGoalEnumProto.GET_RESOURCES:
-                case Proto.Content.EventGoalEnumProto.OPEN_BOOSTER:
+                case Proto.Content.EventGoalEnumProto.GET_LURE_GOAL:
+                case Proto.Content.EventGoalEnumProto.GET_RESOURCES_GOAL:
+                case Proto.Content.EventGoalEnumProto.OPEN_BOOSTER_GOAL:
                     type = EventShortcutType.Shop;
                     break;
-                case Proto.Content.EventGoalEnumProto.PLAY_DUEL:
-                case Proto.Content.EventGoalEnumProto.DUEL_WIN_STREAK:
+                case Proto.Content.EventGoalEnumProto.PLAY_DUEL_GOAL:
+                case Proto.Content.EventGoalEnumProto.DUEL_WIN_STREAK_GOAL:
                     type = EventShortcutType.Duel;
                     break;
-                case Proto.Content.EventGoalEnumProto.FINISH_CHALLENGE:
+                case Proto.Content.EventGoalEnumProto.FINISH_CHALLENGE_GOAL:
                     type = EventShortcutType.Challenge;
                     break;
             }
             // Every id slot is filled whatever the shortcut type. Each is null when no condition
             // of that type exists. The fishery id is never set for these goals.
             Shortcut = new EventShortcutContentModel(type,
-                GetIdFromCondition(Proto.Content.EventConditionEnumProto.LURE_ID), //LureId
-                GetIdFromCondition(Proto.Content.EventConditionEnumProto.GEAR_ID), //GearId
-                GetIdFromCondition(Proto.Content.EventConditionEnumProto.CHALLENGE_ID), //ChallengeId
                 GetIdFromCondition(Proto.Content.EventConditionEnumProto.FISH_ID), //FishId
-                null); //fisheryId
+                GetIdFromCondition(Proto.Content.EventConditionEnumProto.LURE_ID), //LureId
+                GetIdFromCondition(Proto.Content.EventConditionEnumProto.GEAR), //GearId
+                null, //fisheryId
+                GetIdFromCondition(Proto.Content.EventConditionEnumProto.CHALLENGE_ID)); //ChallengeId
         }
 
         private string GetIdFromCondition(Proto.Content.EventConditionEnumProto condition)

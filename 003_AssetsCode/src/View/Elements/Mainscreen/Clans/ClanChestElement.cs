@@ -1,5 +1,4 @@
 using Assets.Code.Gui;
-using Assets.Code.Gui.ElementLoader;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Clans;
 using Dallato;

@@ -7,16 +7,15 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using Code.Gui.StateSwitches;
   using Code.Model.Clans;
   using Code.Utils;
-  using Dallato;
+  using global::Dallato;
 
   using UnityEngine;
   using Assets.Code.Gui.AssetBundleObjects;
-  using Dallato.Input.Events;
+  using global::Dallato.Input.Events;
   using Assets.Code.Model.Clans.ClanWall;
   using Assets.Code.View.Windows;
   using Assets.Code.Gui.TemplatedInjectors;
   using Assets.Code.Model.Clans.ClanWall.ClanWallElements;
-  using Dallato.Effects;
 
   /// <summary>
   /// Detailed chest panel: members ranked by crowns under a fixed chest slot, level progress, one

@@ -10,8 +10,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using Code.Model.Player;
   using Code.Model.Stats;
 
-  using Dallato;
-  using Dallato.Input.Events;
+  using global::Dallato;
+  using global::Dallato.Input.Events;
 
   using UnityEngine;
 

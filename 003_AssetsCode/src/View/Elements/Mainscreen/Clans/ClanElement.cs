@@ -8,8 +8,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using Code.Model.Clans;
   using Code.Model.Content;
 
-  using Dallato;
-  using Dallato.Input.Events;
+  using global::Dallato;
+  using global::Dallato.Input.Events;
 
   using UnityEngine;
 

@@ -7,9 +7,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using Code.Gui.StateSwitches;
   using Code.Gui.TemplatedInjectors;
   using Code.Model.Clans;
-  using Dallato;
-  using Dallato.Effects;
-  using Dallato.Input.Events;
+  using global::Dallato;
+  using global::Dallato.Input.Events;
 
   /// <summary>
   /// Member row. A tap opens the action tooltip for officers and above, and otherwise opens the

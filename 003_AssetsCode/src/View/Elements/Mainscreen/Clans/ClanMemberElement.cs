@@ -4,7 +4,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using Code.Gui.StateSwitches;
   using Code.Gui.TemplatedInjectors;
   using Code.Model.Clans;
-  using Dallato;
+  using global::Dallato;
 
   using UnityEngine;
 

@@ -8,6 +8,7 @@ using Assets.Code.Utils;
 using Dallato;
 using Dallato.Input.Events;
 using UnityEngine;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Mainscreen.Clans
 {

@@ -12,12 +12,10 @@ using Assets.Code.View.Elements.Common;
 using Assets.Code.View.Elements.Mainscreen.Events.ClanEvents;
 using Assets.Code.View.Popups.Common;
 using Dallato;
-using Dallato.Core;
 using Dallato.Scrolls;
 using Stores;
 using UnityEngine;
 using Widget = Dallato.Widget;
-using Dallato.UI;
 using Assets.Code.Gui.TemplatedInjectors;
 
 namespace Assets.Code.View.Elements.Mainscreen.Clans

@@ -1,5 +1,4 @@
 using Assets.Code.Gui;
-using Assets.Code.Gui.Buttons;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Events;
 using Assets.Code.Model.Events.ShortEvents;

@@ -106,7 +106,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Events
             {
                 return;
             }
-            if(shortEventModel.ProgressChange != ShortEventProgressChange.ThresholdGain)
+            if(shortEventModel.ProgressChange != ShortEventModel.ProgressChangeMode.ThresholdGain)
             {
                 return;
             }

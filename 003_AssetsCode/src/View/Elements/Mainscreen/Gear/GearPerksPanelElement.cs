@@ -1,5 +1,4 @@
 using Assets.Code.Gui;
-using Assets.Code.Gui.Buttons;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;

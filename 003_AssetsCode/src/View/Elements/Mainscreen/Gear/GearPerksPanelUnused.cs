@@ -1,5 +1,4 @@
 using Assets.Code.Gui;
-using Assets.Code.Gui.Buttons;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Content.Item.ExtendedGear;

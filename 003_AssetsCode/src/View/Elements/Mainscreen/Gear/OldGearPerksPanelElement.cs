@@ -2,8 +2,6 @@ using Assets.Code.Gui;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Translations;
 using Dallato;
-using Assets.Code.Controllers.Audio;
-using Assets.Code.Controllers.Audio.SoundActions;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements.Mainscreen.Gear {

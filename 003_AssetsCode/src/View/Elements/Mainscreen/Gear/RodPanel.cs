@@ -5,7 +5,6 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Content.Item.Lure;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.Utils.TouchEvents;
 using Dallato;
 using System;
 using System.Linq;

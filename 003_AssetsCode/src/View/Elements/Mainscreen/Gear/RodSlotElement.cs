@@ -2,7 +2,6 @@ using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Player;
-using Assets.Code.Utils.TouchEvents;
 using Dallato;
 using System;
 using System.Linq;

@@ -2,13 +2,13 @@ using Dallato;
 using Assets.Code.Utils;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Duels;
-using Assets.Code.View.Elements.Mainscreen.Buffs;
 using Assets.Code.View.Elements.Mainscreen.Perk;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Enums;
+using Assets.Code.View.Elements.Buffs;
 
 namespace Assets.Code.View.Elements.Mainscreen.Minigame
 {

@@ -1,4 +1,3 @@
-using Assets.Code.Gui.ClaimableModels;
 using Assets.Code.Model.Quest;
 using Assets.Code.View.Sound;
 using Assets.Code.View.TabbedPanels;

@@ -1,6 +1,5 @@
 using Assets.Code.Gui;
 using Assets.Code.Gui.AssetBundleObjects;
-using Assets.Code.Gui.Buttons;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model;
@@ -9,7 +8,6 @@ using Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.View.TabbedPanels;
 using Assets.Code.Utils;
 using Dallato;
-using Dallato.Events;
 using Dallato.Input.Events;
 using UnityEngine;
 

@@ -7,7 +7,6 @@ using Assets.Code.Utils;
 using Assets.Code.View.TabbedPanels;
 using Dallato;
 using Dallato.Scrolls;
-using Dallato.Util.Extensions.Assertions;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements.Mainscreen.RankWindow

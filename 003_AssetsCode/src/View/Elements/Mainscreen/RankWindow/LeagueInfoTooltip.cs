@@ -1,6 +1,5 @@
 using Assets.Code.Gui;
 using Assets.Code.Model.Fish;
-using Assets.Code.Utils.Lockit;
 using Dallato;
 using UnityEngine;
 

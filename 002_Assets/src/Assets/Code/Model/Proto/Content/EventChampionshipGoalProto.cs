@@ -99,8 +99,12 @@ namespace Assets.Code.Model.Proto.Content {
         [global::ProtoBuf.ProtoMemberAttribute(536870912)]
         public global::ProtoBuf.IExtension Extensible {
             get {
-                return global::ProtoBuf.Extensible.GetObject(this, ref this.__pbn__extensionData);
+                return global::ProtoBuf.Extensible.GetExtensionObject(ref this.__pbn__extensionData, true);
             }
+        }
+        
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
         }
     }
 }

@@ -1,5 +1,4 @@
-namespace Assets.Code.Model.Proto.Content
-{
+using Assets.Code.Model.Proto.Content;
 
 using global::System;
 using global::ProtoBuf;
@@ -82,7 +81,7 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
             // covers this type's fields alone.
             if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.Content.GuaranteedLureProto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.GuaranteedLureProto), ((object)value).GetType());
         if(value.amountSpecified) {
-            int tmp = value.amount;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            int tmp = value.amount;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         
@@ -136,23 +135,23 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
     private static void Write(Assets.Code.Model.Proto.Content.GuaranteedPerkProto value, ProtoBuf.ProtoWriter dest) {
             if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.Content.GuaranteedPerkProto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.GuaranteedPerkProto), ((object)value).GetType());
         if(value.amountSpecified) {
-            int tmp = value.amount;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            int tmp = value.amount;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         
         if(value.perkRaritySpecified) {
             Assets.Code.Model.Proto.Content.PerkRarityEnumProto tmp = value.perkRarity;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // The enum is mapped case by case to its wire number rather than cast. Any value
             // outside the six named members throws instead of writing an unknown number. The same
             // table must stay in step with the reader's switch.
             switch(tmp) {
-        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Basic: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Great: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Rare: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Stroke: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Unique: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Excellent: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.COMMON_PERK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.RARE_PERK: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.EPIC_PERK: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.MYTHICAL_PERK: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.LEGENDARY_PERK: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case Assets.Code.Model.Proto.Content.PerkRarityEnumProto.SPECIAL_PERK: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
             }
         }ProtoBuf.ProtoWriter.AppendExtensionData(value, dest); }private static Assets.Code.Model.Proto.Content.GuaranteedPerkProto Read(Assets.Code.Model.Proto.Content.GuaranteedPerkProto value, ProtoBuf.ProtoReader source) {
@@ -177,12 +176,12 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
             // this table the exact inverse of the writer's mapping, or values will not survive a
             // round trip.
             switch(tmp) {
-        case 0: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Basic; break;
-        case 1: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Great; break;
-        case 2: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Rare; break;
-        case 3: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Stroke; break;
-        case 4: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Unique; break;
-        case 5: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.PerkRarity_Excellent; break;
+        case 0: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.COMMON_PERK; break;
+        case 1: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.RARE_PERK; break;
+        case 2: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.EPIC_PERK; break;
+        case 3: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.MYTHICAL_PERK; break;
+        case 4: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.LEGENDARY_PERK; break;
+        case 5: value.perkRarity = Assets.Code.Model.Proto.Content.PerkRarityEnumProto.SPECIAL_PERK; break;
         default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.PerkRarityEnumProto), tmp); break;
             }
             value.perkRaritySpecified = true;
@@ -224,23 +223,23 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
         }
         
         if(value.amountSpecified) {
-            int tmp = value.amount;ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            int tmp = value.amount;ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         
         if(value.rankSpecified) {
             Assets.Code.Model.Proto.Content.RarityEnumProto tmp = value.rank;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             // As with perk rarity, only the six named members are written, and 0 is
             // Rarity_Unexpected, so a rank flagged as specified at the default value still writes
             // 0 explicitly.
             switch(tmp) {
-        case Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Unexpected: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-        case Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Common: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Rare: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Epic: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Legendary: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Mythical: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case Assets.Code.Model.Proto.Content.RarityEnumProto.RARE: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
             }
         }ProtoBuf.ProtoWriter.AppendExtensionData(value, dest); }private static Assets.Code.Model.Proto.Content.GuaranteedRankProto Read(Assets.Code.Model.Proto.Content.GuaranteedRankProto value, ProtoBuf.ProtoReader source) {
@@ -294,12 +293,12 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
             // Rank numbers 0 to 5 map back to the same members the writer emits. An unknown number
             // throws rather than being kept as extension data.
             switch(tmp2) {
-        case 0: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Unexpected; break;
-        case 1: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Common; break;
-        case 2: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Rare; break;
-        case 3: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Epic; break;
-        case 4: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Legendary; break;
-        case 5: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.Rarity_Mythical; break;
+        case 0: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.COMMON; break;
+        case 1: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.RARE; break;
+        case 2: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.EPIC; break;
+        case 3: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.MYTHICAL; break;
+        case 4: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.LEGENDARY; break;
+        case 5: value.rank = Assets.Code.Model.Proto.Content.RarityEnumProto.SPECIAL; break;
         default: source.ThrowEnumException(typeof(Assets.Code.Model.Proto.Content.RarityEnumProto), tmp2); break;
             }
             value.rankSpecified = true;
@@ -327,7 +326,7 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
     private static void Write(Assets.Code.Model.Proto.Content.GuaranteedRodProto value, ProtoBuf.ProtoWriter dest) {
             if(((object)value).GetType() != typeof(Assets.Code.Model.Proto.Content.GuaranteedRodProto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Assets.Code.Model.Proto.Content.GuaranteedRodProto), ((object)value).GetType());
         if(value.amountSpecified) {
-            int tmp = value.amount;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            int tmp = value.amount;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         
@@ -336,7 +335,7 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(tmp, dest); } else {}
         }if(value.levelSpecified) {
-            int tmp = value.level;ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            int tmp = value.level;ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         
@@ -413,7 +412,7 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(tmp, dest); } else {}
         }if(value.priceSpecified) {
-            int tmp = value.price;ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            int tmp = value.price;ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest); }private static Assets.Code.Model.Proto.Content.InAppPurchasePackPriceProto Read(Assets.Code.Model.Proto.Content.InAppPurchasePackPriceProto value, ProtoBuf.ProtoReader source) {
@@ -463,6 +462,5 @@ ProtoBuf.ProtoReader.EndSubItem(token, source);
         }
         return value;
 
-}
 }
 }

@@ -5,8 +5,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Assets.Code.Model.Proto.Content
-{
+using Assets.Code.Model.Proto.Content;
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -139,17 +138,17 @@ namespace Assets.Code.Model.Proto.Content
             // throws after the header has already gone out, and the writer's output should not be
             // used after that.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            if (a != PerkRarityEnumProto.UNKNOWN)
+            if (a != PerkRarityEnumProto.COMMON_PERK)
             {
-                if (a != PerkRarityEnumProto.WOOD)
+                if (a != PerkRarityEnumProto.RARE_PERK)
                 {
-                    if (a != PerkRarityEnumProto.COPPER)
+                    if (a != PerkRarityEnumProto.EPIC_PERK)
                     {
-                        if (a != PerkRarityEnumProto.SILVER)
+                        if (a != PerkRarityEnumProto.MYTHICAL_PERK)
                         {
-                            if (a != PerkRarityEnumProto.GOLD)
+                            if (a != PerkRarityEnumProto.LEGENDARY_PERK)
                             {
-                                if (a != PerkRarityEnumProto.CHAMPION)
+                                if (a != PerkRarityEnumProto.SPECIAL_PERK)
                                     ProtoWriter.ThrowEnumException(b, a);
                                 else
                                     ProtoWriter.WriteInt32(5, b);
@@ -191,22 +190,22 @@ namespace Assets.Code.Model.Proto.Content
                                 if (num != 5)
                                     b.ThrowEnumException(typeof(PerkRarityEnumProto), num);
                                 else
-                                    proto1 = PerkRarityEnumProto.CHAMPION;
+                                    proto1 = PerkRarityEnumProto.SPECIAL_PERK;
                             }
                             else
-                                proto1 = PerkRarityEnumProto.GOLD;
+                                proto1 = PerkRarityEnumProto.LEGENDARY_PERK;
                         }
                         else
-                            proto1 = PerkRarityEnumProto.SILVER;
+                            proto1 = PerkRarityEnumProto.MYTHICAL_PERK;
                     }
                     else 
-                        proto1 = PerkRarityEnumProto.COPPER;
+                        proto1 = PerkRarityEnumProto.EPIC_PERK;
                 }
                 else
-                    proto1 = PerkRarityEnumProto.WOOD;
+                    proto1 = PerkRarityEnumProto.RARE_PERK;
             }
             else
-                proto1 = PerkRarityEnumProto.UNKNOWN;
+                proto1 = PerkRarityEnumProto.COMMON_PERK;
 
             return proto1;
         }
@@ -317,19 +316,19 @@ namespace Assets.Code.Model.Proto.Content
         private static void Write(PlatformTypeEnumProto a, ProtoWriter b)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            if (a != PlatformTypeEnumProto.GOOGLE)
+            if (a != PlatformTypeEnumProto.ANDROID)
             {
-                if (a != PlatformTypeEnumProto.IPHONE)
+                if (a != PlatformTypeEnumProto.IOS)
                 {
-                    if (a != PlatformTypeEnumProto.AMAZON)
+                    if (a != PlatformTypeEnumProto.WEBGL)
                     {
-                        if (a != PlatformTypeEnumProto.WIN10)
+                        if (a != PlatformTypeEnumProto.BAZAAR)
                         {
-                            if (a != PlatformTypeEnumProto.TEST)
+                            if (a != PlatformTypeEnumProto.UNITY)
                             {
-                                if (a != PlatformTypeEnumProto.PLAYSTATION)
+                                if (a != PlatformTypeEnumProto.ZENVALORANDROID)
                                 {
-                                    if (a != PlatformTypeEnumProto.WEBGL)
+                                    if (a != PlatformTypeEnumProto.ZENVALORIOS)
                                         ProtoWriter.ThrowEnumException(b, a);
                                     else
                                         ProtoWriter.WriteInt32(6, b);
@@ -375,25 +374,25 @@ namespace Assets.Code.Model.Proto.Content
                                     if (num != 6)
                                         b.ThrowEnumException(typeof(PlatformTypeEnumProto), num);
                                     else
-                                        proto1 = PlatformTypeEnumProto.WEBGL;
+                                        proto1 = PlatformTypeEnumProto.ZENVALORIOS;
                                 }
                                 else
-                                    proto1 = PlatformTypeEnumProto.PLAYSTATION;
+                                    proto1 = PlatformTypeEnumProto.ZENVALORANDROID;
                             }
                             else
-                                proto1 = PlatformTypeEnumProto.TEST;
+                                proto1 = PlatformTypeEnumProto.UNITY;
                         }
                         else
-                            proto1 = PlatformTypeEnumProto.WIN10;
+                            proto1 = PlatformTypeEnumProto.BAZAAR;
                     }
                     else
-                        proto1 = PlatformTypeEnumProto.AMAZON;
+                        proto1 = PlatformTypeEnumProto.WEBGL;
                 }
                 else
-                    proto1 = PlatformTypeEnumProto.IPHONE;
+                    proto1 = PlatformTypeEnumProto.IOS;
             }
             else
-                proto1 = PlatformTypeEnumProto.GOOGLE;
+                proto1 = PlatformTypeEnumProto.ANDROID;
 
             return proto1;
         }
@@ -807,4 +806,3 @@ namespace Assets.Code.Model.Proto.Content
             ProtoWriter.AppendExtensionData(a, b);
         }
     }
-}

@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
-namespace Assets.Code.Model.Proto.Content {
+using Assets.Code.Model.Proto.Content;
     public sealed partial class ProtoSerializer : TypeModel {
         private static void Write(LureGroupProto obj, ProtoWriter dest) {
             // An exact type match is required because this writer emits only LureGroupProto's own
@@ -412,11 +412,11 @@ namespace Assets.Code.Model.Proto.Content {
                 // This includes values that were cast from arbitrary integers.
                 switch (val) {
                     case RarityEnumProto.COMMON: ProtoWriter.WriteInt32(0, dest); break;
-                    case RarityEnumProto.UNCOMMON: ProtoWriter.WriteInt32(1, dest); break;
-                    case RarityEnumProto.RARE: ProtoWriter.WriteInt32(2, dest); break;
-                    case RarityEnumProto.LEGENDARY: ProtoWriter.WriteInt32(3, dest); break;
-                    case RarityEnumProto.EPIC: ProtoWriter.WriteInt32(4, dest); break;
-                    case RarityEnumProto.COMPETITION: ProtoWriter.WriteInt32(5, dest); break;
+                    case RarityEnumProto.RARE: ProtoWriter.WriteInt32(1, dest); break;
+                    case RarityEnumProto.EPIC: ProtoWriter.WriteInt32(2, dest); break;
+                    case RarityEnumProto.MYTHICAL: ProtoWriter.WriteInt32(3, dest); break;
+                    case RarityEnumProto.LEGENDARY: ProtoWriter.WriteInt32(4, dest); break;
+                    case RarityEnumProto.SPECIAL: ProtoWriter.WriteInt32(5, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -444,11 +444,11 @@ namespace Assets.Code.Model.Proto.Content {
                             // RARE.
                             switch (val) {
                                 case 0: newVal = RarityEnumProto.COMMON; break;
-                                case 1: newVal = RarityEnumProto.UNCOMMON; break;
-                                case 2: newVal = RarityEnumProto.RARE; break;
-                                case 3: newVal = RarityEnumProto.LEGENDARY; break;
-                                case 4: newVal = RarityEnumProto.EPIC; break;
-                                case 5: newVal = RarityEnumProto.COMPETITION; break;
+                                case 1: newVal = RarityEnumProto.RARE; break;
+                                case 2: newVal = RarityEnumProto.EPIC; break;
+                                case 3: newVal = RarityEnumProto.MYTHICAL; break;
+                                case 4: newVal = RarityEnumProto.LEGENDARY; break;
+                                case 5: newVal = RarityEnumProto.SPECIAL; break;
                                 default: source.ThrowEnumException(typeof(RarityEnumProto), val); break;
                             }
                             // The id and its flag are assigned only after a successful mapping.
@@ -557,4 +557,3 @@ namespace Assets.Code.Model.Proto.Content {
             ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}

@@ -1,9 +1,8 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Assets.Code.Model.Proto.Content {
+using Assets.Code.Model.Proto.Content;
 
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::ProtoBuf.Meta.TypeModelAttribute()]
-    public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+    public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 
         /// <summary>
         /// Reads an enum value stored as a plain int32 and maps each known number to its member.
@@ -19,469 +18,469 @@ namespace Assets.Code.Model.Proto.Content {
             int fieldNumber = source.ReadInt32();
             switch (fieldNumber) {
                 case 0:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Rare;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FISH_TAG_NONE;
                     break;
                 case 1:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.DoNotShareInUses;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_SNAPPER;
                     break;
                 case 2:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Fipa_WOW_CREATURE;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TOOTHED;
                     break;
                 case 3:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FipA_PROMO_WOW_CREATURE;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_COLOR_CHANGING;
                     break;
                 case 4:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Fish_PROMO_Easter_2020;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_CARTILAGINOUS_FISH;
                     break;
                 case 5:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Coins_objective;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_SCHOOL;
                     break;
                 case 6:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.memoryDrumuri;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_GROUPER;
                     break;
                 case 7:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.memoryGoldenFishKing;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_DEMERSAL;
                     break;
                 case 8:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Common;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_NOCTURNAL;
                     break;
                 case 9:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Multi;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_FAST;
                     break;
                 case 10:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Amateur;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TERRITORIAL;
                     break;
                 case 11:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Alec;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_HERMAPHRODITES;
                     break;
                 case 12:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Amos;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_BIG_FISH;
                     break;
                 case 13:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Anaken;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_SOLITARY;
                     break;
                 case 14:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Anastass;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_SHARKS_AND_RAYS;
                     break;
                 case 15:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Anaz;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_MARLINS;
                     break;
                 case 16:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Anmarco;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TUNAS_AND_POMFRETS;
                     break;
                 case 17:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Anou;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_ELONGATETD;
                     break;
                 case 18:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Aoluu;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_RED;
                     break;
                 case 19:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Arolwën;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_HAWAIIANS;
                     break;
                 case 20:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Arwen;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_1;
                     break;
                 case 21:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Ashael;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_2;
                     break;
                 case 22:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Asora;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_3;
                     break;
                 case 23:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Atrea;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_4;
                     break;
                 case 24:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Aure;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_5;
                     break;
                 case 25:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Azhara;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_6;
                     break;
                 case 26:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Babadou;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_7;
                     break;
                 case 27:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Badase;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_8;
                     break;
                 case 28:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Badyenka;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.FLORIDA_TAG_9;
                     break;
                 case 29:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Baëlgo;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_1;
                     break;
                 case 30:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bagar;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_2;
                     break;
                 case 31:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bainès;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_3;
                     break;
                 case 32:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bak;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_4;
                     break;
                 case 33:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bamar;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_5;
                     break;
                 case 34:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Banethor;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_6;
                     break;
                 case 35:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Baoumar;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_7;
                     break;
                 case 36:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Barbilla;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_8;
                     break;
                 case 37:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Batak;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.GUNTERSVILLE_TAG_9;
                     break;
                 case 38:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bel;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_1;
                     break;
                 case 39:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Belkar;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_2;
                     break;
                 case 40:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Belosse;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_3;
                     break;
                 case 41:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Binwë;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_4;
                     break;
                 case 42:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bolo;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_5;
                     break;
                 case 43:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bonowing;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_6;
                     break;
                 case 44:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Boraghal;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_7;
                     break;
                 case 45:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Boranod;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_8;
                     break;
                 case 46:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Borolïn;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.KENAI_TAG_9;
                     break;
                 case 47:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Boruk;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_1;
                     break;
                 case 48:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Borya;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_2;
                     break;
                 case 49:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bouboul;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_3;
                     break;
                 case 50:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bran;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_4;
                     break;
                 case 51:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Brugan;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_5;
                     break;
                 case 52:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bugar;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_6;
                     break;
                 case 53:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bungarth;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_7;
                     break;
                 case 54:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Bungwas;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_8;
                     break;
                 case 55:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Buya;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.AMAZON_TAG_9;
                     break;
                 case 56:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Cahb;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_1;
                     break;
                 case 57:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Caline;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_2;
                     break;
                 case 58:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Canoon;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_3;
                     break;
                 case 59:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Caradyl;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_4;
                     break;
                 case 60:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Catia;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_5;
                     break;
                 case 61:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Celian;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_6;
                     break;
                 case 62:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chance;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_7;
                     break;
                 case 63:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chaou;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_8;
                     break;
                 case 64:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chasun;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOCHNESS_TAG_9;
                     break;
                 case 65:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chavalys;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_1;
                     break;
                 case 66:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chawtae;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_2;
                     break;
                 case 67:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chebran;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_3;
                     break;
                 case 68:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chilhiou;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_4;
                     break;
                 case 69:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chou;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_5;
                     break;
                 case 70:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chouar;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_6;
                     break;
                 case 71:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Chul;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_7;
                     break;
                 case 72:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Cog;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_8;
                     break;
                 case 73:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Kenal;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEDITERRANEAN_TAG_9;
                     break;
                 case 74:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Kesh;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_1;
                     break;
                 case 75:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Kothouuc;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_2;
                     break;
                 case 76:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Koyo;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_3;
                     break;
                 case 77:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Kriki;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_4;
                     break;
                 case 78:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Kysh;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_5;
                     break;
                 case 79:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_L_ha;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_6;
                     break;
                 case 80:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Laa;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_7;
                     break;
                 case 81:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lac;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_8;
                     break;
                 case 82:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Laitallë;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.REEF_TAG_9;
                     break;
                 case 83:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lala;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_1;
                     break;
                 case 84:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Ibashthor;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_2;
                     break;
                 case 85:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Ibashul;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_3;
                     break;
                 case 86:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Ibaskiin;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_4;
                     break;
                 case 87:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lele;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_5;
                     break;
                 case 88:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lhua;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_6;
                     break;
                 case 89:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lieby;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_7;
                     break;
                 case 90:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lien;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_8;
                     break;
                 case 91:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lilari;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LYNGEN_TAG_9;
                     break;
                 case 92:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lithwing;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_1;
                     break;
                 case 93:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Liwan;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_2;
                     break;
                 case 94:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Liyo;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_3;
                     break;
                 case 95:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lody;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_4;
                     break;
                 case 96:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Logan;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_5;
                     break;
                 case 97:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lom;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_6;
                     break;
                 case 98:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Lorya;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_7;
                     break;
                 case 99:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Loth;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_8;
                     break;
                 case 100:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Louma;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MEKONG_TAG_9;
                     break;
                 case 101:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Luhu;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_1;
                     break;
                 case 102:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Magolor;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_2;
                     break;
                 case 103:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Mago;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_3;
                     break;
                 case 104:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Maliaria;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_4;
                     break;
                 case 105:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Manal;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_5;
                     break;
                 case 106:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Maquil;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_6;
                     break;
                 case 107:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Marus;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_7;
                     break;
                 case 108:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Matis;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_8;
                     break;
                 case 109:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Matoya;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.HAWAII_TAG_9;
                     break;
                 case 110:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Mbur;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_1;
                     break;
                 case 111:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Megan;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_2;
                     break;
                 case 112:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Melnarn;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_3;
                     break;
                 case 113:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Menal;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_4;
                     break;
                 case 114:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Merwyn;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_5;
                     break;
                 case 115:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Min;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_6;
                     break;
                 case 116:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Moon;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_7;
                     break;
                 case 117:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Morune;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_8;
                     break;
                 case 118:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Morgo;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.MURRAY_TAG_9;
                     break;
                 case 119:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Mouwa;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_1;
                     break;
                 case 120:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Muum;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_2;
                     break;
                 case 121:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Nabaës;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_3;
                     break;
                 case 122:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Nadayon;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_4;
                     break;
                 case 123:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Naaja;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_5;
                     break;
                 case 124:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Nashu;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_6;
                     break;
                 case 125:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Natan;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_7;
                     break;
                 case 126:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Naulyn;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_8;
                     break;
                 case 127:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Neal;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.SEYCHELLES_TAG_9;
                     break;
                 case 128:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Necroquin;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_1;
                     break;
                 case 129:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Necronomicren;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_2;
                     break;
                 case 130:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Nia;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_3;
                     break;
                 case 131:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Nolrgan;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_4;
                     break;
                 case 132:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Norwyn;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_5;
                     break;
                 case 133:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Nouryën;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_6;
                     break;
                 case 134:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Nua;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_7;
                     break;
                 case 135:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Nury;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_8;
                     break;
                 case 136:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Oath;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BAIKAL_TAG_9;
                     break;
                 case 137:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Obernithian;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_1;
                     break;
                 case 138:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Oirkrouim;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_2;
                     break;
                 case 139:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Omak;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_3;
                     break;
                 case 140:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Omar;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_4;
                     break;
                 case 141:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Onari;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_5;
                     break;
                 case 142:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Ondra;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_6;
                     break;
                 case 143:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Openoplu;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_7;
                     break;
                 case 144:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Orang;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_8;
                     break;
                 case 145:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Ora;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.LOSTWORLD_TAG_9;
                     break;
                 case 146:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Ork;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_1;
                     break;
                 case 147:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Orothllin;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_2;
                     break;
                 case 148:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Owano;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_3;
                     break;
                 case 149:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Padar;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_4;
                     break;
                 case 150:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Pahirot;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_5;
                     break;
                 case 151:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Palk;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_6;
                     break;
                 case 152:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Parax;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_7;
                     break;
                 case 153:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Paxt;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_8;
                     break;
                 case 154:
-                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.Stat_Pelcan;
+                    result = Assets.Code.Model.Proto.Content.FishTagEnumProto.BIWA_TAG_9;
                     break;
                 // Any number outside 0 to 154 is rejected with an enum exception instead of being
                 // cast to an unnamed value.
@@ -734,6 +733,4 @@ namespace Assets.Code.Model.Proto.Content {
             return instance;
         }
     }
-}
-
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

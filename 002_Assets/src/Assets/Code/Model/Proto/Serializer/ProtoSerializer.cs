@@ -5,8 +5,6 @@ using ProtoBuf.Meta;
 using Assets.Code.Model.Proto.Content;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Assets.Code.Model.Proto.Serializer
-{
     public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -43,19 +41,19 @@ namespace Assets.Code.Model.Proto.Serializer
                 case PlatformTypeEnumProto.IOS:
                     ProtoWriter.WriteInt32((int)1, ctx);
                     break;
-                case PlatformTypeEnumProto.FACEBOOK:
+                case PlatformTypeEnumProto.WEBGL:
                     ProtoWriter.WriteInt32((int)2, ctx);
                     break;
-                case PlatformTypeEnumProto.GOOGLE:
+                case PlatformTypeEnumProto.BAZAAR:
                     ProtoWriter.WriteInt32((int)3, ctx);
                     break;
-                case PlatformTypeEnumProto.HOCKERAPP:
+                case PlatformTypeEnumProto.UNITY:
                     ProtoWriter.WriteInt32((int)4, ctx);
                     break;
-                case PlatformTypeEnumProto.REPLYSERVER:
+                case PlatformTypeEnumProto.ZENVALORANDROID:
                     ProtoWriter.WriteInt32((int)5, ctx);
                     break;
-                case PlatformTypeEnumProto.OPPO:
+                case PlatformTypeEnumProto.ZENVALORIOS:
                     ProtoWriter.WriteInt32((int)6, ctx);
                     break;
                 default:
@@ -108,11 +106,11 @@ namespace Assets.Code.Model.Proto.Serializer
                     {
                     case 0: __val2 = PlatformTypeEnumProto.ANDROID; break;
                     case 1: __val2 = PlatformTypeEnumProto.IOS; break;
-                    case 2: __val2 = PlatformTypeEnumProto.FACEBOOK; break;
-                    case 3: __val2 = PlatformTypeEnumProto.GOOGLE; break;
-                    case 4: __val2 = PlatformTypeEnumProto.HOCKERAPP; break;
-                    case 5: __val2 = PlatformTypeEnumProto.REPLYSERVER; break;
-                    case 6: __val2 = PlatformTypeEnumProto.OPPO; break;
+                    case 2: __val2 = PlatformTypeEnumProto.WEBGL; break;
+                    case 3: __val2 = PlatformTypeEnumProto.BAZAAR; break;
+                    case 4: __val2 = PlatformTypeEnumProto.UNITY; break;
+                    case 5: __val2 = PlatformTypeEnumProto.ZENVALORANDROID; break;
+                    case 6: __val2 = PlatformTypeEnumProto.ZENVALORIOS; break;
                     // Wire numbers must stay in step with Write. Any other number, such as 7,
                     // throws instead of being kept as an unknown value.
                     default: ctx.ThrowEnumException(typeof(PlatformTypeEnumProto), __platform); break;
@@ -160,19 +158,19 @@ namespace Assets.Code.Model.Proto.Serializer
                 case RarityEnumProto.COMMON:
                     ProtoWriter.WriteInt32((int)0, ctx);
                     break;
-                case RarityEnumProto.UNCOMMON:
+                case RarityEnumProto.RARE:
                     ProtoWriter.WriteInt32((int)1, ctx);
                     break;
-                case RarityEnumProto.RARE:
+                case RarityEnumProto.EPIC:
                     ProtoWriter.WriteInt32((int)2, ctx);
                     break;
-                case RarityEnumProto.EPIC:
+                case RarityEnumProto.MYTHICAL:
                     ProtoWriter.WriteInt32((int)3, ctx);
                     break;
                 case RarityEnumProto.LEGENDARY:
                     ProtoWriter.WriteInt32((int)4, ctx);
                     break;
-                case RarityEnumProto.MYTHICAL:
+                case RarityEnumProto.SPECIAL:
                     ProtoWriter.WriteInt32((int)5, ctx);
                     break;
                 default:
@@ -217,11 +215,11 @@ namespace Assets.Code.Model.Proto.Serializer
                     switch (__id)
                     {
                     case 0: __val2 = RarityEnumProto.COMMON; break;
-                    case 1: __val2 = RarityEnumProto.UNCOMMON; break;
-                    case 2: __val2 = RarityEnumProto.RARE; break;
-                    case 3: __val2 = RarityEnumProto.EPIC; break;
+                    case 1: __val2 = RarityEnumProto.RARE; break;
+                    case 2: __val2 = RarityEnumProto.EPIC; break;
+                    case 3: __val2 = RarityEnumProto.MYTHICAL; break;
                     case 4: __val2 = RarityEnumProto.LEGENDARY; break;
-                    case 5: __val2 = RarityEnumProto.MYTHICAL; break;
+                    case 5: __val2 = RarityEnumProto.SPECIAL; break;
                     // A rarity number outside 0 to 5 throws, so the stored id is always a listed
                     // member.
                     default: ctx.ThrowEnumException(typeof(RarityEnumProto), __id); break;
@@ -605,5 +603,4 @@ namespace Assets.Code.Model.Proto.Serializer
         }
     
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

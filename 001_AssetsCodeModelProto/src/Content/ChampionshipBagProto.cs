@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using ProtoBuf;
+
+namespace Assets.Code.Model.Proto.Content
+{
+  [global::System.Serializable, ProtoContract(Name=@"ChampionshipBagProto")]
+  public class ChampionshipBagProto : IExtensible
+  {
+    private readonly List<ChampionshipBagFisheryProto> _fisheries = new List<ChampionshipBagFisheryProto>();
+    [ProtoMember(1, Name=@"fisheries")]
+    public List<ChampionshipBagFisheryProto> fisheries { get { return _fisheries; } }
+
+    private string _id;
+    [ProtoMember(2, Name=@"id")]
+    public string id { get { return _id ?? ""; } set { _id = value; } }
+    [XmlIgnore]
+    public bool idSpecified { get { return _id != null; } set { if (value == (_id == null)) _id = value ? this.id : (string)null; } }
+
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,12 @@
+using ProtoBuf;
+
+namespace Assets.Code.Model.Proto.Content
+{
+  [global::System.Serializable, ProtoContract(Name=@"ExtendedGearPerkMsg")]
+  public class ExtendedGearPerkMsg : IExtensible
+  {
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+using ProtoBuf;
+
+namespace Assets.Code.Model.Proto.Content
+{
+  [global::System.Serializable, ProtoContract(Name=@"LureShopOrderProto")]
+  public class LureShopOrderProto : IExtensible
+  {
+    private string _id;
+    [ProtoMember(1, Name=@"id")]
+    public string id { get { return _id ?? ""; } set { _id = value; } }
+    [XmlIgnore]
+    public bool idSpecified { get { return _id != null; } set { if (value == (_id == null)) _id = value ? this.id : (string)null; } }
+
+    private int? _order;
+    [ProtoMember(2, Name=@"order", DataFormat = DataFormat.TwosComplement)]
+    public int order { get { return _order ?? default(int); } set { _order = value; } }
+    [XmlIgnore]
+    public bool orderSpecified { get { return _order != null; } set { if (value == (_order == null)) _order = value ? this.order : (int?)null; } }
+
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using ProtoBuf;
+
+namespace Assets.Code.Model.Proto.Content
+{
+  [global::System.Serializable, ProtoContract(Name=@"RodPropertiesBasketProto")]
+  public class RodPropertiesBasketProto : IExtensible
+  {
+    private string _id;
+    [ProtoMember(1, Name=@"id")]
+    public string id { get { return _id ?? ""; } set { _id = value; } }
+    [XmlIgnore]
+    public bool idSpecified { get { return _id != null; } set { if (value == (_id == null)) _id = value ? this.id : (string)null; } }
+
+    private readonly List<RandomElementProto> _properties = new List<RandomElementProto>();
+    [ProtoMember(2, Name=@"properties")]
+    public List<RandomElementProto> properties { get { return _properties; } }
+
+    private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

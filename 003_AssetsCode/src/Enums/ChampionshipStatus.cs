@@ -1,0 +1,9 @@
+namespace Assets.Code.Enums
+{
+    /// <summary>Whether a championship still runs or has ended.</summary>
+    public enum ChampionshipStatus
+    {
+        ACTIVE,
+        FINISHED
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Code.Enums
+{
+    /// <summary>Progress of a claimable model's current level.</summary>
+    public enum ClaimableModelState
+    {
+        IN_PROGRESS,
+        READY_TO_CLAIM,
+        COMPLETED
+    }
+}

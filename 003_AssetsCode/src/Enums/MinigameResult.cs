@@ -1,0 +1,10 @@
+namespace Assets.Code.Enums
+{
+    /// <summary>How a fishing minigame ended.</summary>
+    public enum MinigameResult
+    {
+        INVALID,
+        SUCCESS,
+        FAILURE
+    }
+}

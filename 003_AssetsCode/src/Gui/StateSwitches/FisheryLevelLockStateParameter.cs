@@ -1,0 +1,10 @@
+using System;
+using Assets.Code.Utils.StateSwitches;
+
+namespace Assets.Code.Gui.StateSwitches
+{
+    [Serializable]
+    public class FisheryLevelLockStateParameter : StateParameters<FisheryLevelLockStateSwitch.State>
+    {
+    }
+}

@@ -1,0 +1,29 @@
+namespace Assets.Code.Managers.Analytics
+{
+    /// <summary>
+    /// The deferred app link a provider found: the link, its target and the referral. A provider
+    /// that found none reports a model that is not initialized.
+    /// </summary>
+    public class AppLinkDataModel
+    {
+        public AppLinkDataModel()
+        {
+        }
+
+        public AppLinkDataModel(string url, string targetUrl, string referral)
+        {
+            Url = url;
+            TargetUrl = targetUrl;
+            Referral = referral;
+            IsInitialized = true;
+        }
+
+        public bool IsInitialized { get; private set; }
+
+        public string Url { get; private set; }
+
+        public string TargetUrl { get; private set; }
+
+        public string Referral { get; private set; }
+    }
+}

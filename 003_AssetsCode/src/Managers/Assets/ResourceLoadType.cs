@@ -1,0 +1,11 @@
+namespace Assets.Code.Managers.Assets
+{
+    /// <summary>
+    /// Whether the resources manager loads resources at once or over the next frames.
+    /// </summary>
+    public enum ResourceLoadType
+    {
+        SYNC,
+        ASYNC
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Assets.Code.Managers.Network;
+using Assets.Code.Model.ClaimableRewards;
+using Assets.Code.Model.Proto;
+
+namespace Assets.Code.Managers
+{
+    /// <summary>
+    /// The rewards the server grants: models made from them, the ones waiting since login, and
+    /// their claim, part by part, with the server, which then applies each part to the player
+    /// and sends the updated player's info.
+    /// </summary>
+    public class RewardManager : AbstractRequestGameManager
+    {
+        public List<ClaimableRewardModel> RewardsToClaimAfterLogin { get; private set; } = new List<ClaimableRewardModel>();
+
+        public override void OnGameStarted()
+        {
+            base.OnGameStarted();
+            ResponseListener<AfterLoginClaimableRewards>.ResponseAfterPlayerInit(
+                message => RewardsToClaimAfterLogin = message.rewards.ConvertAll(Create), Game.PlayerManager, Game.ConnectionManager);
+        }
+
+        public ClaimableRewardModel Create(ClaimableReward reward)
+        {
+            return new ClaimableRewardModel(reward, Game.PlayerManager.Player.Backpack);
+        }
+
+        public void ShowAndClaim(ClaimableRewardModel reward)
+        {
+            ShowAndClaim(reward, null);
+        }
+
+        /// <summary>
+        /// Claims every part not claimed yet, in order, then runs onFinish.
+        /// </summary>
+        public void ShowAndClaim(ClaimableRewardModel reward, Action onFinish)
+        {
+            var part = reward.Parts.FirstOrDefault(p => !p.IsClaimed);
+            if (part == null)
+            {
+                onFinish?.Invoke();
+                return;
+            }
+            var request = new ClaimRewardPartRequest { rewardId = reward.Id, partId = part.Id };
+            request.draftedLures.AddRange(part.DraftedLures);
+            SendGeneralRequest<ClaimRewardPartRequest, ClaimRewardPartReply>(request, reply =>
+            {
+                bool claimed = reply.claimedRewardId == reward.Id && reply.claimedPartId == part.Id;
+                if (claimed)
+                {
+                    part.MarkClaimed();
+                }
+                OnGeneralReply<ClaimRewardPartReply>(claimed);
+            }, () => ShowAndClaim(reward, onFinish), onFinish);
+        }
+    }
+}

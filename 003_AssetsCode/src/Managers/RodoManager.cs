@@ -1,0 +1,25 @@
+using Assets.Code.Model.Proto;
+
+namespace Assets.Code.Managers
+{
+    /// <summary>
+    /// The data-protection consent the server may ask for at login; the claim state shows it until
+    /// the player accepts.
+    /// </summary>
+    public class RodoManager : AbstractGameManager
+    {
+        public bool NeedRodoClaim { get; private set; }
+
+        public override void OnGameStarted()
+        {
+            base.OnGameStarted();
+            Game.PlayerManager.login += (playerId, reply) => NeedRodoClaim = reply.rodo != null;
+        }
+
+        public void ClaimRodo()
+        {
+            NeedRodoClaim = false;
+            Game.ConnectionManager.SendData(new ClaimRodoRequest());
+        }
+    }
+}

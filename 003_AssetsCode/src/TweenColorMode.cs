@@ -1,0 +1,7 @@
+/// <summary>
+/// Which colour a tween changes: the widget's colour, which its contents take.
+/// </summary>
+public enum TweenColorMode
+{
+    DallatoWidget
+}

@@ -1,0 +1,5 @@
+public enum TweenEventType
+{
+    TweenStarted,
+    TweenFinished
+}

@@ -1,0 +1,11 @@
+using System;
+using Assets.Code.Enums;
+using UnityEngine;
+
+namespace Assets.Code.Utils.SerializableDictionaries
+{
+    [Serializable]
+    public class FishSizeSpriteDictionary : SerializableDictionary<FishSize, Sprite>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Assets.Code.Utils.SerializableDictionaries
+{
+    [Serializable]
+    public class StringStringSortedDictionary : SerializableDictionary<string, string>
+    {
+    }
+}

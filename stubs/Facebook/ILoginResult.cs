@@ -1,0 +1,8 @@
+// Stand-in for Facebook.Unity.ILoginResult (Facebook SDK): the answer to a login.
+namespace Facebook.Unity
+{
+    public interface ILoginResult : IResult
+    {
+        AccessToken AccessToken { get; }
+    }
+}

@@ -1,0 +1,48 @@
+// Part of the game server's stand-in: the data it serves, read from the small content data file
+// shipped beside it (content.json): the content model, the translations and the new player's
+// profile.
+using System.Collections.Generic;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Assets.Code.Model.Proto;
+using Assets.Code.Model.Proto.Content;
+using Assets.Code.Utils;
+
+namespace GameServer
+{
+    public class ServerData
+    {
+        public const string FILE_NAME = "content.json";
+
+        public GameModelProto gameModel { get; set; } = new GameModelProto();
+
+        public List<Assets.Code.Model.Proto.Lockit> lockits { get; } = new List<Assets.Code.Model.Proto.Lockit>();
+
+        public PlayerInfo playerInfo { get; set; } = new PlayerInfo();
+
+        /// <summary>The content model as the client downloads it.</summary>
+        [JsonIgnore]
+        public byte[] ContentBytes { get; private set; }
+
+        /// <summary>Lower-case hex MD5 of ContentBytes, sent in the login reply.</summary>
+        [JsonIgnore]
+        public string ContentHash { get; private set; }
+
+        public static ServerData Load(string path = null)
+        {
+            path ??= Path.Combine(Path.GetDirectoryName(typeof(ServerData).Assembly.Location), FILE_NAME);
+            var options = new JsonSerializerOptions
+            {
+                PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate,
+                ReadCommentHandling = JsonCommentHandling.Skip,
+                Converters = { new JsonStringEnumConverter() },
+            };
+            var data = JsonSerializer.Deserialize<ServerData>(File.ReadAllText(path), options);
+            data.ContentBytes = ProtoUtils.EncodeMessage(data.gameModel);
+            data.ContentHash = System.Convert.ToHexString(MD5.HashData(data.ContentBytes)).ToLowerInvariant();
+            return data;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+// Stand-in for UnityEngine.Animator: plays nothing; keeps the parameters it is given.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+        private readonly Dictionary<int, bool> bools = new Dictionary<int, bool>();
+
+        public static int StringToHash(string name) => name == null ? 0 : name.GetHashCode();
+
+        public void SetBool(int id, bool value) => bools[id] = value;
+
+        public void SetBool(string name, bool value) => SetBool(StringToHash(name), value);
+
+        public bool GetBool(int id) => bools.TryGetValue(id, out var v) && v;
+
+        public bool GetBool(string name) => GetBool(StringToHash(name));
+
+        private readonly Dictionary<int, float> floats = new Dictionary<int, float>();
+
+        public void SetFloat(int id, float value) => floats[id] = value;
+
+        public void SetFloat(string name, float value) => SetFloat(StringToHash(name), value);
+
+        public float GetFloat(int id) => floats.TryGetValue(id, out var v) ? v : 0f;
+
+        private readonly Dictionary<int, int> integers = new Dictionary<int, int>();
+
+        public void SetInteger(int id, int value) => integers[id] = value;
+
+        public void SetInteger(string name, int value) => SetInteger(StringToHash(name), value);
+
+        /// <summary>The playback speed of its states; 1 plays at normal speed.</summary>
+        public float speed { get; set; } = 1f;
+
+        public bool applyRootMotion { get; set; }
+
+        // The controller's layers: the base layer only, as no controller asset is loaded.
+        private readonly Dictionary<int, float> layerWeights = new Dictionary<int, float>();
+
+        /// <summary>The index of the named layer, or -1: a placeholder controller has no named layers.</summary>
+        public int GetLayerIndex(string layerName) => layerName == "Base Layer" ? 0 : -1;
+
+        public void SetLayerWeight(int layerIndex, float weight) => layerWeights[layerIndex] = weight;
+
+        public float GetLayerWeight(int layerIndex) => layerWeights.TryGetValue(layerIndex, out var w) ? w : layerIndex == 0 ? 1f : 0f;
+
+        private readonly HashSet<int> triggers = new HashSet<int>();
+
+        public void SetTrigger(int id) => triggers.Add(id);
+
+        public void SetTrigger(string name) => SetTrigger(StringToHash(name));
+
+        public void ResetTrigger(int id) => triggers.Remove(id);
+
+        public void ResetTrigger(string name) => ResetTrigger(StringToHash(name));
+
+        // The controller's state machine behaviours: one of each asked type, made on first ask.
+        private readonly List<StateMachineBehaviour> behaviours = new List<StateMachineBehaviour>();
+
+        public T GetBehaviour<T>() where T : StateMachineBehaviour
+        {
+            foreach (var b in behaviours)
+                if (b is T t) return t;
+            var created = ScriptableObject.CreateInstance<T>();
+            behaviours.Add(created);
+            return created;
+        }
+
+        public T[] GetBehaviours<T>() where T : StateMachineBehaviour => new[] { GetBehaviour<T>() };
+    }
+}

@@ -1,0 +1,44 @@
+// Stand-in for UnityEngine.AssetBundleManifest: the dependencies, hashes and variants of the
+// bundles. The stand-in's bundles have no dependencies and no variants unless a host adds them.
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public class AssetBundleManifest : Object
+    {
+        private readonly Dictionary<string, string[]> dependencies = new Dictionary<string, string[]>();
+        private readonly Dictionary<string, Hash128> hashes = new Dictionary<string, Hash128>();
+
+        /// <summary>Lists a bundle with its hash and direct dependencies (the host's part).</summary>
+        public void Add(string assetBundleName, Hash128 hash, params string[] dependsOn)
+        {
+            hashes[assetBundleName] = hash;
+            dependencies[assetBundleName] = dependsOn;
+        }
+
+        public string[] GetAllAssetBundles() => hashes.Keys.ToArray();
+
+        public string[] GetAllAssetBundlesWithVariant() => hashes.Keys.Where(n => n.Contains('.')).ToArray();
+
+        public Hash128 GetAssetBundleHash(string assetBundleName) =>
+            hashes.TryGetValue(assetBundleName, out var hash) ? hash : default(Hash128);
+
+        public string[] GetAllDependencies(string assetBundleName)
+        {
+            var all = new List<string>();
+            var open = new Stack<string>(GetDirectDependencies(assetBundleName));
+            while (open.Count > 0)
+            {
+                var name = open.Pop();
+                if (all.Contains(name)) continue;
+                all.Add(name);
+                foreach (var next in GetDirectDependencies(name)) open.Push(next);
+            }
+            return all.ToArray();
+        }
+
+        public string[] GetDirectDependencies(string assetBundleName) =>
+            dependencies.TryGetValue(assetBundleName, out var names) ? names : new string[0];
+    }
+}

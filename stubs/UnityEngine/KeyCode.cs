@@ -1,0 +1,11 @@
+// Stand-in for UnityEngine.KeyCode: the keys the game reads.
+namespace UnityEngine
+{
+    public enum KeyCode
+    {
+        None = 0,
+        Space = 32,
+        RightArrow = 275,
+        LeftArrow = 276
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for UnityEngine.QualitySettings: the chosen quality level is kept; nothing renders.
+namespace UnityEngine
+{
+    public static class QualitySettings
+    {
+        public static int vSyncCount { get; set; }
+
+        public static int GetQualityLevel() => level;
+
+        public static void SetQualityLevel(int index, bool applyExpensiveChanges) => level = index;
+
+        private static int level;
+    }
+}
