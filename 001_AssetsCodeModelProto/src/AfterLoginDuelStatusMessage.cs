@@ -9,9 +9,9 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"fisheryId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string fisheryId { get { return _fisheryId; } set { _fisheryId = value; } }
 		
-		private global::Assets.Code.Model.Proto.DuelSelectFishInfo _inDuelInfo;
+		private global::Assets.Code.Model.Proto.InDuelInfo _inDuelInfo;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inDuelInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::Assets.Code.Model.Proto.DuelSelectFishInfo inDuelInfo { get { return _inDuelInfo; } set { _inDuelInfo = value; } }
+		public global::Assets.Code.Model.Proto.InDuelInfo inDuelInfo { get { return _inDuelInfo; } set { _inDuelInfo = value; } }
 		
 		private global::Assets.Code.Model.Proto.PlayerGeneralInfo _opponentProfile;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"opponentProfile", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -20,6 +20,10 @@ namespace Assets.Code.Model.Proto
 		private global::Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status _status;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::Assets.Code.Model.Proto.AfterLoginDuelStatusMessage.Status status { get { return _status; } set { _status = value; } }
+		
+		private global::Assets.Code.Model.Proto.DuelSelectFishInfo _selectFishInfo;
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"selectFishInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Assets.Code.Model.Proto.DuelSelectFishInfo selectFishInfo { get { return _selectFishInfo; } set { _selectFishInfo = value; } }
 		
 		[global::ProtoBuf.ProtoContract(Name=@"Status")]
 		public enum Status

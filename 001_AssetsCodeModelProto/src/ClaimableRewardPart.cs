@@ -36,7 +36,7 @@ namespace Assets.Code.Model.Proto
 		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem> resources { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClaimableRewardResourceItem>();
 		
 		[global::ProtoBuf.ProtoMember(10, Name=@"rods", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClaimableRewardItem> rods { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();
+		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Rod> rods { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Rod>();
 		
 		[global::ProtoBuf.ProtoMember(11, Name=@"timedBoosters", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClaimableRewardItem> timedBoosters { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClaimableRewardItem>();

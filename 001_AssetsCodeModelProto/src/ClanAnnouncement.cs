@@ -37,6 +37,9 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"authorLastActivityInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::Assets.Code.Model.Proto.PlayerLastActivityInfo authorLastActivityInfo { get { return _authorLastActivityInfo; } set { _authorLastActivityInfo = value; } }
 		
+		[global::ProtoBuf.ProtoMember(8, Name=@"likedBy", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<string> likedBy { get; } = new global::System.Collections.Generic.List<string>();
+		
 		[global::ProtoBuf.ProtoContract(Name=@"Type")]
 		public enum Type
 		{

@@ -5,6 +5,9 @@ namespace Assets.Code.Model.Proto
 	{
 		public ClanLuresRequestsUpdatesInfo() {}
 		
+		[global::ProtoBuf.ProtoMember(1, Name=@"requests", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClanDonationsInfo> requests { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClanDonationsInfo>();
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -20,6 +20,10 @@ namespace Assets.Code.Model.Proto
 		private bool ShouldSerializetimeToNext() { return timeToNextSpecified; }
 		private void ResettimeToNext() { timeToNextSpecified = false; }
 		
+		private int _timeToEnd;
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"timeToEnd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int timeToEnd { get { return _timeToEnd; } set { _timeToEnd = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

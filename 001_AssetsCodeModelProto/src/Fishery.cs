@@ -16,6 +16,12 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"storyQuest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::Assets.Code.Model.Proto.StoryQuestInfo storyQuest { get { return _storyQuest; } set { _storyQuest = value; } }
 		
+		[global::ProtoBuf.ProtoMember(4, Name=@"caughtBosses", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<string> caughtBosses { get; } = new global::System.Collections.Generic.List<string>();
+		
+		[global::ProtoBuf.ProtoMember(5, Name=@"collections", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.FishCollection> collections { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.FishCollection>();
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -16,6 +16,10 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoContract(Name=@"Mode")]
 		public enum Mode
 		{
+			[global::ProtoBuf.ProtoEnum(Name=@"GLOBAL", Value=0)]
+			GLOBAL = 0,
+			[global::ProtoBuf.ProtoEnum(Name=@"COUNTRY", Value=1)]
+			COUNTRY = 1
 		}
 		
 		private global::ProtoBuf.IExtension extensionObject;

@@ -23,6 +23,10 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoMember(5, Name=@"properties", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.RodProperty> properties { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.RodProperty>();
 		
+		private bool _isNew;
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"isNew", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool isNew { get { return _isNew; } set { _isNew = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

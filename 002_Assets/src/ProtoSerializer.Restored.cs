@@ -308,6 +308,7 @@ public sealed partial class ProtoSerializer
 				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.inDuelInfo = Read(instance.inDuelInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.opponentProfile = Read(instance.opponentProfile, reader); ProtoReader.EndSubItem(token, reader); break; }
 				case 4: instance.status = (M.AfterLoginDuelStatusMessage.Status)reader.ReadInt32(); break;
+				case 5: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.selectFishInfo = Read(instance.selectFishInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -320,6 +321,7 @@ public sealed partial class ProtoSerializer
 		if (instance.inDuelInfo != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.inDuelInfo, dest); Write(instance.inDuelInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		if (instance.opponentProfile != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.opponentProfile, dest); Write(instance.opponentProfile, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.status, dest);
+		if (instance.selectFishInfo != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.selectFishInfo, dest); Write(instance.selectFishInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.AfterLoginDuelStatusMessage.Status Read(M.AfterLoginDuelStatusMessage.Status value, ProtoReader reader) { return (M.AfterLoginDuelStatusMessage.Status)reader.ReadInt32(); }
@@ -470,6 +472,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.id = reader.ReadString(); break;
+				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.boostersForFisheries.Add(Read(default(M.BoostersForFishery), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -478,6 +482,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.Booster instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.Booster)) ThrowUnexpectedSubtype(typeof(M.Booster), instance.GetType());
+		if (instance.id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.id, dest); }
+		foreach (var item in instance.boostersForFisheries) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.BoostersForFishery Read(M.BoostersForFishery instance, ProtoReader reader)
@@ -488,6 +494,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.fisheryId = reader.ReadString(); break;
+				case 2: instance.amount = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -496,6 +504,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.BoostersForFishery instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.BoostersForFishery)) ThrowUnexpectedSubtype(typeof(M.BoostersForFishery), instance.GetType());
+		if (instance.fisheryId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.fisheryId, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.amount, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.Buff Read(M.Buff instance, ProtoReader reader)
@@ -506,6 +516,9 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.id = reader.ReadString(); break;
+				case 2: instance.amount = reader.ReadUInt32(); break;
+				case 3: instance.equippable = reader.ReadBoolean(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -514,6 +527,9 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.Buff instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.Buff)) ThrowUnexpectedSubtype(typeof(M.Buff), instance.GetType());
+		if (instance.id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.id, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteUInt32(instance.amount, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.equippable, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.BuyReply Read(M.BuyReply instance, ProtoReader reader)
@@ -810,7 +826,7 @@ public sealed partial class ProtoSerializer
 				case 7: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.lures.Add(Read(default(M.ClaimableRewardItem), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				case 8: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.premiumExtendedGears.Add(Read(default(M.ClaimableRewardItem), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				case 9: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.resources.Add(Read(default(M.ClaimableRewardResourceItem), reader)); ProtoReader.EndSubItem(token, reader); break; }
-				case 10: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.rods.Add(Read(default(M.ClaimableRewardItem), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 10: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.rods.Add(Read(default(M.Rod), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				case 11: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.timedBoosters.Add(Read(default(M.ClaimableRewardItem), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
@@ -2967,6 +2983,7 @@ public sealed partial class ProtoSerializer
 				case 1: instance.fishes.Add(reader.ReadString()); break;
 				case 2: instance.showNotification = reader.ReadBoolean(); break;
 				case 3: instance.timeToNext = reader.ReadInt32(); break;
+				case 4: instance.timeToEnd = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -2978,6 +2995,7 @@ public sealed partial class ProtoSerializer
 		foreach (var item in instance.fishes) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.showNotification, dest);
 		if (instance.timeToNextSpecified) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.timeToNext, dest); }
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.timeToEnd, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.CurrentStoryQuestInfo Read(M.CurrentStoryQuestInfo instance, ProtoReader reader)
@@ -3202,6 +3220,9 @@ public sealed partial class ProtoSerializer
 			{
 				case 1: instance.boosterId = reader.ReadString(); break;
 				case 2: instance.requiredAnchors = reader.ReadInt32(); break;
+				case 3: instance.stacked = reader.ReadInt32(); break;
+				case 4: instance.timeToNextOne = reader.ReadInt32(); break;
+				case 5: instance.earnedAnchors = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3212,6 +3233,9 @@ public sealed partial class ProtoSerializer
 		if (instance.GetType() != typeof(M.DuelBoosterInfo)) ThrowUnexpectedSubtype(typeof(M.DuelBoosterInfo), instance.GetType());
 		if (instance.boosterId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.boosterId, dest); }
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.requiredAnchors, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.stacked, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.timeToNextOne, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.earnedAnchors, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.DuelFinishedMessage Read(M.DuelFinishedMessage instance, ProtoReader reader)
@@ -3225,6 +3249,20 @@ public sealed partial class ProtoSerializer
 				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.duelRewardByOrder = Read(instance.duelRewardByOrder, reader); ProtoReader.EndSubItem(token, reader); break; }
 				case 2: instance.fishIds.Add(reader.ReadString()); break;
 				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.reward = Read(instance.reward, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: instance.result = (M.DuelResult)reader.ReadInt32(); break;
+				case 5: instance.gainTrophies = reader.ReadInt32(); break;
+				case 6: instance.earnedAnchors = reader.ReadInt32(); break;
+				case 7: instance.earnedClanAnchors = reader.ReadInt32(); break;
+				case 8: instance.canParticipateInChest = reader.ReadBoolean(); break;
+				case 9: instance.scReward = reader.ReadInt32(); break;
+				case 10: instance.timedBoosterId = reader.ReadString(); break;
+				case 11: instance.previousLeagueId = reader.ReadString(); break;
+				case 12: instance.finishLeagueId = reader.ReadString(); break;
+				case 13: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.inDuelInfo = Read(instance.inDuelInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 14: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.opponentProfile = Read(instance.opponentProfile, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 15: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.opponentGearInfo = Read(instance.opponentGearInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 16: instance.againstBot = reader.ReadBoolean(); break;
+				case 17: instance.shareAvailable = reader.ReadBoolean(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3236,6 +3274,20 @@ public sealed partial class ProtoSerializer
 		if (instance.duelRewardByOrder != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.duelRewardByOrder, dest); Write(instance.duelRewardByOrder, dest); ProtoWriter.EndSubItem(token, dest); }
 		foreach (var item in instance.fishIds) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
 		if (instance.reward != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.reward, dest); Write(instance.reward, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.result, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.gainTrophies, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.earnedAnchors, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.earnedClanAnchors, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.canParticipateInChest, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.scReward, dest);
+		if (instance.timedBoosterId != null) { ProtoWriter.WriteFieldHeader(10, WireType.String, dest); ProtoWriter.WriteString(instance.timedBoosterId, dest); }
+		if (instance.previousLeagueId != null) { ProtoWriter.WriteFieldHeader(11, WireType.String, dest); ProtoWriter.WriteString(instance.previousLeagueId, dest); }
+		if (instance.finishLeagueId != null) { ProtoWriter.WriteFieldHeader(12, WireType.String, dest); ProtoWriter.WriteString(instance.finishLeagueId, dest); }
+		if (instance.inDuelInfo != null) { ProtoWriter.WriteFieldHeader(13, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.inDuelInfo, dest); Write(instance.inDuelInfo, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.opponentProfile != null) { ProtoWriter.WriteFieldHeader(14, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.opponentProfile, dest); Write(instance.opponentProfile, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.opponentGearInfo != null) { ProtoWriter.WriteFieldHeader(15, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.opponentGearInfo, dest); Write(instance.opponentGearInfo, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.againstBot, dest);
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.shareAvailable, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.DuelFishScore Read(M.DuelFishScore instance, ProtoReader reader)
@@ -3246,6 +3298,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.fishId = reader.ReadString(); break;
+				case 2: instance.points = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3254,6 +3308,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.DuelFishScore instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.DuelFishScore)) ThrowUnexpectedSubtype(typeof(M.DuelFishScore), instance.GetType());
+		if (instance.fishId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.fishId, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.points, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.DuelInterruptMessage Read(M.DuelInterruptMessage instance, ProtoReader reader)
@@ -3282,6 +3338,10 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.fishId = reader.ReadString(); break;
+				case 2: instance.points = reader.ReadInt32(); break;
+				case 3: instance.success = reader.ReadBoolean(); break;
+				case 4: instance.buffIds.Add(reader.ReadString()); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3290,6 +3350,10 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.DuelOpponentCaughtFish instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.DuelOpponentCaughtFish)) ThrowUnexpectedSubtype(typeof(M.DuelOpponentCaughtFish), instance.GetType());
+		if (instance.fishId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.fishId, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.points, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.success, dest);
+		foreach (var item in instance.buffIds) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.DuelRankingEntry Read(M.DuelRankingEntry instance, ProtoReader reader)
@@ -3365,6 +3429,10 @@ public sealed partial class ProtoSerializer
 			switch (field)
 			{
 				case 1: instance.fishInDuelIds.Add(reader.ReadString()); break;
+				case 2: instance.fishIds.Add(reader.ReadString()); break;
+				case 3: instance.championshipFishIds.Add(reader.ReadString()); break;
+				case 4: instance.timeToChoose = reader.ReadInt32(); break;
+				case 5: instance.chosenFishId = reader.ReadString(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3374,6 +3442,10 @@ public sealed partial class ProtoSerializer
 	{
 		if (instance.GetType() != typeof(M.DuelSelectFishInfo)) ThrowUnexpectedSubtype(typeof(M.DuelSelectFishInfo), instance.GetType());
 		foreach (var item in instance.fishInDuelIds) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
+		foreach (var item in instance.fishIds) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
+		foreach (var item in instance.championshipFishIds) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.timeToChoose, dest);
+		if (instance.chosenFishId != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(instance.chosenFishId, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.DuelsInfo Read(M.DuelsInfo instance, ProtoReader reader)
@@ -3384,6 +3456,11 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.legendaryTrophies = reader.ReadInt32(); break;
+				case 2: instance.highestTrophies = reader.ReadInt32(); break;
+				case 3: instance.noOfWins = reader.ReadInt32(); break;
+				case 4: instance.lastSeasonPlace = reader.ReadInt32(); break;
+				case 5: instance.bestSeasonPlace = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3392,6 +3469,11 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.DuelsInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.DuelsInfo)) ThrowUnexpectedSubtype(typeof(M.DuelsInfo), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.legendaryTrophies, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.highestTrophies, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.noOfWins, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.lastSeasonPlace, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.bestSeasonPlace, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.DuelStartMessage Read(M.DuelStartMessage instance, ProtoReader reader)
@@ -3403,6 +3485,7 @@ public sealed partial class ProtoSerializer
 			switch (field)
 			{
 				case 1: instance.fishIds.Add(reader.ReadString()); break;
+				case 2: instance.lifeTime = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3412,6 +3495,7 @@ public sealed partial class ProtoSerializer
 	{
 		if (instance.GetType() != typeof(M.DuelStartMessage)) ThrowUnexpectedSubtype(typeof(M.DuelStartMessage), instance.GetType());
 		foreach (var item in instance.fishIds) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.lifeTime, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.DuelStatusMessage Read(M.DuelStatusMessage instance, ProtoReader reader)
@@ -3422,6 +3506,11 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.status = (M.DuelStatusMessage.Status)reader.ReadInt32(); break;
+				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.inDuelInfo = Read(instance.inDuelInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.opponentCaughtFish.Add(Read(default(M.DuelOpponentCaughtFish), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: instance.opponentChatIds.Add(reader.ReadString()); break;
+				case 5: instance.opponentFishing = reader.ReadBoolean(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3430,6 +3519,11 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.DuelStatusMessage instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.DuelStatusMessage)) ThrowUnexpectedSubtype(typeof(M.DuelStatusMessage), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.status, dest);
+		if (instance.inDuelInfo != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.inDuelInfo, dest); Write(instance.inDuelInfo, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.opponentCaughtFish) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.opponentChatIds) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.opponentFishing, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.EditClanReply Read(M.EditClanReply instance, ProtoReader reader)
@@ -3490,6 +3584,11 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.place = reader.ReadInt32(); break;
+				case 2: instance.baseTrophies = reader.ReadInt32(); break;
+				case 3: instance.finalTrophies = reader.ReadInt32(); break;
+				case 4: instance.baseLegendaryTrophies = reader.ReadInt32(); break;
+				case 5: instance.finalLegendaryTrophies = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -3498,6 +3597,11 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.EndOfDuelSeasonMessage instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.EndOfDuelSeasonMessage)) ThrowUnexpectedSubtype(typeof(M.EndOfDuelSeasonMessage), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.place, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.baseTrophies, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.finalTrophies, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.baseLegendaryTrophies, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.finalLegendaryTrophies, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.EnterToDuelReply Read(M.EnterToDuelReply instance, ProtoReader reader)
@@ -4024,6 +4128,10 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.id = reader.ReadString(); break;
+				case 2: instance.profficencyPoints = reader.ReadUInt32(); break;
+				case 3: instance.isPremium = reader.ReadBoolean(); break;
+				case 4: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.perks.Add(Read(default(M.PerkSlot), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -4032,6 +4140,10 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ExtendedGear instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ExtendedGear)) ThrowUnexpectedSubtype(typeof(M.ExtendedGear), instance.GetType());
+		if (instance.id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.id, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteUInt32(instance.profficencyPoints, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.isPremium, dest);
+		foreach (var item in instance.perks) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ExtendedGearSimpleInfo Read(M.ExtendedGearSimpleInfo instance, ProtoReader reader)
@@ -4196,6 +4308,10 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.id = reader.ReadString(); break;
+				case 2: instance.level = reader.ReadInt32(); break;
+				case 3: instance.status = (M.FishCollection.Status)reader.ReadInt32(); break;
+				case 4: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.fish.Add(Read(default(M.FishInCollection), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -4204,6 +4320,10 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.FishCollection instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.FishCollection)) ThrowUnexpectedSubtype(typeof(M.FishCollection), instance.GetType());
+		if (instance.id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.id, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.level, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.status, dest);
+		foreach (var item in instance.fish) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.FishCollection.Status Read(M.FishCollection.Status value, ProtoReader reader) { return (M.FishCollection.Status)reader.ReadInt32(); }
@@ -4219,6 +4339,8 @@ public sealed partial class ProtoSerializer
 				case 1: instance.caughtFish.Add(reader.ReadString()); break;
 				case 2: instance.fisheryId = reader.ReadString(); break;
 				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.storyQuest = Read(instance.storyQuest, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: instance.caughtBosses.Add(reader.ReadString()); break;
+				case 5: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.collections.Add(Read(default(M.FishCollection), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -4230,6 +4352,8 @@ public sealed partial class ProtoSerializer
 		foreach (var item in instance.caughtFish) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
 		if (instance.fisheryId != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(instance.fisheryId, dest); }
 		if (instance.storyQuest != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.storyQuest, dest); Write(instance.storyQuest, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.caughtBosses) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
+		foreach (var item in instance.collections) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.FishInCollection Read(M.FishInCollection instance, ProtoReader reader)
@@ -4240,6 +4364,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.fishId = reader.ReadString(); break;
+				case 2: instance.fishSizeId = reader.ReadString(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -4248,6 +4374,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.FishInCollection instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.FishInCollection)) ThrowUnexpectedSubtype(typeof(M.FishInCollection), instance.GetType());
+		if (instance.fishId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.fishId, dest); }
+		if (instance.fishSizeId != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(instance.fishSizeId, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.FishingCap Read(M.FishingCap instance, ProtoReader reader)
@@ -4437,6 +4565,8 @@ public sealed partial class ProtoSerializer
 			switch (field)
 			{
 				case 1: instance.id = reader.ReadString(); break;
+				case 2: instance.availableNumber = reader.ReadInt32(); break;
+				case 3: instance.timeToNextReward = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -4446,6 +4576,8 @@ public sealed partial class ProtoSerializer
 	{
 		if (instance.GetType() != typeof(M.FreeReward)) ThrowUnexpectedSubtype(typeof(M.FreeReward), instance.GetType());
 		if (instance.id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.id, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.availableNumber, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.timeToNextReward, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.GameCenterIdResolveRequest Read(M.GameCenterIdResolveRequest instance, ProtoReader reader)
@@ -4762,6 +4894,11 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.mode = (M.GetDuelRankingRequest.Mode)reader.ReadInt32(); break;
+				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.ranking.Add(Read(default(M.DuelRankingEntry), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.playerEntry = Read(instance.playerEntry, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.previousLeague.Add(Read(default(M.DuelRankingEntry), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 5: instance.timeToEnd = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -4770,6 +4907,11 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.GetDuelRankingReply instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.GetDuelRankingReply)) ThrowUnexpectedSubtype(typeof(M.GetDuelRankingReply), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.mode, dest);
+		foreach (var item in instance.ranking) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.playerEntry != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.playerEntry, dest); Write(instance.playerEntry, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.previousLeague) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.timeToEnd, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.GetDuelRankingRequest Read(M.GetDuelRankingRequest instance, ProtoReader reader)
@@ -5196,6 +5338,9 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.index = reader.ReadInt32(); break;
+				case 2: instance.timeToOpen = reader.ReadInt32(); break;
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.prices.Add(Read(default(M.TimedBoosterInstantOpenPrice), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5204,6 +5349,9 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.OpeningTimedBoosterInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.OpeningTimedBoosterInfo)) ThrowUnexpectedSubtype(typeof(M.OpeningTimedBoosterInfo), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.index, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.timeToOpen, dest);
+		foreach (var item in instance.prices) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.OperatingSystemType Read(M.OperatingSystemType value, ProtoReader reader) { return (M.OperatingSystemType)reader.ReadInt32(); }
@@ -5677,6 +5825,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.type = (M.ResourceType)reader.ReadInt32(); break;
+				case 2: instance.value = reader.ReadInt64(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5685,6 +5835,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.Resource instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.Resource)) ThrowUnexpectedSubtype(typeof(M.Resource), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.type, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt64(instance.value, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ResourceReward Read(M.ResourceReward instance, ProtoReader reader)
@@ -5850,6 +6002,7 @@ public sealed partial class ProtoSerializer
 				case 3: instance.instanceId = reader.ReadUInt64(); break;
 				case 4: instance.level = reader.ReadUInt32(); break;
 				case 5: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.properties.Add(Read(default(M.RodProperty), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 6: instance.isNew = reader.ReadBoolean(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5863,6 +6016,7 @@ public sealed partial class ProtoSerializer
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteUInt64(instance.instanceId, dest);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteUInt32(instance.level, dest);
 		foreach (var item in instance.properties) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.isNew, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.RodInfo Read(M.RodInfo instance, ProtoReader reader)
@@ -5873,6 +6027,9 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.id = reader.ReadString(); break;
+				case 2: instance.level = reader.ReadUInt32(); break;
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.properties.Add(Read(default(M.RodProperty), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5881,6 +6038,9 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.RodInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.RodInfo)) ThrowUnexpectedSubtype(typeof(M.RodInfo), instance.GetType());
+		if (instance.id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.id, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteUInt32(instance.level, dest);
+		foreach (var item in instance.properties) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.RodProperty Read(M.RodProperty instance, ProtoReader reader)
@@ -5892,6 +6052,8 @@ public sealed partial class ProtoSerializer
 			switch (field)
 			{
 				case 1: instance.id = reader.ReadString(); break;
+				case 2: instance.value = reader.ReadSingle(); break;
+				case 3: instance.tagsKey = reader.ReadString(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5901,6 +6063,8 @@ public sealed partial class ProtoSerializer
 	{
 		if (instance.GetType() != typeof(M.RodProperty)) ThrowUnexpectedSubtype(typeof(M.RodProperty), instance.GetType());
 		if (instance.id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.id, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest); ProtoWriter.WriteSingle(instance.value, dest);
+		if (instance.tagsKey != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(instance.tagsKey, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.SearchForClanReply Read(M.SearchForClanReply instance, ProtoReader reader)
@@ -5963,6 +6127,9 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.fisheryId = reader.ReadString(); break;
+				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.opponentProfile = Read(instance.opponentProfile, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.selectFishInfo = Read(instance.selectFishInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5971,6 +6138,9 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.SelectDuelFishMessage instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.SelectDuelFishMessage)) ThrowUnexpectedSubtype(typeof(M.SelectDuelFishMessage), instance.GetType());
+		if (instance.fisheryId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.fisheryId, dest); }
+		if (instance.opponentProfile != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.opponentProfile, dest); Write(instance.opponentProfile, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.selectFishInfo != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.selectFishInfo, dest); Write(instance.selectFishInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.SelectDuelFishReply Read(M.SelectDuelFishReply instance, ProtoReader reader)
@@ -6805,6 +6975,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.boosterId = reader.ReadString(); break;
+				case 2: instance.targetLeague = reader.ReadString(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -6813,6 +6985,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.TimedBooster instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.TimedBooster)) ThrowUnexpectedSubtype(typeof(M.TimedBooster), instance.GetType());
+		if (instance.boosterId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.boosterId, dest); }
+		if (instance.targetLeague != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(instance.targetLeague, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.TimedBoosterInfo Read(M.TimedBoosterInfo instance, ProtoReader reader)
@@ -6823,6 +6997,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.openingBoosterInfo = Read(instance.openingBoosterInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.timedBoosters.Add(Read(default(M.TimedBooster), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -6831,6 +7007,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.TimedBoosterInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.TimedBoosterInfo)) ThrowUnexpectedSubtype(typeof(M.TimedBoosterInfo), instance.GetType());
+		if (instance.openingBoosterInfo != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.openingBoosterInfo, dest); Write(instance.openingBoosterInfo, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.timedBoosters) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.TimedBoosterInstantOpenPrice Read(M.TimedBoosterInstantOpenPrice instance, ProtoReader reader)
@@ -6841,6 +7019,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.price = Read(instance.price, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 2: instance.time = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -6849,6 +7029,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.TimedBoosterInstantOpenPrice instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.TimedBoosterInstantOpenPrice)) ThrowUnexpectedSubtype(typeof(M.TimedBoosterInstantOpenPrice), instance.GetType());
+		if (instance.price != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.price, dest); Write(instance.price, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.time, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.TimedBoosterReward Read(M.TimedBoosterReward instance, ProtoReader reader)
@@ -6877,6 +7059,10 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.lureId = reader.ReadString(); break;
+				case 2: instance.isVisible = reader.ReadBoolean(); break;
+				case 3: instance.isUsable = reader.ReadBoolean(); break;
+				case 4: instance.usabilityChangeIn = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -6885,6 +7071,10 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.TimeLimitedLureInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.TimeLimitedLureInfo)) ThrowUnexpectedSubtype(typeof(M.TimeLimitedLureInfo), instance.GetType());
+		if (instance.lureId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.lureId, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.isVisible, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.isUsable, dest);
+		if (instance.usabilityChangeInSpecified) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.usabilityChangeIn, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.Tutorial Read(M.Tutorial instance, ProtoReader reader)
@@ -6935,6 +7125,9 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.fisheryId = reader.ReadString(); break;
+				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.opponent = Read(instance.opponent, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.selectFishInfo = Read(instance.selectFishInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -6943,6 +7136,9 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.TutorialDuelChooseFishMessage instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.TutorialDuelChooseFishMessage)) ThrowUnexpectedSubtype(typeof(M.TutorialDuelChooseFishMessage), instance.GetType());
+		if (instance.fisheryId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.fisheryId, dest); }
+		if (instance.opponent != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.opponent, dest); Write(instance.opponent, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.selectFishInfo != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.selectFishInfo, dest); Write(instance.selectFishInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.TutorialDuelOpponentInfo Read(M.TutorialDuelOpponentInfo instance, ProtoReader reader)
@@ -6953,6 +7149,9 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.opponentProfile = Read(instance.opponentProfile, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 2: instance.avatarBundleName = reader.ReadString(); break;
+				case 3: instance.avatarAssetName = reader.ReadString(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -6961,6 +7160,9 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.TutorialDuelOpponentInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.TutorialDuelOpponentInfo)) ThrowUnexpectedSubtype(typeof(M.TutorialDuelOpponentInfo), instance.GetType());
+		if (instance.opponentProfile != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.opponentProfile, dest); Write(instance.opponentProfile, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.avatarBundleName != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(instance.avatarBundleName, dest); }
+		if (instance.avatarAssetName != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(instance.avatarAssetName, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.TutorialDuelStartMessage Read(M.TutorialDuelStartMessage instance, ProtoReader reader)
@@ -6972,6 +7174,9 @@ public sealed partial class ProtoSerializer
 			switch (field)
 			{
 				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.inDuelInfo = Read(instance.inDuelInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 2: instance.fisheryId = reader.ReadString(); break;
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.opponent = Read(instance.opponent, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.selectFishInfo = Read(instance.selectFishInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -6981,6 +7186,9 @@ public sealed partial class ProtoSerializer
 	{
 		if (instance.GetType() != typeof(M.TutorialDuelStartMessage)) ThrowUnexpectedSubtype(typeof(M.TutorialDuelStartMessage), instance.GetType());
 		if (instance.inDuelInfo != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.inDuelInfo, dest); Write(instance.inDuelInfo, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.fisheryId != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(instance.fisheryId, dest); }
+		if (instance.opponent != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.opponent, dest); Write(instance.opponent, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.selectFishInfo != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.selectFishInfo, dest); Write(instance.selectFishInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.UnassignForcedLureFromRod Read(M.UnassignForcedLureFromRod instance, ProtoReader reader)

@@ -15,5 +15,12 @@ namespace UnityEngine
         public void SetFloat(string name, float value)
         {
         }
+
+        /// <summary>A named texture of the shader; "_MainTex" is the main texture.</summary>
+        public void SetTexture(string name, Texture value)
+        {
+            if (name == "_MainTex")
+                mainTexture = value;
+        }
     }
 }

@@ -1,12 +1,15 @@
 // Part of the Unity engine stand-in: the asset database's part. Prefabs and scenes are not
 // written; a prefab is built from a component type: a GameObject holding that component, each of
 // whose serialized fields of a Component or GameObject type is filled with a child GameObject
-// (named after the field) holding a component of that type, built the same way to a bounded
-// depth. Interfaces and abstract types stay null, lists and arrays stay empty, other fields keep
-// their initializers. A built prefab is an asset: it gets no messages until it is instantiated.
+// (named after the field) holding a component of that type, built the same way, nearest fields
+// first, to a bounded depth and number of objects. A field whose name ends in "prefab" refers to
+// another prefab: it is filled with a separate asset instead of a child; for a GameObject field
+// that asset holds the Component types that close the owner's generic base class (a
+// TemplatedInjector<Button>'s prefab holds a Button). Interfaces and abstract types stay null,
+// lists and arrays stay empty, other fields keep their initializers. A built prefab is an asset:
+// it gets no messages until it is instantiated.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -14,7 +17,10 @@ namespace UnityEngine
     public static class Prefabs
     {
         /// <summary>How deep fields of the children are filled.</summary>
-        public static int Depth = 3;
+        public static int Depth = 6;
+
+        /// <summary>How many objects one prefab may get at most.</summary>
+        public static int Budget = 2000;
 
         /// <summary>Builds a prefab asset holding a component of the given type.</summary>
         public static GameObject Build(Type componentType, string name = null)
@@ -34,25 +40,44 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Fills the empty serialized Component and GameObject fields of a component with
-        /// children built for them, as a scene would have them assigned.</summary>
+        /// <summary>Fills the empty serialized Component and GameObject fields of a component (and
+        /// of the components made for them) as a scene would have them assigned.</summary>
         public static void Fill(Component component, int depth)
         {
-            if (depth <= 0) return;
-            foreach (var f in Fields(component.GetType()))
+            var queue = new Queue<(Component, int)>();
+            queue.Enqueue((component, depth));
+            int made = 0;
+            while (queue.Count > 0)
             {
-                if (!Object.IsNull(f.GetValue(component) as Object)) continue;
-                var type = f.FieldType;
-                if (type.IsAbstract || type.IsInterface || type.ContainsGenericParameters) continue;
-                var child = new GameObject(f.Name);
-                child.transform.SetParent(component.transform, false);
-                if (type == typeof(GameObject)) f.SetValue(component, child);
-                else if (type == typeof(Transform)) f.SetValue(component, child.transform);
-                else
+                var (owner, d) = queue.Dequeue();
+                if (d <= 0) continue;
+                foreach (var f in Fields(owner.GetType()))
                 {
-                    var c = child.GetComponent(type) ?? child.AddComponent(type);
-                    f.SetValue(component, c);
-                    Fill(c, depth - 1);
+                    if (made >= Budget) return;
+                    if (!Object.IsNull(f.GetValue(owner) as Object)) continue;
+                    var type = f.FieldType;
+                    if (type.IsAbstract || type.IsInterface || type.ContainsGenericParameters) continue;
+                    made++;
+                    var go = new GameObject(f.Name);
+                    bool referenced = f.Name.EndsWith("prefab", StringComparison.OrdinalIgnoreCase);
+                    if (!referenced) go.transform.SetParent(owner.transform, false);
+                    if (type == typeof(GameObject))
+                    {
+                        f.SetValue(owner, go);
+                        if (!referenced) continue;
+                        for (var t = owner.GetType(); t != null; t = t.BaseType)
+                            if (t.IsGenericType)
+                                foreach (var arg in t.GetGenericArguments())
+                                    if (typeof(Component).IsAssignableFrom(arg) && !arg.IsAbstract && go.GetComponent(arg) == null)
+                                        queue.Enqueue((go.AddComponent(arg), d - 1));
+                    }
+                    else if (type == typeof(Transform)) f.SetValue(owner, go.transform);
+                    else
+                    {
+                        var c = go.GetComponent(type) ?? go.AddComponent(type);
+                        f.SetValue(owner, c);
+                        queue.Enqueue((c, d - 1));
+                    }
                 }
             }
         }

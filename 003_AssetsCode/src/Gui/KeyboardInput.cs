@@ -35,7 +35,7 @@ namespace Assets.Code.Gui
             }
         }
 
-        public bool IsOpen
+        public bool IsFocused
         {
             get { return isOpen; }
         }

@@ -7,6 +7,7 @@ using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.StateMachines.Animations;
 using Assets.Code.Utils;
+using Assets.Code.View.Elements;
 using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.StatusBar;
 using Dallato;
@@ -171,12 +172,15 @@ namespace Assets.Code.Gui
             {
                 bne.clicked += b => OnCloseButtonClicked();
             }
+
+            OnSharedElementsInitialized();
         }
 
         protected virtual void OnDestroy()
         {
             // Drops every close listener so none is called after the window is gone.
             closeWindowEvent.Clear();
+            OnSharedElementsReleased();
             Sound.PlaySoundEffect(closeSound.GetValue(windowSize == WindowSize.FULLSCREEN ? SoundName.WINDOW_LEVELUP_OPEN : SoundName.UI_CLOSE_POPUP));
         }
 
@@ -398,10 +402,77 @@ namespace Assets.Code.Gui
             if (paused)
             {
                 currentSharedWindows.ForEach(DetachFromSharedWindow);
+                OnSharedElementsReleased();
             }
             else
             {
                 currentSharedWindows.ForEach(AttachToSharedWindow);
+                OnSharedElementsInitialized();
+            }
+        }
+
+        /// <summary>
+        /// True once this window has placed its shared elements (SharedMenuElement placeholders)
+        /// for the first time.
+        /// </summary>
+        protected bool SharedElementsAnyInitialized { get; private set; }
+
+        /// <summary>
+        /// Called when the window is created or resumed: a window with shared elements takes them
+        /// here with InitializeSharedElements.
+        /// </summary>
+        protected virtual void OnSharedElementsInitialized()
+        {
+        }
+
+        /// <summary>
+        /// Called when the window is paused or destroyed: a window with shared elements hands them
+        /// back here with ReleaseSharedElements.
+        /// </summary>
+        protected virtual void OnSharedElementsReleased()
+        {
+        }
+
+        /// <summary>
+        /// Called by the first InitializeSharedElements of this window, once the elements exist.
+        /// </summary>
+        protected virtual void OnSharedElementsFirstInitialized()
+        {
+        }
+
+        /// <summary>
+        /// Places every shared element of this window under its placeholder here, creating the
+        /// shared instance if no window has yet.
+        /// </summary>
+        protected void InitializeSharedElements()
+        {
+            GetComponentsInChildren<SharedMenuElement>(true).ForEach(e => e.Initialize());
+
+            if (!SharedElementsAnyInitialized)
+            {
+                SharedElementsAnyInitialized = true;
+                OnSharedElementsFirstInitialized();
+            }
+        }
+
+        /// <summary>
+        /// Takes the shared instances out of this window, so they outlive it and the next window
+        /// can place them.
+        /// </summary>
+        protected void ReleaseSharedElements()
+        {
+            foreach (var element in GetComponentsInChildren<SharedMenuElement>(true))
+            {
+                if (!element.IsCreated)
+                {
+                    continue;
+                }
+
+                var instance = element.Get<Transform>();
+                if (instance != element.transform && instance.IsChildOf(transform))
+                {
+                    instance.SetParent(null, false);
+                }
             }
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Assets.Code.Model;
+using Assets.Code.Model.Content.Price;
 using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
@@ -22,7 +24,7 @@ namespace Assets.Code.Managers
             SendGeneralRequest<EvolveRodRequest, EvolveRodReply>(request, reply => OnGeneralReply<EvolveRodReply>(reply.result), onEvolved);
         }
 
-        public void RedrawRodProperty(RodModel rod, RodPropertyModel property, SinglePriceContentModel price, Action<float> onRedrawn, Action onCancel, Action onFail)
+        public void RedrawRodProperty(RodModel rod, RodPropertyModel property, PriceContentModel price, Action<float> onRedrawn, Action onCancel, Action onFail)
         {
             Game.ShopManager.CheckResources(price, chosenPrice =>
             {
@@ -40,14 +42,14 @@ namespace Assets.Code.Managers
 
         public void MarkRodAsSeen(RodModel rod, Action onMarked)
         {
-            Game.ConnectionManager.SendData(new MarkRodAsSeenRequest { instanceId = rod.InstanceId, gearId = rod.GearId });
+            Game.ConnectionManager.SendData(new MarkRodAsSeenRequest { instanceId = rod.InstanceId, gearId = rod.ExtendedGearId });
             onMarked();
         }
 
         /// <summary>
         /// Puts the rod on the gear with the given lures.
         /// </summary>
-        public void AssignLures(ExtendedGearInFisheryModel gear, RodModel rod, List<LureModel> lures, Action onAssigned)
+        public void AssignLures(IExtendedGearModel gear, RodModel rod, List<LureModel> lures, Action onAssigned)
         {
             var request = new ForceAssignLureToRod { gearId = gear.Id, instanceId = rod.InstanceId.ToString() };
             request.lureIds.AddRange(lures.Select(l => l.Id));

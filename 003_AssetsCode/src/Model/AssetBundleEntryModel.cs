@@ -54,7 +54,25 @@ namespace Assets.Code.Model
         {
             if (proto == null)
                 return null;
-            return new AssetBundleEntryModel(proto.bundleName + "/" + proto.assetName, new AssetBundleSingleEntryModel(proto.bundleName, proto.assetName, null));
+            return Create(proto.bundleName, proto.assetName);
+        }
+
+        public static AssetBundleEntryModel Create(string bundleName, string assetName)
+        {
+            return new AssetBundleEntryModel(bundleName + "/" + assetName, new AssetBundleSingleEntryModel(bundleName, assetName, null));
+        }
+
+        /// <summary>An asset named by its full path: the bundle path, a slash and the asset name.</summary>
+        public static AssetBundleEntryModel CreateFromAssetBundlePath(string path)
+        {
+            int slash = path.LastIndexOf('/');
+            return Create(path.Substring(0, slash), path.Substring(slash + 1));
+        }
+
+        /// <summary>The flag of a country, by its code in the flags bundle; none for no country.</summary>
+        public static AssetBundleEntryModel GetFlagAssetBundleEntry(string country)
+        {
+            return string.IsNullOrEmpty(country) ? null : Create("flags", country);
         }
 
         public static AssetBundleEntryModel CreateFromResource(string resourcePath)

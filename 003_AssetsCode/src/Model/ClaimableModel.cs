@@ -13,6 +13,7 @@ namespace Assets.Code.Model
 
         public int CurrentLevel { get { return currentLevel; } }
         public ClaimableModelState State { get { return state; } }
+        public bool IsCompleted { get { return state == ClaimableModelState.COMPLETED; } }
 
         /// <summary>Stores both; listeners hear one update if either changed.</summary>
         protected void Update(int level, ClaimableModelState state)

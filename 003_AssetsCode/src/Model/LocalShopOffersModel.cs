@@ -14,5 +14,11 @@ namespace Assets.Code.Model
         }
 
         private List<string> newItemsIds = new List<string>();
+
+        public void Update(List<string> newItemsIds)
+        {
+            this.newItemsIds = newItemsIds;
+            SignalUpdate();
+        }
     }
 }

@@ -5,7 +5,7 @@ using Assets.Code.Model.Player;
 using Assets.Code.Enums;
 using Assets.Code.Model.Content;
 
-namespace Assets.Code.Model
+namespace Assets.Code.Model.Events.ShortEvents
 {
     /// <summary>
     /// One clan's row in a ranking. The proto constructor builds a new ClanModel and fills it from

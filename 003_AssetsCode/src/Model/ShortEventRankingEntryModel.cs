@@ -3,7 +3,7 @@ using Assets.Code.Model.Player;
 using Assets.Code.Model.Content;
 
 
-namespace Assets.Code.Model
+namespace Assets.Code.Model.Events.ShortEvents
 {
 	/// <summary>
 	/// One row of a player ranking. The proto constructor builds the profile from entry.playerInfo
@@ -16,7 +16,7 @@ namespace Assets.Code.Model
 		public int Points { get; private set; }
 
 
-		public ShortEventRankingEntryModel(Proto.EventRankingEntry entry, ContentModel content): this(new PlayerProfileModel(entry.playerInfo, content), entry.place, entry.points)
+		public ShortEventRankingEntryModel(Proto.EventRankingEntry entry, ContentModel content): this(new PlayerProfileModel(entry.playerInfo), entry.place, entry.points)
 		{
 
 		}

@@ -3,7 +3,7 @@ using Assets.Code.Model.Proto;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Content;
 
-namespace Assets.Code.Model
+namespace Assets.Code.Model.Events.ShortEvents
 {
     using Clans;
 	public class ShortEventRankingModel
@@ -21,6 +21,11 @@ namespace Assets.Code.Model
 		/// Me is built from the local profile and the reply's myPlace and myScore, not taken from
 		/// the ranking list.
 		/// </summary>
+		public ShortEventRankingModel(PlayerProfileModel playerProfile, GetEventRankingReply proto)
+			: this(playerProfile, proto, LiveContent.Current)
+		{
+		}
+
 		public ShortEventRankingModel(PlayerProfileModel playerProfile, GetEventRankingReply proto, ContentModel content)
 		{
 			this.Ranking = proto.ranking.ConvertAll(

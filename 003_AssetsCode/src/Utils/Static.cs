@@ -14,7 +14,7 @@ namespace Assets.Code.Utils
             return Game.Instance.StaticManager.GetFishRarityColor(fishRarity);
         }
 
-        public static Color GetLureRarityColor(LureRarity lureRarity)
+        public static Color GetLureRarityColor(this LureRarity lureRarity)
         {
             return Game.Instance.StaticManager.GetLureRarityColor(lureRarity);
         }

@@ -10,6 +10,14 @@ namespace Assets.Code.Controllers.Animators
     {
         public event Action<int> onStateExitEvent;
 
+        /// <summary>
+        /// Makes listener the only one told, dropping those added before.
+        /// </summary>
+        public void SetListener(Action<int> listener)
+        {
+            onStateExitEvent = listener;
+        }
+
         public override void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
         {
             if (onStateExitEvent != null)

@@ -1,5 +1,6 @@
 namespace Assets.Code.Gui.WrappedPageScrolls {
     using Assets.Code.Model;
+    using Assets.Code.Model.Events.ShortEvents;
     using global::Dallato.Controls.Scrolls;
 
     /// <summary>

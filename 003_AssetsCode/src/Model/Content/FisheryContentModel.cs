@@ -54,6 +54,7 @@ namespace Assets.Code.Model.Content
         }
 
         public string DescriptionId { get; private set; }
+        public string Name { get { return Utils.Lockit.GetLockit(TranslationId); } }
         public int Order { get; private set; }
         public int Rank { get; private set; }
         public int MinimalLevel { get; private set; }

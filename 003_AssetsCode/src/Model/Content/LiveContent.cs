@@ -124,10 +124,10 @@ namespace Assets.Code.Model.Content
             return id != null && cache.abOptions.TryGetValue(id, out value) ? value : defaultValue;
         }
 
-        public static AssetBundleEntryModel GetMainscreenIcon(string id)
+        public static AssetBundleEntryProto GetMainscreenIcon(string id)
         {
             AssetBundleEntryProto icon;
-            return id != null && cache.mainscreenIcons.TryGetValue(id, out icon) ? AssetBundleEntryModel.Create(icon) : null;
+            return id != null && cache.mainscreenIcons.TryGetValue(id, out icon) ? icon : null;
         }
 
         public static QualityLevelContentModel GetQualityLevel(QualityLevel level)

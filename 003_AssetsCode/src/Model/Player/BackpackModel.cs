@@ -224,7 +224,7 @@ namespace Assets.Code.Model.Player
             gearProtos.ForEach(gear => GetExtendedGear(gear.id).Update(gear, playerLevel));
         }
 
-        void UpdateBoosterModels(List<Booster> boosterProtos)
+        void UpdateBoosterModels(List<Proto.Booster> boosterProtos)
         {
             boosterProtos.ForEach(booster => GetBooster(booster.id).Update(booster));
         }

@@ -45,7 +45,7 @@ namespace Assets.Code.Model.Player
             this.boosterId = id;
         }
 
-        public void Update(Booster boosterProto)
+        public void Update(Proto.Booster boosterProto)
         {
             Lock();
             // Entries are ordered by FisheryContentModel.Comparer. Two entries that resolve to the

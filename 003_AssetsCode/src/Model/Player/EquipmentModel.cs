@@ -4,7 +4,6 @@ using Assets.Code.Model.Proto;
 using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Model.Item;
-using Assets.Code.Model.Misc;
 
 namespace Assets.Code.Model.Player
 {

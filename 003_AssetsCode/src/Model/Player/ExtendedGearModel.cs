@@ -3,12 +3,10 @@ using Assets.Code.Enums;
 using Assets.Code.Managers.LockFeature;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Item.ExtendedGear;
-using Assets.Code.Model.Content.Item.Levels;
 using Assets.Code.Model.Content.Price;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Item;
 using Assets.Code.Model.Proto;
-using Spooky.Loader;
 
 namespace Assets.Code.Model.Player
 {

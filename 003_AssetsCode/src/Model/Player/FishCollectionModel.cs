@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Assets.Code.Enums;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Fish;
-using Assets.Code.Model.Content.FishCollection;
 using Assets.Code.Model.Content.Reward;
 using Assets.Code.Model.Item;
 using Assets.Code.Model.Proto;

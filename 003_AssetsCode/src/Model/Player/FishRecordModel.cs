@@ -1,6 +1,5 @@
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Fish;
-using Assets.Code.Model.Content.Item.Fish;
 using Assets.Code.Model.Item;
 using Assets.Code.Model.Proto;
 using Assets.Code.Utils;

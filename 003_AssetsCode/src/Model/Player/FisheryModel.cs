@@ -3,6 +3,7 @@ using System.Linq;
 using Assets.Code.Enums;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Fish;
+using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Content.Item.Lure;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Item;

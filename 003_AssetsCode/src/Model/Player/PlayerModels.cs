@@ -1,15 +1,11 @@
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Duels;
-using Assets.Code.Model.Content.Items;
-using Assets.Code.Model.Content.Upgrade;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Proto;
-using Assets.Code.Model.VirtualProduct;
 using Assets.Code.Utils;
 using Dallato;
 using System;
 using System.Collections.Generic;
-using Assets.Code.Game.LakeMap.Profile;
 using Assets.Code.Enums;
 
 namespace Assets.Code.Model.Player

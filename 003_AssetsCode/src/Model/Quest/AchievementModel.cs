@@ -27,10 +27,15 @@ namespace Assets.Code.Model.Quest {
         /// Level and state are both set inside one Lock/Unlock pair.
         /// </summary>
         public void Update(Proto.Achievement achievementProto) {
+            int oldLevel = CurrentLevel;
             Lock();
             Update((int)achievementProto.level, GetStatusFromProto(achievementProto));
             Unlock();
+            if (CurrentLevel != oldLevel && levelChanged != null)
+                levelChanged();
         }
+
+        public event System.Action levelChanged;
         public AchievementLevelModel GetAchievementLevel(int level) {
             return achievementLevels[level];
         }

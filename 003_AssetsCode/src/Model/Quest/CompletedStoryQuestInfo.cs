@@ -1,4 +1,4 @@
-using Assets.Code.Model.Reward;
+using Assets.Code.Model.ClaimableRewards;
 
 namespace Assets.Code.Model.Quest
 {
@@ -7,7 +7,7 @@ namespace Assets.Code.Model.Quest
     /// </summary>
     public class CompletedStoryQuestInfo : CompletedQuestInfo<StoryQuestModel>
     {
-        public CompletedStoryQuestInfo(StoryQuestModel questModel, ReceivedRewardModel reward)
+        public CompletedStoryQuestInfo(StoryQuestModel questModel, ClaimableRewardModel reward)
             : base(questModel, reward)
         {
         }

@@ -1,4 +1,5 @@
 using Assets.Code.Model.Content.Item.Lure;
+using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Quest;
 using Assets.Code.Model.Proto;
 using Assets.Code.Utils;

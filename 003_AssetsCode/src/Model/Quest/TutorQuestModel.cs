@@ -15,4 +15,13 @@ namespace Assets.Code.Model.Quest {
         public ICollection<string> IntroTranslations { get { return contentModel.IntroTranslations; } }
         public ICollection<string> OutroTranslations { get { return contentModel.OutroTranslations; } }
     }
+
+    /// <summary>A quest told by a tutor, whatever its content type.</summary>
+    public interface TutorQuestModel
+    {
+        TutorAssetBundleContentModel Tutor { get; }
+        ICollection<string> IntroTranslations { get; }
+        ICollection<string> OutroTranslations { get; }
+        bool IsCompleted { get; }
+    }
 }

@@ -45,7 +45,7 @@ namespace Assets.Code.StateMachines.Animations
             {
                 // Scale and alpha start values are set before the tweens are built, so the window
                 // does not appear at full size or full opacity before the show tween runs.
-                root.SetLocalScale(new Vector3(0,0,1));
+                TweenValue.SetLocalScale(root, new Vector3(0,0,1));
                 streams.Add(
                     new TweenStream(
                         root,

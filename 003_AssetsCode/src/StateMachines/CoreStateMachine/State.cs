@@ -1,3 +1,4 @@
+using Assets.Code.Model.Content;
 using Assets.Code.StateMachines.Animations;
 using Assets.Code.Utils;
 using Dallato;
@@ -52,6 +53,8 @@ namespace Assets.Code.StateMachines.CoreStateMachine
         /// Implement readonly Game Controller
         /// </summary>
         public Game Game { get { return StateMachine.GameController; } }
+
+        protected ContentModel Content { get { return LiveContent.Current; } }
 
         /// <summary>
         /// Reference to parent StateMachine

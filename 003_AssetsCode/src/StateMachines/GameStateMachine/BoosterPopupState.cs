@@ -1,4 +1,5 @@
 using Assets.Code.Enums;
+using Assets.Code.Model;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Item.Gear;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Enums;
+using Assets.Code.Model;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.Model.Player;

@@ -12,7 +12,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             base.OnResumeState();
             // Each resume, including the return from ClaimRewardState, takes the next reward not
             // fully claimed. When none is left, it opens the main screen.
-            ClaimableRewardModel rewardModel = Game.RewardManager.RewardsToClaimAfterLogin.Find(r => !r.FullClaimed);
+            ClaimableRewardModel rewardModel = Game.RewardManager.RewardsToClaimAfterLogin.Find(r => !r.IsClaimed);
             if (rewardModel != null)
             {
                 // The splash screen is removed only once per state instance.

@@ -2,6 +2,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
 {
     using System;
     using Assets.Code.Managers;
+    using Assets.Code.Model.Clans;
     using Assets.Code.Model.Content;
     using Assets.Code.Model.Content.Setting;
     using Assets.Code.View.Windows;

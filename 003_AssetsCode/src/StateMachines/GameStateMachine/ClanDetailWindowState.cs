@@ -1,6 +1,7 @@
 namespace Assets.Code.StateMachines.GameStateMachine
 {
     using Assets.Code.Enums;
+    using Assets.Code.Model;
     using Assets.Code.Model.Clans;
     using Assets.Code.Model.ClaimableRewards;
     using Assets.Code.View.Windows;

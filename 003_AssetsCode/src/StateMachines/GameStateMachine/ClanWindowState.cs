@@ -1,5 +1,6 @@
 using System;
 using Assets.Code.Enums;
+using Assets.Code.Model;
 using Assets.Code.Model.Clans;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Events.ClanEvents;

@@ -25,14 +25,13 @@ namespace Assets.Code.StateMachines.GameStateMachine
 
         private void OnEasyButtonClicked()
         {
-            // Closing is passed as the success callback, so a failed request leaves the window
-            // open.
-            Game.TutorialManager.ChooseDifficulty(isHardMode: false, success: OnCloseButtonClicked);
+            // Closing is passed as the finish callback, which runs once the reply arrives.
+            Game.TutorialManager.ChooseDifficulty(false, OnCloseButtonClicked);
         }
 
         private void OnHardButtonClicked()
         {
-            Game.TutorialManager.ChooseDifficulty(isHardMode: true, success: OnCloseButtonClicked);
+            Game.TutorialManager.ChooseDifficulty(true, OnCloseButtonClicked);
         }
     }
 }

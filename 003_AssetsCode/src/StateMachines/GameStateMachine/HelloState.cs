@@ -18,7 +18,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             bool needsAuthId = Game.NativeManager.GetAuthId() == null;
             Game.ConnectionManager.SendDataAndRegister<Hello, HelloReply>(new Hello
                 {
-                    versionCode = Native.VersionCode,
+                    versionCode = Game.NativeManager.ApplicationInfo.VersionCode,
                     osType = Game.NativeManager.OperatingSystemType,
                     needsAuthId = needsAuthId
                 }, CheckVersion);

@@ -57,7 +57,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 SetupInvitations(reply.invitations);
                 // The list is refreshed whatever the status; the clan window opens only when
                 // joining succeeded.
-                if (reply.status == ConsiderInvitationReply.Status.OK)
+                if (reply.status == ConsiderInvitationReply.Status.Done)
                 {
                     ClanWindowState.Open();
                 }
@@ -72,7 +72,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 var invitations =
                     invitationsInfos.Select(
                         i =>
-                            new ClanInvitationModel(i, new ClanModel(i.clanInfo, Game.PlayerManager.Player.Profile, Game.PlayerManager.Player.Backpack),
+                            new ClanInvitationModel(i, new ClanModel(i.clanInfo, Content, Game.PlayerManager.Player.Profile, Game.PlayerManager.Player.Backpack),
                                                     new PlayerProfileModel(i.invitingPlayerInfo), Game.PlayerManager.Player.Profile.IsInClan, GetInvitationMessage(i))).ToList();
                 window.SetupInvitations(invitations);
             }

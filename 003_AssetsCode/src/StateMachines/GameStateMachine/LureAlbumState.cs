@@ -9,7 +9,6 @@ using Assets.Code.Model.Player;
 using Assets.Code.Model.Content;
 using Assets.Code.View.Windows;
 using Assets.Code.View.Elements;
-using Assets.Code.Model.Content.Item.Fishery;
 using Assets.Code.Model.Content.Item.Lure;
 
 namespace Assets.Code.StateMachines.GameStateMachine

@@ -1,4 +1,5 @@
 using Assets.Code.View.Windows;
+using Assets.Code.Model;
 using Assets.Code.Model.Content.Item.Buff;
 using Assets.Code.Model.Player;
 using System;

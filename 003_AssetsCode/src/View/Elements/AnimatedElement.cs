@@ -54,7 +54,7 @@ namespace Assets.Code.View.Elements
 
         public override void Setup(T model)
         {
-            if ((this.mode != AnimatedUpdatableElementMode.None) && this.isInitialized)
+            if ((this.mode != AnimatedUpdatableElementMode.AutomaticUpdate) && this.isInitialized)
             {
                 if (this.mode == AnimatedUpdatableElementMode.AutomaticAnimate)
                 {
@@ -93,7 +93,7 @@ namespace Assets.Code.View.Elements
                 this.mode = mode;
                 // Switching to None with a model pending applies it at once through Setup, which
                 // in None mode skips animating.
-                if ((mode == AnimatedUpdatableElementMode.None) && (this.modelToAnimate != null))
+                if ((mode == AnimatedUpdatableElementMode.AutomaticUpdate) && (this.modelToAnimate != null))
                 {
                     this.DoStopAnimation();
                     this.Setup(this.modelToAnimate);

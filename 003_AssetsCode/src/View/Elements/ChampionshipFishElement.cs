@@ -42,11 +42,11 @@ namespace Assets.Code.View.Elements {
         }
 
         fishCaughtStateSwitch.Switch(model.WasCatch
-          ? ChampionshipFishThumbnailStateSwitch.State.CAUGHT_FISH
-          : ChampionshipFishThumbnailStateSwitch.State.LOCKED_FISH);
+          ? ChampionshipFishThumbnailStateSwitch.State.FISH_CAUGHT
+          : ChampionshipFishThumbnailStateSwitch.State.BASIC);
         lockedStateSwitch.Switch(model.Visible
-          ? ChampionshipWindowFishLockedStateSwitch.State.UNLOCKED
-          : ChampionshipWindowFishLockedStateSwitch.State.LOCKED);
+          ? ChampionshipWindowFishLockedStateSwitch.State.BASIC
+          : ChampionshipWindowFishLockedStateSwitch.State.FISH_LOCKED);
         fishIconButton.Setup(model.ContentModel);
         // No size category shows 0 stars.
         starsPanel.Setup(model.SizeCategory != null ? model.SizeCategory.StarsCount : 0);

@@ -59,7 +59,7 @@ namespace Assets.Code.View.Elements {
       // This is updated only when SetShowGreenHighlightOnMe(true) was called beforehand. Otherwise
       // the switch keeps its previous state.
       if (showGreenHighlightOnMe) {
-        greenHighlightStateSwitch.Switch(model.IsMe ? ActivePlayerSlotStateSwitch.State.GREEN_HIGHLIGHT : ActivePlayerSlotStateSwitch.State.NONE);
+        greenHighlightStateSwitch.Switch(model.IsMe ? ActivePlayerSlotStateSwitch.State.GREEN_HIGHLIGHT : ActivePlayerSlotStateSwitch.State.BASIC);
       }
 
       // The base row update runs after the rod and highlight switches are set.

@@ -9,8 +9,8 @@ namespace Assets.Code.View.Elements
 
         public void Setup(bool isActive)
         {
-            // Active shows DOUBLE_PLUS; inactive shows DOUBLE.
-            stateSwitch.Switch(isActive ? ContestBoosterElementStateSwitch.State.DOUBLE_PLUS : ContestBoosterElementStateSwitch.State.DOUBLE);
+            // Active shows ACTIVE; inactive shows NOT_ACTIVE.
+            stateSwitch.Switch(isActive ? ContestBoosterElementStateSwitch.State.ACTIVE : ContestBoosterElementStateSwitch.State.NOT_ACTIVE);
         }
     }
 }

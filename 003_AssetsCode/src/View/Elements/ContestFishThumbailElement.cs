@@ -141,8 +141,8 @@ namespace Assets.Code.View.Elements
 				// A fish scoring zero points for this player is shown as not active.
 				activeSwitch.Switch(
 					playerModel.GetPointsForFish(fishModel.Id) > 0
-						? ContestFishThumbnailStateSwitch.State.ACTIVE
-						: ContestFishThumbnailStateSwitch.State.NOT_ACTIVE
+						? ContestFishThumbnailStateSwitch.State.FISH_ACTIVE
+						: ContestFishThumbnailStateSwitch.State.FISH_HIDDEN
 				);
 			}
 

@@ -34,8 +34,8 @@ namespace Assets.Code.View.Elements {
             }
 
             ResourceType type = model.Reward.CurrentPack.FirstPackElement.Pack.Id.Contains("HARD_CURRENCY")
-                ? ResourceType.HC
-                : ResourceType.SC;
+                ? ResourceType.HARD_CURRENCY
+                : ResourceType.SOFT_CURRENCY;
 
             Window window = GetComponentInParent<Window>();
 

@@ -114,7 +114,7 @@ namespace Assets.Code.View.Elements
             }
             if (thropiesText != null)
             {
-                thropiesText.Text = model.Thropies.ToString();
+                thropiesText.Text = model.Trophies.ToString();
             }
 			if (league != null)
 			{

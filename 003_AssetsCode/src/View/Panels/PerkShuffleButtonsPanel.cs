@@ -1,6 +1,5 @@
 using UnityEngine;
 using Assets.Code.View.Elements.Mainscreen.Perk;
-using Assets.Code.Model.Player.Catches;
 using Assets.Code.Model.Item;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Content.Item;

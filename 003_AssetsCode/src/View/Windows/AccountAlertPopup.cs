@@ -76,7 +76,7 @@ namespace Assets.Code.View.Windows
 				gameCenterPlayerLevelText.Text = Lockit.GetLockit("account_alert_popup_gc_player_level").Replace("{LEVEL}", otherPlayerLevel.ToString()).Replace("{NAME}", otherPlayerName);
 			}
 
-			stateSwitch.Switch( (onlySaveStateToSocial) ? (AccountAlertPopupTypeStateSwitch.State.OnlySaveStateToSocial) : (AccountAlertPopupTypeStateSwitch.State.MergeStateWithSocial));
+			stateSwitch.Switch( (onlySaveStateToSocial) ? (AccountAlertPopupTypeStateSwitch.State.CONNECT_SOCIAL) : (AccountAlertPopupTypeStateSwitch.State.LOGIN));
 		}
 
 		private void OnNewAccountButtonClicked()

@@ -1,3 +1,4 @@
+using Assets.Code.Model.Item;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -64,7 +64,7 @@ namespace Assets.Code.View.Windows
             // This must be set before loading starts, because ResizeFishModel reads it once the
             // model arrives.
             this.fishVisible = visible;
-            this.fishModelAnimation.Setup<LureModel>(((lureModel.Rarity != Rarity.Basic) ? "normal" : "basic"), lureModel, false);
+            this.fishModelAnimation.Setup<LureModel>(((lureModel.Rarity != Enums.LureRarity.BASIC) ? "normal" : "basic"), lureModel, false);
         }
 
         public void ShowFuse()

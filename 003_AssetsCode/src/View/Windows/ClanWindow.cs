@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Assets.Code.Canvases;
 using Assets.Code.Gui;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Managers;
-using Assets.Code.Managers.FilterManager;
 using Assets.Code.Model;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Clans;
@@ -19,7 +17,6 @@ using Assets.Code.View.Elements.Mainscreen.Clans;
 using Assets.Code.View.Elements.Mainscreen.Content.Clans;
 using Assets.Code.View.Elements.Mainscreen.Duel;
 using Dallato;
-using ServerClientCommon.Configs;
 using UnityEngine;
 using UnityEngine.UI;
 using Button = Assets.Code.Gui.Button;
@@ -238,9 +235,9 @@ namespace Assets.Code.View.Windows
             
             if (model.myClanModel != null)
             {
-                // Only RoleInClan.Member gets the member tabs. Every other role gets
+                // Only ClanRole.Member gets the member tabs. Every other role gets
                 // tabsWhenLeader.
-                if (model.myClanModel.Me.Role == RoleInClan.Member)
+                if (model.myClanModel.Me.Role == ClanRole.Member)
                     SetupTabs(tabsWhenInClan);
                 else
                     SetupTabs(tabsWhenLeader);

@@ -1,3 +1,4 @@
+using Assets.Code.View.Elements.Duel;
 using System;
 using System.Collections;
 using System.Collections.Generic;

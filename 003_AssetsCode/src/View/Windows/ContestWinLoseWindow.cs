@@ -17,6 +17,7 @@ using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Fishing.ConfigTypes;
 using Assets.Code.Model.Player;
 using Assets.Code.StateMachines;
+using GameStateMachine = Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 
@@ -282,7 +283,7 @@ namespace Assets.Code.View.Windows
 			}
 			else
 			{
-				boosterStateSwich.Switch(duelModel.Booster != null ? ContestWinLoseWindowBoosterFullStateSwitch.State.USED : ContestWinLoseWindowBoosterFullStateSwitch.State.NOT_USED);
+				boosterStateSwich.Switch(duelModel.Booster != null ? ContestWinLoseWindowBoosterFullStateSwitch.State.NOT_FULL : ContestWinLoseWindowBoosterFullStateSwitch.State.FULL);
 			}
 
 			// With no timed booster params the gray placeholder icon is shown and the booster

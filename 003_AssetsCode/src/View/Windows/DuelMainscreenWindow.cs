@@ -1,3 +1,4 @@
+using Assets.Code.Model.Item;
 using Assets.Code.Enums;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
@@ -8,9 +9,6 @@ using Assets.Code.Model.Content.Duels;
 using Assets.Code.Model.Duels;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
-using Assets.Code.StateMachines.BaseStateMachine;
-using Assets.Code.StateMachines.BaseStateMachine.Events;
-using Assets.Code.StateMachines.Duel.Events;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen.Duel;
 using Assets.Code.View.Elements.Overview;

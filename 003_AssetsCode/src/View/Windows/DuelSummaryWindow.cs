@@ -169,14 +169,14 @@ namespace Assets.Code.View.Windows
 
 		private void SetupBoosters(DuelModel duelModel)
 		{
-			// A non-winner always gets NOT_HAVING. A winner gets HAVING with a booster and
-			// UPGRADABLE without one.
+			// A non-winner always gets NOT_HAVING. A winner gets NOT_FULL with a booster and
+			// FULL without one.
 			if (duelModel.DuelFinish.Result != DuelWinningStatus.PLAYER_WINNING)
 				boosterStateSwich.Switch(ContestWinLoseWindowBoosterFullStateSwitch.State.NOT_HAVING);
 			else
 				boosterStateSwich.Switch(duelModel.DuelFinish.Booster != null ?
-					ContestWinLoseWindowBoosterFullStateSwitch.State.HAVING :
-					ContestWinLoseWindowBoosterFullStateSwitch.State.UPGRADABLE);
+					ContestWinLoseWindowBoosterFullStateSwitch.State.NOT_FULL :
+					ContestWinLoseWindowBoosterFullStateSwitch.State.FULL);
 
 			// The icon depends on TimedBoosterParamsContentModel, not on whether a booster was
 			// won.

@@ -9,7 +9,7 @@ using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.StateMachines.Animations;
 using Assets.Code.View.Elements.Mainscreen;
-using Assets.Code.View.Elements.Mainscreen.Animated;
+using Assets.Code.View.Elements.Animated;
 using Assets.Code.View.Panels;
 using Dallato;
 using JetBrains.Annotations;
@@ -26,7 +26,7 @@ namespace Assets.Code.View.Windows {
 		[SerializeField] private ExtendedGearPerkSlotElementInjector oldPerk;
 		[SerializeField] private ExtendedGearPerkSlotElementInjector newPerk;
 		[SerializeField] private PerkShuffleButtonsPanel shuffleButtons;
-		[SerializeField] private ExtendedGearPerkLotteryElement lottery;
+		[SerializeField] private GearPerkLotteryElement lottery;
 		[SerializeField] private ElementVisibilityStateSwitch oldPerkDrawnStateSwitch;
 		[SerializeField] private ToggleStateSwitch perkToConfirmStateSwitch;
 		[SerializeField] private PackLayout perksToChooseLayout;

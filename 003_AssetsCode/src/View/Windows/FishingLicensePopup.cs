@@ -7,6 +7,7 @@ using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Mainscreen.Gear;
 using Dallato;
 using UnityEngine;
+using Values = Assets.Code.Utils.Lockit.Values;
 
 namespace Assets.Code.View.Windows
 {

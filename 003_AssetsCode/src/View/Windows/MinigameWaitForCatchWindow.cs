@@ -1,3 +1,4 @@
+using Assets.Code.Model;
 using System.Collections.Generic;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
@@ -23,7 +24,7 @@ namespace Assets.Code.View.Windows
         private const float CRITICAL_STRIKE_ANIMATION_DURATION = 2f;
 
         [SerializeField]
-        private MinigameDynamicEffectUsePanel dynamicEffectUsePanel;
+        private MinigameEffectUsePanel dynamicEffectUsePanel;
         [SerializeField]
         private MinigameStaticEffectUsePanel staticEffectUsePanel;
         [SerializeField]
@@ -81,7 +82,7 @@ namespace Assets.Code.View.Windows
 
         public void SetupBossFight(bool boss)
         {
-            bossStateSwitch.Switch(boss ? BossFightMinigameAnimationStateSwitch.State.BOSS : BossFightMinigameAnimationStateSwitch.State.NORMAL);
+            bossStateSwitch.Switch(boss ? BossFightMinigameAnimationStateSwitch.State.BOSS_FIGHT : BossFightMinigameAnimationStateSwitch.State.BASIC);
         }
 
         public void SetupSonar(SonarModel model)

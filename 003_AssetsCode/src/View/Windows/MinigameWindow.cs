@@ -328,7 +328,7 @@ namespace Assets.Code.View.Windows
 
 		public void SetupBoss(bool boss)
 		{
-			bossStateSwitch.Switch(boss ? BossFightMinigameAnimationStateSwitch.State.BOSS : BossFightMinigameAnimationStateSwitch.State.COMMON);
+			bossStateSwitch.Switch(boss ? BossFightMinigameAnimationStateSwitch.State.BOSS_FIGHT : BossFightMinigameAnimationStateSwitch.State.BASIC);
 		}
 
 		protected override void Awake()

@@ -4,6 +4,7 @@ using Assets.Code.Model.Item;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Quest;
 using Assets.Code.StateMachines;
+using GameStateMachine = Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen.Profile;
 using Assets.Code.View.Injectors;

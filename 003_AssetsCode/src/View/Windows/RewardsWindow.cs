@@ -188,11 +188,11 @@ namespace Assets.Code.View.Windows
 
         private void SetupModel(ClaimableRewardModel model)
         {
-            // Fewer than four items keeps STANDARD scale and four or more switches to MODIFIED;
-            // for example 3 items gives STANDARD and 4 gives MODIFIED.
+            // Fewer than four items keeps MAX_THREE_REWARDS scale and four or more switches to
+            // FOUR_REWARDS; for example 3 items gives MAX_THREE_REWARDS and 4 gives FOUR_REWARDS.
             this.scaleParameter.Switch(model.Summary.Items.Count < 4 ? 
-                RewardsWindowScaleRewardsStateSwitch.State.STANDARD : 
-                RewardsWindowScaleRewardsStateSwitch.State.MODIFIED);
+                RewardsWindowScaleRewardsStateSwitch.State.MAX_THREE_REWARDS : 
+                RewardsWindowScaleRewardsStateSwitch.State.FOUR_REWARDS);
             // Slots past the item count are hidden and items past the slot count are not shown.
             // The layout is revalidated afterwards so it accounts for the hidden slots.
             for (var i = 0; i < this.rewardElements.Count; ++i)

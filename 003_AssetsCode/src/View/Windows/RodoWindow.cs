@@ -12,7 +12,7 @@ namespace Assets.Code.View.Windows
         public OrderedDelegate adoButtonClicked = new OrderedDelegate();
 
         [UnityEngine.SerializeField]
-        private Gui.ButtonInjector okButton;
+        private global::ButtonInjector okButton;
         [UnityEngine.SerializeField]
         private Gui.Button termsOfServiceButton;
         [UnityEngine.SerializeField]

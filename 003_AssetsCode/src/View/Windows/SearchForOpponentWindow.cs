@@ -21,7 +21,7 @@ namespace Assets.Code.View.Windows
         private bool animationFinishedSent = false;
 
         [SerializeField]
-        private Gui.ButtonInjector cancelButton;
+        private global::ButtonInjector cancelButton;
         [SerializeField]
         private Animator animator;
         [SerializeField]

@@ -1,3 +1,4 @@
+using Assets.Code.Model.Item;
 using System;
 using System.Collections;
 using Assets.Code.Components.StatusBar;
@@ -196,7 +197,7 @@ namespace Assets.Code.View.Windows {
 		}
 
 		private void SetupTradableStateSwitch() {
-			tradableStateSwitch.Switch(lureModel.IsSellable ? SingleLureWindowTradableStateSwitch.State.SELLABLE : SingleLureWindowTradableStateSwitch.State.NOT_SELLABLE);
+			tradableStateSwitch.Switch(lureModel.IsSellable ? SingleLureWindowTradableStateSwitch.State.TRADABLE : SingleLureWindowTradableStateSwitch.State.NOT_TRADABLE);
 		}
 
 		protected bool OnFling(FlingInfo info) {

@@ -1,4 +1,5 @@
 using Assets.Code.Managers;
+using Assets.Code.Model.Proto.Content;
 
 namespace Assets.Code.Model.Content.Price
 {
@@ -16,6 +17,19 @@ namespace Assets.Code.Model.Content.Price
             Id = id;
             if (paymentManager != null)
                 paymentManager.initialized.Add(SignalUpdate);
+        }
+
+        /// <summary>Takes the product id the price lists for the store the content was built for.</summary>
+        public InAppPriceModel(PaymentManager paymentManager, InAppPurchasePriceProto msg)
+            : this(paymentManager, StoreProductId(msg))
+        {
+        }
+
+        private static string StoreProductId(InAppPurchasePriceProto msg)
+        {
+            var store = LiveContent.Current == null ? StoreEnumProto.UNDEFINED : LiveContent.Current.Cache.currentStore;
+            var price = msg.prices.Find(p => p.store == store);
+            return price == null ? null : price.id;
         }
 
         public string Id { get; private set; }

@@ -70,5 +70,11 @@ namespace Assets.Code.Model.Content.Setting
 
         /// <summary>The content sets no switch for it, so the offer pack shows on the mainscreen.</summary>
         public bool DisableOfferpackOnMainscreen { get { return false; } }
+
+        /// <summary>The content sets no how-to-play hint, so none is shown.</summary>
+        public HowToPlayType HowToPlay { get { return HowToPlayType.None; } }
+
+        /// <summary>The content sets no reel panel variant, so the standard one is used.</summary>
+        public ReelTensionPanelType ReelTensionPanel { get { return ReelTensionPanelType.Standard; } }
     }
 }

@@ -1,5 +1,6 @@
 using Assets.Code.Enums;
 using System.Collections.Generic;
+using Assets.Code.Model.Content.Events.ShortEvents;
 
 namespace Assets.Code.Model.Content.ShortEvents
 {

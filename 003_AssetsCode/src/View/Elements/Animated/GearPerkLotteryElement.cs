@@ -29,7 +29,7 @@ namespace Assets.Code.View.Elements.Animated
         private GearPerkLotteryPanel shuffledPerkPanel;
 
         [SerializeField]
-        private GearPerkSlotElementInjector shuffledPerkSlot;
+        private ExtendedGearPerkSlotElementInjector shuffledPerkSlot;
 
         [SerializeField]
         private float animationVelocity = 1.00f;
@@ -69,8 +69,8 @@ namespace Assets.Code.View.Elements.Animated
         private float startLotteryAnimationTime;
         private bool waitingForFinish;
         private bool finishing;
-        private GearWindowConfirmPopup.ChoosenPerkModel shuffledPerk;
-        private Action<GearWindowConfirmPopup.ChoosenPerkModel> onFinishCallback;
+        private ExtendedGearWindowConfirmPopup.ChoosenPerkModel shuffledPerk;
+        private Action<ExtendedGearWindowConfirmPopup.ChoosenPerkModel> onFinishCallback;
         private Dictionary<GearPerkLotteryPanel, int> panelIndexes = new Dictionary<GearPerkLotteryPanel, int>();
         private Dictionary<GearPerkLotteryPanel, int> tweens = new Dictionary<GearPerkLotteryPanel, int>();
 
@@ -137,16 +137,24 @@ namespace Assets.Code.View.Elements.Animated
             });
         }
 
-        internal void FinishAnimation(ShuffledPerkModel perkModel, Action<GearWindowConfirmPopup.ChoosenPerkModel> onFinish)
+        internal void FinishAnimation(ShuffledPerkModel perkModel, Action<ExtendedGearWindowConfirmPopup.ChoosenPerkModel> onFinish)
         {
             CallAfterAnimationCanBeTerminated(() =>
                 {
-                    shuffledPerk = new GearWindowConfirmPopup.ChoosenPerkModel(perkModel, shuffledPerkPosition);
+                    shuffledPerk = new ExtendedGearWindowConfirmPopup.ChoosenPerkModel(perkModel, shuffledPerkPosition);
                     onFinishCallback = onFinish;
                     // This does not stop the reels. The stop happens when the panel holding the
                     // result slot next wraps, in OnPerkAnimationFinished.
                     waitingForFinish = true;
                 });
+        }
+
+        /// <summary>
+        /// Shows the given perk in the result slot, where the reel stops.
+        /// </summary>
+        internal void SetupShuffledPerk(BasePerkModel perkModel)
+        {
+            shuffledPerkSlot.Component.Setup(perkModel);
         }
 
         private void OnFinish()
@@ -332,7 +340,7 @@ namespace Assets.Code.View.Elements.Animated
     public class GearPerkLotteryPanel : MonoBehaviour, ISetupable<IList<BasePerkModel>>
     {
         [SerializeField]
-        private GearPerkSlotElementInjector[] slots;
+        private ExtendedGearPerkSlotElementInjector[] slots;
 
         public void Setup(IList<BasePerkModel> data1)
         {
@@ -342,12 +350,12 @@ namespace Assets.Code.View.Elements.Animated
             }
         }
 
-        internal bool ContainsSlot(GearPerkSlotElementInjector shuffledPerkSlot)
+        internal bool ContainsSlot(ExtendedGearPerkSlotElementInjector shuffledPerkSlot)
         {
             return slots.Contains(shuffledPerkSlot);
         }
 
-        internal bool IsNextMythical(GearPerkSlotElementInjector shuffledPerkSlot)
+        internal bool IsNextMythical(ExtendedGearPerkSlotElementInjector shuffledPerkSlot)
         {
             // The last slot is excluded so that i + 1 stays in range. If the slot is last or
             // absent, slot 0 is checked.
@@ -361,7 +369,7 @@ namespace Assets.Code.View.Elements.Animated
             return IsMythical(slots[0]);
         }
 
-        private bool IsMythical(GearPerkSlotElementInjector slot)
+        private bool IsMythical(ExtendedGearPerkSlotElementInjector slot)
         {
             var fish = slot.Component.Model.PerkModel.Fish;
             return fish != null && fish.Rarity.Equals(FishRarity.MYTHICAL);

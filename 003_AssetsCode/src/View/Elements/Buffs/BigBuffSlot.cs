@@ -138,7 +138,7 @@ namespace Assets.Code.View.Elements.Buffs
             {
                 animator.SetBool(EQUIPPED_BOOL_HASH, buffModel.IsEquipped);
             }
-            equipButtonInjector.Component.SetToggled(buffModel.IsEquipped);
+            equipButtonInjector.Component.SetToggle(buffModel.IsEquipped);
             // The toggle mirrors IsEquipped. It can be used only when the buff is both available
             // and equippable.
             equipButtonInjector.Component.SetEnabled(buffModel.IsAvailable && buffModel.IsEquippable);

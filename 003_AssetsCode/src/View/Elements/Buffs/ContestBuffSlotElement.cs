@@ -42,7 +42,7 @@ namespace Assets.Code.View.Elements.Buffs
 		private LockitTextContent infoText;
 
 		[SerializeField]
-		private global::TooltipElement tooltip;
+		private Mainscreen.TooltipElement tooltip;
 
 		private MinimenuPosition minimenuPositon;
 		private bool isMinimenuOpen;
@@ -198,16 +198,16 @@ namespace Assets.Code.View.Elements.Buffs
 
 			stateSwitch.Switch(
 					showButtons ?
-						ContestBuffElementStateSwitch.State.NORMAL :
-						ContestBuffElementStateSwitch.State.SMALL
+						ContestBuffElementStateSwitch.State.BASIC :
+						ContestBuffElementStateSwitch.State.BASIC_NO_BUTTONS
 					);
 
 			// The tooltip opens on the side away from the slot: a slot placed left gets a
 			// right-side tooltip.
 			miniMenuPositionStateSwitch.Switch(
 				minimenuPositon == MinimenuPosition.LEFT
-					? BuffTooltipStateSwitch.State.RIGHT
-					: BuffTooltipStateSwitch.State.LEFT
+					? BuffTooltipStateSwitch.State.BASIC
+					: BuffTooltipStateSwitch.State.TOOLTIP_LEFT
 			);
 
 			tooltip.Show();

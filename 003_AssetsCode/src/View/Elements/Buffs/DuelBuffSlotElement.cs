@@ -125,7 +125,7 @@ namespace Assets.Code.View.Elements.Buffs
 				{
 					// A fish probability buff is not equipped on a common lure. The tap is still
 					// consumed and nothing else happens.
-					if (buffModel.Type != BuffType.FISH_PROBABILITY || equipement.LureModel.Rarity != Rarity.COMMON)
+					if (buffModel.Type != BuffType.FISH_PROBABILITY || equipement.LureModel.Rarity != LureRarity.COMMON)
 					{
 						if (!this.Model.IsEquipped)
 						{

@@ -74,7 +74,7 @@ namespace Assets.Code.View.Elements.Gear
 
         public void SetupAsNew()
         {
-            this.isNewSwitch.Switch(true, false);
+            this.isNewSwitch.Switch(true);
         }
 
         public void SetWithRawValue(float value)
@@ -106,11 +106,11 @@ namespace Assets.Code.View.Elements.Gear
             {
                 if (this.NextUpgrade)
                 {
-                    this.rodPropertySwitch.Switch(RodPropertyStateSwitch.State.NextUpgrade, false);
+                    this.rodPropertySwitch.Switch(RodPropertyStateSwitch.State.NextUpgrade);
                 }
                 else
                 {
-                    this.rodPropertySwitch.Switch(RodPropertyStateSwitch.State.Locked, false);
+                    this.rodPropertySwitch.Switch(RodPropertyStateSwitch.State.Locked);
                     // The localized locked text must hold a {LEVEL} placeholder to show the level;
                     // without one the text is shown unchanged.
                     this.lockedDescription.Text = Lockit.GetLockit(this.lockedTextId).Replace("{LEVEL}", this.Level.ToString());
@@ -118,14 +118,14 @@ namespace Assets.Code.View.Elements.Gear
             }
             else
             {
-                this.rodPropertySwitch.Switch(RodPropertyStateSwitch.State.Active, false);
+                this.rodPropertySwitch.Switch(RodPropertyStateSwitch.State.Active);
                 this.description.Text = this.model.Translation.Text;
                 this.icon.AssetBundleEntryModel = this.model.Icon;
                 this.SetWithRawValue(this.model.RawValue);
                 // Only some prefabs carry the special-state switch, so a missing one is allowed.
                 if (this.isSpecialStateSwitch != null)
                 {
-                    this.isSpecialStateSwitch.Switch(this.model.IsSuper, false);
+                    this.isSpecialStateSwitch.Switch(this.model.IsSuper);
                 }
             }
         }

@@ -145,15 +145,15 @@ namespace Assets.Code.View.Elements.Mainscreen
             switch (this.achievementModel.State)
             {
                 case ClaimableModelState.IN_PROGRESS:
-                    this.stateSwitch.Switch(AchievementSlotElementStateSwitch.State.IN_PROGRESS, false);
+                    this.stateSwitch.Switch(AchievementSlotElementStateSwitch.State.IN_PROGRESS);
                     break;
 
                 case ClaimableModelState.READY_TO_CLAIM:
-                    this.stateSwitch.Switch(AchievementSlotElementStateSwitch.State.CLAIM, false);
+                    this.stateSwitch.Switch(AchievementSlotElementStateSwitch.State.CLAIM);
                     break;
 
                 case ClaimableModelState.COMPLETED:
-                    this.stateSwitch.Switch(AchievementSlotElementStateSwitch.State.DONE, false);
+                    this.stateSwitch.Switch(AchievementSlotElementStateSwitch.State.DONE);
                     break;
             }
         }

@@ -1,3 +1,4 @@
+using Assets.Code.Model.Item;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
@@ -7,6 +8,7 @@ using Assets.Code.Utils;
 using Dallato;
 using System;
 using UnityEngine;
+using Values = Assets.Code.Utils.Lockit.Values;
 
 namespace Assets.Code.View.Elements.Mainscreen
 {

@@ -58,8 +58,8 @@ namespace Assets.Code.View.Elements.Mainscreen {
             // at 380 the notice is active and a refresh is scheduled in 120.
             var isChampionshipActive = currentTimestamp < model.CurrentChampionshipFinishTimestamp && !this.isLocked;
             this.championshipActiveNotification.Switch(isChampionshipActive
-                ? ChampionshipActiveNotificationStateSwitch.State.Active
-                : ChampionshipActiveNotificationStateSwitch.State.None);
+                ? ChampionshipActiveNotificationStateSwitch.State.ACTIVE
+                : ChampionshipActiveNotificationStateSwitch.State.BASIC);
 
             if (isChampionshipActive) {
                 // Calls this method again at the finish time, which turns the notice off.

@@ -88,7 +88,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 
 			if (showGreenHighlightOnMe)
 			{
-				greenHighlightStateSwitch.Switch(model.IsMe ? ActivePlayerSlotStateSwitch.State.GREEN_HIGHLIGHT : ActivePlayerSlotStateSwitch.State.NO_HIGHLIGHT);
+				greenHighlightStateSwitch.Switch(model.IsMe ? ActivePlayerSlotStateSwitch.State.GREEN_HIGHLIGHT : ActivePlayerSlotStateSwitch.State.BASIC);
 			}
 			// The base update runs last, after this row's switches are set.
 			base.OnModelChanged();

@@ -1,6 +1,7 @@
 using System;
 using Assets.Code.Controllers.Animators;
 using Assets.Code.Gui;
+using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Gear;

@@ -14,7 +14,7 @@ namespace Assets.Code.View.Elements.Mainscreen
         {
             // Shows or hides the hand through the tutorial switch; the tap animation is controlled
             // separately.
-            visibleStateSwitch.Switch(visible ? ShowTutorialStateSwitch.State.ACTIVE : ShowTutorialStateSwitch.State.INACTIVE);
+            visibleStateSwitch.Switch(visible ? ShowTutorialStateSwitch.State.TUTORIAL_VISIBLE : ShowTutorialStateSwitch.State.TUTORIAL_HIDDEN);
         }
 
         public void StartTaping()

@@ -1,7 +1,7 @@
 using Dallato;
 using Assets.Code.Gui;
 using UnityEngine;
-using static Assets.Code.StateMachines.GameStateMachine;
+using Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.Gui.StateSwitches;
 
 namespace Assets.Code.View.Elements.Mainscreen

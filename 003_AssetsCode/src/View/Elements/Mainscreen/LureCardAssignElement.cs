@@ -62,7 +62,7 @@ namespace Assets.Code.View.Elements.Mainscreen
             fishName.Text = model.NameText;
             thumbnail.Setup(model.Content);
             // A lure assigned to the current rod, and not forced, hides the assign controls. A
-            // forced lure gets the INV state, and any other lure gets TO_BASE.
+            // forced lure gets the UNASSING state, and any other lure gets ASSIGN.
             if (rod.IsLureAssigned(model.Id) && !model.IsForcedAssigned)
             {
                 assignSwitch.Switch(GearAssignButtonStateSwitch.State.HIDDEN);
@@ -70,8 +70,8 @@ namespace Assets.Code.View.Elements.Mainscreen
             else
             {
                 assignSwitch.Switch(rod.IsLureForcedAssigned(model.Id)
-                    ? GearAssignButtonStateSwitch.State.INV
-                    : GearAssignButtonStateSwitch.State.TO_BASE);
+                    ? GearAssignButtonStateSwitch.State.UNASSING
+                    : GearAssignButtonStateSwitch.State.ASSIGN);
             }
             assignedInfo.SetupWithBool(assignSwitch.Current == GearAssignButtonStateSwitch.State.UNASSING);
         }

@@ -1,3 +1,4 @@
+using Assets.Code.Model.Item;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -59,8 +60,8 @@ namespace Assets.Code.View.Elements.Mainscreen
         [SerializeField] private PackLayout limitPackLayout;
         [SerializeField] private PackLayout mainPackLayout;
 
-        [SerializeField] private SerializableDictionaries.LockTypeGameObjectDictionary locks =
-            new SerializableDictionaries.LockTypeGameObjectDictionary();
+        [SerializeField] private Utils.SerializableDictionaries.LockTypeGameObjectDictionary locks =
+            new Utils.SerializableDictionaries.LockTypeGameObjectDictionary();
 
         private bool duringSellAnimation;
         private bool inShop;
@@ -334,8 +335,8 @@ namespace Assets.Code.View.Elements.Mainscreen
                             // Not upgradeable at max level reads as max level; below it, as
                             // locked.
                             stateSwitch.Switch(model.Level == model.MaxLevel
-                                ? LureCardStateSwitch.State.MAX_LEVEL
-                                : LureCardStateSwitch.State.LOCKED);
+                                ? LureCardStateSwitch.State.ALL_STARS
+                                : LureCardStateSwitch.State.BASIC);
                             break;
                     }
             }

@@ -1,6 +1,7 @@
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;
+using Values = Assets.Code.Utils.Lockit.Values;
 
 namespace Assets.Code.View.Elements.Mainscreen
 {

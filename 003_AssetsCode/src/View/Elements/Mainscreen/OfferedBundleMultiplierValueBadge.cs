@@ -2,6 +2,7 @@ using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Content;
 using Dallato;
 using UnityEngine;
+using Values = Assets.Code.Utils.Lockit.Values;
 
 namespace Assets.Code.View.Elements.Mainscreen
 {

@@ -80,7 +80,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 				// Queue empty: falls back to showing whether the opponent is still fishing.
 				isDuringShowResult = false;
 				fishPanelStateSwitch.Visible = false;
-				fishingDoneStateSwitch.Switch(model.OpponentAction.IsOpponentFishing ? ContestOpponentFishingStatusStateSwitch.State.FISHING_BASIC : ContestOpponentFishingStatusStateSwitch.State.BASIC);
+				fishingDoneStateSwitch.Switch(model.OpponentAction.IsOpponentFishing ? ContestOpponentFishingStatusStateSwitch.State.FISHING : ContestOpponentFishingStatusStateSwitch.State.BASIC);
 				if(model.AB_ShowBonus.Value)
 				{
 					bonuses.ForEach(b => b.Component.Hide());

@@ -26,7 +26,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 
         public void SetIsPlayer(bool isPlayer)
         {
-            activePlayerSlotState.Switch(isPlayer ? ActivePlayerSlotStateSwitch.State.PLAYER : ActivePlayerSlotStateSwitch.State.FRIEND);
+            activePlayerSlotState.Switch(isPlayer ? ActivePlayerSlotStateSwitch.State.GREEN_HIGHLIGHT : ActivePlayerSlotStateSwitch.State.BASIC);
         }
     }
 }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Text=UnityEngine.UI.Text;
 
 namespace Assets.Code.View.Elements.Mainscreen
 {

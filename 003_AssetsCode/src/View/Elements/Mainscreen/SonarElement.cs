@@ -1,6 +1,7 @@
 namespace Assets.Code.View.Elements.Mainscreen
 {
     using Assets.Code.Gui;
+    using Assets.Code.Model;
     using Assets.Code.Gui.AssetBundleObjects;
     using Assets.Code.Gui.StateSwitches;
     using Assets.Code.Utils;
@@ -115,7 +116,7 @@ namespace Assets.Code.View.Elements.Mainscreen
             }
             else
             {
-                this.toggleStateSwitch.Switch(isOn, false);
+                this.toggleStateSwitch.Switch(isOn);
             }
             // Turning the sonar off always hides cancel, but turning it on never shows it.
             if (!isOn)

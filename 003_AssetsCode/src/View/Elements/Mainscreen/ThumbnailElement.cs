@@ -2,6 +2,7 @@ using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Model;
 using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Player;
+using Assets.Code.Utils;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements.Mainscreen {

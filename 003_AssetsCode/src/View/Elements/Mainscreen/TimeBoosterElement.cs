@@ -105,7 +105,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
                 // An opening booster whose timestamp has passed counts as openable even before the
                 // scheduled refresh has fired.
                 this.stateSwitch.ForceSwitch(this.model.IsDuringOpen
-                    ? (this.model.OpeningTimestamp <= Timer.TimeFromStart ? BattleBoosterSlotStateSwitch.State.CAN_BE_OPENED : BattleBoosterSlotStateSwitch.State.OPENING)
+                    ? (this.model.OpeningTimestamp <= Timer.TimeFromStart ? BattleBoosterSlotStateSwitch.State.OPEN_NOW : BattleBoosterSlotStateSwitch.State.BOOSTER_ARRIVED)
                     : BattleBoosterSlotStateSwitch.State.WAITING_FOR_BOOSTER
                 );
             }

@@ -95,7 +95,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
             this.buyButton.Setup(this.Model.PriceToInstantOpen);
             this.UpdateTimer();
             this.lureText.SetAmount(this.Model.BoosterModel.LureCardsAmount);
-            buttonStateSwitch.Switch((this.Model.CanBeStarted ? ContestBoosterPopupButtonStateSwitch.State.START : ContestBoosterPopupButtonStateSwitch.State.INSTANT ));
+            buttonStateSwitch.Switch((this.Model.CanBeStarted ? ContestBoosterPopupButtonStateSwitch.State.NORMAL : ContestBoosterPopupButtonStateSwitch.State.BUY ));
             leagueElement.Setup(this.Model.League);
 
             var scAmount = this.Model.BoosterModel.PackElements.GetResourceAmount(ResourceType.SOFT_CURRENCY);

@@ -1,5 +1,4 @@
 using Assets.Code.Model;
-using Assets.Code.View.Elements.Common;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements

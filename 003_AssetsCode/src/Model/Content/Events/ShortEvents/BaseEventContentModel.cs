@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Assets.Code.Enums;
 using Assets.Code.Model.Proto.Content;
+using Assets.Code.Model.Content.ShortEvents;
 
 namespace Assets.Code.Model.Content.Events.ShortEvents
 {
@@ -11,6 +12,7 @@ namespace Assets.Code.Model.Content.Events.ShortEvents
   {
     public string Id { get; }
     public string TitleId { get; }
+    string EventContentModel.Title => TitleId;
     public int Difficulty { get; }
     public List<ShortEventBasket> Baskets { get; }
     public int ShowPriority { get; }

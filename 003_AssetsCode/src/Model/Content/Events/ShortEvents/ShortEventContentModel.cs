@@ -1,6 +1,5 @@
 using System;
 using Assets.Code.Model.Proto.Content;
-using Assets.Code.Model.Proto.Main;
 using Assets.Code.Enums;
 using Assets.Code.Utils;
 

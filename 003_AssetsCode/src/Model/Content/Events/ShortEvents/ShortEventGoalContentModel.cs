@@ -1,5 +1,4 @@
 using Assets.Code.Enums;
-using Assets.Code.Uni;
 using Assets.Code.Utils;
 using System.Collections.Generic;
 

@@ -62,7 +62,7 @@ namespace Assets.Code.Model.Content.Item.ExtendedGear
         public AssetBundleEntryModel PremiumLine { get; private set; }
         public AssetBundleEntryModel ExtendedGearPackIcon { get; private set; }
         public PriceContentModel PremiumUpgradePrice { get; private set; }
-        public float PremiumProficiencyMultiplier { get; private set; }
+        public int PremiumProficiencyMultiplier { get; private set; }
         public bool AreRodsLocked { get; private set; }
         public int MinLevelToUnlockRods { get; private set; }
         public PerksShuffleContentModel PerksShuffle { get; private set; }

@@ -24,10 +24,16 @@ namespace Assets.Code.Model.Content.Item.ExtendedGear
         public float ProbabilityBonus { get; private set; }
         public int ProficiencyNeeded { get; private set; }
 
-        /// <summary>Ids of the perk slots this step opens.</summary>
+        /// <summary>Ids of the perks this step offers, one slot each.</summary>
         public List<string> Perks { get; private set; }
 
         /// <summary>Ids of the perk shuffles available from this step.</summary>
         public List<string> Shuffles { get; private set; }
+
+        /// <summary>A perk drawn from Perks, each equally likely; null for a step without perks.</summary>
+        public ExtendedGearPerkContentModel RandomPerk()
+        {
+            return Perks.Count == 0 ? null : LiveContent.GetExtendedGearPerk(Perks[UnityEngine.Random.Range(0, Perks.Count)]);
+        }
     }
 }

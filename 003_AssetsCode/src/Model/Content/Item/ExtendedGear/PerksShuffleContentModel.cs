@@ -20,9 +20,9 @@ namespace Assets.Code.Model.Content.Item.ExtendedGear
         public List<ExtendedGearPerkContentModel> Perks { get { return perkIds.ConvertAll(LiveContent.GetExtendedGearPerk); } }
 
         /// <summary>A perk drawn from Perks, each equally likely.</summary>
-        public ExtendedGearPerkContentModel RandomPerk
+        public ExtendedGearPerkContentModel RandomPerk()
         {
-            get { return perkIds.Count == 0 ? null : LiveContent.GetExtendedGearPerk(perkIds[UnityEngine.Random.Range(0, perkIds.Count)]); }
+            return perkIds.Count == 0 ? null : LiveContent.GetExtendedGearPerk(perkIds[UnityEngine.Random.Range(0, perkIds.Count)]);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Assets.Code.Model.Proto.Content;
 
 namespace Assets.Code.Model.Content.Item.Gear
@@ -14,8 +15,14 @@ namespace Assets.Code.Model.Content.Item.Gear
             fisheryId = msg.fishery;
             IsDefault = msg.isDefault;
             Levels = new List<RodLevelContentModel>();
+            float maxCriticalStrikeChance = msg.levels.Count == 0 ? 0f : msg.levels.Max(l => l.criticalStrikeChance);
+            float maxComboBonus = msg.levels.Count == 0 ? 0f : msg.levels.Max(l => l.comboBonus);
             for (int i = 0; i < msg.levels.Count; i++)
-                Levels.Add(new RodLevelContentModel(msg.levels[i], i + 1, msg.levels.Count));
+            {
+                RodPropertiesBasketProto basket;
+                baskets.TryGetValue(msg.levels[i].propertyBasket ?? string.Empty, out basket);
+                Levels.Add(new RodLevelContentModel(msg.levels[i], i + 1, msg.levels.Count, basket, maxCriticalStrikeChance, maxComboBonus));
+            }
         }
 
         /// <summary>A copy of the rod under another id (a predefined rod made of it).</summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Assets.Code.Model.Proto.Content;
 
 namespace Assets.Code.Model.Content.Item.Gear
@@ -8,8 +9,18 @@ namespace Assets.Code.Model.Content.Item.Gear
     /// </summary>
     public class RodLevelContentModel
     {
-        public RodLevelContentModel(RodLevelProto msg, int value, int maxValue)
+        private readonly List<string> possiblePropertyIds;
+
+        /// <summary>
+        /// The basket names the properties a rod of this level can draw; the maxima are the best
+        /// values over all levels of the rod.
+        /// </summary>
+        public RodLevelContentModel(RodLevelProto msg, int value, int maxValue, RodPropertiesBasketProto basket, float maxCriticalStrikeChance, float maxComboBonus)
         {
+            possiblePropertyIds = basket == null ? new List<string>() : basket.properties.ConvertAll(p => p.element);
+            ShortAssetModel = AssetBundleEntryModel.Create(msg.gearModelShort);
+            MaxCriticalStrikeChance = maxCriticalStrikeChance;
+            MaxComboBonus = maxComboBonus;
             Value = value;
             MaxValue = maxValue;
             SmallIcon = AssetBundleEntryModel.Create(msg.gearSmallIcon);
@@ -30,6 +41,14 @@ namespace Assets.Code.Model.Content.Item.Gear
         public AssetBundleEntryModel LineAssetModel { get; private set; }
         public float CriticalStrikeChance { get; private set; }
         public float ComboBonus { get; private set; }
+        public AssetBundleEntryModel ShortAssetModel { get; private set; }
+        public float MaxCriticalStrikeChance { get; private set; }
+        public float MaxComboBonus { get; private set; }
+
+        public List<RodPropertyContentModel> AllPossibleProperties
+        {
+            get { return possiblePropertyIds.ConvertAll(LiveContent.GetRodProperty); }
+        }
         public int RodsRequiredToEvolve { get; private set; }
         public string PropertyBasketId { get; private set; }
     }

@@ -3,6 +3,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using System;
 
   using Code.Gui;
+  using Code.Model;
   using Code.Gui.AssetBundleObjects;
   using Code.Gui.TemplatedInjectors;
   using Code.Model.Clans;

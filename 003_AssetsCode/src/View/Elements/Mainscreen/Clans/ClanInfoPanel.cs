@@ -1,3 +1,4 @@
+using Assets.Code.Model;
 using System;
 
 using Assets.Code.Gui;

@@ -6,6 +6,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using Code.Gui;
   using Code.Gui.StateSwitches;
   using Code.Gui.TemplatedInjectors;
+  using Code.Model;
   using Code.Model.Clans;
   using global::Dallato;
   using global::Dallato.Input.Events;
@@ -25,7 +26,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
     /// <summary>
     /// Stays null until SetupMyRole runs, which only happens when the viewer is in the clan.
     /// </summary>
-    private RoleInClan?                  myRole = null;
+    private ClanRole?                  myRole = null;
 
     [UnityEngine.SerializeField]
     private ClanMemberElement                         memberElement;
@@ -51,7 +52,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
       tooltip.Component.Hide();
     }
 
-    public void SetupMyRole(RoleInClan role)
+    public void SetupMyRole(ClanRole role)
     {
       myRole = role;
       // The tooltip picks its buttons from the viewer's role, the target's role and whether the
@@ -64,7 +65,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
     }
     private bool OnTap(TapInfo ti)
     {
-      if (myRole != null && myRole != RoleInClan.Member)
+      if (myRole != null && myRole != ClanRole.Member)
       {
         tooltip.Component.Show();
       }

@@ -1,6 +1,7 @@
 namespace Assets.Code.View.Elements.Mainscreen.Clans
 {
   using Code.Gui;
+  using Code.Model;
   using Code.Gui.StateSwitches;
   using Code.Gui.TemplatedInjectors;
   using Code.Model.Clans;

@@ -1,3 +1,4 @@
+using Assets.Code.Model;
 using System;
 using Assets.Code.Gui;
 using Assets.Code.Model.Clans;
@@ -32,8 +33,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
 
             // Keys "me" and "role" must be set on the tooltip before it is shown; "mySlot"
             // defaults to false when absent.
-            var myRole = GetModel<RoleInClan>("me");
-            var targetRole = GetModel<RoleInClan>("role");
+            var myRole = GetModel<ClanRole>("me");
+            var targetRole = GetModel<ClanRole>("role");
             var mySlot = GetModelWithDefaultValue("mySlot", false);
 
             // On the viewer's own row the promote, demote and discard actions are always hidden

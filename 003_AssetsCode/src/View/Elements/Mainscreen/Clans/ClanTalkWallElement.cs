@@ -137,7 +137,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
 							Timer.RemainingTimeToString(Timer.TimeFromStart - model.Author.LastActivityModel.ReferenceTime +
 							                          model.Author.LastActivityModel.SecondsAgo, false)); 
 						avatar.Component.hintBubbleElementInjector.Component.SetOrientation(
-							model.IsPlayerTalking ? HintBubbleStateSwitch.State.MyStrategyFromRight : HintBubbleStateSwitch.State.MyStrategyFromLeft);
+							model.IsPlayerTalking ? HintBubbleStateSwitch.State.RIGHT : HintBubbleStateSwitch.State.LEFT);
 						avatar.Component.hintBubbleElementInjector.Component.Show();
 						// Returning true stops the tap here, unlike the author tap which lets it
 						// pass on.

@@ -5,7 +5,7 @@ using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.View.Elements.Mainscreen.Animated;
+using Assets.Code.View.Elements.Animated;
 using Assets.Code.View.Panels;
 using Assets.Code.View.TabbedPanels;
 using Assets.Code.View.Windows;
@@ -53,7 +53,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
         private ElementVisibilityStateSwitch selectMultiplePerkPanelVisibility;
 
         [SerializeField]
-        private ExtendedGearPerkLotteryElement lottery;
+        private GearPerkLotteryElement lottery;
 
         private ShuffledPerkModel currentShuffleModel;
 

@@ -8,32 +8,32 @@ using System.Collections.Generic;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements.Mainscreen.Gear {
-    public class OldGearPerksPanelModel {
-        public List<OldGearPerksPanelElementModel> ElementModels;
-        public OldGearPerksPanelElementModel CurrentElementModel;
+    public class GearPerksPanelModel {
+        public List<GearPerksPanelElementModel> ElementModels;
+        public GearPerksPanelElementModel CurrentElementModel;
     }
 
     /// <summary>
     /// Scrollable selector of perk panels, one per fishery, that passes the panels' upgrade and
     /// shuffle requests on to its own delegates.
     /// </summary>
-    public class OldGearPerksPanel : SetupableElement<OldGearPerksPanelModel> {
+    public class GearPerksPanel : SetupableElement<GearPerksPanelModel> {
 
-        public OrderedDelegate<OldGearPerksPanelElementModel> elementSelected = new OrderedDelegate<OldGearPerksPanelElementModel>();
+        public OrderedDelegate<GearPerksPanelElementModel> elementSelected = new OrderedDelegate<GearPerksPanelElementModel>();
         public OrderedDelegate<ExtendedGearModel> gearUpgrade = new OrderedDelegate<ExtendedGearModel>();
         public OrderedDelegate<ExtendedGearPerkSlotModel> openPerkShuffleWindow = new OrderedDelegate<ExtendedGearPerkSlotModel>();
 
         [SerializeField]
-        private OldGearPerksPanelElement panelElementPrefab;
+        private GearPerksPanelElement panelElementPrefab;
 
         [SerializeField]
         private VirtualElementScrollSelection elementsSelection;
 
-        private List<OldGearPerksPanelElementModel> elementModels;
+        private List<GearPerksPanelElementModel> elementModels;
         private bool reloadPanels;
 
         void Awake() {
-            this.elementsSelection.OnSelectionDataChanged.Add<OldGearPerksPanelElementModel>(e => this.elementSelected.Invoke(e));
+            this.elementsSelection.OnSelectionDataChanged.Add<GearPerksPanelElementModel>(e => this.elementSelected.Invoke(e));
         }
 
         protected override void OnModelChanged() {
@@ -52,11 +52,11 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear {
             this.elementsSelection.SetSelection(selectedElementModel, false);
         }
 
-        private void SetupElements(List<OldGearPerksPanelElementModel> models) {
+        private void SetupElements(List<GearPerksPanelElementModel> models) {
             this.elementModels = models;
             this.elementsSelection.Setup(this.panelElementPrefab, models, (m, e) => {
                 e.OnCreated.Add((_g, _e, _go) => {
-                    var panelElement = _go.GetComponent<OldGearPerksPanelElement>();
+                    var panelElement = _go.GetComponent<GearPerksPanelElement>();
                     // Subscribed once when each panel object is created, so reused objects do not
                     // subscribe again.
                     panelElement.gearUpgrade += this.gearUpgrade;
@@ -89,10 +89,10 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear {
             elementsSelection.SetSelection(panel, false);
         }
 
-        private OldGearPerksPanelElement GetCurrentElement() {
+        private GearPerksPanelElement GetCurrentElement() {
             // Throws when no element is selected, because the ?. in the callers only covers a
             // missing component.
-            return elementsSelection.SelectedGameObject.GetComponent<OldGearPerksPanelElement>();
+            return elementsSelection.SelectedGameObject.GetComponent<GearPerksPanelElement>();
         }
     }
 }

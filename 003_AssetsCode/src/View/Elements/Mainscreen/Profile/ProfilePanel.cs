@@ -140,8 +140,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Profile
 
         public void SetFishWasCaught(bool wasCaught) {
             fishLockedSwitch.Switch(wasCaught
-                                        ? ProfileWindowFishLockedStateSwitch.State.FishWasCaught
-                                        : ProfileWindowFishLockedStateSwitch.State.FishWasNotCaught);
+                                        ? ProfileWindowFishLockedStateSwitch.State.FISH_ACHIEVED
+                                        : ProfileWindowFishLockedStateSwitch.State.FISH_LOCKED);
         }
 
         private void SetupLureCard(PlayerProfileModel data) {

@@ -32,7 +32,7 @@ namespace Assets.Code.View.Elements.Mainscreen.RankWindow
             virtualGroup.NotifyElementListChanged();
 
             // Switches the Facebook button between its connected and not-connected views.
-            facebookButtonStateSwitch.Switch(model.isConnectedToFacebook ? RankWindowFacebookConnectStateSwitch.State.Connected : RankWindowFacebookConnectStateSwitch.State.NotConnected);
+            facebookButtonStateSwitch.Switch(model.isConnectedToFacebook ? RankWindowFacebookConnectStateSwitch.State.ON : RankWindowFacebookConnectStateSwitch.State.OFF);
         }
 
         /// <summary>

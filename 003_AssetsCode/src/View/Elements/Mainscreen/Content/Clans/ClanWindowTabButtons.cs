@@ -1,0 +1,14 @@
+using Assets.Code.Gui;
+using Assets.Code.Gui.TabLayouts;
+using Assets.Code.Gui.TemplatedInjectors;
+
+namespace Assets.Code.View.Elements.Mainscreen.Content.Clans
+{
+    /// <summary>
+    /// The clan window's tab bar: one button with a notification badge per tab, showing the
+    /// selected tab's panel.
+    /// </summary>
+    public class ClanWindowTabButtons : TabLayoutWithTransition<TabButtonWithNotification, TabButtonWithNotificationInjector>
+    {
+    }
+}
