@@ -5,9 +5,9 @@ namespace Assets.Code.Model.Proto
 	{
 		public ClanBoardAddMessageReply() {}
 		
-		private string _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string id { get { return _id; } set { _id = value; } }
+		private int _id;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int id { get { return _id; } set { _id = value; } }
 		
 		private global::Assets.Code.Model.Proto.ClanBoardAddMessageReply.AddMessageResult _result;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -5,9 +5,13 @@ namespace Assets.Code.Model.Proto
 	{
 		public SearchForClanRequest() {}
 		
-		private string _location;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"location", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public string location { get { return _location; } set { _location = value; } }
+		private int? _location;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"location", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int location { get { return _location ?? default(int); } set { _location = value; } }
+		[global::System.Xml.Serialization.XmlIgnore, global::System.ComponentModel.Browsable(false)]
+		public bool locationSpecified { get { return _location != null; } set { if (value == (_location == null)) _location = value ? this.location : (int?)null; } }
+		private bool ShouldSerializelocation() { return locationSpecified; }
+		private void Resetlocation() { locationSpecified = false; }
 		
 		private int _maxNumberOfPlayers;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"maxNumberOfPlayers", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

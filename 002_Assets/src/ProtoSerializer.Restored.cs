@@ -1138,6 +1138,7 @@ public sealed partial class ProtoSerializer
 				case 5: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.subject = Read(instance.subject, reader); ProtoReader.EndSubItem(token, reader); break; }
 				case 6: instance.newRole = (M.ClanRole)reader.ReadInt32(); break;
 				case 7: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.authorLastActivityInfo = Read(instance.authorLastActivityInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 8: instance.likedBy.Add(reader.ReadString()); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -1355,6 +1356,12 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.orderNo = reader.ReadInt64(); break;
+				case 2: instance.secondsSinceCreation = reader.ReadInt32(); break;
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.author = Read(instance.author, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: instance.authorRole = (M.ClanRole)reader.ReadInt32(); break;
+				case 5: instance.message = reader.ReadString(); break;
+				case 6: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.authorLastActivityInfo = Read(instance.authorLastActivityInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -1363,6 +1370,12 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ClanChatInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ClanChatInfo)) ThrowUnexpectedSubtype(typeof(M.ClanChatInfo), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(instance.orderNo, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.secondsSinceCreation, dest);
+		if (instance.author != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.author, dest); Write(instance.author, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.authorRole, dest);
+		if (instance.message != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(instance.message, dest); }
+		if (instance.authorLastActivityInfo != null) { ProtoWriter.WriteFieldHeader(6, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.authorLastActivityInfo, dest); Write(instance.authorLastActivityInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ClanChestInfo Read(M.ClanChestInfo instance, ProtoReader reader)
@@ -1453,6 +1466,14 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.orderNo = reader.ReadInt64(); break;
+				case 2: instance.secondsSinceCreation = reader.ReadInt32(); break;
+				case 3: instance.requestId = reader.ReadInt64(); break;
+				case 4: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.author = Read(instance.author, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 5: instance.lureId = reader.ReadString(); break;
+				case 6: instance.requested = reader.ReadInt32(); break;
+				case 7: instance.received = reader.ReadInt32(); break;
+				case 8: instance.finished = reader.ReadBoolean(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -1461,6 +1482,14 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ClanDonationsInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ClanDonationsInfo)) ThrowUnexpectedSubtype(typeof(M.ClanDonationsInfo), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(instance.orderNo, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.secondsSinceCreation, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64(instance.requestId, dest);
+		if (instance.author != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.author, dest); Write(instance.author, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.lureId != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(instance.lureId, dest); }
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.requested, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.received, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.finished, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ClanDonationsInfoUpdateMessage Read(M.ClanDonationsInfoUpdateMessage instance, ProtoReader reader)
@@ -1489,6 +1518,12 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.orderNo = reader.ReadInt64(); break;
+				case 2: instance.secondsSinceCreation = reader.ReadInt32(); break;
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.player = Read(instance.player, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: instance.authorRole = (M.ClanRole)reader.ReadInt32(); break;
+				case 5: instance.message = reader.ReadString(); break;
+				case 6: instance.likedBy.Add(reader.ReadString()); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -1497,6 +1532,12 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ClanDuelResult instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ClanDuelResult)) ThrowUnexpectedSubtype(typeof(M.ClanDuelResult), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(instance.orderNo, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.secondsSinceCreation, dest);
+		if (instance.player != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.player, dest); Write(instance.player, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.authorRole, dest);
+		if (instance.message != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(instance.message, dest); }
+		foreach (var item in instance.likedBy) { ProtoWriter.WriteFieldHeader(6, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ClanDuelResultPlayer Read(M.ClanDuelResultPlayer instance, ProtoReader reader)
@@ -1507,6 +1548,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.playerInfo = Read(instance.playerInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 2: instance.trophies = reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -1515,6 +1558,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ClanDuelResultPlayer instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ClanDuelResultPlayer)) ThrowUnexpectedSubtype(typeof(M.ClanDuelResultPlayer), instance.GetType());
+		if (instance.playerInfo != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.playerInfo, dest); Write(instance.playerInfo, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.trophies, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ClanEventContributionInfo Read(M.ClanEventContributionInfo instance, ProtoReader reader)
@@ -1909,6 +1954,7 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.requests.Add(Read(default(M.ClanDonationsInfo), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -1917,6 +1963,7 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ClanLuresRequestsUpdatesInfo instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ClanLuresRequestsUpdatesInfo)) ThrowUnexpectedSubtype(typeof(M.ClanLuresRequestsUpdatesInfo), instance.GetType());
+		foreach (var item in instance.requests) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ClanMemberInfo Read(M.ClanMemberInfo instance, ProtoReader reader)
@@ -2023,6 +2070,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.entryNumber = reader.ReadInt64(); break;
+				case 2: instance.playerId = reader.ReadString(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -2031,6 +2080,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ClanWallEntryLikedMessage instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ClanWallEntryLikedMessage)) ThrowUnexpectedSubtype(typeof(M.ClanWallEntryLikedMessage), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(instance.entryNumber, dest);
+		if (instance.playerId != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(instance.playerId, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ClanWallEntryLikeReply Read(M.ClanWallEntryLikeReply instance, ProtoReader reader)
@@ -2079,6 +2130,12 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.chats.Add(Read(default(M.ClanChatInfo), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.announcements.Add(Read(default(M.ClanAnnouncement), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.duelResults.Add(Read(default(M.ClanDuelResult), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.luresRequests.Add(Read(default(M.ClanDonationsInfo), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 5: instance.fullHistory = reader.ReadBoolean(); break;
+				case 6: instance.lastSeenMessage = reader.ReadInt64(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -2087,6 +2144,12 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ClanWallUpdateMessage instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ClanWallUpdateMessage)) ThrowUnexpectedSubtype(typeof(M.ClanWallUpdateMessage), instance.GetType());
+		foreach (var item in instance.chats) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.announcements) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.duelResults) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.luresRequests) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.fullHistory, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt64(instance.lastSeenMessage, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ClanWindowClosed Read(M.ClanWindowClosed instance, ProtoReader reader)
@@ -5429,7 +5492,7 @@ public sealed partial class ProtoSerializer
 			switch (field)
 			{
 				case 1: instance.effect = reader.ReadSingle(); break;
-				case 2: instance.perkType = reader.ReadString(); break;
+				case 2: instance.perkType = (C.ExtendedGearPerkEffectTypeEnumProto)reader.ReadInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5439,7 +5502,7 @@ public sealed partial class ProtoSerializer
 	{
 		if (instance.GetType() != typeof(M.PerkEffect)) ThrowUnexpectedSubtype(typeof(M.PerkEffect), instance.GetType());
 		ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest); ProtoWriter.WriteSingle(instance.effect, dest);
-		if (instance.perkType != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(instance.perkType, dest); }
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.perkType, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static void Write(M.PerkInSlot instance, ProtoWriter dest)

@@ -8,5 +8,7 @@ namespace UnityEngine
         public void Play() => isPlaying = true;
 
         public void Stop() => isPlaying = false;
+
+        public void Clear() { }
     }
 }

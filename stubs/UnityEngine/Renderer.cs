@@ -22,6 +22,11 @@ namespace UnityEngine
             set => material = value;
         }
 
+        /// <summary>Per-renderer values over the material; kept, never drawn.</summary>
+        public void SetPropertyBlock(MaterialPropertyBlock properties) => propertyBlock = properties;
+
+        private MaterialPropertyBlock propertyBlock;
+
         /// <summary>The world box of what it draws: a placeholder draws nothing, so a point.</summary>
         public Bounds bounds => new Bounds(transform.position, Vector3.zero);
     }

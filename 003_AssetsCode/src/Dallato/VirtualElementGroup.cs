@@ -299,6 +299,14 @@ namespace Dallato
 		}
 
 		/// <summary>
+		/// The size of the element's instance widget, set up with its data.
+		/// </summary>
+		public Vector3 GetSizeFromInstance(VirtualElement element)
+		{
+			return GetSizeFromInstance(go => go.GetComponent<Widget>().volume.Size)(element);
+		}
+
+		/// <summary>
 		/// The instance's widget size with the width of this group.
 		/// </summary>
 		public Vector3 GetSizeFromInstanceWidthFromParent(VirtualElement element)

@@ -13,6 +13,7 @@ using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;
 using ClanChestStatus = Assets.Code.Model.ClanChestStatus;
+using RoleInClan = Assets.Code.Model.ClanRole;
 
 namespace Assets.Code.Managers
 {

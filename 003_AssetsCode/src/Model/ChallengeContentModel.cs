@@ -14,6 +14,12 @@ namespace Assets.Code.Model
         private readonly ChallengeRewardsContentModel rewards;
         private readonly string shopBundleId;
 
+        /// <summary>An empty challenge: no fish, no fishery, no rewards.</summary>
+        public ChallengeContentModel()
+        {
+            rewards = new ChallengeRewardsContentModel(new List<ChallengeRewardProto>());
+        }
+
         public ChallengeContentModel(ChallengeProto msg, ChallengeRewardsContentModel rewards)
         {
             Id = msg.id;

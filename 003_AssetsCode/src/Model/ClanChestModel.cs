@@ -10,6 +10,8 @@ namespace Assets.Code.Model.Clans
 	using System.Collections.Generic;
 	using Assets.Code.Model.Player;
 	using Assets.Code.Model.Content.Clans;
+	using ClanChestStatus = Assets.Code.Model.ClanChestStatus;
+	using ClanType = Assets.Code.Model.ClanType;
 
 	/// <summary>
 	/// Clan chest progress. The chests settings are levels whose RequiredHooks values are
@@ -100,7 +102,7 @@ namespace Assets.Code.Model.Clans
 			this.Id = info.chestId;
 			this.CrownsInChest = info.crownsInChest;
 			this.TotalCrowns = info.totalCrowns;
-			this.Status = info.status;
+			this.Status = (ClanChestStatus)info.status;
 			// The server sends seconds relative to now, so these become absolute times when the
 			// message arrives.
 			this.EndTime = TimeModel.FromSecondsFromNow(info.timeToEnd);
@@ -416,7 +418,7 @@ namespace Assets.Code.Model.Clans
 			Description = info.description;
 			Avatar = content.GetClanAvatar(info.badge);
 			Country = content.GetCountry(info.location);
-			Type = info.type;
+			Type = (ClanType)info.type;
 			ApplicationSend = info.applicationSend;
 			Settings = content.ClanSettings;
 			SignalUpdate();

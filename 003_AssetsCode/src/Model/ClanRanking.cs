@@ -17,9 +17,17 @@ namespace Assets.Code.Model.Clans
 			Trophies = msg.trophies;
 		}
 		
+		/// <summary>A row of the clan prestige ranking.</summary>
+		public ClanRankingEntryModel(ClanEventRankingEntry msg, PlayerProfileModel me)
+		{
+			Clan = new ClanModel(msg.info, me, null);
+			Place = msg.place;
+		}
+
 		public ClanModel Clan { get; private set; }
 		public int Place { get; private set; }
 		public int Trophies { get; private set; }
+		public int PrestigePoints { get { return Clan.PrestigePoints; } }
 	}
 	
 	public class ClanRankingModel
@@ -29,6 +37,11 @@ namespace Assets.Code.Model.Clans
 			// ToList builds each entry once; left lazy, every enumeration of Entries would create
 			// new ClanModel objects.
 			Entries = reply.entries.Select(e => new ClanRankingEntryModel(e, me, content)).ToList();	
+		}
+
+		public ClanRankingModel(GetClanPrestigeRankingReply reply, PlayerProfileModel me)
+		{
+			Entries = reply.entries.Select(e => new ClanRankingEntryModel(e, me)).ToList();
 		}
 
 		public IEnumerable<ClanRankingEntryModel> Entries { get; private set; }

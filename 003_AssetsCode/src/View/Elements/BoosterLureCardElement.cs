@@ -6,7 +6,6 @@ using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements;
-using Assets.Code.View.Elements.ModalWindow;
 using UnityEngine;
 using System.Collections.Generic;
 using Assets.Code.Gui.TemplatedInjectors;

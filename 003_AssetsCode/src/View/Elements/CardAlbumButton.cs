@@ -1,6 +1,7 @@
 using Assets.Code.Gui;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Player;
+using Assets.Code.Utils;
 using Dallato;
 using System;
 using UnityEngine;
@@ -20,6 +21,10 @@ namespace Assets.Code.View.Elements
         private TextContent amountLimitText;
         [SerializeField]
         private TimerTextContent timeLimitText;
+        [SerializeField]
+        private NotificationElement notification;
+
+        private LureModel lureModel;
 
         public event Action clicked;
 
@@ -35,9 +40,27 @@ namespace Assets.Code.View.Elements
         public void Setup(LureModel lureModel)
         {
             Debug.Log("Card album button, setup lure model " + (lureModel != null ? lureModel.Id : "null"));
+            this.lureModel = lureModel;
             icon.Component.Setup(lureModel);
             SetupTimeLimit(lureModel);
             SetupAmountLimit(lureModel);
+        }
+
+        /// <summary>
+        /// Shows the count of the given model (e.g. lures that can be fused) on the button's badge.
+        /// </summary>
+        public void SetupNotification(AmountNotification amount)
+        {
+            notification.Setup(new AmountNotificationCounter(amount));
+        }
+
+        /// <summary>
+        /// Shows the last set lure again, picking up changes of its limits.
+        /// </summary>
+        public void ReloadModel()
+        {
+            if (lureModel != null)
+                Setup(lureModel);
         }
 
         private void SetupTimeLimit(LureModel lureModel)

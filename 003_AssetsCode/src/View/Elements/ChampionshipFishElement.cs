@@ -56,7 +56,7 @@ namespace Assets.Code.View.Elements {
     /// <summary>
     /// This must run while inactive, or a card hidden by a null model could never be reactivated.
     /// </summary>
-    protected override bool OnModelChangedEvenIfNonAcitve() {
+    protected override bool OnModelChangedEvenIfNonActive() {
       return true;
     }
   }

@@ -28,6 +28,10 @@ namespace Assets.Code.View.Elements {
     private bool isShown;
     private int timerTaskId;
 
+    public void SetIsPlayer(bool isPlayer) {
+      this.isPlayer = isPlayer;
+    }
+
     protected override void OnDestroy() {
       base.OnDestroy();
       // Cancels the pending ShowNext so it doesn't run after destruction.

@@ -3,7 +3,6 @@ using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model;
-using Assets.Code.Model.ClanDuelResultWallMessage;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using UnityEngine;
@@ -102,7 +101,7 @@ namespace Assets.Code.View.Elements
 		/// Same as the profile overload but sets up the player element for the clan wall.
 		/// </summary>
 		public void Setup(
-				PlayerModel playerModel,
+				ClanDuelResultWallMessage.PlayerModel playerModel,
 				Enums.DuelWinningStatus status,
 				bool isPlayer,
 				List<BasePerkModel> perks,

@@ -15,6 +15,11 @@ namespace Assets.Code.View.Elements
 		private bool registered;
 		private int shownUpdateCount = -1;
 
+		/// <summary>
+		/// When set, the element keeps following its model while inactive.
+		/// </summary>
+		protected bool receiveOnModelChangedWhenNotActive;
+
 		public T Model
 		{
 			get { return model; }
@@ -25,7 +30,7 @@ namespace Assets.Code.View.Elements
 			Unregister();
 			this.model = model;
 			shownUpdateCount = -1;
-			if (isActiveAndEnabled)
+			if (isActiveAndEnabled || receiveOnModelChangedWhenNotActive)
 			{
 				Register();
 				Refresh();
@@ -43,7 +48,10 @@ namespace Assets.Code.View.Elements
 
 		protected virtual void OnDisable()
 		{
-			Unregister();
+			if (!receiveOnModelChangedWhenNotActive)
+			{
+				Unregister();
+			}
 		}
 
 		protected virtual void OnDestroy()

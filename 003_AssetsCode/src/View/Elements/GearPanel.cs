@@ -58,7 +58,7 @@ namespace Assets.Code.View.Elements {
             SetupPremiumStateSwitch();
             swipeNavitation.Setup(modelCount, modelIndex);
             
-            fisheryAvailableStateSwitch.Switch(fisheryModel.IsUnlocked ? GearWindowFisheryAvailableStateSwitch.State.AVAILABLE : GearWindowFisheryAvailableStateSwitch.State.LOCKED);
+            fisheryAvailableStateSwitch.Switch(fisheryModel.IsUnlocked ? GearWindowFisheryAvailableStateSwitch.State.AVAILABLE : GearWindowFisheryAvailableStateSwitch.State.BLOCKED);
         }
 
         private void SetupIcons() {
@@ -85,7 +85,7 @@ namespace Assets.Code.View.Elements {
             // Indices are zero-based and shown from one, e.g. index 0 shows "1".
             currentUpgradeNumberText.Text = (gearModel.CurrentUpgradeIndex + 1).ToString();
             nextUpgradeNumberText.Text = (gearModel.NextUpgradeIndex + 1).ToString();
-            maxLevelStateSwitch.Switch(progressBar.CurrentValue >= progressBar.MaxValue ? GearMaxLevelStateSwitch.State.FULL : GearMaxLevelStateSwitch.State.NORMAL);
+            maxLevelStateSwitch.Switch(progressBar.CurrentValue >= progressBar.MaxValue ? GearMaxLevelStateSwitch.State.MAX_LEVEL : GearMaxLevelStateSwitch.State.BASIC);
         }
 
         private void SetupBonus() {

@@ -9,7 +9,7 @@ namespace Assets.Code.View.Elements
 	{
 		public enum TooltipAnimationType
 		{
-			Size
+			SizeFromTop
 		}
 
 		public enum HideOnStartType

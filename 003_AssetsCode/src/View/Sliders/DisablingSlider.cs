@@ -1,4 +1,3 @@
-using Assets.Code.Audio;
 using Assets.Code.Controllers;
 using Assets.Code.Controllers.Animators;
 using Dallato.Controls.Sliders;

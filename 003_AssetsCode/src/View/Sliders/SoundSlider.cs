@@ -1,4 +1,3 @@
-using Assets.Code.Audio;
 using Assets.Code.Enums;
 
 namespace Assets.Code.View.Sliders

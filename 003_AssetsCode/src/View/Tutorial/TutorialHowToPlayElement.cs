@@ -13,7 +13,7 @@ namespace Assets.Code.View.Tutorial
 			// isShown blocks a second window until the first one closes. When HowToPlay is None,
 			// nothing opens and isShown stays false.
 			if (enabled && !isShown) {
-				if (LiveContent.Settings.HowToPlay != Setting.HowToPlayType.None) {
+				if (LiveContent.Settings.HowToPlay != Assets.Code.Model.Content.Setting.HowToPlayType.None) {
 					isShown = true;
 					HowToPlayWindowState howToPlayState = Game.GameStateMachine.AddState<HowToPlayWindowState>();
 					howToPlayState.destroyed += NotifyFinished;

@@ -69,11 +69,11 @@ namespace Assets.Code.View.Windows
 			countryElement.Setup(this.model.Country);
 			// The change handlers are added only after the initial Select calls above, so those
 			// calls cannot reach them.
-			minTrophiesCombo.OnSelectionChanged.Add((c, v) => model.MinThropies = v);
-			minMembersAmountCombo.OnSelectionChanged.Add(OnMinMembersAmountChanged);
-			maxMembersAmountCombo.OnSelectionChanged.Add(OnMaxMembersAmountChanged);
-			minPrestigePoints.OnSelectionChanged.Add(OnMinPrestigePointsChanged);
-			maxPrestigePoints.OnSelectionChanged.Add(OnMaxPrestigePointsChanged);
+			minTrophiesCombo.OnSelectionChanged.Add<ComboBox, int>((c, v) => model.MinThropies = v);
+			minMembersAmountCombo.OnSelectionChanged.Add<ComboBox, int>(OnMinMembersAmountChanged);
+			maxMembersAmountCombo.OnSelectionChanged.Add<ComboBox, int>(OnMaxMembersAmountChanged);
+			minPrestigePoints.OnSelectionChanged.Add<ComboBox, int>(OnMinPrestigePointsChanged);
+			maxPrestigePoints.OnSelectionChanged.Add<ComboBox, int>(OnMaxPrestigePointsChanged);
 		}
 
 		private void OnMinMembersAmountChanged(ComboBox comboBox, int value) {

@@ -8,7 +8,6 @@ namespace Assets.Code.View.Windows
 
     using Code.Model.Clans;
 
-    using UnityEngine.SocialPlatforms;
 
     public class ClanPackWindow : Window, ISetupable<ClanPackWindow.Model>
     {

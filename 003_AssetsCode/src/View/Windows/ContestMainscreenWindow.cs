@@ -234,7 +234,7 @@ namespace Assets.Code.View.Windows
 			if (model.Duel.Settings.ChatEnabled && !model.Duel.IsTutorialDuel)
 			{
 				chat.Get<DuelChatPanelElement>().Setup(model.Duel);
-				chatBubbles.ForEach(c => c.Get<ChatBubbleElement>().Setup(model.Duel));
+				chatBubbles.ForEach(c => c.Get<Elements.ChatBubbleElement>().Setup(model.Duel));
 			}
 			else
 			{
@@ -292,7 +292,7 @@ namespace Assets.Code.View.Windows
 		{
 			// Reads model.EquipedLure, not the backing field, so both must be kept in step;
 			// NotifyEquipedLureChanged sets both before calling here.
-			if (model.EquipedLure.UpgradeableStatus == LureUpgradeableStatus.UPGRADEABLE)
+			if (model.EquipedLure.UpgradeableStatus == UpgradeableStatus.UPGRADEABLE)
 			{
 				fuseStateSwitch.Switch(ContestMainscreenFuseButtonStateSwitch.State.ON);
 				// The price shown is that of the next upgrade step, only reached when the lure

@@ -14,7 +14,6 @@ using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.Tweens;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Gui.AssetBundleObjects;
-using Assets.Code.Fishing.ConfigTypes;
 using Assets.Code.Model.Player;
 using Assets.Code.StateMachines;
 using GameStateMachine = Assets.Code.StateMachines.GameStateMachine;
@@ -364,7 +363,7 @@ namespace Assets.Code.View.Windows
 		/// Both rod thumbnails use this handler, so listeners get the clicked rod's model and
 		/// cannot tell player from opponent.
 		/// </summary>
-		private void OnRodClicked(Elements.Gear.RodThumbnail rod)
+		private void OnRodClicked(Elements.Mainscreen.Gear.RodThumbnail rod)
 		{
 			if (rodClicked != null)
 				rodClicked(rod.Model);

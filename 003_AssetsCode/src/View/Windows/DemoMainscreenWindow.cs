@@ -13,7 +13,7 @@ namespace Assets.Code.View.Windows
 
         public void ShowCatchYourFirstFish(bool isActive)
         {
-            catchYourFirstFish.SetActive(isActive);
+            if (isActive) catchYourFirstFish.Activate(); else catchYourFirstFish.Deactivate();
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Gui;
 using Assets.Code.Gui.TemplatedInjectors;
-using Assets.Code.Managers.DuelManager;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Mainscreen;

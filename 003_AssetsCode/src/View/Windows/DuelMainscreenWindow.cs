@@ -11,7 +11,6 @@ using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen.Duel;
-using Assets.Code.View.Elements.Overview;
 using Dallato;
 using System;
 using System.Collections;

@@ -27,7 +27,7 @@ namespace Assets.Code.View.Windows
 		[UnityEngine.SerializeField]
 		private DuelChatPanelElement chat;
 		[UnityEngine.SerializeField]
-		private ChatBubbleElement[] chatBubbles;
+		private Elements.ChatBubbleElement[] chatBubbles;
 		[UnityEngine.SerializeField]
 		private Assets.Code.Gui.StateSwitches.ToggleStateSwitch duringFishingStateSwitch;
 

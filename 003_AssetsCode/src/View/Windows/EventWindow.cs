@@ -10,7 +10,6 @@ using Assets.Code.Managers;
 using Assets.Code.Model;
 using Assets.Code.Model.Content.Events;
 using Assets.Code.Model.Events;
-using Assets.Code.Static.Tables;
 using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.Mainscreen.Events;
 

@@ -8,19 +8,14 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Equipement;
-using Assets.Code.Model.Event;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.View.Animated;
 using Assets.Code.View.Elements;
 using Assets.Code.View.Elements.Animated;
 using Assets.Code.View.Panels;
-using Assets.Code.View.Panels.MainScreen;
 using Assets.Code.View.Tutorial;
-using Assets.Code.View.Windows.CardAlbumWindowTabs;
 using Dallato;
 using Dallato.Input.Events;
-using Core.SecurePlayerPrefsBridge;
 using UnityEngine;
 
 namespace Assets.Code.View.Windows
@@ -54,7 +49,7 @@ namespace Assets.Code.View.Windows
 
         OfferPackModel          offerPack;
 
-        public override StatusBar StatusBar
+        public StatusBar StatusBar
         {
             get { return statusBar; }
         }

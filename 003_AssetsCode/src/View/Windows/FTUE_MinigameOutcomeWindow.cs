@@ -7,7 +7,6 @@ using Assets.Code.Model.Content.Setting;
 using Assets.Code.Model.Minigame;
 using Assets.Code.Model.Quest;
 using Assets.Code.View.Panels;
-using Assets.Code.View.Windows.Minigame;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Controllers.Animations;
 using Assets.Code.Model.Content.Fish;

@@ -1,16 +1,13 @@
 using System;
 using System.Collections.Generic;
-using Assets.Code.Common.Networking.Server;
 using Assets.Code.Gui;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Ranking;
 using Assets.Code.StateMachines.Animations;
 using Assets.Code.View.Elements.Mainscreen;
-using Assets.Code.View.Elements.Mainscreen.Animated;
 using Dallato;
 using Dallato.Scrolls;
-using UI;
 using UnityEngine;
 
 namespace Assets.Code.View.Windows {

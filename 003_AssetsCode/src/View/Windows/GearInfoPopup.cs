@@ -1,12 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
+using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.StateMachines.Animations;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;
 using Dallato.Scrolls;
-using Gui.Repacked;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

@@ -1,6 +1,5 @@
 using Assets.Code.Gui;
 using Assets.Code.Model.ClaimableRewards;
-using Assets.Code.Model.WindowModel;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;

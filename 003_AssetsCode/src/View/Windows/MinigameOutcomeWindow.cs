@@ -81,7 +81,7 @@ namespace Assets.Code.View.Windows
         [SerializeField]
         private ScRewardTooltip scRewardTooltip;
         [SerializeField]
-        private StatusBar.RadialProgressElement scRewardProgressElement;
+        private Elements.Mainscreen.StatusBar.RadialProgressElement scRewardProgressElement;
 
         [SerializeField]
         private SimpleAdPanelInjector adInjector;

@@ -8,7 +8,6 @@ using Assets.Code.Utils;
 using Dallato;
 using Dallato.Input.Events;
 using UnityEngine;
-using UnityEngine.EventSystems;
 
 namespace Assets.Code.View.Windows
 {

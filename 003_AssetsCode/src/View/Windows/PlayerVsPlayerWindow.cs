@@ -6,7 +6,6 @@ using Assets.Code.Model.Player;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 namespace Assets.Code.View.Windows

@@ -2,7 +2,6 @@ using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
-using Assets.Code.Model.WindowModel;
 using Assets.Code.View.Elements.Gear;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using Assets.Code.Gui;
 using Assets.Code.Model.Player;
@@ -30,7 +31,7 @@ namespace Assets.Code.View.Windows {
 		/// splitting of its own.
 		/// </summary>
 		public void Setup(IEnumerable<BuffModel> buffModels) {
-			buffSlotsWrappedPageScroll.SetupPages(buffModels);
+			buffSlotsWrappedPageScroll.SetupPages(buffModels.ToList());
 		}
 
 		private void OnEquipBuff(BuffModel buffModel) {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Assets.Code.Dependencies;
 using Assets.Code.Gui;
 using Assets.Code.Model.Events.ShortEvents;
 using Assets.Code.View.Elements.Mainscreen.Events;

@@ -57,9 +57,9 @@ namespace Assets.Code.View.Elements.Buffs
 
 		public global::Dallato.OrderedDelegate<BuffModel> buffBought = new global::Dallato.OrderedDelegate<BuffModel>();
 
-		public global::Dallato.OrderedDelegate<BuffModel> buffEquiped = new global::Dallato.OrderedDelegate<BuffModel>();
+		public global::Dallato.OrderedDelegate<BuffModel> buffEquipped = new global::Dallato.OrderedDelegate<BuffModel>();
 
-		public global::Dallato.OrderedDelegate<BuffModel> buffUnequiped = new global::Dallato.OrderedDelegate<BuffModel>();
+		public global::Dallato.OrderedDelegate<BuffModel> buffUnequipped = new global::Dallato.OrderedDelegate<BuffModel>();
 
 		public void SetMinimenuPosition(MinimenuPosition minimenuPositon)
 		{
@@ -118,7 +118,7 @@ namespace Assets.Code.View.Elements.Buffs
 			{
 				if (buffModel.IsEquipped)
 				{
-					buffUnequiped.Invoke(buffModel);
+					buffUnequipped.Invoke(buffModel);
 					return true;
 				}
 				if (buffModel.Amount > 0)
@@ -131,7 +131,7 @@ namespace Assets.Code.View.Elements.Buffs
 						{
 							Sound.PlaySoundEffect(SoundName.BUFF_SOUND, false);
 						}
-						buffEquiped.Invoke(buffModel);
+						buffEquipped.Invoke(buffModel);
 					}
 					return true;
 				}

@@ -1,3 +1,4 @@
+using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;
-using Assets.Code.Consts;
 using Assets.Code.Managers;
 using UnityEngine;
 

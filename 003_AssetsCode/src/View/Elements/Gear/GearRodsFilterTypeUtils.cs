@@ -1,4 +1,3 @@
-using Assets.Code.Consts;
 using Assets.Code.View.Elements.Gear.NewGear;
 
 namespace Assets.Code.View.Elements.Gear

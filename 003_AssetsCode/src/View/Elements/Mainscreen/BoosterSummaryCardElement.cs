@@ -96,7 +96,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 		{
 			// The upgrade button appears only for a lure whose upgrade is available, priced from
 			// its next upgrade.
-			if (lure != null && lure.Item.UpgradeableStatus == UpgradeableStatus.Avalible)
+			if (lure != null && lure.Item.UpgradeableStatus == UpgradeableStatus.UPGRADEABLE)
 			{
 				upgradeButton.gameObject.SetActive(value: true);
 				upgradeButton.Component.Setup(lure.Item.NextUpgrade.UpgradePrice.DefaultPrice);

@@ -1,6 +1,5 @@
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Equipement;
-using Assets.Code.Model.Translations;
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;

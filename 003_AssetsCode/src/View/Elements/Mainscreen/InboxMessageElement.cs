@@ -2,6 +2,7 @@ using System;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
+using Assets.Code.Model;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;

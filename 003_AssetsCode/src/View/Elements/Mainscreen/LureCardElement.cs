@@ -22,6 +22,11 @@ namespace Assets.Code.View.Elements.Mainscreen
     {
         public OrderedDelegate modelUpdated = new OrderedDelegate();
 
+        /// <summary>
+        /// Raised with this card when the card is pressed.
+        /// </summary>
+        public event Action<LureCardElement> onCardClickedEvent;
+
         public enum EnclosingWindowType
         {
             LURE_ALBUM,
@@ -68,6 +73,16 @@ namespace Assets.Code.View.Elements.Mainscreen
         private bool showNew = true;
         private Window window;
         private bool forceActive;
+
+        protected override void Awake()
+        {
+            base.Awake();
+            clicked += element =>
+            {
+                if (onCardClickedEvent != null)
+                    onCardClickedEvent(this);
+            };
+        }
 
         public void SetupShowNew(bool allowShowNew)
         {

@@ -25,7 +25,7 @@ namespace Assets.Code.View.Elements.Mainscreen
         [SerializeField] private SpriteQuadContent frame;
         [SerializeField] private Button cardButton;
 
-        private void Awake()
+        protected virtual void Awake()
         {
             // Clicks are forwarded with this element so listeners can tell which card was hit.
             cardButton.clicked += button => clicked.Invoke(this);

@@ -1,10 +1,6 @@
 using Assets.Code.Gui.TemplatedInjectors;
-using Assets.Code.Localization;
 using Assets.Code.Model;
-using Assets.Code.Model.Event;
 using Assets.Code.Model.Player;
-using Assets.Code.Model.Serializeable;
-using Assets.Code.Model.Sorting;
 using Assets.Code.Utils;
 
 namespace Assets.Code.View.Elements.Mainscreen

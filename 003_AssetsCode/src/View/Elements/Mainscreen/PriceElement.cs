@@ -1,5 +1,4 @@
 using Assets.Code.Gui;
-using Assets.Code.Localization;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Price;
 using Assets.Code.Gui.StateSwitches;

@@ -9,7 +9,6 @@ using Assets.Code.Model.Player;
 using Assets.Code.StateMachines.GameStateMachine;
 using Assets.Code.Utils;
 using Assets.Code.View.AdvancedInjectors;
-using Assets.Code.View.Gui.Panels;
 using Dallato;
 using Dallato.Input.Events;
 using System;

@@ -1,5 +1,6 @@
 using Assets.Code.Model.Content.Events;
 using Assets.Code.Model.Events.ShortEvents;
+using Assets.Code.View.Elements.Mainscreen.Events;
 using Assets.Code.View.Elements.Mainscreen.Events.ShortEvents;
 using Dallato;
 using UnityEngine;

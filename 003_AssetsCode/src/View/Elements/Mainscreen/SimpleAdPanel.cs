@@ -3,7 +3,6 @@ using Assets.Code.Model;
 using Assets.Code.Utils;
 using Dallato;
 using Dallato.Input.Events;
-using TMPro;
 using UnityEngine;
 using Button = Assets.Code.Gui.Button;
 
@@ -35,12 +34,12 @@ namespace Assets.Code.View.Elements.Mainscreen {
 		}
 
 		private bool OnTap(TapInfo ti) {
-			clicked();
+			clicked.Invoke();
 			return true;
 		}
 
 		private void OnButtonClicked(Button b) {
-			clicked();
+			clicked.Invoke();
 		}
 
 	}

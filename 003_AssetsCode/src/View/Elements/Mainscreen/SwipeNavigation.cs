@@ -1,7 +1,6 @@
 using Assets.Code.Gui.StateSwitches;
 using Dallato;
 using System;
-using TMPro;
 using UnityEngine;
 
 namespace Assets.Code.View.Elements.Mainscreen {

@@ -1,4 +1,3 @@
-using Assets.Code.Model.Fish;
 using Dallato;
 using UnityEngine;
 

@@ -5,7 +5,6 @@ using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Player;
-using Assets.Code.Reporters;
 using Assets.Code.Utils;
 using UnityEngine;
 

@@ -12,9 +12,9 @@ namespace Assets.Code.View.Elements.Mainscreen {
 
         [Serializable]
         private class TextPartPerState {
-            public TextPart normal;
+            public TextPart normal = new TextPart();
             public bool overrideForFinished;
-            public TextPart finished;
+            public TextPart finished = new TextPart();
 
             public TextPart Get(bool finished) {
                 // The finished text is used only when the override flag is set; otherwise the
@@ -24,9 +24,9 @@ namespace Assets.Code.View.Elements.Mainscreen {
         }
 
         [SerializeField]
-        private TextPartPerState prefix;
+        private TextPartPerState prefix = new TextPartPerState();
         [SerializeField]
-        private TextPartPerState appendix;
+        private TextPartPerState appendix = new TextPartPerState();
         /// <summary>
         /// When set, time counts up from the timestamp and the timer never counts as finished.
         /// </summary>

@@ -1,8 +1,6 @@
 using Assets.Code.Gui;
 using Assets.Code.Gui.TemplatedInjectors;
-using Assets.Code.Model.Grounds;
 using Assets.Code.Model.Player;
-using Assets.Code.View.Elements.Fishdex;
 using Assets.Code.View.Elements.Gear;
 using Dallato;
 using UnityEngine;

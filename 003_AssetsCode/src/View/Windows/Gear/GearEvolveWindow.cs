@@ -6,7 +6,6 @@ using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.View.Elements.Fishdex;
 using Assets.Code.View.Elements.Gear;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;

@@ -29,8 +29,8 @@ namespace Assets.Code.View.Windows.Gear
 		public event Action extendedGearUpgradeButtonClicked;
 
 		private Model model;
-		[SerializeField] private GearRodsPanel rodsPanel;
-		public GearRodsPanel RodsPanel { get { return this.rodsPanel; } }
+		[SerializeField] private Elements.Gear.GearRodsPanel rodsPanel;
+		public Elements.Gear.GearRodsPanel RodsPanel { get { return this.rodsPanel; } }
 		[SerializeField] private GearPerksPanel perksPanel;
 		public GearPerksPanel PerksPanel { get { return this.perksPanel; } }
 		[SerializeField] private ButtonInjector infoButton;

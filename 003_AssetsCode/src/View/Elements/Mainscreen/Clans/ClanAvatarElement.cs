@@ -25,6 +25,11 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
 		private ClanAvatarContentModel avatar;
 		private bool clickable = true;
 
+		public ClanAvatarContentModel Model
+		{
+			get { return avatar; }
+		}
+
 		private void Awake()
 		{
 			gameObject.GetGestureHandlers().tap.Add(OnTap);

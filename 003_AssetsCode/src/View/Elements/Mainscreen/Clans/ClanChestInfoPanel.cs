@@ -12,10 +12,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using UnityEngine;
   using Assets.Code.Gui.AssetBundleObjects;
   using global::Dallato.Input.Events;
-  using Assets.Code.Model.Clans.ClanWall;
   using Assets.Code.View.Windows;
   using Assets.Code.Gui.TemplatedInjectors;
-  using Assets.Code.Model.Clans.ClanWall.ClanWallElements;
 
   /// <summary>
   /// Detailed chest panel: members ranked by crowns under a fixed chest slot, level progress, one

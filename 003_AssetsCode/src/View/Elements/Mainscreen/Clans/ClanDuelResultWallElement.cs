@@ -5,10 +5,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using Code.Gui;
   using Code.Gui.TemplatedInjectors;
   using Code.Model;
-  using Code.Model.Clans.ClanWall;
-  using Code.Model.DuelResultPreview;
+  using Code.Model.Clans;
   using Code.Model.Player;
-  using Code.Model.Stats;
 
   using global::Dallato;
   using global::Dallato.Input.Events;

@@ -3,6 +3,7 @@ using System;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Model;
+using Assets.Code.Model.Clans;
 using Dallato;
 
 using UnityEngine;

@@ -12,7 +12,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
     public class GearPerksTabButtonInjector : TabButtonInjector
     {
         [SerializeField]
-        private GearPerksPanelUnused panel;
+        private OldGearPerksPanel panel;
 
         protected override IActivatable TabPanelInjector { get { return panel; } }
     }

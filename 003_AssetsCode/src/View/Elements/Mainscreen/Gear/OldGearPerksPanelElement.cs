@@ -1,6 +1,5 @@
 using Assets.Code.Gui;
 using Assets.Code.Model.Player;
-using Assets.Code.Model.Translations;
 using Dallato;
 using UnityEngine;
 

@@ -5,11 +5,11 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Content.Item.Lure;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
+using Assets.Code.View.Elements.Gear;
 using Dallato;
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI.Extensions;
 
 namespace Assets.Code.View.Elements.Mainscreen.Gear
 {
@@ -27,6 +27,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
         [SerializeField] private NewRodInfoElement rodElement;
         [SerializeField] private RodInfoElementInjector rodElementInjector;
         [Header("Can be null"), SerializeField] private ExtraRodProperties rodProperties;
+        [Header("Can be null"), SerializeField] private GearRod3DElement rod3D;
 
         [SerializeField] private ToggleStateSwitch isEquippedRodStateSwitch;
         [SerializeField] private Animator switchAnimator;
@@ -44,8 +45,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
         /// Prefers the directly linked component; the injector is only used when rodElement is
         /// unset, so one of the two must be assigned.
         /// </summary>
-        private NewRodInfoElement RodElement {
-            get { return rodElement ?? rodElementInjector.Component; }
+        private LockableElement<RodModel> RodElement {
+            get { return rodElement ?? (LockableElement<RodModel>)rodElementInjector.Component; }
         }
 
         public bool IsEquippedRod { get; private set; }
@@ -104,6 +105,9 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
         protected override void OnModelUpdated() {
             base.OnModelUpdated();
             RodElement.Setup(model);
+            if (rod3D != null) {
+                rod3D.Setup(model);
+            }
             SetupAssignedLures(model);
             basicProperties.Component.Setup(model.CurrentLevel);
             if(rodProperties != null) {
@@ -139,6 +143,44 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
         /// Ignores exits from other animator states; only the end of the panel switch applies the
         /// pending model and equipped look.
         /// </summary>
+        /// <summary>
+        /// Shows the rod with the basic properties of its next level, as it will be once evolved.
+        /// </summary>
+        public void SetupAdditionalLevel(RodModel rod) {
+            Setup(rod);
+            if (rod.NextLevel != null) {
+                basicProperties.Component.Setup(rod.NextLevel);
+            }
+        }
+
+        public void SetPanelLocked(bool isLocked) {
+            SetLocked(isLocked);
+        }
+
+        /// <summary>
+        /// Plays the rod's properties appearing one by one, then calls onFinish; with no properties
+        /// to show it is called at once.
+        /// </summary>
+        public void AnimateEvolve(Action onFinish) {
+            if (rodProperties != null && model.Properties.Any()) {
+                rodProperties.AnimateShow(onFinish);
+            } else {
+                onFinish();
+            }
+        }
+
+        public void SetShadowPool(Rod3DShadowPool shadowPool) {
+            if (rod3D != null) {
+                rod3D.SetShadowPool(shadowPool);
+            }
+        }
+
+        public void Release() {
+            if (rod3D != null) {
+                rod3D.Release();
+            }
+        }
+
         private void OnSwitchEnd(int stateNameHash) {
             if (stateNameHash == SWITCH_PANEL_STATE)
             {

@@ -6,8 +6,6 @@ using Dallato;
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI.Extensions;
 
 namespace Assets.Code.View.Elements.Mainscreen.Gear
 {

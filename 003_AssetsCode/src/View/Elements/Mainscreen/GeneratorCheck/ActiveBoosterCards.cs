@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.ClaimableRewards;
-using Assets.Code.Model.Event;
-using Assets.Code.Model.Event.Events;
 using Assets.Code.View.Elements.Mainscreen;
 using Dallato;
 using UnityEngine;

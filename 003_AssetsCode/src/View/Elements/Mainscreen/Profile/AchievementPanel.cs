@@ -1,5 +1,4 @@
 using Assets.Code.Model.Quest;
-using Assets.Code.View.Sound;
 using Assets.Code.View.TabbedPanels;
 using Dallato;
 using UnityEngine;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Model.Content.Setting;
 using Assets.Code.Model.Ranking;
-using Assets.Code.Plugins.ModelSystem;
 using Assets.Code.Utils;
 using Assets.Code.View.TabbedPanels;
 using Dallato;

@@ -1,5 +1,4 @@
 using Assets.Code.Gui;
-using Assets.Code.Model.Fish;
 using Dallato;
 using UnityEngine;
 using Values = Assets.Code.Utils.Lockit.Values;

@@ -1,0 +1,29 @@
+using System;
+using UnityEngine;
+
+namespace Assets.Code.Controllers.Animations
+{
+    /// <summary>
+    /// Added to a loaded booster model: Explode plays the model's explode animation and raises
+    /// exploded.
+    /// </summary>
+    public class BoosterAnimationController : MonoBehaviour
+    {
+        private static readonly int EXPLODE_TRIGGER_HASH = Animator.StringToHash("Explode");
+
+        public event Action exploded;
+
+        public void Explode()
+        {
+            var animator = GetComponentInChildren<Animator>();
+            if (animator != null)
+            {
+                animator.SetTrigger(EXPLODE_TRIGGER_HASH);
+            }
+            if (exploded != null)
+            {
+                exploded();
+            }
+        }
+    }
+}
