@@ -5,6 +5,13 @@ namespace Assets.Code.Model.Proto
 	{
 		public ConsiderInvitationReply() {}
 		
+		private global::Assets.Code.Model.Proto.ConsiderInvitationReply.Status _status;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::Assets.Code.Model.Proto.ConsiderInvitationReply.Status status { get { return _status; } set { _status = value; } }
+		
+		[global::ProtoBuf.ProtoMember(2, Name=@"invitations", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClanInvitationInfo> invitations { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.ClanInvitationInfo>();
+		
 		[global::ProtoBuf.ProtoContract(Name=@"Status")]
 		public enum Status
 		{

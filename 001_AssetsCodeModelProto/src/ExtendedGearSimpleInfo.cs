@@ -16,6 +16,10 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rod", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::Assets.Code.Model.Proto.RodInfo rod { get { return _rod; } set { _rod = value; } }
 		
+		private string _gearId;
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"gearId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string gearId { get { return _gearId; } set { _gearId = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

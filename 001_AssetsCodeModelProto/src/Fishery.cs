@@ -22,6 +22,10 @@ namespace Assets.Code.Model.Proto
 		[global::ProtoBuf.ProtoMember(5, Name=@"collections", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.FishCollection> collections { get; } = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.FishCollection>();
 		
+		private global::Assets.Code.Model.Proto.ExtendedGearSimpleInfo _extendedGearInfo;
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"extendedGearInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Assets.Code.Model.Proto.ExtendedGearSimpleInfo extendedGearInfo { get { return _extendedGearInfo; } set { _extendedGearInfo = value; } }
+		
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

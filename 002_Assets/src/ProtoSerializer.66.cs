@@ -6,12 +6,12 @@ using pbmeta = global::ProtoBuf.Meta;
 public sealed partial class ProtoSerializer : pbmeta.TypeModel {
 #pragma warning disable 0628
     protected override void Serialize(int field, object obj, pb::ProtoWriter dest) {
-        // Valid keys run from 0 to 785, one for each of the 786 cases, with no gaps. Any other
+        // Valid keys run from 0 to 786, one for each of the 787 cases, with no gaps. Any other
         // key, including a negative one, skips the switch and returns without writing anything and
         // without any error, so a bad key shows up only as missing output. If you add a case at
         // the end, raise this upper bound with it, or the new case can never be reached. The guard
         // and the switch must cover the same range.
-        if(field >= 0 && field <= 785) switch(field) {
+        if(field >= 0 && field <= 786) switch(field) {
             // Keys are positional. They follow the full type names in alphabetical order, ignoring
             // case. For example, AddedToClanMessage (7) comes before AddHooksRequest (8), and
             // OfferpackModelProto (360) comes before OfferPackProto (361). Inserting a type
@@ -184,7 +184,7 @@ public sealed partial class ProtoSerializer : pbmeta.TypeModel {
             // The Content types sort as if their names began with "Content.". That places them as
             // one block from 160 to 468, between ConsiderInvitationRequest (159) and
             // CreateClanLureAskReply (469). Adding or removing a Content type therefore shifts
-            // every key from 469 to 785 as well.
+            // every key from 469 to 786 as well.
             case 160: Write((global::Assets.Code.Model.Proto.Content.AbOptionProto) obj, dest); return;
             case 161: Write((global::Assets.Code.Model.Proto.Content.AchievementLevelProto) obj, dest); return;
             case 162: Write((global::Assets.Code.Model.Proto.Content.AchievementProto) obj, dest); return;
@@ -812,9 +812,10 @@ public sealed partial class ProtoSerializer : pbmeta.TypeModel {
             case 782: Write((global::Assets.Code.Model.Proto.WorldFishRecord) obj, dest); return;
             case 783: Write((global::Assets.Code.Model.Proto.WorldFishRecordEntry) obj, dest); return;
             case 784: Write((global::Assets.Code.Model.Proto.WorldFishRecordReply) obj, dest); return;
+            case 785: Write((global::Assets.Code.Model.Proto.WorldFishRecordRequest) obj, dest); return;
             // This is the highest key and must equal the upper bound in the range check above.
             // Each case returns right after its Write, so no two writers ever run for one call.
-            case 785: Write((global::Assets.Code.Model.Proto.WorldFishRecordRequest) obj, dest); return;
+            case 786: Write((global::Assets.Code.Model.Proto.GiftCodeInvalid) obj, dest); return;
         }
     }
 #pragma warning restore 0628

@@ -10,7 +10,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 	{
-		// Keys run densely from 0 to 785 with no gaps. Each number is tied to exactly one target
+		// Keys run densely from 0 to 786 with no gaps. Each number is tied to exactly one target
 		// type, so inserting or reordering a case without renumbering the matching type keys would
 		// send a stream to the wrong reader.
 		switch (key)
@@ -823,7 +823,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			case 783: return Read((Messages.WorldFishRecordEntry)value, source);
 			case 784: return Read((Messages.WorldFishRecordReply)value, source);
 			case 785: return Read((Messages.WorldFishRecordRequest)value, source);
-			// Any key outside 0 to 785, including a negative one, reaches this branch. It returns
+			case 786: return Read((Messages.GiftCodeInvalid)value, source);
+			// Any key outside 0 to 786, including a negative one, reaches this branch. It returns
 			// null without touching source or value, so the caller has to treat null as "no type
 			// for this key" rather than as an empty message.
 			default: return null;

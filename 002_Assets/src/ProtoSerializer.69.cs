@@ -13,10 +13,10 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     static ProtoSerializer()
     {
-        // The capacity 786 matches the entries below, indices 0 through 785, so the table never
+        // The capacity 787 matches the entries below, indices 0 through 786, so the table never
         // has to grow. If you add or remove a type, change this number with it. A wrong capacity
         // only costs a resize or some spare space; it does not change any lookup.
-        knownTypes = new Dictionary<Type, int>(786);
+        knownTypes = new Dictionary<Type, int>(787);
         // Each type gets a fixed integer index starting at 0 and rising by one per line, with no
         // gaps. Every number is written out by hand, so inserting a type in the middle means
         // renumbering every line after it. Add throws on a duplicate key (the same Type twice). It
@@ -830,9 +830,11 @@ public sealed partial class ProtoSerializer : TypeModel
         knownTypes.Add(typeof (WorldFishRecord), 782);
         knownTypes.Add(typeof (WorldFishRecordEntry), 783);
         knownTypes.Add(typeof (WorldFishRecordReply), 784);
-        // This is the last entry, at index 785. The count from 0 to 785 is 786 types, which equals
-        // the capacity given at the top. Any type appended after this line should take index 786,
-        // and the capacity should go up to match.
         knownTypes.Add(typeof (WorldFishRecordRequest), 785);
+        // This is the last entry, at index 786, appended out of alphabetical order so that no
+        // earlier key moves. The count from 0 to 786 is 787 types, which equals the capacity given
+        // at the top. Any type appended after this line should take index 787, and the capacity
+        // should go up to match.
+        knownTypes.Add(typeof (GiftCodeInvalid), 786);
     }
 }

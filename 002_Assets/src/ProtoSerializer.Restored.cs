@@ -230,6 +230,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.resourceType = (M.ResourceType)reader.ReadInt32(); break;
+				case 2: instance.amount = reader.ReadUInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -238,6 +240,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.AddResourceRequest instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.AddResourceRequest)) ThrowUnexpectedSubtype(typeof(M.AddResourceRequest), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.resourceType, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteUInt32(instance.amount, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.AddRodRequest Read(M.AddRodRequest instance, ProtoReader reader)
@@ -1200,7 +1204,7 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
-				case 1: instance.id = reader.ReadString(); break;
+				case 1: instance.id = reader.ReadInt32(); break;
 				case 2: instance.result = (M.ClanBoardAddMessageReply.AddMessageResult)reader.ReadInt32(); break;
 				case 3: instance.success = reader.ReadBoolean(); break;
 				default: reader.AppendExtensionData(instance); break;
@@ -1211,7 +1215,7 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ClanBoardAddMessageReply instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ClanBoardAddMessageReply)) ThrowUnexpectedSubtype(typeof(M.ClanBoardAddMessageReply), instance.GetType());
-		if (instance.id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.id, dest); }
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.id, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.result, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.success, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -2422,6 +2426,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.status = (M.ConsiderInvitationReply.Status)reader.ReadInt32(); break;
+				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.invitations.Add(Read(default(M.ClanInvitationInfo), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -2430,6 +2436,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.ConsiderInvitationReply instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.ConsiderInvitationReply)) ThrowUnexpectedSubtype(typeof(M.ConsiderInvitationReply), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.status, dest);
+		foreach (var item in instance.invitations) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static void Write(M.ConsiderInvitationReply.Status value, ProtoWriter dest) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)value, dest); }
@@ -4220,6 +4228,7 @@ public sealed partial class ProtoSerializer
 				case 1: instance.isPremium = reader.ReadBoolean(); break;
 				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.perkInfo.Add(Read(default(M.PerkInSlot), reader)); ProtoReader.EndSubItem(token, reader); break; }
 				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.rod = Read(instance.rod, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: instance.gearId = reader.ReadString(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -4231,6 +4240,7 @@ public sealed partial class ProtoSerializer
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.isPremium, dest);
 		foreach (var item in instance.perkInfo) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
 		if (instance.rod != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.rod, dest); Write(instance.rod, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.gearId != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(instance.gearId, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.ExtendedGearsInfo Read(M.ExtendedGearsInfo instance, ProtoReader reader)
@@ -4404,6 +4414,7 @@ public sealed partial class ProtoSerializer
 				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.storyQuest = Read(instance.storyQuest, reader); ProtoReader.EndSubItem(token, reader); break; }
 				case 4: instance.caughtBosses.Add(reader.ReadString()); break;
 				case 5: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.collections.Add(Read(default(M.FishCollection), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 6: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.extendedGearInfo = Read(instance.extendedGearInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -4417,6 +4428,7 @@ public sealed partial class ProtoSerializer
 		if (instance.storyQuest != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.storyQuest, dest); Write(instance.storyQuest, dest); ProtoWriter.EndSubItem(token, dest); }
 		foreach (var item in instance.caughtBosses) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(item, dest); }
 		foreach (var item in instance.collections) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		if (instance.extendedGearInfo != null) { ProtoWriter.WriteFieldHeader(6, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.extendedGearInfo, dest); Write(instance.extendedGearInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.FishInCollection Read(M.FishInCollection instance, ProtoReader reader)
@@ -5060,6 +5072,10 @@ public sealed partial class ProtoSerializer
 				case 1: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.CurrentChampionshipInfo = Read(instance.CurrentChampionshipInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				case 2: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.clanNotificationInfo = Read(instance.clanNotificationInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
 				case 3: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.playerInfo = Read(instance.playerInfo, reader); ProtoReader.EndSubItem(token, reader); break; }
+				case 4: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.facebookStoreProducts.Add(Read(default(M.FacebookStoreProductInfo), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 5: { SubItemToken token = ProtoReader.StartSubItem(reader); instance.zenvalorStoreProducts.Add(Read(default(M.ZenvalorStoreProductInfo), reader)); ProtoReader.EndSubItem(token, reader); break; }
+				case 6: instance.unreadInboxMessagesCount = reader.ReadUInt32(); break;
+				case 7: instance.waitingInvitationCount = reader.ReadUInt32(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5071,6 +5087,10 @@ public sealed partial class ProtoSerializer
 		if (instance.CurrentChampionshipInfo != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.CurrentChampionshipInfo, dest); Write(instance.CurrentChampionshipInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		if (instance.clanNotificationInfo != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.clanNotificationInfo, dest); Write(instance.clanNotificationInfo, dest); ProtoWriter.EndSubItem(token, dest); }
 		if (instance.playerInfo != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(instance.playerInfo, dest); Write(instance.playerInfo, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.facebookStoreProducts) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		foreach (var item in instance.zenvalorStoreProducts) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteUInt32(instance.unreadInboxMessagesCount, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteUInt32(instance.waitingInvitationCount, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.MyProfileRequest Read(M.MyProfileRequest instance, ProtoReader reader)
@@ -5099,6 +5119,8 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.changePossible = reader.ReadBoolean(); break;
+				case 2: instance.changeForced = reader.ReadBoolean(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5107,6 +5129,8 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.NameChangePossibilityUpdate instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.NameChangePossibilityUpdate)) ThrowUnexpectedSubtype(typeof(M.NameChangePossibilityUpdate), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.changePossible, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.changeForced, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.NameChangeReply Read(M.NameChangeReply instance, ProtoReader reader)
@@ -5117,6 +5141,7 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.result = reader.ReadBoolean(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5125,6 +5150,7 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.NameChangeReply instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.NameChangeReply)) ThrowUnexpectedSubtype(typeof(M.NameChangeReply), instance.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteBoolean(instance.result, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.NameChangeRequest Read(M.NameChangeRequest instance, ProtoReader reader)
@@ -5135,6 +5161,7 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
+				case 1: instance.newName = reader.ReadString(); break;
 				default: reader.AppendExtensionData(instance); break;
 			}
 		}
@@ -5143,6 +5170,7 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.NameChangeRequest instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.NameChangeRequest)) ThrowUnexpectedSubtype(typeof(M.NameChangeRequest), instance.GetType());
+		if (instance.newName != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.newName, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static M.NeedRodoClaimMessage Read(M.NeedRodoClaimMessage instance, ProtoReader reader)
@@ -6158,7 +6186,7 @@ public sealed partial class ProtoSerializer
 		{
 			switch (field)
 			{
-				case 1: instance.location = reader.ReadString(); break;
+				case 1: instance.location = reader.ReadInt32(); break;
 				case 2: instance.maxNumberOfPlayers = reader.ReadInt32(); break;
 				case 3: instance.maxPrestigePoints = reader.ReadInt32(); break;
 				case 4: instance.minClanTrophies = reader.ReadInt32(); break;
@@ -6173,7 +6201,7 @@ public sealed partial class ProtoSerializer
 	private static void Write(M.SearchForClanRequest instance, ProtoWriter dest)
 	{
 		if (instance.GetType() != typeof(M.SearchForClanRequest)) ThrowUnexpectedSubtype(typeof(M.SearchForClanRequest), instance.GetType());
-		if (instance.location != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(instance.location, dest); }
+		if (instance.locationSpecified) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.location, dest); }
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.maxNumberOfPlayers, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.maxPrestigePoints, dest);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.minClanTrophies, dest);
@@ -7692,6 +7720,24 @@ public sealed partial class ProtoSerializer
 		if (instance.placeSpecified) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.place, dest); }
 		if (instance.timeToAutoClaimSpecified) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(instance.timeToAutoClaim, dest); }
 		if (instance.sourceId != null && instance.sourceIdSpecified) { ProtoWriter.WriteFieldHeader(6, WireType.String, dest); ProtoWriter.WriteString(instance.sourceId, dest); }
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+	private static M.GiftCodeInvalid Read(M.GiftCodeInvalid instance, ProtoReader reader)
+	{
+		if (instance == null) ProtoReader.NoteObject(instance = new M.GiftCodeInvalid(), reader);
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+				default: reader.AppendExtensionData(instance); break;
+			}
+		}
+		return instance;
+	}
+	private static void Write(M.GiftCodeInvalid instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(M.GiftCodeInvalid)) ThrowUnexpectedSubtype(typeof(M.GiftCodeInvalid), instance.GetType());
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }

@@ -174,8 +174,8 @@ public sealed partial class ProtoSerializer : TypeModel {
       return instance;
    }
    /// <summary>
-   /// No known fields, so only the unknown fields kept from an earlier read are written. A new
-   /// instance writes an empty message.
+   /// Field 1 is challengeId, written when it is not null, followed by the unknown fields kept
+   /// from an earlier read.
    /// </summary>
    static void Write(Assets.Code.Model.Proto.ChallengeRankingRequest obj, ProtoBuf.ProtoWriter dest) {
       global::Assets.Code.Model.Proto.ChallengeRankingRequest instance =
@@ -184,18 +184,25 @@ public sealed partial class ProtoSerializer : TypeModel {
          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
             typeof(global::Assets.Code.Model.Proto.ChallengeRankingRequest), instance.GetType());
       }
+      {
+         global::System.String tmp = instance.challengeId;
+         if (tmp != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+         }
+      }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
    /// <summary>
-   /// No known fields: every field read is kept as extension data, and an empty message still
-   /// yields a new instance.
+   /// Field 1 is challengeId; every other field read is kept as extension data, and an empty
+   /// message still yields a new instance.
    /// </summary>
    static global::Assets.Code.Model.Proto.ChallengeRankingRequest Read(
       global::Assets.Code.Model.Proto.ChallengeRankingRequest instance,
       ProtoBuf.ProtoReader reader) {
       int num;
-      // Every field is unknown to this type, so each one goes to extension data and none is
-      // dropped.
+      // Every field but challengeId is unknown to this type, so each one goes to extension data
+      // and none is dropped.
       while ((num = reader.ReadFieldHeader()) > 0) {
          int field = num;
          if (instance == null) {
@@ -204,7 +211,19 @@ public sealed partial class ProtoSerializer : TypeModel {
                obj = new global::Assets.Code.Model.Proto.ChallengeRankingRequest(), reader);
             instance = obj;
          }
-         reader.AppendExtensionData(instance);
+         switch (field) {
+            case 1: {
+                  global::System.String tmp = reader.ReadString();
+                  if (tmp != null) {
+                     instance.challengeId = tmp;
+                  }
+                  continue;
+               }
+            default: {
+                  reader.AppendExtensionData(instance);
+                  continue;
+               }
+         }
       }
       if (instance == null) {
          global::Assets.Code.Model.Proto.ChallengeRankingRequest obj;
@@ -215,8 +234,8 @@ public sealed partial class ProtoSerializer : TypeModel {
       return instance;
    }
    /// <summary>
-   /// The refresh reply and request, and the reward-claim reply and request, have no known fields
-   /// and only carry unknown fields through.
+   /// The refresh reply and request and the reward-claim reply have no known fields and only
+   /// carry unknown fields through; the reward-claim request carries challengeId as field 1.
    /// </summary>
    static void Write(Assets.Code.Model.Proto.ChallengeRefreshReply obj, ProtoBuf.ProtoWriter dest) {
       global::Assets.Code.Model.Proto.ChallengeRefreshReply instance =
@@ -321,6 +340,13 @@ public sealed partial class ProtoSerializer : TypeModel {
          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
             typeof(global::Assets.Code.Model.Proto.ChallengeRewardClaimRequest), instance.GetType());
       }
+      {
+         global::System.String tmp = instance.challengeId;
+         if (tmp != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+         }
+      }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
    static global::Assets.Code.Model.Proto.ChallengeRewardClaimRequest Read(
@@ -335,7 +361,19 @@ public sealed partial class ProtoSerializer : TypeModel {
                obj = new global::Assets.Code.Model.Proto.ChallengeRewardClaimRequest(), reader);
             instance = obj;
          }
-         reader.AppendExtensionData(instance);
+         switch (field) {
+            case 1: {
+                  global::System.String tmp = reader.ReadString();
+                  if (tmp != null) {
+                     instance.challengeId = tmp;
+                  }
+                  continue;
+               }
+            default: {
+                  reader.AppendExtensionData(instance);
+                  continue;
+               }
+         }
       }
       if (instance == null) {
          global::Assets.Code.Model.Proto.ChallengeRewardClaimRequest obj;
@@ -430,13 +468,13 @@ public sealed partial class ProtoSerializer : TypeModel {
             typeof(global::Assets.Code.Model.Proto.ChallengeStatusReply), instance.GetType());
       }
       {
-         // state has no presence flag, so field 1 is always written and must hold one of the three
+         // state has no presence flag, so field 1 is always written and must hold one of the six
          // mapped values.
          global::Assets.Code.Model.Proto.ChallengeStatusReply.State tmp =
             instance.state;
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-         // Wire numbers are fixed here: Unavailable is 1, Open is 2 and Closed is 3, whatever the
-         // enum's underlying values are. Any other value throws after field header 1 is already
+         // Wire numbers are fixed here: Unavailable is 1, Open 2, Closed 3, Completed 4, Live 5 and
+         // Locked 6, whatever the enum's underlying values are. Any other value throws after field header 1 is already
          // written, so the output must then be discarded. This mapping must match the reader below
          // and the standalone enum Write and Read.
          switch (tmp) {
@@ -450,6 +488,18 @@ public sealed partial class ProtoSerializer : TypeModel {
                }
             case Assets.Code.Model.Proto.ChallengeStatusReply.State.Closed: {
                   ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                  break;
+               }
+            case Assets.Code.Model.Proto.ChallengeStatusReply.State.Completed: {
+                  ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                  break;
+               }
+            case Assets.Code.Model.Proto.ChallengeStatusReply.State.Live: {
+                  ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                  break;
+               }
+            case Assets.Code.Model.Proto.ChallengeStatusReply.State.Locked: {
+                  ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                   break;
                }
             default: {
@@ -508,7 +558,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                         obj = new global::Assets.Code.Model.Proto.ChallengeStatusReply(), reader);
                      instance = obj;
                   }
-                  // Wire values outside 1..3 throw instead of going to extension data, so a state
+                  // Wire values outside 1..6 throw instead of going to extension data, so a state
                   // added on the sending side fails the whole message rather than being kept. The
                   // field number in num is no longer needed, so it is reused to hold the wire
                   // value for the error.
@@ -521,6 +571,15 @@ public sealed partial class ProtoSerializer : TypeModel {
                         break;
                      case 3:
                         state = global::Assets.Code.Model.Proto.ChallengeStatusReply.State.Closed;
+                        break;
+                     case 4:
+                        state = global::Assets.Code.Model.Proto.ChallengeStatusReply.State.Completed;
+                        break;
+                     case 5:
+                        state = global::Assets.Code.Model.Proto.ChallengeStatusReply.State.Live;
+                        break;
+                     case 6:
+                        state = global::Assets.Code.Model.Proto.ChallengeStatusReply.State.Locked;
                         break;
                      default:
                         reader.ThrowEnumException(
@@ -634,6 +693,18 @@ public sealed partial class ProtoSerializer : TypeModel {
                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                break;
             }
+         case Assets.Code.Model.Proto.ChallengeStatusReply.State.Completed: {
+               ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+               break;
+            }
+         case Assets.Code.Model.Proto.ChallengeStatusReply.State.Live: {
+               ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+               break;
+            }
+         case Assets.Code.Model.Proto.ChallengeStatusReply.State.Locked: {
+               ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+               break;
+            }
          default: {
                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                break;
@@ -641,8 +712,8 @@ public sealed partial class ProtoSerializer : TypeModel {
       }
    }
    /// <summary>
-   /// The incoming value is ignored and the result comes only from the wire. 1, 2 and 3 map to
-   /// Unavailable, Open and Closed, and anything else throws.
+   /// The incoming value is ignored and the result comes only from the wire. 1 to 6 map to
+   /// Unavailable, Open, Closed, Completed, Live and Locked, and anything else throws.
    /// </summary>
    static global::Assets.Code.Model.Proto.ChallengeStatusReply.State Read(
       global::Assets.Code.Model.Proto.ChallengeStatusReply.State value, ProtoBuf.ProtoReader source) {
@@ -658,6 +729,15 @@ public sealed partial class ProtoSerializer : TypeModel {
             break;
          case 3:
             result = global::Assets.Code.Model.Proto.ChallengeStatusReply.State.Closed;
+            break;
+         case 4:
+            result = global::Assets.Code.Model.Proto.ChallengeStatusReply.State.Completed;
+            break;
+         case 5:
+            result = global::Assets.Code.Model.Proto.ChallengeStatusReply.State.Live;
+            break;
+         case 6:
+            result = global::Assets.Code.Model.Proto.ChallengeStatusReply.State.Locked;
             break;
          default:
             source.ThrowEnumException(
@@ -703,8 +783,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       return instance;
    }
    /// <summary>
-   /// Window-enter request with no known fields; the written output is only the kept unknown
-   /// fields.
+   /// Window-enter request: field 1 is challengeId, followed by the kept unknown fields.
    /// </summary>
    static void Write(Assets.Code.Model.Proto.ChallengeWindowEnterRequest obj,
       ProtoBuf.ProtoWriter dest) {
@@ -714,6 +793,13 @@ public sealed partial class ProtoSerializer : TypeModel {
           typeof(global::Assets.Code.Model.Proto.ChallengeWindowEnterRequest)) {
          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
             typeof(global::Assets.Code.Model.Proto.ChallengeWindowEnterRequest), instance.GetType());
+      }
+      {
+         global::System.String tmp = instance.challengeId;
+         if (tmp != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+         }
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
@@ -729,7 +815,19 @@ public sealed partial class ProtoSerializer : TypeModel {
                obj = new global::Assets.Code.Model.Proto.ChallengeWindowEnterRequest(), reader);
             instance = obj;
          }
-         reader.AppendExtensionData(instance);
+         switch (field) {
+            case 1: {
+                  global::System.String tmp = reader.ReadString();
+                  if (tmp != null) {
+                     instance.challengeId = tmp;
+                  }
+                  continue;
+               }
+            default: {
+                  reader.AppendExtensionData(instance);
+                  continue;
+               }
+         }
       }
       if (instance == null) {
          global::Assets.Code.Model.Proto.ChallengeWindowEnterRequest obj;

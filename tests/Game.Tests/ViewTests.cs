@@ -1,4 +1,5 @@
 using Assets.Code.Model;
+using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
 using UnityEngine;
 using Xunit;
@@ -20,6 +21,23 @@ namespace Game.Tests
 
             text.SetAmount(new MinMaxModel(2, 5));
             Assert.Equal("x 2 - 5", text.Text);
+        }
+
+        [Fact]
+        public void TimerTextCountsDownToTheTimestampAndStopsAtZero()
+        {
+            Timer.ResetTranslations();
+            var text = new GameObject("timer").AddComponent<TimerTextContent>();
+            text.AutomaticUpdate = false;
+
+            text.Timestamp = Timer.TimeFromStart + 3725.5f;
+            Assert.Equal("1h 2m", text.Text);
+
+            text.Timestamp = Timer.TimeFromStart + 65.5f;
+            Assert.Equal("1m 5s", text.Text);
+
+            text.Timestamp = Timer.TimeFromStart - 10f;
+            Assert.Equal("0m 0s", text.Text);
         }
     }
 }

@@ -7,19 +7,30 @@ namespace Assets.Code.Gui
 	/// </summary>
 	public class ButtonOrderedDelegate : OrderedDelegate<Button>
 	{
+		// The handler made for each added plain delegate, so -= can remove that same handler.
+		private readonly System.Collections.Generic.Dictionary<OrderedDelegate, System.Action<Button>> wrappers =
+			new System.Collections.Generic.Dictionary<OrderedDelegate, System.Action<Button>>();
+
 		/// <summary>
 		/// Mutates and returns the same instance, so "x += y" keeps x pointing at one shared
 		/// delegate list. The clicked button is discarded.
 		/// </summary>
 		public static ButtonOrderedDelegate operator +(ButtonOrderedDelegate del, OrderedDelegate value)
 		{
-			del.Add(b => value.Invoke());
+			System.Action<Button> wrapper = b => value.Invoke();
+			del.wrappers[value] = wrapper;
+			del.Add(wrapper);
 			return del;
 		}
 
 		public static ButtonOrderedDelegate operator -(ButtonOrderedDelegate del, OrderedDelegate value)
 		{
-			del.Remove(b => value.Invoke());
+			System.Action<Button> wrapper;
+			if (del.wrappers.TryGetValue(value, out wrapper))
+			{
+				del.wrappers.Remove(value);
+				del.Remove(wrapper);
+			}
 			return del;
 		}
 

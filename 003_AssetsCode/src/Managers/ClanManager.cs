@@ -200,7 +200,7 @@ namespace Assets.Code.Managers
 				name = model.Name,
 				priceId = price.Id,
 				requiredTrophiesAmount = model.RequiredTrophies,
-				type = model.ClanType
+				type = (global::Assets.Code.Model.Proto.ClanType)model.ClanType
 			},
 			reply =>
 			{	
@@ -488,7 +488,7 @@ namespace Assets.Code.Managers
 				badge = model.Avatar.Id,
 				location = model.Country.Id,
 				description = model.Description,
-				type = model.Type,
+				type = (global::Assets.Code.Model.Proto.ClanType)model.Type,
 				requiredTrophiesAmount = model.RequiredTrophies
 			}, reply =>
 			{
@@ -520,7 +520,7 @@ namespace Assets.Code.Managers
 
 		public void ChangeRole(string id, RoleInClan newRole)
 		{
-			SendGeneralRequest<ChangeClanMemberRoleRequest, ChangeClanMemberRoleReply>(new ChangeClanMemberRoleRequest { id = id, newRole = newRole }, reply =>
+			SendGeneralRequest<ChangeClanMemberRoleRequest, ChangeClanMemberRoleReply>(new ChangeClanMemberRoleRequest { id = id, newRole = (global::Assets.Code.Model.Proto.ClanRole)newRole }, reply =>
 			{
 				OnGeneralReply(true);//error can be shown on server
 				if(reply.info != null)

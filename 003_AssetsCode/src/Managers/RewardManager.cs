@@ -34,6 +34,24 @@ namespace Assets.Code.Managers
         }
 
         /// <summary>
+        /// Claims the rewards one after another, then runs onFinish.
+        /// </summary>
+        public void ShowAndClaim(IList<ClaimableRewardModel> rewards, Action onFinish)
+        {
+            ShowAndClaim(rewards, 0, onFinish);
+        }
+
+        private void ShowAndClaim(IList<ClaimableRewardModel> rewards, int index, Action onFinish)
+        {
+            if (index >= rewards.Count)
+            {
+                onFinish?.Invoke();
+                return;
+            }
+            ShowAndClaim(rewards[index], () => ShowAndClaim(rewards, index + 1, onFinish));
+        }
+
+        /// <summary>
         /// Claims every part not claimed yet, in order, then runs onFinish.
         /// </summary>
         public void ShowAndClaim(ClaimableRewardModel reward, Action onFinish)
@@ -51,7 +69,7 @@ namespace Assets.Code.Managers
                 bool claimed = reply.claimedRewardId == reward.Id && reply.claimedPartId == part.Id;
                 if (claimed)
                 {
-                    part.MarkClaimed();
+                    part.NotifyClaimed();
                 }
                 OnGeneralReply<ClaimRewardPartReply>(claimed);
             }, () => ShowAndClaim(reward, onFinish), onFinish);

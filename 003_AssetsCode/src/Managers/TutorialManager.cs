@@ -10,6 +10,7 @@ using Assets.Code.Model.Championship;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Content.Quest.Condition;
+using Assets.Code.Model.Item;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
 using Assets.Code.Model.Tutorial;

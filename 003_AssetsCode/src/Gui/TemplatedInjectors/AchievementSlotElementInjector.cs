@@ -1,5 +1,5 @@
 using Assets.Code.Model.Quest;
-using Assets.Code.View.Elements;
+using Assets.Code.View.Elements.Mainscreen;
 using Dallato;
 
 namespace Assets.Code.Gui.TemplatedInjectors

@@ -1,5 +1,5 @@
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
+using Assets.Code.View.Elements;
 
 namespace Assets.Code.Gui.TemplatedInjectors
 {

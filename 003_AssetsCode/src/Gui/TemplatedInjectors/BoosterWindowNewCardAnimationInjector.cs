@@ -1,4 +1,4 @@
-using Assets.Code.View.Elements.Mainscreen;
+using Assets.Code.View.Elements;
 
 namespace Assets.Code.Gui.TemplatedInjectors
 {

@@ -1,5 +1,5 @@
 using Assets.Code.Model.Clans;
-using Assets.Code.View.Elements.Mainscreen.Clans;
+using Assets.Code.View.Elements;
 
 namespace Assets.Code.Gui.TemplatedInjectors
 {

@@ -1,4 +1,4 @@
-using Assets.Code.View.Elements.Mainscreen.Duel;
+using Assets.Code.View.Elements.Duel;
 using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.Gui.TemplatedInjectors

@@ -1,4 +1,4 @@
-using Assets.Code.View.Elements.Mainscreen.Duel;
+using Assets.Code.View.Elements.Duel;
 
 namespace Assets.Code.Gui.TemplatedInjectors
 {

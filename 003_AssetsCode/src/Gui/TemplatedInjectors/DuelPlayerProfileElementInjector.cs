@@ -1,5 +1,5 @@
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen.Duel;
+using Assets.Code.View.Elements.Duel;
 
 namespace Assets.Code.Gui.TemplatedInjectors
 {

@@ -1,4 +1,4 @@
-using Assets.Code.View.Elements;
+using Assets.Code.View.Elements.Mainscreen;
 using UnityEngine;
 
 namespace Assets.Code.Gui.TemplatedInjectors

@@ -1,4 +1,4 @@
-using Assets.Code.View.Elements.Mainscreen.Mainscreen;
+using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.Gui.TemplatedInjectors
 {

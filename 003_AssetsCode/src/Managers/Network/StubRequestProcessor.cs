@@ -6,6 +6,7 @@ using System.Reflection;
 using ProtoBuf;
 using Assets.Code.Utils;
 using Assets.Code.Model.Proto;
+using Assets.Code.Model.Proto.Content;
 using Dallato;
 using UnityEngine;
 using Assets.Code.Managers.Player;
@@ -231,7 +232,7 @@ namespace Assets.Code.Managers.Network
 		[Serializable]
 		public class PerkEffectData
 		{
-			public string perkType = "FISH";
+			public ExtendedGearPerkEffectTypeEnumProto perkType = ExtendedGearPerkEffectTypeEnumProto.GPE_FISH_PROBABILITY;
 			public float effect = 2f;
 
 			public PerkEffect ToProto()

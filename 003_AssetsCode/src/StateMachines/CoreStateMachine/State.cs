@@ -142,7 +142,13 @@ namespace Assets.Code.StateMachines.CoreStateMachine
         internal void DestroyState()
         {
             OnDestroyState();
+            destroyed?.Invoke();
         }
+
+        /// <summary>
+        /// Raised once the state is destroyed.
+        /// </summary>
+        public event Action destroyed;
 
         /// <summary>
         /// Event: When state created

@@ -24,10 +24,6 @@ namespace Assets.Code.StateMachines.GameStateMachine
             {
                 ChangeStateAndRemoveMeFromHistory<FisheryUnlockedState>().Setup(fisheryUnlocked);
             }
-            else if (message is GearLevelUpMessage gearLevelUp)
-            {
-                ChangeStateAndRemoveMeFromHistory<GearLevelUpAnimationWindowState>().Setup(gearLevelUp);
-            }
             else if (message is ExtendedGearLevelUpMessage extendedGearLevelUp)
             {
                 ChangeStateAndRemoveMeFromHistory<ExtendedGearLevelUpAnimationWindowState>().Setup(extendedGearLevelUp);

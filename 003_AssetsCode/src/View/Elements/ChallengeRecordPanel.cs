@@ -48,7 +48,7 @@ namespace Assets.Code.View.Elements {
 
       // Reads the lure field at click time, so it uses the lure from the latest Setup.
       iconButton.clicked += button => {
-          showLure(lure);
+          showLure.Invoke(lure);
         };
     }
 

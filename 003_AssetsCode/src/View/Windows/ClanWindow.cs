@@ -143,7 +143,7 @@ namespace Assets.Code.View.Windows
             searchClanPanel.Component.advancedSearch += advancedSearch;
             searchClanPanel.Component.detailsClicked += detailsClicked;
 
-            applicationPanel.Component.applicationReply += applicationReply;
+            applicationPanel.Component.applicationReply += applicationReply.Invoke;
 
             clanInfoPanel.leave += clanLeave;
             clanInfoPanel.settings += clanSettings;

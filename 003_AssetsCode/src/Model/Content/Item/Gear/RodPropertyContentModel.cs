@@ -68,6 +68,14 @@ namespace Assets.Code.Model.Content.Item.Gear
         /// The value as shown: a fraction as percent ("15%"), a time in seconds ("2s"), a damage
         /// as it is; whole numbers for integer properties, else up to two decimals.
         /// </summary>
+        /// <summary>A value shown as a plain number or as a percentage.</summary>
+        public static string ToValueText(float rawValue, RodPropertyModificatorDisplay display, bool isIntegerPrecision = false)
+        {
+            return display == RodPropertyModificatorDisplay.PERCENT
+                ? ToValueText(rawValue, RodModificatorDisplayEnumProto.ROD_DISPLAY_PERCENT, isIntegerPrecision)
+                : ToValueText(rawValue, RodModificatorDisplayEnumProto.ROD_DISPLAY_DAMAGE, isIntegerPrecision);
+        }
+
         public static string ToValueText(float rawValue, RodModificatorDisplayEnumProto displayType, bool isIntegerPrecision)
         {
             string format = isIntegerPrecision ? "0" : "0.##";

@@ -8,6 +8,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using Code.Gui;
 
   using UnityEngine;
+  using ClanChestStatus = Assets.Code.Model.ClanChestStatus;
 
   /// <summary>
   /// Shows the clan chest summary: status and lock state, crown progress toward the current level,

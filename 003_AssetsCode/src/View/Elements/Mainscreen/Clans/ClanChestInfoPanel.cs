@@ -10,6 +10,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   using global::Dallato;
 
   using UnityEngine;
+  using ClanChestStatus = Assets.Code.Model.ClanChestStatus;
   using Assets.Code.Gui.AssetBundleObjects;
   using global::Dallato.Input.Events;
   using Assets.Code.View.Windows;
