@@ -21,8 +21,6 @@ namespace Player
         private const float FRAME_SECONDS = 1f / 30f;
         private const float FIRST_SCREEN_TIMEOUT = 30f;
 
-        /// <summary>The build's settings (ConfigFile): not production, so the config picker lists the local server.</summary>
-        private const string CONFIG = "production=false\nconfig-index=0\nproto-log-whitelist=Hello,HelloReply,LoginRequest,LoginReply\n";
 
         public static int Main(string[] args)
         {
@@ -32,7 +30,7 @@ namespace Player
                 server.Start();
                 Debug.Log($"Server stand-in on {server.Host}:{server.Port}");
 
-                Resources.Register(ConfigFile.RESOURCE_PATH, new TextAsset(CONFIG));
+                RegisterResources(System.IO.Path.Combine(AppContext.BaseDirectory, "Resources"));
                 var scene = new StartScene(server);
                 EngineLoop.SceneBuilder = scene.Build;
                 scene.Build("splash");
@@ -71,6 +69,17 @@ namespace Player
                 }
             }
             return 0;
+        }
+
+        /// <summary>The game's Resources folder: each file is a text asset under its path without
+        /// extension, as Unity's Resources.Load finds it.</summary>
+        private static void RegisterResources(string folder)
+        {
+            foreach (var file in System.IO.Directory.EnumerateFiles(folder, "*", System.IO.SearchOption.AllDirectories))
+            {
+                var path = System.IO.Path.ChangeExtension(System.IO.Path.GetRelativePath(folder, file), null).Replace('\\', '/');
+                Resources.Register(path, new TextAsset(System.IO.File.ReadAllBytes(file)));
+            }
         }
 
         /// <summary>Runs frames for the given game time, letting as much real time pass.</summary>

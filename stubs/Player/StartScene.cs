@@ -139,12 +139,20 @@ namespace Player
                 pipeline.gameObject.AddComponent(loader);
         }
 
-        /// <summary>Each mixer a manager names is a blank mixer asset.</summary>
+        /// <summary>Each mixer a manager names is a blank mixer asset; each music type has its
+        /// track: a source of its own and the mixer snapshot named after it.</summary>
         private void SetupAudioMixers(Game gameComponent)
         {
             var soundManager = (Component)Field(gameComponent, "soundManagerPrefab");
             foreach (var field in soundManager.GetType().GetFields(FIELDS).Where(f => f.FieldType == typeof(AudioMixer)))
                 field.SetValue(soundManager, new AudioMixer { name = field.Name });
+            var music = Enum.GetValues(typeof(MusicType)).Cast<MusicType>().Select(type =>
+            {
+                var track = Prefabs.Build(typeof(AudioSource), "Music" + type);
+                track.transform.SetParent(soundManager.transform, false);
+                return new MusicEntry { Type = type, Source = track.GetComponent<AudioSource>(), Snapshot = type.ToString() };
+            }).ToArray();
+            typeof(SoundManager).GetField("music", FIELDS).SetValue(soundManager, music);
         }
 
         /// <summary>
@@ -154,9 +162,8 @@ namespace Player
         private void SetupAnalytics(Game gameComponent)
         {
             var analyticsManager = (AnalyticsManager)Field(gameComponent, "analyticsManagerPrefab");
-            var container = new GameObject("AnalyticsContainer");
+            var container = Prefabs.Build(typeof(FacebookAnalytics), "AnalyticsContainer");
             container.transform.SetParent(analyticsManager.transform, false);
-            container.AddComponent<FacebookAnalytics>();
             container.AddComponent<OneSignalAnalytics>();
             var action = new UnityEngine.Events.UnityEvent();
             action.AddListener(() =>

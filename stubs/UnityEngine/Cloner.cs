@@ -161,6 +161,13 @@ namespace UnityEngine
                 return list;
             }
             if (type.Assembly == typeof(object).Assembly || !IsSerializableType(type)) return value;
+            if (value is IDictionary dictionary)
+            {
+                // A serializable dictionary (saved by the game as its keys and values) is copied by entries.
+                var entries = (IDictionary)Create(type);
+                foreach (DictionaryEntry entry in dictionary) entries[Copy(entry.Key, map, depth)] = Copy(entry.Value, map, depth);
+                return entries;
+            }
             var copy = Create(type);
             CopyFields(value, copy, map, depth + 1);
             return copy;

@@ -5,8 +5,10 @@
 // first, to a bounded depth and number of objects. A field whose name ends in "prefab" refers to
 // another prefab: it is filled with a separate asset instead of a child; for a GameObject field
 // that asset holds the Component types that close the owner's generic base class (a
-// TemplatedInjector<Button>'s prefab holds a Button). Interfaces and abstract types stay null,
-// lists and arrays stay empty, other fields keep their initializers. A built prefab is an asset:
+// TemplatedInjector<Button>'s prefab holds a Button). Interfaces and abstract types stay null.
+// As Unity's serializer leaves no serialized field null, an empty string, array or list and a
+// new instance of a serializable class (filled the same way) take the place of null; other
+// fields keep their initializers. A built prefab is an asset:
 // it gets no messages until it is instantiated.
 using System;
 using System.Collections.Generic;
@@ -50,6 +52,7 @@ namespace UnityEngine
             while (queue.Count > 0)
             {
                 var (owner, d) = queue.Dequeue();
+                Deserialized(owner, 10);
                 if (d <= 0) continue;
                 foreach (var f in Fields(owner.GetType()))
                 {
@@ -80,6 +83,27 @@ namespace UnityEngine
                     }
                 }
             }
+        }
+
+        /// <summary>Gives each null serialized field of a plain type the value Unity's serializer
+        /// leaves there: "", an empty array or list, a new serializable object.</summary>
+        private static void Deserialized(object owner, int depth)
+        {
+            if (depth <= 0) return;
+            for (var t = owner.GetType(); t != null && t.Assembly != typeof(Object).Assembly && t != typeof(object); t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    var type = f.FieldType;
+                    if (!Cloner.IsSerialized(f) || typeof(Object).IsAssignableFrom(type) || type.IsValueType || f.GetValue(owner) != null) continue;
+                    if (type == typeof(string)) f.SetValue(owner, "");
+                    else if (type.IsArray) f.SetValue(owner, Array.CreateInstance(type.GetElementType(), 0));
+                    else if (type.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        var value = Activator.CreateInstance(type);
+                        f.SetValue(owner, value);
+                        if (!type.IsGenericType) Deserialized(value, depth - 1);
+                    }
+                }
         }
 
         private static IEnumerable<FieldInfo> Fields(Type type)

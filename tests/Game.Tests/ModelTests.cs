@@ -1,5 +1,7 @@
+using System.Linq;
 using Assets.Code.Enums;
 using Assets.Code.Model;
+using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Price;
 using Assets.Code.Model.Item;
 using Assets.Code.Model.Proto.Content;
@@ -79,6 +81,25 @@ namespace Game.Tests
             model.Dispose();
             model.SetAmount(4);
             Assert.Equal(1, updates);
+        }
+
+        [Fact]
+        public void ContentBuiltFromTheContentMessageFindsAFisheryAndItsFish()
+        {
+            var gameModel = new GameModelProto { settings = new SettingsProto(), clanSettings = new ClanSettingsProto(), duelSettings = new DuelSettingsProto() };
+            gameModel.fishTable.Add(new FishProto { id = "pike", maxWeight = 12f });
+            gameModel.fishTable.Add(new FishProto { id = "carp" });
+            var lake = new FisheryProto { id = "lake", order = 1 };
+            lake.listOfFish.Add("pike");
+            gameModel.fisheryTable.Add(lake);
+
+            new ContentModel(gameModel, StoreEnumProto.GOOGLE_PLAY, null, null);
+
+            var fishery = LiveContent.GetFishery("lake");
+            Assert.Equal(new[] { "pike" }, fishery.Fish.Select(f => f.Id));
+            Assert.Same(fishery, LiveContent.GetFish("pike").Fishery);
+            Assert.Equal(12f, LiveContent.GetFish("pike").MaxWeight);
+            Assert.Null(LiveContent.GetFish("carp").Fishery);
         }
     }
 }
