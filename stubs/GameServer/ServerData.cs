@@ -1,6 +1,6 @@
 // Part of the game server's stand-in: the data it serves, read from the small content data file
-// shipped beside it (content.json): the content model, the translations and the new player's
-// profile.
+// shipped beside it (content.json): the content model, the translations, the new player's
+// profile (the reply to MyProfileRequest) and the words refused in players' texts.
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
@@ -20,7 +20,10 @@ namespace GameServer
 
         public List<Assets.Code.Model.Proto.Lockit> lockits { get; } = new List<Assets.Code.Model.Proto.Lockit>();
 
-        public PlayerInfo playerInfo { get; set; } = new PlayerInfo();
+        public MyProfileReply profile { get; set; } = new MyProfileReply();
+
+        /// <summary>The words a player's text may not hold.</summary>
+        public List<string> profanities { get; } = new List<string>();
 
         /// <summary>The content model as the client downloads it.</summary>
         [JsonIgnore]

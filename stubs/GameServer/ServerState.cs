@@ -1,6 +1,7 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
-// login and profile requests get the replies the client waits for, built from the data file and
-// the state; any other request named "XRequest" gets an "XReply" of default values.
+// login, profile, challenge, profanity check and name change requests get the replies the client waits for, built
+// from the data file and the state; any other request named "XRequest" gets an "XReply" of
+// default values.
 using System;
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
@@ -12,13 +13,21 @@ namespace GameServer
     {
         private readonly Dictionary<Type, Func<IExtensible, IEnumerable<IExtensible>>> handlers = new Dictionary<Type, Func<IExtensible, IEnumerable<IExtensible>>>();
         private int nextPlayerNumber = 1;
+        private int nameChanges;
 
         public ServerState(ServerData data)
         {
             Data = data;
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
-            On<MyProfileRequest>(request => new MyProfileReply { playerInfo = Data.playerInfo });
+            handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility() };
+            handlers[typeof(NameChangeRequest)] = request => OnNameChange((NameChangeRequest)request);
+            On<CheckProfanityWordsRequest>(request => new CheckProfanityWordsReply
+            {
+                isAcceptable = !Data.profanities.Exists(word => (request.message ?? "").Contains(word, StringComparison.OrdinalIgnoreCase))
+            });
+            // The content holds no challenge.
+            On<ChallengeStatusRequest>(request => new ChallengeStatusReply { state = ChallengeStatusReply.State.Unavailable });
         }
 
         public ServerData Data { get; }
@@ -35,7 +44,18 @@ namespace GameServer
             if (handlers.TryGetValue(request.GetType(), out var handler))
                 return new List<IExtensible>(handler(request));
             var replyType = ReplyTypeOf(request.GetType());
-            return replyType == null ? new List<IExtensible>() : new List<IExtensible> { (IExtensible)Activator.CreateInstance(replyType) };
+            return replyType == null ? new List<IExtensible>() : new List<IExtensible> { DefaultReply(replyType) };
+        }
+
+        /// <summary>A reply of default values; an enum whose default is no value of it takes its
+        /// first value, so that the reply can be sent.</summary>
+        private static IExtensible DefaultReply(Type replyType)
+        {
+            var reply = (IExtensible)Activator.CreateInstance(replyType);
+            foreach (var property in replyType.GetProperties())
+                if (property.PropertyType.IsEnum && property.CanWrite && !Enum.IsDefined(property.PropertyType, property.GetValue(reply)))
+                    property.SetValue(reply, Enum.GetValues(property.PropertyType).GetValue(0));
+            return reply;
         }
 
         private static Type ReplyTypeOf(Type requestType)
@@ -45,6 +65,25 @@ namespace GameServer
                 if (name.EndsWith(suffix))
                     return requestType.Assembly.GetType(name.Substring(0, name.Length - suffix.Length) + "Reply");
             return null;
+        }
+
+        private NameChangePossibilityUpdate NameChangePossibility() =>
+            new NameChangePossibilityUpdate { changePossible = nameChanges < Data.gameModel.settings.allowedNameChanges };
+
+        /// <summary>
+        /// A name within the content's length limits is taken while the player has name changes
+        /// left; the player's info and the changes left follow the reply.
+        /// </summary>
+        private IEnumerable<IExtensible> OnNameChange(NameChangeRequest request)
+        {
+            var settings = Data.gameModel.settings;
+            string name = request.newName ?? "";
+            if (nameChanges >= settings.allowedNameChanges || settings.nameLength == null
+                || name.Length < settings.nameLength.min || name.Length > settings.nameLength.max)
+                return new IExtensible[] { new NameChangeReply { result = false } };
+            nameChanges++;
+            Data.profile.playerInfo.generalInfo.name = name;
+            return new IExtensible[] { new NameChangeReply { result = true }, Data.profile.playerInfo, NameChangePossibility() };
         }
 
         private IExtensible OnHello(Hello hello)

@@ -1,8 +1,11 @@
 // The player (stubs/Player): does the Unity player's part for the game. It starts the game
 // server's stand-in, builds the start scene (StartScene), runs the frame loop in real time and
-// prints the log (Debug writes to standard output). Commands on standard input, one a line:
-// "wait SECONDS" runs frames, "screen" prints the open windows, "quit" ends. With no input it
-// runs to the first screen, prints it and ends.
+// prints the log (Debug writes to standard output). It is also the player's screen and touch:
+// commands on standard input, one a line: "wait SECONDS" runs frames, "tap NAME" touches the
+// active object of that name (or showing that text) through the engine's input, "type NAME TEXT"
+// hands text to that input field as the device keyboard does, "screen" prints the open windows,
+// "quit" ends. It runs to the first screen before it reads commands; with no input it prints
+// that screen and ends.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -10,6 +13,11 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Assets.Code;
+using Assets.Code.Enums;
+using Assets.Code.Gui;
+using Assets.Code.Managers;
+using Dallato;
+using Dallato.Input;
 using GameServer;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
@@ -35,20 +43,24 @@ namespace Player
                 EngineLoop.SceneBuilder = scene.Build;
                 scene.Build("splash");
 
-                if (!Console.IsInputRedirected)
-                {
-                    RunToFirstScreen();
-                    PrintScreen();
-                    return 0;
-                }
+                RunToFirstScreen();
                 string line;
+                bool commanded = false;
                 while (!EngineLoop.QuitRequested && (line = Console.ReadLine()) != null)
                 {
                     var parts = line.Trim().Split(' ', 2);
+                    commanded |= parts[0].Length > 0;
                     switch (parts[0])
                     {
                         case "wait":
-                            Run(float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture));
+                            Run(parts.Length > 1 ? float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture) : 1f);
+                            break;
+                        case "tap":
+                            Tap(parts.Length > 1 ? parts[1] : "");
+                            break;
+                        case "type":
+                            var field = parts.Length > 1 ? parts[1].Split(' ', 2) : new[] { "" };
+                            TypeText(field[0], field.Length > 1 ? field[1] : "");
                             break;
                         case "screen":
                             PrintScreen();
@@ -62,11 +74,8 @@ namespace Player
                             break;
                     }
                 }
-                if (!EngineLoop.QuitRequested)
-                {
-                    RunToFirstScreen();
+                if (!commanded && !EngineLoop.QuitRequested)
                     PrintScreen();
-                }
             }
             return 0;
         }
@@ -102,24 +111,123 @@ namespace Player
             Run(1f);
         }
 
-        private static Component TopWindow()
+        private static WindowManager WindowManager => Game.Instance == null ? null : Game.Instance.WindowManager;
+
+        private static Component TopWindow() => WindowManager == null ? null : WindowManager.TopWindow;
+
+        /// <summary>The open windows, top first: the layers from the top one down, each window
+        /// list from its last (top) window.</summary>
+        private static List<Window> OpenWindows()
         {
-            var windowManager = Game.Instance == null ? null : Game.Instance.WindowManager;
-            return windowManager == null ? null : windowManager.TopWindow;
+            var windows = new List<Window>();
+            if (WindowManager == null)
+                return windows;
+            var perLayer = (Dictionary<WindowLayer, List<Window>>)typeof(WindowManager)
+                .GetField("windowListPerLayer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(WindowManager);
+            foreach (var layer in perLayer.Keys.OrderByDescending(l => l))
+                windows.AddRange(Enumerable.Reverse(perLayer[layer]).Where(w => w != null));
+            return windows;
         }
 
-        /// <summary>Prints the top window with the names of its active objects and the texts they show.</summary>
+        /// <summary>The active objects a player sees on a window: those showing a text, taking taps
+        /// or taking typed text, in hierarchy order.</summary>
+        private static IEnumerable<GameObject> ShownObjects(Window window) =>
+            window.GetComponentsInChildren<Transform>().Select(t => t.gameObject)
+                .Where(go => !string.IsNullOrEmpty(ShownText(go)) || go.GetComponent<GestureHandlers>() != null || go.GetComponent<KeyboardInput>() != null);
+
+        /// <summary>The object's name; an injector's copy of its prefab goes by the injector's name.</summary>
+        private static string Name(GameObject go)
+        {
+            var injector = go.transform.parent == null ? null : go.transform.parent.GetComponent<Injector>();
+            return injector != null && injector.Instance == go ? injector.name : go.name;
+        }
+
+        private static string ShownText(GameObject go)
+        {
+            var text = go.GetComponent<TextContent>();
+            return text == null ? null : text.text;
+        }
+
+        /// <summary>The active object of that name in the open windows, top first; else one showing
+        /// that text; else any active object of that name.</summary>
+        private static GameObject Find(string name)
+        {
+            var shown = OpenWindows().SelectMany(ShownObjects).ToList();
+            return shown.FirstOrDefault(go => Name(go) == name)
+                ?? shown.FirstOrDefault(go => ShownText(go) == name)
+                ?? EngineLoop.SceneObjects.FirstOrDefault(go => go.name == name && go.activeInHierarchy);
+        }
+
+        /// <summary>
+        /// A tap on the object, through the engine's input: the finger goes down in one frame and
+        /// up in the next at the middle of the screen, and the raycast under it hits the enabled
+        /// colliders of the object and of its parents, nearest first, so that the game's
+        /// GestureDetector hands touch down and up to their gesture handlers.
+        /// </summary>
+        private static void Tap(string name)
+        {
+            var target = Find(name);
+            if (target == null)
+            {
+                Console.WriteLine("tap: no active object " + name);
+                return;
+            }
+            var hits = new List<RaycastHit>();
+            for (var t = target.transform; t != null; t = t.parent)
+                foreach (var collider in t.GetComponents<Collider>().Where(c => c.enabled))
+                    hits.Add(new RaycastHit { collider = collider, distance = hits.Count });
+            Physics.Raycaster = (ray, maxDistance) => hits.Where(h => h.distance <= maxDistance).ToArray();
+            var position = new Vector2(Screen.width / 2f, Screen.height / 2f);
+            try
+            {
+                foreach (var phase in new[] { TouchPhase.Began, TouchPhase.Ended })
+                {
+                    if (Application.isMobilePlatform)
+                        UnityEngine.Input.SetTouches(new Touch { fingerId = 0, position = position, phase = phase });
+                    else
+                    {
+                        UnityEngine.Input.SetMousePosition(position);
+                        UnityEngine.Input.SetMouseButton(0, phase == TouchPhase.Began);
+                    }
+                    Run(FRAME_SECONDS);
+                }
+            }
+            finally
+            {
+                UnityEngine.Input.SetTouches();
+                Physics.Raycaster = null;
+            }
+            Run(0.5f);
+        }
+
+        /// <summary>Text into an input field as the device keyboard hands it over when done.</summary>
+        private static void TypeText(string name, string text)
+        {
+            var target = Find(name);
+            var input = target == null ? null : target.GetComponentInChildren<KeyboardInput>();
+            if (input == null)
+            {
+                Console.WriteLine("type: no active input field " + name);
+                return;
+            }
+            input.Enter(text);
+            Run(0.5f);
+        }
+
+        /// <summary>Prints the open windows, top first, each with its active objects that show a
+        /// text or take taps or text: name, then the text shown.</summary>
         private static void PrintScreen()
         {
-            var window = TopWindow();
-            Console.WriteLine(window == null ? "screen: no window" : "screen: " + window.name);
-            if (window == null)
-                return;
-            foreach (var component in window.GetComponentsInChildren<Component>())
+            var windows = OpenWindows();
+            Console.WriteLine(windows.Count == 0 ? "screen: no window" : "screen:");
+            foreach (var window in windows)
             {
-                var text = component.GetType().GetProperty("text", BindingFlags.Public | BindingFlags.Instance) ?? component.GetType().GetProperty("Text", BindingFlags.Public | BindingFlags.Instance);
-                if (text != null && text.PropertyType == typeof(string))
-                    Console.WriteLine($"  {component.name}: {text.GetValue(component)}");
+                Console.WriteLine("  " + window.GetType().Name + (window.gameObject.activeInHierarchy ? "" : " (hidden)"));
+                foreach (var go in ShownObjects(window).Where(go => go != window.gameObject))
+                {
+                    var text = ShownText(go);
+                    Console.WriteLine("    " + Name(go) + (string.IsNullOrEmpty(text) ? "" : ": " + text.Replace("\n", " ")) + (go.GetComponent<GestureHandlers>() != null ? " [tap]" : ""));
+                }
             }
         }
     }

@@ -4,7 +4,10 @@
 // assets (built with Prefabs.Build), assigned before Game is instantiated so that its Awake sees
 // them. The window paths of WindowManager are registered with Resources, a custom config of
 // ConfigManager points the game at the server stand-in, and what the scene sets by hand is set:
-// the asset bundle pipeline's loaders, the sound mixers and the analytics container.
+// the asset bundle pipeline's loaders, the sound mixers, clips and music tracks, the static
+// manager's tables, the analytics container, the shared window manager and the default tooltip
+// options. The asset database's part: which components the game's prefabs hold beside the built
+// one, which fields they leave empty, and the art of the content that holds game components.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,10 +17,17 @@ using Assets.Code;
 using Assets.Code.Analytics;
 using Assets.Code.AssetBundles.Core;
 using Assets.Code.AssetBundles.Loaders;
+using Assets.Code.Enums;
+using Assets.Code.Gui;
 using Assets.Code.Managers.Analytics;
 using Assets.Code.Managers;
 using Assets.Code.Managers.Configs;
 using Assets.Code.Managers.Network;
+using Assets.Code.Controllers.Animations;
+using Assets.Code.Controllers.Animations.RodLines;
+using Assets.Code.Model.Proto.Content;
+using Assets.Code.View.Windows;
+using Assets.Options;
 using GameServer;
 using UnityEngine;
 using UnityEngine.Audio;
@@ -36,6 +46,9 @@ namespace Player
             { "SoundManager", new[] { "UnityEngine.AudioListener", "UnityEngine.AudioSource" } },
         };
 
+        /// <summary>The rod's elements (a type internal to the game).</summary>
+        private static readonly Type RodElements = typeof(Game).Assembly.GetType("Assets.Code.Controllers.Animations.RodElements");
+
         private readonly Server server;
         private readonly Assembly game = typeof(Game).Assembly;
         private GameObject gamePrefab;
@@ -51,9 +64,70 @@ namespace Player
             BuildWindowLayers();
             Instantiate("Assets.Code.Gui.TemplatedInjectors.SplashScreenControllerInjector", "SplashScreenController");
             Instantiate("Dallato.Root", null);
+            BuildSharedWindowManager();
+            BuildDefaultTooltipOptions();
 
+            Prefabs.LeftEmpty = LeftEmpty;
+            Prefabs.Companions = Companions;
+            if (gamePrefab == null)
+                RegisterArt();
             gamePrefab ??= BuildGamePrefab();
             Object.Instantiate(gamePrefab).name = "Game";
+        }
+
+        /// <summary>
+        /// The top bar (the player's currencies, read from the content) is in the main screen
+        /// windows only: the popups and the windows shown before the content exists have none.
+        /// </summary>
+        private static bool LeftEmpty(FieldInfo field, Component owner) =>
+            field.DeclaringType == typeof(Window) && field.Name == "topBar" && !(owner is BaseMainscreenWindow);
+
+        /// <summary>
+        /// The art the content names whose prefab holds the game's components, under "bundle/asset"
+        /// as the asset bundles hold it: each fishery scene (its elements and events), each rod
+        /// (its animator, elements and events) and each line (its elements). Other art is a blank
+        /// placeholder.
+        /// </summary>
+        private void RegisterArt()
+        {
+            void Register(AssetBundleEntryProto entry, Type type)
+            {
+                if (entry != null)
+                    Resources.Register(entry.bundleName + "/" + entry.assetName, type);
+            }
+            var content = server.State.Data.gameModel;
+            foreach (var fishery in content.fisheryTable)
+                Register(fishery.modelAssetBundleEntry, typeof(FisheryElements));
+            foreach (var gear in content.gearTable)
+            {
+                Register(gear.basicGearModelAssetBundleEntry, RodElements);
+                Register(gear.premiumGearModelAssetBundleEntry, RodElements);
+                Register(gear.lineModelAssetBundleEntry, typeof(RodLineElements));
+                Register(gear.premiumLineModelAssetBundleEntry, typeof(RodLineElements));
+            }
+            foreach (var level in content.rodsTable.SelectMany(rod => rod.levels))
+            {
+                Register(level.gearModel, RodElements);
+                Register(level.gearModelShort, RodElements);
+                Register(level.gearLine, typeof(RodLineElements));
+            }
+        }
+
+        /// <summary>
+        /// Every object of the game's GUI assets is a Widget (Dallato's rectangle, which gives the
+        /// object its collider when it takes touches): the objects holding a component of the GUI
+        /// namespaces (Gui, View, Dallato but its input chain and root). The elements of a fishery
+        /// scene or a rod come with the parts their controllers get from the same object.
+        /// </summary>
+        private static IEnumerable<Type> Companions(Type type)
+        {
+            if (type == typeof(FisheryElements))
+                return new[] { typeof(FisheryEvents) };
+            if (type == RodElements)
+                return new[] { typeof(Animator), typeof(RodEvents) };
+            string ns = type.Namespace ?? "";
+            bool gui = ns.StartsWith("Assets.Code.Gui") || ns.StartsWith("Assets.Code.View") || (ns == "Dallato" && type != typeof(Dallato.Root));
+            return gui && typeof(MonoBehaviour).IsAssignableFrom(type) && type != typeof(Dallato.Widget) ? new[] { typeof(Dallato.Widget) } : Type.EmptyTypes;
         }
 
         private Type GameType(string fullName) => game.GetType(fullName);
@@ -70,6 +144,59 @@ namespace Player
             go.name = type.Name;
             if (tag != null)
                 go.tag = tag;
+        }
+
+        /// <summary>The scene's SharedWindowManager: the path of each SharedWindow type, registered
+        /// with Resources as the window paths of WindowManager are.</summary>
+        private void BuildSharedWindowManager()
+        {
+            var prefab = Prefabs.Build(typeof(SharedWindowManager));
+            var paths = (IDictionary)Field(prefab.GetComponent<SharedWindowManager>(), "windowPaths");
+            foreach (var type in game.GetTypes().Where(t => typeof(SharedWindow).IsAssignableFrom(t) && t != typeof(SharedWindow)))
+            {
+                paths[type.FullName] = WINDOW_PATH_PREFIX + type.Name;
+                Resources.Register(WINDOW_PATH_PREFIX + type.Name, type);
+            }
+            Object.Instantiate(prefab).name = nameof(SharedWindowManager);
+        }
+
+        /// <summary>Values of the scene's default tooltip options, by option name: a fraction of a
+        /// second to show or hide, a few seconds of rest, growing from flat to full size along a
+        /// straight curve; the other options keep their plain values.</summary>
+        private static readonly Dictionary<string, object> TOOLTIP_DEFAULTS = new Dictionary<string, object>
+        {
+            { "showTime", 0.3f }, { "hideTime", 0.3f }, { "restTime", 3f },
+            { "visibleSize", Vector3.one }, { "invisibleSize", new Vector3(1f, 0f, 1f) },
+            { "showCurve", AnimationCurve.Linear(0f, 0f, 1f, 1f) }, { "hideCurve", AnimationCurve.Linear(0f, 0f, 1f, 1f) },
+        };
+
+        /// <summary>The scene's DefaultTooltipOptions: every option holds a value, which a
+        /// tooltip's unset option reads.</summary>
+        private void BuildDefaultTooltipOptions()
+        {
+            var prefab = Prefabs.Build(typeof(DefaultTooltipOptions));
+            SetOptions(Field(prefab.GetComponent<DefaultTooltipOptions>(), "options"));
+            Object.Instantiate(prefab).name = nameof(DefaultTooltipOptions);
+        }
+
+        private static void SetOptions(object options)
+        {
+            foreach (var field in options.GetType().GetFields(FIELDS))
+            {
+                var value = field.GetValue(options);
+                var optionType = field.FieldType;
+                while (optionType != null && !(optionType.IsGenericType && optionType.GetGenericTypeDefinition() == typeof(Dallato.Options.Option<>)))
+                    optionType = optionType.BaseType;
+                if (value == null || field.FieldType == typeof(string) || !field.FieldType.IsClass)
+                    continue;
+                if (optionType == null)
+                {
+                    SetOptions(value);
+                    continue;
+                }
+                var optionValue = TOOLTIP_DEFAULTS.TryGetValue(field.Name, out var preset) ? preset : optionType.GetField("value").GetValue(value);
+                optionType.GetMethod("Setup").Invoke(value, new[] { Dallato.Options.OptionSource.Value, optionValue });
+            }
         }
 
         /// <summary>One container for each window layer, tagged as WindowManager looks for it.</summary>
@@ -112,6 +239,7 @@ namespace Player
             SetupAssetBundlePipeline(gameComponent);
             SetupAudioMixers(gameComponent);
             SetupAnalytics(gameComponent);
+            SetupStaticData(gameComponent);
             return prefab;
         }
 
@@ -132,6 +260,8 @@ namespace Player
         private void SetupAssetBundlePipeline(Game gameComponent)
         {
             var assetManager = (Component)Field(gameComponent, "assetManagerPrefab");
+            // Asset finds the manager by its tag.
+            assetManager.gameObject.tag = "AssetManager";
             var pipeline = assetManager.GetComponentInChildren<AssetBundlePipeline>(true);
             foreach (var loader in new[] { typeof(RetryOnErrorAssetBundleLoader), typeof(DependencyResolverAssetBundleLoader), typeof(QueuedAssetBundleLoader),
                          typeof(SlowConnectionSimulatorBundleLoader), typeof(VariantAssetBundleLoader), typeof(PlatformAssetBundleLoader),
@@ -140,7 +270,8 @@ namespace Player
         }
 
         /// <summary>Each mixer a manager names is a blank mixer asset; each music type has its
-        /// track: a source of its own and the mixer snapshot named after it.</summary>
+        /// track: a source of its own and the mixer snapshot named after it; each sound name has
+        /// its blank clip.</summary>
         private void SetupAudioMixers(Game gameComponent)
         {
             var soundManager = (Component)Field(gameComponent, "soundManagerPrefab");
@@ -153,6 +284,27 @@ namespace Player
                 return new MusicEntry { Type = type, Source = track.GetComponent<AudioSource>(), Snapshot = type.ToString() };
             }).ToArray();
             typeof(SoundManager).GetField("music", FIELDS).SetValue(soundManager, music);
+            var sounds = Enum.GetValues(typeof(SoundName)).Cast<SoundName>()
+                .Select(name => new SoundEntry { soundName = name, clip = AudioClip.Create(name.ToString(), 0, 1, 44100, false) }).ToArray();
+            typeof(SoundManager).GetField("sounds", FIELDS).SetValue(soundManager, sounds);
+        }
+
+        /// <summary>
+        /// StaticManager's tables, each keyed by an enum, hold an entry for every key: a plain
+        /// white colour or a blank sprite.
+        /// </summary>
+        private void SetupStaticData(Game gameComponent)
+        {
+            var staticManager = Field(gameComponent, "staticManagerPrefab");
+            foreach (var field in staticManager.GetType().GetFields(FIELDS))
+            {
+                if (!(field.GetValue(staticManager) is IDictionary table))
+                    continue;
+                var types = field.FieldType.BaseType.GetGenericArguments();
+                foreach (var key in Enum.GetValues(types[0]))
+                    table[key] = types[1] == typeof(Color) ? Color.white
+                        : Sprite.Create(new Texture2D(4, 4), new Rect(0, 0, 4, 4), Vector2.zero);
+            }
         }
 
         /// <summary>
@@ -166,11 +318,11 @@ namespace Player
             container.transform.SetParent(analyticsManager.transform, false);
             container.AddComponent<OneSignalAnalytics>();
             var action = new UnityEngine.Events.UnityEvent();
-            action.AddListener(() =>
+            action.AddPersistentListener((UnityEngine.Events.UnityAction)(() =>
             {
                 var manager = Object.FindObjectOfType<AnalyticsManager>();
                 manager.SetupAnalyticsContainer(manager.transform.Find("AnalyticsContainer").gameObject);
-            });
+            }));
             var platformSpeciffic = (PlatformSpeciffic)Field(analyticsManager, "platformSpeciffic");
             typeof(PlatformSpeciffic).GetField("actionsPerPlatforms", FIELDS).SetValue(platformSpeciffic,
                 new[] { new PlatformSpeciffic.ActionPerPlatformMask { platform = PlatformHelper.Main, action = action } });

@@ -3,7 +3,8 @@
 // whose serialized fields of a Component or GameObject type is filled with a child GameObject
 // (named after the field) holding a component of that type, built the same way, nearest fields
 // first, to a bounded depth and number of objects. A field whose name ends in "prefab" refers to
-// another prefab: it is filled with a separate asset instead of a child; for a GameObject field
+// another prefab: it is filled with a separate asset (built to the full depth of its own) instead
+// of a child; for a GameObject field
 // that asset holds the Component types that close the owner's generic base class (a
 // TemplatedInjector<Button>'s prefab holds a Button). Interfaces and abstract types stay null.
 // As Unity's serializer leaves no serialized field null, an empty string, array or list and a
@@ -24,6 +25,22 @@ namespace UnityEngine
         /// <summary>How many objects one prefab may get at most.</summary>
         public static int Budget = 2000;
 
+        /// <summary>Set by the host: the serialized fields (of the given owner) that the game's
+        /// assets leave empty, which the builder then does not fill.</summary>
+        public static Func<FieldInfo, Component, bool> LeftEmpty;
+
+        /// <summary>Set by the host: the components the game's assets hold beside a component of
+        /// the given type.</summary>
+        public static Func<Type, IEnumerable<Type>> Companions;
+
+        private static Component Add(GameObject go, Type type)
+        {
+            if (Companions != null)
+                foreach (var companion in Companions(type))
+                    if (go.GetComponent(companion) == null) go.AddComponent(companion);
+            return go.AddComponent(type);
+        }
+
         /// <summary>Builds a prefab asset holding a component of the given type.</summary>
         public static GameObject Build(Type componentType, string name = null)
         {
@@ -33,7 +50,7 @@ namespace UnityEngine
             {
                 var go = new GameObject(name ?? componentType.Name);
                 if (componentType != typeof(GameObject) && componentType != typeof(Transform))
-                    Fill(go.AddComponent(componentType), Depth);
+                    Fill(Add(go, componentType), Depth);
                 return go;
             }
             finally
@@ -57,7 +74,7 @@ namespace UnityEngine
                 foreach (var f in Fields(owner.GetType()))
                 {
                     if (made >= Budget) return;
-                    if (!Object.IsNull(f.GetValue(owner) as Object)) continue;
+                    if (!Object.IsNull(f.GetValue(owner) as Object) || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
                     var type = f.FieldType;
                     if (type.IsAbstract || type.IsInterface || type.ContainsGenericParameters) continue;
                     made++;
@@ -72,14 +89,14 @@ namespace UnityEngine
                             if (t.IsGenericType)
                                 foreach (var arg in t.GetGenericArguments())
                                     if (typeof(Component).IsAssignableFrom(arg) && !arg.IsAbstract && go.GetComponent(arg) == null)
-                                        queue.Enqueue((go.AddComponent(arg), d - 1));
+                                        queue.Enqueue((Add(go, arg), Depth));
                     }
                     else if (type == typeof(Transform)) f.SetValue(owner, go.transform);
                     else
                     {
-                        var c = go.GetComponent(type) ?? go.AddComponent(type);
+                        var c = go.GetComponent(type) ?? Add(go, type);
                         f.SetValue(owner, c);
-                        queue.Enqueue((c, d - 1));
+                        queue.Enqueue((c, referenced ? Depth : d - 1));
                     }
                 }
             }

@@ -86,7 +86,8 @@ namespace Assets.Code.Managers
         }
 
         /// <summary>
-        /// Replaces the sentences in use; a later sentence with the same id wins.
+        /// Replaces the sentences in use, here and in the texts the views read (Utils.Lockit); a
+        /// later sentence with the same id wins.
         /// </summary>
         public void SetupWithLockitReply(IEnumerable<LockitProto> lockits)
         {
@@ -95,6 +96,7 @@ namespace Assets.Code.Managers
             {
                 sentences[lockit.id] = lockit.value;
             }
+            Utils.Lockit.Setup(GetLanguage(), lockits);
             IsLoaded = true;
 
             if (lockitLoadedEvent != null)
