@@ -1,6 +1,7 @@
 // Part of the game server's stand-in: the data it serves, read from the small content data file
 // shipped beside it (content.json): the content model, the translations, the new player's
-// profile (the reply to MyProfileRequest) and the words refused in players' texts.
+// profile (the reply to MyProfileRequest), the words refused in players' texts and the clans of
+// other players.
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
@@ -22,8 +23,14 @@ namespace GameServer
 
         public MyProfileReply profile { get; set; } = new MyProfileReply();
 
+        /// <summary>The gift codes a player may claim, with the reward of each.</summary>
+        public Dictionary<string, ClaimableReward> giftCodes { get; } = new Dictionary<string, ClaimableReward>();
+
         /// <summary>The words a player's text may not hold.</summary>
         public List<string> profanities { get; } = new List<string>();
+
+        /// <summary>The clans other players found.</summary>
+        public List<DetailedClanInfo> clans { get; } = new List<DetailedClanInfo>();
 
         /// <summary>The content model as the client downloads it.</summary>
         [JsonIgnore]

@@ -1,10 +1,11 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
 // login, profile, challenge, profanity check and name change requests get the replies the client waits for, built
-// from the data file and the state; any other request named "XRequest" gets an "XReply" of
-// default values.
+// from the data file and the state (shop, buff and reward claim requests: ServerShop, ServerRewards);
+// any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
+using Assets.Code.Utils;
 using ProtoBuf;
 
 namespace GameServer
@@ -14,10 +15,17 @@ namespace GameServer
         private readonly Dictionary<Type, Func<IExtensible, IEnumerable<IExtensible>>> handlers = new Dictionary<Type, Func<IExtensible, IEnumerable<IExtensible>>>();
         private int nextPlayerNumber = 1;
         private int nameChanges;
+        private readonly Random random = new Random();
+
+        /// <summary>How long the line holds at full tension; the content names no time for it.</summary>
+        private const float LINE_BREAK_SECONDS = 10f;
 
         public ServerState(ServerData data)
         {
             Data = data;
+            Rewards = new ServerRewards(this);
+            new ServerShop(this);
+            new ServerClans(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
             handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility() };
@@ -28,9 +36,28 @@ namespace GameServer
             });
             // The content holds no challenge.
             On<ChallengeStatusRequest>(request => new ChallengeStatusReply { state = ChallengeStatusReply.State.Unavailable });
+            On<PlayerProfileRequest>(OnPlayerProfile);
+            // The running championship, timed by the player's data: the player alone in it, with
+            // no score yet; there is no previous one.
+            On<ChampionshipRankingRequest>(request => new ChampionshipRankingReply
+            {
+                info = Data.profile.CurrentChampionshipInfo,
+                current = new ChampionshipRanking { id = "current", myPlace = 1, rewardsId = "" },
+            });
+            // A known gift code's reward waits to be claimed; an unknown code is told as invalid.
+            handlers[typeof(GiftCodeClaimRequest)] = request => new IExtensible[]
+            {
+                Data.giftCodes.TryGetValue(((GiftCodeClaimRequest)request).code ?? "", out var reward)
+                    ? new AfterLoginClaimableRewards { rewards = { reward } } : new GiftCodeInvalid(),
+                new GiftCodeClaimReply(),
+            };
+            On<StartFishingRequest>(request => OnStartFishing());
+            handlers[typeof(ForceFinishStoryQuest)] = request => OnForceFinishStoryQuest();
         }
 
         public ServerData Data { get; }
+
+        public ServerRewards Rewards { get; }
 
         /// <summary>The auth ids handed out, with the player id of each.</summary>
         public Dictionary<string, string> Players { get; } = new Dictionary<string, string>();
@@ -38,6 +65,10 @@ namespace GameServer
         /// <summary>Sets the answer to a request type; a test may add its own.</summary>
         public void On<TRequest>(Func<TRequest, IExtensible> handler) where TRequest : IExtensible =>
             handlers[typeof(TRequest)] = request => new[] { handler((TRequest)request) };
+
+        /// <summary>Sets the answers to a request type: the reply, then the updates that follow it.</summary>
+        public void OnWithUpdates<TRequest>(Func<TRequest, IEnumerable<IExtensible>> handler) where TRequest : IExtensible =>
+            handlers[typeof(TRequest)] = request => handler((TRequest)request);
 
         public List<IExtensible> Handle(IExtensible request)
         {
@@ -67,6 +98,31 @@ namespace GameServer
             return null;
         }
 
+        /// <summary>
+        /// A player the server knows gets the data's profile; each fishery carries the gear the
+        /// player holds in it: the equipped extended gear with its perks and the first rod.
+        /// </summary>
+        private IExtensible OnPlayerProfile(PlayerProfileRequest request)
+        {
+            if (request.id == null || !Players.ContainsValue(request.id))
+                return new PlayerProfileReply { result = false };
+            var profile = ProtoUtils.EncodeMessage(Data.profile.playerInfo).DecodeMessage<PlayerInfo>();
+            var gear = profile.extendedGears.extendedGears.Find(g => g.id == profile.equipment.extendedGearId);
+            var rod = profile.backpack.rods.Count > 0 ? profile.backpack.rods[0] : null;
+            foreach (var fishery in profile.fisheries)
+            {
+                fishery.extendedGearInfo = new ExtendedGearSimpleInfo
+                {
+                    gearId = profile.equipment.extendedGearId,
+                    isPremium = gear != null && gear.isPremium,
+                    rod = rod == null ? null : new RodInfo { id = rod.contentId, level = rod.level },
+                };
+                if (gear != null)
+                    fishery.extendedGearInfo.perkInfo.AddRange(gear.perks.ConvertAll(slot => slot.perkInfo).FindAll(perk => perk != null));
+            }
+            return new PlayerProfileReply { result = true, profile = profile };
+        }
+
         private NameChangePossibilityUpdate NameChangePossibility() =>
             new NameChangePossibilityUpdate { changePossible = nameChanges < Data.gameModel.settings.allowedNameChanges };
 
@@ -84,6 +140,68 @@ namespace GameServer
             nameChanges++;
             Data.profile.playerInfo.generalInfo.name = name;
             return new IExtensible[] { new NameChangeReply { result = true }, Data.profile.playerInfo, NameChangePossibility() };
+        }
+
+        /// <summary>
+        /// Hooks a fish of the player's fishery: with the chance of the equipped lure's level, the
+        /// fish the lure is made for (when it lives there), else any fish of the fishery. Its
+        /// weight follows the lure level's normal distribution up to the fish's maximum; the
+        /// fight takes the fish's HP and aggression chart, the gear's damage and line strength,
+        /// and the critical strike chance of the rod level holding the lure.
+        /// </summary>
+        private IExtensible OnStartFishing()
+        {
+            var player = Data.profile.playerInfo;
+            var content = Data.gameModel;
+            var fishery = content.fisheryTable.Find(f => f.id == player.currentFishery);
+            var lure = content.lureTable.Find(l => l.id == player.equipment.ending);
+            var owned = player.backpack.lures.Find(l => l.id == lure.id);
+            var upgrade = content.lureUpgradeTable.Find(u => u.id == lure.listOfUpgrades[(int)owned.level - 1]);
+            string fishId = fishery.listOfFish.Contains(lure.fishId) && random.NextDouble() < upgrade.probablity
+                ? lure.fishId
+                : fishery.listOfFish[random.Next(fishery.listOfFish.Count)];
+            var fish = content.fishTable.Find(f => f.id == fishId);
+            var gear = content.gearTable.Find(g => g.id == player.equipment.extendedGearId);
+            var rod = player.backpack.rods.Find(r => r.assignedLures.Contains(lure.id));
+            var rodLevel = content.rodsTable.Find(r => r.id == rod.contentId).levels[(int)rod.level - 1];
+            double normal = Math.Sqrt(-2 * Math.Log(1 - random.NextDouble())) * Math.Cos(2 * Math.PI * random.NextDouble());
+            var reply = new StartFishingReply
+            {
+                id = fish.id,
+                weight = Math.Clamp((float)(upgrade.meanWeight + normal * upgrade.weightStandardDeviance), 0.01f, fish.maxWeight),
+                fishHP = fish.hp,
+                damage = gear.dps,
+                firstStrikeDamage = gear.strikeDamage,
+                lineMax = gear.lineStrength,
+                lineBreakDuration = LINE_BREAK_SECONDS,
+                criticalStrike = random.NextDouble() < rodLevel.criticalStrikeChance,
+            };
+            foreach (var point in content.fishAgressionTable.Find(a => a.id == fish.agressionId).agression)
+                reply.fishAggressions.Add(new FishAggression { time = point.time, force = point.force });
+            return reply;
+        }
+
+        /// <summary>
+        /// Finishes the current story quest of the player's fishery at once: its reward is
+        /// granted, the next quest of the fishery's group (by order) becomes current, and the
+        /// player's info follows the reply. Without a current quest nothing is finished.
+        /// </summary>
+        private IEnumerable<IExtensible> OnForceFinishStoryQuest()
+        {
+            var player = Data.profile.playerInfo;
+            var fishery = player.fisheries.Find(f => f.fisheryId == player.currentFishery);
+            var current = fishery.storyQuest.currentQuest;
+            if (current == null)
+                return new IExtensible[] { new ConfirmStoryQuestReply { result = false } };
+            var content = Data.gameModel;
+            string groupId = content.fisheryTable.Find(f => f.id == fishery.fisheryId).storyQuestsGroupId;
+            var quests = content.storyQuestsGroupTable.Find(g => g.id == groupId).storyQuests;
+            quests.Sort((a, b) => a.order.CompareTo(b.order));
+            int index = quests.FindIndex(q => q.questID == current.questId);
+            fishery.storyQuest.completedQuestsAmount++;
+            fishery.storyQuest.currentQuest = index + 1 < quests.Count ? new CurrentStoryQuestInfo { questId = quests[index + 1].questID } : null;
+            var reward = Rewards.Grant(content.storyQuestTable.Find(q => q.id == current.questId).reward);
+            return new IExtensible[] { new ConfirmStoryQuestReply { result = true, reward = reward }, player };
         }
 
         private IExtensible OnHello(Hello hello)
@@ -115,6 +233,8 @@ namespace GameServer
                 supportedLanguage = string.IsNullOrEmpty(request.language) ? "en" : request.language,
             };
             reply.lockits.AddRange(Data.lockits);
+            // The in-app packs the store sells, which the client sets its store up with.
+            reply.basicInApps.AddRange(Data.gameModel.inAppTable.ConvertAll(pack => pack.id));
             return reply;
         }
     }

@@ -5,7 +5,8 @@
 // active object of that name (or showing that text) through the engine's input, "type NAME TEXT"
 // hands text to that input field as the device keyboard does, "screen" prints the open windows,
 // "quit" ends. It runs to the first screen before it reads commands; with no input it prints
-// that screen and ends.
+// that screen and ends. The job tests (tests/Game.Tests/PlayerSession.cs) boot and drive the
+// game through the same code.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -32,18 +33,8 @@ namespace Player
 
         public static int Main(string[] args)
         {
-            using (var server = new Server(new ServerState(ServerData.Load())))
+            using (Start())
             {
-                server.Log = line => Debug.Log(line);
-                server.Start();
-                Debug.Log($"Server stand-in on {server.Host}:{server.Port}");
-
-                RegisterResources(System.IO.Path.Combine(AppContext.BaseDirectory, "Resources"));
-                var scene = new StartScene(server);
-                EngineLoop.SceneBuilder = scene.Build;
-                scene.Build("splash");
-
-                RunToFirstScreen();
                 string line;
                 bool commanded = false;
                 while (!EngineLoop.QuitRequested && (line = Console.ReadLine()) != null)
@@ -80,6 +71,23 @@ namespace Player
             return 0;
         }
 
+        /// <summary>Starts the server stand-in, builds the start scene and runs to the first screen.</summary>
+        internal static Server Start()
+        {
+            var server = new Server(new ServerState(ServerData.Load()));
+            server.Log = line => Debug.Log(line);
+            server.Start();
+            Debug.Log($"Server stand-in on {server.Host}:{server.Port}");
+
+            RegisterResources(System.IO.Path.Combine(AppContext.BaseDirectory, "Resources"));
+            var scene = new StartScene(server);
+            EngineLoop.SceneBuilder = scene.Build;
+            scene.Build("splash");
+
+            RunToFirstScreen();
+            return server;
+        }
+
         /// <summary>The game's Resources folder: each file is a text asset under its path without
         /// extension, as Unity's Resources.Load finds it.</summary>
         private static void RegisterResources(string folder)
@@ -92,7 +100,7 @@ namespace Player
         }
 
         /// <summary>Runs frames for the given game time, letting as much real time pass.</summary>
-        private static void Run(float seconds)
+        internal static void Run(float seconds)
         {
             var clock = Stopwatch.StartNew();
             for (float t = 0; t < seconds && !EngineLoop.QuitRequested; t += FRAME_SECONDS)
@@ -113,11 +121,11 @@ namespace Player
 
         private static WindowManager WindowManager => Game.Instance == null ? null : Game.Instance.WindowManager;
 
-        private static Component TopWindow() => WindowManager == null ? null : WindowManager.TopWindow;
+        internal static Component TopWindow() => WindowManager == null ? null : WindowManager.TopWindow;
 
         /// <summary>The open windows, top first: the layers from the top one down, each window
         /// list from its last (top) window.</summary>
-        private static List<Window> OpenWindows()
+        internal static List<Window> OpenWindows()
         {
             var windows = new List<Window>();
             if (WindowManager == null)
@@ -131,7 +139,7 @@ namespace Player
 
         /// <summary>The active objects a player sees on a window: those showing a text, taking taps
         /// or taking typed text, in hierarchy order.</summary>
-        private static IEnumerable<GameObject> ShownObjects(Window window) =>
+        internal static IEnumerable<GameObject> ShownObjects(Window window) =>
             window.GetComponentsInChildren<Transform>().Select(t => t.gameObject)
                 .Where(go => !string.IsNullOrEmpty(ShownText(go)) || go.GetComponent<GestureHandlers>() != null || go.GetComponent<KeyboardInput>() != null);
 
@@ -142,20 +150,56 @@ namespace Player
             return injector != null && injector.Instance == go ? injector.name : go.name;
         }
 
-        private static string ShownText(GameObject go)
+        internal static string ShownText(GameObject go)
         {
             var text = go.GetComponent<TextContent>();
             return text == null ? null : text.text;
         }
 
-        /// <summary>The active object of that name in the open windows, top first; else one showing
-        /// that text; else any active object of that name.</summary>
-        private static GameObject Find(string name)
+        /// <summary>The active object of that name in the open windows, top first and nearest to
+        /// its window first: itself if shown, else the first one taking taps inside it (a button
+        /// element whose own button is a child); else one showing that text; else any active
+        /// object of that name. "MARK/NAME" is the one of that name nearest to the object named
+        /// or showing MARK (a list entry's button, by the entry's text).</summary>
+        internal static GameObject Find(string name)
         {
             var shown = OpenWindows().SelectMany(ShownObjects).ToList();
-            return shown.FirstOrDefault(go => Name(go) == name)
+            int slash = name.IndexOf('/');
+            if (slash > 0)
+            {
+                string mark = name.Substring(0, slash), inner = name.Substring(slash + 1);
+                foreach (var marked in shown.Where(go => Name(go) == mark || ShownText(go) == mark))
+                    for (var t = marked.transform; t != null; t = t.parent)
+                    {
+                        var near = shown.FirstOrDefault(go => Name(go) == inner && go.transform.IsChildOf(t));
+                        if (near != null)
+                            return near;
+                    }
+                return null;
+            }
+            return OpenWindows().SelectMany(w => w.GetComponentsInChildren<Transform>().Select(t => t.gameObject)
+                        .Where(go => Name(go) == name).OrderBy(Depth))
+                    .Select(named => shown.Contains(named) ? named
+                        : shown.FirstOrDefault(go => go.GetComponent<GestureHandlers>() != null && InsideOf(go, named)))
+                    .FirstOrDefault(go => go != null)
                 ?? shown.FirstOrDefault(go => ShownText(go) == name)
                 ?? EngineLoop.SceneObjects.FirstOrDefault(go => go.name == name && go.activeInHierarchy);
+        }
+
+        private static int Depth(GameObject go)
+        {
+            int depth = 0;
+            for (var t = go.transform.parent; t != null; t = t.parent)
+                depth++;
+            return depth;
+        }
+
+        private static bool InsideOf(GameObject go, GameObject outer)
+        {
+            for (var t = go.transform.parent; t != null; t = t.parent)
+                if (t.gameObject == outer)
+                    return true;
+            return false;
         }
 
         /// <summary>
@@ -164,7 +208,7 @@ namespace Player
         /// colliders of the object and of its parents, nearest first, so that the game's
         /// GestureDetector hands touch down and up to their gesture handlers.
         /// </summary>
-        private static void Tap(string name)
+        internal static void Tap(string name)
         {
             var target = Find(name);
             if (target == null)
@@ -201,7 +245,7 @@ namespace Player
         }
 
         /// <summary>Text into an input field as the device keyboard hands it over when done.</summary>
-        private static void TypeText(string name, string text)
+        internal static void TypeText(string name, string text)
         {
             var target = Find(name);
             var input = target == null ? null : target.GetComponentInChildren<KeyboardInput>();

@@ -19,6 +19,7 @@ using Assets.Code.AssetBundles.Core;
 using Assets.Code.AssetBundles.Loaders;
 using Assets.Code.Enums;
 using Assets.Code.Gui;
+using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Managers.Analytics;
 using Assets.Code.Managers;
 using Assets.Code.Managers.Configs;
@@ -26,6 +27,9 @@ using Assets.Code.Managers.Network;
 using Assets.Code.Controllers.Animations;
 using Assets.Code.Controllers.Animations.RodLines;
 using Assets.Code.Model.Proto.Content;
+using Assets.Code.View.Buttons;
+using Assets.Code.View.Injectors;
+using Assets.Code.View.TabbedPanels;
 using Assets.Code.View.Windows;
 using Assets.Options;
 using GameServer;
@@ -69,6 +73,8 @@ namespace Player
 
             Prefabs.LeftEmpty = LeftEmpty;
             Prefabs.Companions = Companions;
+            Prefabs.Built = Link;
+            Animator.ClipEvents = CallClipEvents;
             if (gamePrefab == null)
                 RegisterArt();
             gamePrefab ??= BuildGamePrefab();
@@ -80,7 +86,130 @@ namespace Player
         /// windows only: the popups and the windows shown before the content exists have none.
         /// </summary>
         private static bool LeftEmpty(FieldInfo field, Component owner) =>
-            field.DeclaringType == typeof(Window) && field.Name == "topBar" && !(owner is BaseMainscreenWindow);
+            field.DeclaringType == typeof(Window) && field.Name == "topBar" && !(owner is BaseMainscreenWindow)
+            || field.Name == "panel" && owner is TabButtonInjector
+            || field.Name == "TextContent" && owner is GiftCodeWindow;
+
+        /// <summary>Links a built prefab's parts as the game's asset has them: a window's tabs
+        /// (LinkTabs), and the gift code window's code, which is the text of its input field.</summary>
+        private static void Link(Component prefab)
+        {
+            LinkTabs(prefab);
+            AddTabDefinitions(prefab);
+            // A resizer fits a loaded model (a compound of renderers) to its frame's bounds.
+            foreach (var resizer in prefab.GetComponentsInChildren<ResizeGameObject>(true))
+                foreach (var source in new[] { "resizedObjectSource", "referencedObjectSource" })
+                    typeof(ResizeGameObject).GetField(source, FIELDS).SetValue(resizer, ResizeGameObject.SizeSource.CompoundBounds);
+            // The gear window's tabs are gear tab buttons, each with its notification badge.
+            if (prefab is Assets.Code.View.Windows.Gear.GearWindow)
+                typeof(DynamicRadioButtons<Assets.Code.Gui.Button, ButtonInjector>).GetField("buttonPrefab", FIELDS).SetValue(Field(prefab, "panelTabs"),
+                    Prefabs.Build(typeof(Assets.Code.View.Elements.Gear.GearTabButton)).GetComponent<Assets.Code.View.Elements.Gear.GearTabButton>());
+            if (prefab is GiftCodeWindow)
+                typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
+            if (prefab is RewardsWindow)
+                AddRewardSlots(prefab);
+        }
+
+        /// <summary>A window's tab definitions (an array of definitions of an enum's tabs) hold
+        /// one tab for each value of the enum, in its order.</summary>
+        private static void AddTabDefinitions(Component prefab)
+        {
+            foreach (var field in prefab.GetType().GetFields(FIELDS))
+            {
+                var type = field.FieldType.GetElementType();
+                var data = type == null ? null : type.GetField("data");
+                if (data == null || !data.FieldType.IsEnum || !(field.GetValue(prefab) is Array { Length: 0 })
+                    || !typeof(DynamicRadioButtonDefinition<>).MakeGenericType(data.FieldType).IsAssignableFrom(type))
+                    continue;
+                var values = Enum.GetValues(data.FieldType);
+                var tabs = Array.CreateInstance(type, values.Length);
+                for (int i = 0; i < values.Length; i++)
+                {
+                    var tab = Activator.CreateInstance(type);
+                    data.SetValue(tab, values.GetValue(i));
+                    tabs.SetValue(tab, i);
+                }
+                field.SetValue(prefab, tabs);
+            }
+        }
+
+        /// <summary>The animation events of the art's clips, by trigger: a reward slot's claim
+        /// clip reports its middle and its end.</summary>
+        private static readonly Dictionary<int, string[]> CLIP_EVENTS = new Dictionary<int, string[]>
+        {
+            { Animator.StringToHash("claim"), new[] { "OnClaimAnimationPartFinished", "OnClaimAnimationFinished" } },
+        };
+
+        /// <summary>An animation event reaches the behaviours beside the animator; a built prefab
+        /// gives the animator a child object of the component naming it, so they reach that one.</summary>
+        private static void CallClipEvents(Animator animator, int trigger)
+        {
+            if (CLIP_EVENTS.TryGetValue(trigger, out var events) && animator.transform.parent != null)
+                foreach (var name in events)
+                    animator.transform.parent.gameObject.SendMessage(name, null, SendMessageOptions.DontRequireReceiver);
+        }
+
+        /// <summary>The rewards window's four item slots (it scales for up to three or for four
+        /// rewards), in its pack layout.</summary>
+        private static void AddRewardSlots(Component window)
+        {
+            var slots = (IList)Field(window, "rewardElements");
+            for (int i = 0; i < 4; i++)
+            {
+                var slot = new GameObject("rewardElement").AddComponent<RewardWindowItemSlotInjector>();
+                slot.transform.SetParent(((Component)Field(window, "rewardsPackLayout")).transform, false);
+                Prefabs.Fill(slot, Prefabs.Depth - 1);
+                slots.Add(slot);
+            }
+        }
+
+        /// <summary>
+        /// A window whose tab fields name only the base injector type (the rank and gear windows,
+        /// which pick their tabs themselves) has them in its tab bar (its TabButtons): each holds
+        /// the tab injector for a panel of the window whose type names the field's first word, a
+        /// toggle linked to that panel; the rank window's duelButton and duelRadioButton are the
+        /// one duel tab. Other tab injectors are linked to no panel.
+        /// </summary>
+        private static void LinkTabs(Component window)
+        {
+            var fields = new List<FieldInfo>();
+            for (var t = window.GetType(); t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+                fields.InsertRange(0, t.GetFields(FIELDS | BindingFlags.DeclaredOnly));
+            var bar = fields.Select(f => f.GetValue(window)).OfType<TabButtons>().FirstOrDefault();
+            if (bar == null || !fields.Any(f => f.FieldType == typeof(TabButtonInjector)))
+                return;
+            var panels = fields.Select(f => f.GetValue(window)).OfType<Component>().ToList();
+            var tabs = new List<TabButtonInjector>();
+            foreach (var field in fields.Where(f => typeof(TabButtonInjector).IsAssignableFrom(f.FieldType)))
+            {
+                var tab = (TabButtonInjector)field.GetValue(window);
+                if (tab == null)
+                {
+                    string word = char.ToUpper(field.Name[0]) + new string(field.Name.Skip(1).TakeWhile(char.IsLower).ToArray());
+                    var type = typeof(TabButtonInjector).Assembly.GetTypes().FirstOrDefault(t => field.FieldType.IsAssignableFrom(t) && !t.IsAbstract
+                        && t.Name.Contains(word) && panels.Any(p => p.GetType() == t.GetField("panel", FIELDS).FieldType));
+                    if (type == null)
+                        continue;
+                    tab = tabs.FirstOrDefault(t => t.GetType() == type);
+                    if (tab == null)
+                    {
+                        var go = new GameObject(field.Name);
+                        go.transform.SetParent(window.transform, false);
+                        foreach (var companion in Companions(type))
+                            go.AddComponent(companion);
+                        tab = (TabButtonInjector)go.AddComponent(type);
+                        Prefabs.Fill(tab, Prefabs.Depth);
+                    }
+                    field.SetValue(window, tab);
+                }
+                var panelField = tab.GetType().GetField("panel", FIELDS);
+                panelField.SetValue(tab, panels.First(p => p.GetType() == panelField.FieldType));
+                ((GameObject)typeof(Dallato.Injector).GetField("prefab", FIELDS).GetValue(tab)).GetComponent<TabButton>().IsToggle = true;
+                if (!tabs.Contains(tab))
+                    tabs.Add(tab);
+            }
+            typeof(TabButtons).GetField("injectors", FIELDS).SetValue(bar, tabs.ToArray());
+        }
 
         /// <summary>
         /// The art the content names whose prefab holds the game's components, under "bundle/asset"
@@ -349,6 +478,36 @@ namespace Player
                     ((IDictionary)paths)[type.FullName] = path;
                 Resources.Register(path, type);
             }
+            Resources.Register(WINDOW_PATH_PREFIX + nameof(ClanWindow), BuildClanWindow());
+        }
+
+        /// <summary>The clan window's tabs: each tab type shows the panel of its name (the clan
+        /// event tab is a link), titled by its lockit id; the tabs of a player without a clan, of
+        /// a member and of a leader.</summary>
+        private static GameObject BuildClanWindow()
+        {
+            var prefab = Prefabs.Build(typeof(ClanWindow));
+            var window = prefab.GetComponent<ClanWindow>();
+            var panels = new Dictionary<ClanWindow.TabType, string>
+            {
+                { ClanWindow.TabType.ClanInfo, "clanInfoPanel" }, { ClanWindow.TabType.ClanWall, "wallPanel" },
+                { ClanWindow.TabType.CreateClan, "createClanPanel" }, { ClanWindow.TabType.SearchClan, "searchClanPanel" },
+                { ClanWindow.TabType.Applications, "applicationPanel" }, { ClanWindow.TabType.ClanPack, "clanPackPanel" },
+                { ClanWindow.TabType.Board, "boardPanel" },
+            };
+            void Set(string name, object value) => typeof(ClanWindow).GetField(name, FIELDS).SetValue(window, value);
+            Set("tabs", Enum.GetValues(typeof(ClanWindow.TabType)).Cast<ClanWindow.TabType>().Select(type => new ClanWindow.TabButtonDefinition
+            {
+                data = type,
+                gameObject = panels.TryGetValue(type, out var panel) ? ((Component)Field(window, panel)).gameObject : null,
+                text = "clan_tab_" + type,
+                isExternalLink = !panels.ContainsKey(type),
+            }).ToArray());
+            Set("tabsWhenNotInClan", new List<ClanWindow.TabType> { ClanWindow.TabType.SearchClan, ClanWindow.TabType.CreateClan });
+            var member = new List<ClanWindow.TabType> { ClanWindow.TabType.ClanWall, ClanWindow.TabType.ClanInfo, ClanWindow.TabType.ClanPack, ClanWindow.TabType.Board, ClanWindow.TabType.ClanEvent };
+            Set("tabsWhenInClan", member);
+            Set("tabsWhenLeader", member.Take(2).Append(ClanWindow.TabType.Applications).Concat(member.Skip(2)).ToList());
+            return prefab;
         }
     }
 }

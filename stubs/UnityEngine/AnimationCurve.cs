@@ -10,6 +10,11 @@ namespace UnityEngine
     {
         private List<Keyframe> keyList = new List<Keyframe>();
 
+        /// <summary>A curve with no keys, as the serializer makes one for a curve field.</summary>
+        public AnimationCurve()
+        {
+        }
+
         public AnimationCurve(params Keyframe[] keys)
         {
             this.keys = keys;

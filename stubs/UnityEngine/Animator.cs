@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Animator: plays nothing; keeps the parameters it is given.
+// Stand-in for UnityEngine.Animator: plays nothing; keeps the parameters it is given; a trigger
+// passes through the state of its name (see SetTrigger).
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -48,7 +49,30 @@ namespace UnityEngine
 
         private readonly HashSet<int> triggers = new HashSet<int>();
 
-        public void SetTrigger(int id) => triggers.Add(id);
+        /// <summary>Set by the host: calls the animation events of the clip that a trigger's
+        /// state plays in the game's art (no clip is loaded here), once the state is passed.</summary>
+        public static System.Action<Animator, int> ClipEvents;
+
+        /// <summary>
+        /// The placeholder controller's state named like the trigger has no clip: in the next
+        /// frame it is entered and left at once, and the behaviours hear both.
+        /// </summary>
+        public void SetTrigger(int id)
+        {
+            triggers.Add(id);
+            var op = new AsyncOperation();
+            op.completed += _ =>
+            {
+                if (!triggers.Remove(id)) return;
+                foreach (var b in behaviours.ToArray())
+                {
+                    b.OnStateEnter(this, new AnimatorStateInfo(id), 0);
+                    b.OnStateExit(this, new AnimatorStateInfo(id), 0);
+                }
+                ClipEvents?.Invoke(this, id);
+            };
+            op.CompleteNextFrame();
+        }
 
         public void SetTrigger(string name) => SetTrigger(StringToHash(name));
 

@@ -33,6 +33,11 @@ namespace UnityEngine
         /// the given type.</summary>
         public static Func<Type, IEnumerable<Type>> Companions;
 
+        /// <summary>Set by the host: links a built prefab's parts as the game's asset has them
+        /// linked (called with the prefab's component once its fields are filled, and before
+        /// that with each other prefab it refers to).</summary>
+        public static Action<Component> Built;
+
         private static Component Add(GameObject go, Type type)
         {
             if (Companions != null)
@@ -50,7 +55,14 @@ namespace UnityEngine
             {
                 var go = new GameObject(name ?? componentType.Name);
                 if (componentType != typeof(GameObject) && componentType != typeof(Transform))
-                    Fill(Add(go, componentType), Depth);
+                {
+                    var component = Add(go, componentType);
+                    referencedAssets.Clear();
+                    Fill(component, Depth);
+                    foreach (var asset in referencedAssets.ToArray())
+                        Built?.Invoke(asset);
+                    Built?.Invoke(component);
+                }
                 return go;
             }
             finally
@@ -58,6 +70,9 @@ namespace UnityEngine
                 EngineLoop.BuildingAsset = building;
             }
         }
+
+        // The other prefabs (fields named "...prefab") that the prefab being built refers to.
+        private static readonly List<Component> referencedAssets = new List<Component>();
 
         /// <summary>Fills the empty serialized Component and GameObject fields of a component (and
         /// of the components made for them) as a scene would have them assigned.</summary>
@@ -89,7 +104,11 @@ namespace UnityEngine
                             if (t.IsGenericType)
                                 foreach (var arg in t.GetGenericArguments())
                                     if (typeof(Component).IsAssignableFrom(arg) && !arg.IsAbstract && go.GetComponent(arg) == null)
-                                        queue.Enqueue((Add(go, arg), Depth));
+                                    {
+                                        var asset = Add(go, arg);
+                                        queue.Enqueue((asset, Depth));
+                                        referencedAssets.Add(asset);
+                                    }
                     }
                     else if (type == typeof(Transform)) f.SetValue(owner, go.transform);
                     else
@@ -97,6 +116,7 @@ namespace UnityEngine
                         var c = go.GetComponent(type) ?? Add(go, type);
                         f.SetValue(owner, c);
                         queue.Enqueue((c, referenced ? Depth : d - 1));
+                        if (referenced) referencedAssets.Add(c);
                     }
                 }
             }

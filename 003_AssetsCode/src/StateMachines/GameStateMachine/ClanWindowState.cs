@@ -45,6 +45,14 @@ namespace Assets.Code.StateMachines.GameStateMachine
             base.OnStartState();
             openedAt = DateTime.UtcNow;
             Game.ClanManager.NotifyClanWindowOpen();
+        }
+
+        /// <summary>
+        /// The search tab loads its clans once the window's events reach this state.
+        /// </summary>
+        protected override void OnResumeState()
+        {
+            base.OnResumeState();
             window.AttachInitSearchTab();
         }
 

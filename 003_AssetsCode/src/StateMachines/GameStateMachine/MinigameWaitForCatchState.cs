@@ -48,6 +48,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 Equipment = model.Equipment,
                 Duel = model.Duel,
                 IsInTutorial = Game.TutorialManager.IsInTutorial,
+                ChampionshipFishes = Game.ChampionshipManager.CurrentFishes,
                 UseStaticEffectPanel = model.Duel == null
             };
         }
@@ -78,6 +79,11 @@ namespace Assets.Code.StateMachines.GameStateMachine
         }
 
         protected override void OnBackButtonClicked()
+        {
+            OnCancelClicked();
+        }
+
+        protected override void OnCloseButtonClicked()
         {
             OnCancelClicked();
         }

@@ -37,6 +37,11 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 model.ClanRankingModel = clans;
                 SetupWindow();
             }));
+            Dispatcher.RegisterEvent(window.onBiggestFishShown, () => Game.FishRankingManager.GetWorldRecords(fish =>
+            {
+                model.FishRankingModel = fish;
+                SetupWindow();
+            }));
             Dispatcher.RegisterEvent<FishRankingEntryModel>(window.showFullRank, entry => ChangeState<FishDetailedRankWindowState>().Setup(entry.Fish.Fish.Id));
             Dispatcher.RegisterEvent<ClanModel>(window.clanClicked, clan => ChangeState<ClanDetailWindowState>().Setup(clan));
             Dispatcher.RegisterEvent(window.connectToFacebookClicked, () => Game.FacebookManager.ConnectWithFacebook(SetupWindow, DoNothing));

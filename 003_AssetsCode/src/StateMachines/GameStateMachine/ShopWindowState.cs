@@ -67,6 +67,13 @@ namespace Assets.Code.StateMachines.GameStateMachine
 
         private void OnBuyItem(IShopItem item)
         {
+            // A store pack is paid in the store; its reward comes with the server's purchase
+            // message.
+            if (item is InAppPurchaseShopItemModel)
+            {
+                Game.PaymentManager.BuyItem(item.Id, DoNothing, DoNothing);
+                return;
+            }
             Game.ShopManager.Buy(item, reward => window.AnimateItemAfterBuy(item, () => Game.RewardManager.ShowAndClaim(reward)), DoNothing);
         }
     }

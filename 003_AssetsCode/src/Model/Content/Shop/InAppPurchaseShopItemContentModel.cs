@@ -13,6 +13,9 @@ namespace Assets.Code.Model.Content.Shop
             : base(msg.id, msg.translationId, msg.smallIconAssetBundleEntry, msg.largeIconAssetBundleEntry, msg.reward, msg.mostPopular, msg.bestOffer, "")
         {
             PackType = msg.type;
+            // The shop shows store packs in their own categories: currency packs as in-app
+            // purchases, the others as what they are.
+            ShopItemType = IsCurrency ? ShopItemType.IN_APP_PURCHASE : PackType == PurchasePackTypeEnumProto.OFFER_PACK ? ShopItemType.OFFER_PACK : ShopItemType.SHOP_BUNDLE;
             FrameColor = BoosterShopItemContentModel.ParseColor(msg.frameColor);
             SetOrder(msg.order);
         }

@@ -10,5 +10,15 @@ namespace Assets.Code.View.Elements.Mainscreen.Content.Clans
     /// </summary>
     public class ClanWindowTabButtons : TabLayoutWithTransition<TabButtonWithNotification, TabButtonWithNotificationInjector>
     {
+        public ClanWindowTabButtons()
+        {
+            // When the change of tab ends, only the chosen tab's panel is shown.
+            onFinishTransition = (previous, next, percent) =>
+            {
+                foreach (var definition in dataInOrder)
+                    if (definition.gameObject != null)
+                        definition.gameObject.SetActive(definition.data.Equals(next));
+            };
+        }
     }
 }

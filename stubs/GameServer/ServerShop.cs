@@ -1,0 +1,69 @@
+// Part of the game server's stand-in: the shop and the player's buffs. A buy takes the chosen price
+// of the content's shop item from the player's resources and grants the item's reward pack; a
+// player who can't pay is refused. The free reward is granted while the player has one left;
+// buffs the player holds are equipped and unequipped; an in-app purchase gets its transaction
+// (the billing stand-in then answers it unpaid). The player's info follows each change.
+using System;
+using System.Collections.Generic;
+using Assets.Code.Model.Proto;
+using ProtoBuf;
+
+namespace GameServer
+{
+    public class ServerShop
+    {
+        private readonly ServerState state;
+
+        public ServerShop(ServerState state)
+        {
+            this.state = state;
+            state.OnWithUpdates<BuyRequest>(OnBuy);
+            state.OnWithUpdates<ClaimFreeRewardRequest>(OnClaimFreeReward);
+            state.OnWithUpdates<EquipBuffRequest>(request => OnEquipBuff(request.buffId, true));
+            state.OnWithUpdates<UnequipBuffRequest>(request => OnEquipBuff(request.buffId, false));
+            state.On<InAppPurchaseInitRequest>(request => new InAppPurchaseInitReply
+            {
+                result = state.Data.gameModel.inAppTable.Exists(pack => pack.id == request.itemId),
+                itemId = request.itemId,
+                txId = Guid.NewGuid().ToString("N"),
+            });
+        }
+
+        private PlayerInfo Player => state.Data.profile.playerInfo;
+
+        private IEnumerable<IExtensible> OnBuy(BuyRequest request)
+        {
+            var item = state.Data.gameModel.shopItemTable.Find(i => i.id == request.packId);
+            var price = item == null || item.defaultPrice == null ? null : item.defaultPrice.prices.Find(p => p.id == request.priceId);
+            var resource = price == null ? null : state.Rewards.Resource(ServerRewards.ToPlayerResource(price.resource));
+            if (resource == null || resource.value < price.price)
+                return new IExtensible[] { new BuyReply { result = false } };
+            resource.value -= price.price;
+            return new IExtensible[] { new BuyReply { result = true, reward = state.Rewards.Grant(item.reward) }, Player };
+        }
+
+        private IEnumerable<IExtensible> OnClaimFreeReward(ClaimFreeRewardRequest request)
+        {
+            var free = Player.freeReward;
+            var content = free == null ? null : state.Data.gameModel.freeRewardTable.Find(r => r.id == free.id);
+            if (content == null || free.availableNumber == 0)
+                return new IExtensible[] { new ClaimFreeRewardReply { result = false } };
+            free.availableNumber--;
+            return new IExtensible[] { new ClaimFreeRewardReply { result = true, reward = state.Rewards.Grant(content.reward) }, Player };
+        }
+
+        /// <summary>A buff the player holds goes on (or off) the equipment.</summary>
+        private IEnumerable<IExtensible> OnEquipBuff(string buffId, bool equip)
+        {
+            var buffs = Player.equipment.buffs;
+            bool result = equip ? Player.backpack.buffs.Exists(b => b.id == buffId && b.amount > 0) && !buffs.Contains(buffId) : buffs.Contains(buffId);
+            if (!result)
+                return new IExtensible[] { equip ? new EquipBuffReply() : new UnequipBuffReply() };
+            if (equip)
+                buffs.Add(buffId);
+            else
+                buffs.Remove(buffId);
+            return new IExtensible[] { equip ? new EquipBuffReply { result = true } : new UnequipBuffReply { result = true }, Player };
+        }
+    }
+}

@@ -1,0 +1,94 @@
+// The game booted once for the job tests, as the Player boots it (stubs/Player): the server
+// stand-in, the start scene and the frame loop, "Local server" tapped on the config picker, run to
+// the main screen. Tests tap, type and read the open windows through the Player's own code. A
+// logged exception or error (what the CrashManager turns into its popup) fails End.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GameServer;
+using UnityEngine;
+using Xunit;
+using Program = Player.Program;
+
+namespace Game.Tests
+{
+    [CollectionDefinition(NAME)]
+    public class PlayerCollection : ICollectionFixture<PlayerSession>
+    {
+        public const string NAME = "Player";
+    }
+
+    public sealed class PlayerSession : IDisposable
+    {
+        public const string MAIN_SCREEN = "NewMainscreenWindow";
+        private readonly List<string> errors = new List<string>();
+
+        public Server Server { get; }
+
+        public PlayerSession()
+        {
+            EngineLoop.Reset();
+            Application.logMessageReceived += OnLog;
+            Server = Program.Start();
+            Tap("Local server");
+            for (int i = 0; i < 60 && TopWindow != MAIN_SCREEN; i++)
+                Program.Run(0.5f);
+            End();
+        }
+
+        public string TopWindow => Program.TopWindow()?.GetType().Name;
+
+        public void Tap(string name)
+        {
+            Assert.True(Program.Find(name) != null, "no active object " + name + " on " + TopWindow);
+            Program.Tap(name);
+        }
+
+        public void Type(string name, string text) => Program.TypeText(name, text);
+
+        public void Run(float seconds) => Program.Run(seconds);
+
+        /// <summary>The texts shown on the open window of that type.</summary>
+        public List<string> Texts(string window) =>
+            Program.OpenWindows().Where(w => w.GetType().Name == window).SelectMany(Program.ShownObjects)
+                .Select(Program.ShownText).Where(t => !string.IsNullOrEmpty(t)).ToList();
+
+        /// <summary>Starts a test on the main screen (left as a failed test left it) with nothing logged.</summary>
+        public void Begin()
+        {
+            CloseToMainScreen();
+            lock (errors)
+                errors.Clear();
+        }
+
+        /// <summary>Ends a test: back on the main screen through the windows' close buttons, and
+        /// no exception or error logged since Begin.</summary>
+        public void End()
+        {
+            CloseToMainScreen();
+            Assert.Equal(MAIN_SCREEN, TopWindow);
+            lock (errors)
+                Assert.True(errors.Count == 0, string.Join("\n", errors));
+        }
+
+        private void CloseToMainScreen()
+        {
+            for (int i = 0; i < 5 && TopWindow != MAIN_SCREEN && Program.Find("closeButtonInjector") != null; i++)
+                Program.Tap("closeButtonInjector");
+        }
+
+        private void OnLog(string condition, string stackTrace, LogType type)
+        {
+            if (type == LogType.Exception || type == LogType.Error || type == LogType.Assert)
+                lock (errors)
+                    errors.Add(type + ": " + condition + "\n" + stackTrace);
+        }
+
+        public void Dispose()
+        {
+            Application.logMessageReceived -= OnLog;
+            Server.Dispose();
+            EngineLoop.Reset();
+        }
+    }
+}
