@@ -2,7 +2,8 @@
 // those players found) are listed and searched; founding one takes the content's price, stores the
 // clan and makes the player its leader; an open clan takes the player in at once; leaving takes
 // the player out (the oldest member left leads, an empty clan is dropped). A clan's wall holds the
-// chats of its members. The player's info follows each change of membership.
+// chats of its members. The player's info comes before the reply to each change of membership, as
+// the client refreshes its clan from the profile on the reply.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -36,7 +37,7 @@ namespace GameServer
             state.OnWithUpdates<ApplyToClanRequest>(OnApply);
             state.OnWithUpdates<LeaveClanRequest>(request => OnLeave());
             state.On<DetailedClanInfoRequest>(request => new DetailedClanInfoReply { info = Current(Clans.FirstOrDefault(c => c.overallInfo.id == request.clanId)) });
-            state.On<GetMyClanInfoRequest>(request => new GetMyClanInfoReply { info = Current(MyClan) });
+            state.On<GetMyClanInfoRequest>(request => new GetMyClanInfoReply { info = Current(MyClan), chest = Chest(MyClan) });
             state.On<GetClanWallRequest>(request => Wall());
             state.On<ClanBoardRequest>(request => new ClanBoardReply());
             state.On<GetClanApplicationsRequest>(request => new GetClanApplicationsReply { status = GetClanApplicationsReply.Status.OK, info = Current(MyClan) });
@@ -91,7 +92,7 @@ namespace GameServer
             };
             Clans.Add(clan);
             Join(clan, ClanRole.LEADER);
-            return new IExtensible[] { new CreateClanReply { status = CreateClanReply.Status.OK, playerClanInfo = Current(clan) }, Player };
+            return new IExtensible[] { Player, new CreateClanReply { status = CreateClanReply.Status.OK, playerClanInfo = Current(clan) } };
         }
 
         /// <summary>An open clan with room whose required trophies the player has takes the player
@@ -103,7 +104,7 @@ namespace GameServer
                 || clan.members.Count >= clan.overallInfo.membersLimit || Me.throphies < clan.requiredTrophies)
                 return new IExtensible[] { new ServerError { type = "CLAN_NOT_JOINED", message = request.clanId.ToString() } };
             Join(clan, ClanRole.MEMBER);
-            return new IExtensible[] { new ApplyToClanReply { status = ApplyToClanReply.Status.ACCEPTED, info = Current(clan) }, Player };
+            return new IExtensible[] { Player, new ApplyToClanReply { status = ApplyToClanReply.Status.ACCEPTED, info = Current(clan) } };
         }
 
         private IEnumerable<IExtensible> OnLeave()
@@ -123,7 +124,7 @@ namespace GameServer
             Count(clan);
             Me.clanName = "";
             Me.clanId = 0;
-            return new IExtensible[] { new LeaveClanReply { status = LeaveClanReply.Status.OK }, Player };
+            return new IExtensible[] { Player, new LeaveClanReply { status = LeaveClanReply.Status.OK } };
         }
 
         /// <summary>A member's chat goes on the clan's wall; the wall follows the reply.</summary>
@@ -173,6 +174,24 @@ namespace GameServer
                 state = m.info.id == Me.id ? "ONLINE" : "NO_LAST_ACTIVITIES",
             }));
             return clan;
+        }
+
+        /// <summary>The clan's chest: the content's first chest, open for the content's duration
+        /// from the clan's founding, holding the crowns its members brought (none yet).</summary>
+        private ClanChestInfo Chest(DetailedClanInfo clan)
+        {
+            var chests = state.Data.gameModel.clanChestTable;
+            if (clan == null || chests.Count == 0)
+                return null;
+            var chest = new ClanChestInfo
+            {
+                chestId = chests[0].id,
+                status = ClanChestStatus.ACTIVE,
+                canParticipate = true,
+                timeToEnd = state.Data.gameModel.clanSettings.clanChestDuration,
+            };
+            chest.members.AddRange(clan.members.Select(m => new ClanChestPlayerInfo { id = m.info.id }));
+            return chest;
         }
 
         private void Join(DetailedClanInfo clan, ClanRole role)

@@ -23,8 +23,8 @@ namespace GameServer
 
         public MyProfileReply profile { get; set; } = new MyProfileReply();
 
-        /// <summary>The gift codes a player may claim, with the reward of each.</summary>
-        public Dictionary<string, ClaimableReward> giftCodes { get; } = new Dictionary<string, ClaimableReward>();
+        /// <summary>The gift codes a player may claim, with the pack each gives.</summary>
+        public Dictionary<string, string> giftCodes { get; } = new Dictionary<string, string>();
 
         /// <summary>The words a player's text may not hold.</summary>
         public List<string> profanities { get; } = new List<string>();

@@ -44,11 +44,11 @@ namespace GameServer
                 info = Data.profile.CurrentChampionshipInfo,
                 current = new ChampionshipRanking { id = "current", myPlace = 1, rewardsId = "" },
             });
-            // A known gift code's reward waits to be claimed; an unknown code is told as invalid.
+            // A known gift code's pack is given as a reward to claim; an unknown code is told as invalid.
             handlers[typeof(GiftCodeClaimRequest)] = request => new IExtensible[]
             {
-                Data.giftCodes.TryGetValue(((GiftCodeClaimRequest)request).code ?? "", out var reward)
-                    ? new AfterLoginClaimableRewards { rewards = { reward } } : new GiftCodeInvalid(),
+                Data.giftCodes.TryGetValue(((GiftCodeClaimRequest)request).code ?? "", out var packId)
+                    ? new GivenRewardMessage { rewards = { Rewards.Grant(packId) } } : new GiftCodeInvalid(),
                 new GiftCodeClaimReply(),
             };
             On<StartFishingRequest>(request => OnStartFishing());

@@ -100,6 +100,8 @@ namespace Player
             foreach (var resizer in prefab.GetComponentsInChildren<ResizeGameObject>(true))
                 foreach (var source in new[] { "resizedObjectSource", "referencedObjectSource" })
                     typeof(ResizeGameObject).GetField(source, FIELDS).SetValue(resizer, ResizeGameObject.SizeSource.CompoundBounds);
+            foreach (var fish in prefab.GetComponentsInChildren<CardAlbumFishModel>(true))
+                AddFishModelAnimation(fish);
             // The gear window's tabs are gear tab buttons, each with its notification badge.
             if (prefab is Assets.Code.View.Windows.Gear.GearWindow)
                 typeof(DynamicRadioButtons<Assets.Code.Gui.Button, ButtonInjector>).GetField("buttonPrefab", FIELDS).SetValue(Field(prefab, "panelTabs"),
@@ -108,6 +110,23 @@ namespace Player
                 typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
             if (prefab is RewardsWindow)
                 AddRewardSlots(prefab);
+        }
+
+        /// <summary>The card album's fish model shows and hides by code: its state animation's
+        /// "normal" state (a lure's fish) holds the model's code-animated property; the "basic"
+        /// state (no fish) holds none.</summary>
+        private static void AddFishModelAnimation(CardAlbumFishModel fish)
+        {
+            var model = new StateAnimation.AnimatedProperty
+            {
+                Type = StateAnimation.AnimationType.Code,
+                Target = ((Component)Field(fish, "fishModel")).GetComponent<Dallato.Widget>(),
+            };
+            typeof(StateAnimation).GetField("propertyGroups", FIELDS).SetValue(Field(fish, "fishModelAnimation"), new List<StateAnimation.PropertyGroup>
+            {
+                new StateAnimation.PropertyGroup { Name = "normal", Properties = new List<StateAnimation.AnimatedProperty> { model } },
+                new StateAnimation.PropertyGroup { Name = "basic", Properties = new List<StateAnimation.AnimatedProperty>() },
+            });
         }
 
         /// <summary>A window's tab definitions (an array of definitions of an enum's tabs) hold
@@ -227,6 +246,9 @@ namespace Player
             var content = server.State.Data.gameModel;
             foreach (var fishery in content.fisheryTable)
                 Register(fishery.modelAssetBundleEntry, typeof(FisheryElements));
+            // A fish model is a mesh with its renderer.
+            foreach (var fish in content.fishTable)
+                Register(fish.modelAssetBundleEntry, typeof(MeshRenderer));
             foreach (var gear in content.gearTable)
             {
                 Register(gear.basicGearModelAssetBundleEntry, RodElements);

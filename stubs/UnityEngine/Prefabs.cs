@@ -123,7 +123,8 @@ namespace UnityEngine
         }
 
         /// <summary>Gives each null serialized field of a plain type the value Unity's serializer
-        /// leaves there: "", an empty array or list, a new serializable object.</summary>
+        /// leaves there: "", an empty array or list, a new serializable object; and a blank
+        /// render texture or material.</summary>
         private static void Deserialized(object owner, int depth)
         {
             if (depth <= 0) return;
@@ -131,7 +132,11 @@ namespace UnityEngine
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     var type = f.FieldType;
-                    if (!Cloner.IsSerialized(f) || typeof(Object).IsAssignableFrom(type) || type.IsValueType || f.GetValue(owner) != null) continue;
+                    if (!Cloner.IsSerialized(f) || type.IsValueType || f.GetValue(owner) != null) continue;
+                    // A render texture or material the asset refers to is art: a blank placeholder.
+                    if (type == typeof(RenderTexture)) f.SetValue(owner, new RenderTexture(256, 256, 24));
+                    else if (type == typeof(Material)) f.SetValue(owner, new Material(null));
+                    if (typeof(Object).IsAssignableFrom(type)) continue;
                     if (type == typeof(string)) f.SetValue(owner, "");
                     else if (type.IsArray) f.SetValue(owner, Array.CreateInstance(type.GetElementType(), 0));
                     else if (type.GetConstructor(Type.EmptyTypes) != null)

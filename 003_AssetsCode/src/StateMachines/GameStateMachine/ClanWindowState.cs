@@ -66,8 +66,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             base.CreateDispatcher();
 
-            Dispatcher.RegisterEvent<ClanModel>(Game.ClanManager.myClanChanged, _ => SetupWindow());
-            Dispatcher.RegisterEvent(Game.ClanManager.stateChanged, SetupWindow);
+            // Also while a window on top (a clan's details) joins or leaves a clan.
+            LifetimeDispatcher.RegisterEvent<ClanModel>(Game.ClanManager.myClanChanged, _ => SetupWindow());
+            LifetimeDispatcher.RegisterEvent(Game.ClanManager.stateChanged, SetupWindow);
 
             Dispatcher.RegisterEvent<long, bool>(window.info, (clanId, _) =>
                 Game.ClanManager.GetClanInfo(clanId, clan => ChangeState<ClanDetailWindowState>().Setup(clan)));

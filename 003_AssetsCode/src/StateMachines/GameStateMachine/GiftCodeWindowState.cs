@@ -22,6 +22,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             // window does not react.
             window.receiveButtonClicked += OnReceiveButtonClicked;
             Game.Instance.GiftCodeManager.giftCodeInvalid += OnInvalidGiftCode;
+            Game.Instance.GiftCodeManager.giftCodeReceived += OnGiftCodeReceived;
         }
 
         protected override void OnPauseState()
@@ -29,6 +30,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             base.OnPauseState();
             window.receiveButtonClicked -= OnReceiveButtonClicked;
             Game.Instance.GiftCodeManager.giftCodeInvalid -= OnInvalidGiftCode;
+            Game.Instance.GiftCodeManager.giftCodeReceived -= OnGiftCodeReceived;
         }
 
         private void OnInvalidGiftCode(GiftCodeInvalid msg)
