@@ -1,6 +1,7 @@
 // Part of the game server's stand-in: the rewards it grants. A reward is made from a pack of the
 // content (packTable) and waits until the client claims it part by part; a claimed part goes
-// into the player's info (resources, buffs, lures), which follows the claim reply.
+// into the player's info (resources, buffs, lures), which follows the claim reply; experience that
+// reaches a new level brings that level's messages.
 using System;
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
@@ -28,11 +29,41 @@ namespace GameServer
         public ClaimableReward Grant(string packId)
         {
             var pack = state.Data.gameModel.packTable.Find(p => p.id == packId);
-            if (pack == null)
-                return null;
+            return pack == null ? null : Add(new ClaimableReward { mainPart = Part(0, pack.packElements) });
+        }
+
+        /// <summary>A new reward holding an opened timed booster: a booster part shown with the
+        /// booster's art, holding the elements and guaranteed lures of the booster's params.</summary>
+        public ClaimableReward GrantBooster(TimedBoosterProto booster, BoosterParamsProto boosterParams)
+        {
+            AssetBundle Art(AssetBundleEntryProto entry) => new AssetBundle { bundleName = entry.bundleName, assetName = entry.assetName };
+            var part = Part(1, boosterParams.boosterElements);
+            part.boosterInfo = new ClaimableRewardBoosterInfo
+            {
+                translationId = booster.translationId,
+                smallIcon = Art(booster.smallIconAssetBundleEntry),
+                largeIcon = Art(booster.largeIconAssetBundleEntry),
+                model = Art(booster.modelAssetBundleEntry),
+            };
+            foreach (var lure in boosterParams.guaranteedLures)
+                part.lures.Add(new ClaimableRewardItem { id = lure.id, amount = lure.amount });
+            var reward = new ClaimableReward();
+            reward.boosters.Add(part);
+            return Add(reward);
+        }
+
+        private ClaimableReward Add(ClaimableReward reward)
+        {
+            reward.id = nextRewardId++;
+            waiting[reward.id] = reward;
+            return reward;
+        }
+
+        private static ClaimableRewardPart Part(int id, List<PackElementProto> elements)
+        {
             // The client's part model reads the booster info of every part.
-            var part = new ClaimableRewardPart { id = 0, boosterInfo = new ClaimableRewardBoosterInfo() };
-            foreach (var element in pack.packElements)
+            var part = new ClaimableRewardPart { id = id, boosterInfo = new ClaimableRewardBoosterInfo() };
+            foreach (var element in elements)
             {
                 int amount = (int)element.amount.max;
                 switch (element.packElementType)
@@ -48,9 +79,7 @@ namespace GameServer
                         break;
                 }
             }
-            var reward = new ClaimableReward { id = nextRewardId++, mainPart = part };
-            waiting[reward.id] = reward;
-            return reward;
+            return part;
         }
 
         public static ResourceType ToPlayerResource(ResourceTypeEnumProto type) =>
@@ -87,10 +116,45 @@ namespace GameServer
             {
                 var lure = Player.backpack.lures.Find(l => l.id == item.id);
                 if (lure == null)
-                    Player.backpack.lures.Add(lure = new Lure { id = item.id, level = 1 });
+                    Player.backpack.lures.Add(lure = new Lure { id = item.id });
                 lure.amount += (uint)item.amount;
             }
-            return new IExtensible[] { new ClaimRewardPartReply { claimedRewardId = reward.id, claimedPartId = part.id }, Player };
+            // The level-up messages follow the player's info, which already holds the new level.
+            var answers = new List<IExtensible> { new ClaimRewardPartReply { claimedRewardId = reward.id, claimedPartId = part.id }, Player };
+            answers.AddRange(LevelUps());
+            return answers;
+        }
+
+        /// <summary>
+        /// The messages of each level the player's experience now reaches in the content's level
+        /// table: the level-up with the level's reward, the fishery whose minimal level it is
+        /// (which joins the player's fisheries with the first quest of its story) and, where the
+        /// level asks for it, the request to rate the game.
+        /// </summary>
+        public IEnumerable<IExtensible> LevelUps()
+        {
+            var content = state.Data.gameModel;
+            var levels = content.levelTable.FindAll(l => l.order > Player.generalInfo.level && l.expNeeded <= Resource(ResourceType.EXP).value);
+            levels.Sort((a, b) => a.order.CompareTo(b.order));
+            foreach (var level in levels)
+            {
+                Player.generalInfo.level = level.order;
+                yield return new LevelUpMessage { currentLevel = level.order, reward = Grant(level.rewardId) };
+                foreach (var fishery in content.fisheryTable.FindAll(f => f.minimalLevel != null && f.minimalLevel.level == level.order))
+                {
+                    var quests = content.storyQuestsGroupTable.Find(g => g.id == fishery.storyQuestsGroupId)?.storyQuests;
+                    quests?.Sort((a, b) => a.order.CompareTo(b.order));
+                    Player.fisheries.Add(new Fishery
+                    {
+                        fisheryId = fishery.id,
+                        storyQuest = new StoryQuestInfo { currentQuest = quests == null || quests.Count == 0 ? null : new CurrentStoryQuestInfo { questId = quests[0].questID } },
+                    });
+                    Player.lastUnlockedFishery = fishery.id;
+                    yield return new UnlockedFisheryMessage { fisheryId = fishery.id };
+                }
+                if (level.rateUs)
+                    yield return new RateUsMessage();
+            }
         }
     }
 }

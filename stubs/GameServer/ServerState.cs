@@ -1,6 +1,6 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
 // login, profile, challenge, profanity check and name change requests get the replies the client waits for, built
-// from the data file and the state (shop, buff and reward claim requests: ServerShop, ServerRewards);
+// from the data file and the state (shop, buff, timed booster, rod and reward claim requests: ServerShop, ServerBoosters, ServerGear, ServerRewards);
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
@@ -25,10 +25,15 @@ namespace GameServer
             Data = data;
             Rewards = new ServerRewards(this);
             new ServerShop(this);
+            Boosters = new ServerBoosters(this);
+            new ServerGear(this);
             new ServerClans(this);
+            new ServerDuels(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
-            handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility() };
+            // The short events running (the content holds none) follow the profile, as the client
+            // reads them once the feature unlocks.
+            handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility(), new EventsInfo() };
             handlers[typeof(NameChangeRequest)] = request => OnNameChange((NameChangeRequest)request);
             On<CheckProfanityWordsRequest>(request => new CheckProfanityWordsReply
             {
@@ -53,11 +58,23 @@ namespace GameServer
             };
             On<StartFishingRequest>(request => OnStartFishing());
             handlers[typeof(ForceFinishStoryQuest)] = request => OnForceFinishStoryQuest();
+            // The player fishes on in a fishery of theirs (one unlocked); its info follows.
+            handlers[typeof(ChangeFisheryRequest)] = request =>
+            {
+                var player = Data.profile.playerInfo;
+                string fisheryId = ((ChangeFisheryRequest)request).fisheryId;
+                if (!player.fisheries.Exists(f => f.fisheryId == fisheryId))
+                    return new IExtensible[] { new ChangeFisheryReply { result = false } };
+                player.currentFishery = fisheryId;
+                return new IExtensible[] { new ChangeFisheryReply { result = true }, player };
+            };
         }
 
         public ServerData Data { get; }
 
         public ServerRewards Rewards { get; }
+
+        public ServerBoosters Boosters { get; }
 
         /// <summary>The auth ids handed out, with the player id of each.</summary>
         public Dictionary<string, string> Players { get; } = new Dictionary<string, string>();
@@ -72,6 +89,7 @@ namespace GameServer
 
         public List<IExtensible> Handle(IExtensible request)
         {
+            Boosters.Refresh();
             if (handlers.TryGetValue(request.GetType(), out var handler))
                 return new List<IExtensible>(handler(request));
             var replyType = ReplyTypeOf(request.GetType());
@@ -156,7 +174,7 @@ namespace GameServer
             var fishery = content.fisheryTable.Find(f => f.id == player.currentFishery);
             var lure = content.lureTable.Find(l => l.id == player.equipment.ending);
             var owned = player.backpack.lures.Find(l => l.id == lure.id);
-            var upgrade = content.lureUpgradeTable.Find(u => u.id == lure.listOfUpgrades[(int)owned.level - 1]);
+            var upgrade = content.lureUpgradeTable.Find(u => u.id == lure.listOfUpgrades[(int)owned.level]);
             string fishId = fishery.listOfFish.Contains(lure.fishId) && random.NextDouble() < upgrade.probablity
                 ? lure.fishId
                 : fishery.listOfFish[random.Next(fishery.listOfFish.Count)];

@@ -168,7 +168,8 @@ namespace Player
             if (slash > 0)
             {
                 string mark = name.Substring(0, slash), inner = name.Substring(slash + 1);
-                foreach (var marked in shown.Where(go => Name(go) == mark || ShownText(go) == mark))
+                foreach (var marked in OpenWindows().SelectMany(w => w.GetComponentsInChildren<Transform>()).Select(t => t.gameObject)
+                             .Where(go => Name(go) == mark || ShownText(go) == mark))
                     for (var t = marked.transform; t != null; t = t.parent)
                     {
                         var near = shown.FirstOrDefault(go => Name(go) == inner && go.transform.IsChildOf(t));
@@ -216,6 +217,9 @@ namespace Player
                 Console.WriteLine("tap: no active object " + name);
                 return;
             }
+            // An object that takes taps holds a collider in the game's prefabs (a plain blende too).
+            if (target.GetComponent<GestureHandlers>() != null && target.GetComponent<Collider>() == null)
+                target.AddComponent<BoxCollider>();
             var hits = new List<RaycastHit>();
             for (var t = target.transform; t != null; t = t.parent)
                 foreach (var collider in t.GetComponents<Collider>().Where(c => c.enabled))

@@ -75,6 +75,7 @@ namespace Player
             Prefabs.Companions = Companions;
             Prefabs.Built = Link;
             Animator.ClipEvents = CallClipEvents;
+            Animator.BoolStates = (id, value) => BOOL_STATES.TryGetValue((id, value), out var state) ? state : null;
             if (gamePrefab == null)
                 RegisterArt();
             gamePrefab ??= BuildGamePrefab();
@@ -91,11 +92,13 @@ namespace Player
             || field.Name == "TextContent" && owner is GiftCodeWindow;
 
         /// <summary>Links a built prefab's parts as the game's asset has them: a window's tabs
-        /// (LinkTabs), and the gift code window's code, which is the text of its input field.</summary>
+        /// (LinkTabs), its arrays of elements (FillArrays), and the gift code window's code, which is
+        /// the text of its input field.</summary>
         private static void Link(Component prefab)
         {
             LinkTabs(prefab);
             AddTabDefinitions(prefab);
+            FillArrays(prefab);
             // A resizer fits a loaded model (a compound of renderers) to its frame's bounds.
             foreach (var resizer in prefab.GetComponentsInChildren<ResizeGameObject>(true))
                 foreach (var source in new[] { "resizedObjectSource", "referencedObjectSource" })
@@ -110,6 +113,34 @@ namespace Player
                 typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
             if (prefab is RewardsWindow)
                 AddRewardSlots(prefab);
+            if (prefab is LevelUpAnimationWindow)
+                AddSlots(prefab, "rewards", (Component)Field(prefab, "rewardPackLayout"));
+            if (prefab is BaseMainscreenWindow)
+            {
+                AddSlots(prefab, "buffs", (Component)Field(prefab, "buffPackLayout"));
+                foreach (Component booster in AddSlots(prefab, "timedBoosters", prefab))
+                    ((Component)Field(booster, "icon")).gameObject.AddComponent<MeshRenderer>();
+            }
+        }
+
+        /// <summary>The main screen's rows of four slots (its buff slots, in the buff pack layout,
+        /// and its timed booster slots) and the level-up window's four reward slots, each built
+        /// as its element's prefab.</summary>
+        private static Array AddSlots(Component window, string field, Component parent)
+        {
+            var owner = window.GetType();
+            while (owner.GetField(field, FIELDS) == null)
+                owner = owner.BaseType;
+            var info = owner.GetField(field, FIELDS);
+            var slots = Array.CreateInstance(info.FieldType.GetElementType(), 4);
+            for (int i = 0; i < slots.Length; i++)
+            {
+                var slot = Prefabs.Build(slots.GetType().GetElementType(), field);
+                slot.transform.SetParent(parent.transform, false);
+                slots.SetValue(slot.GetComponent(slots.GetType().GetElementType()), i);
+            }
+            info.SetValue(window, slots);
+            return slots;
         }
 
         /// <summary>The card album's fish model shows and hides by code: its state animation's
@@ -157,6 +188,14 @@ namespace Player
         private static readonly Dictionary<int, string[]> CLIP_EVENTS = new Dictionary<int, string[]>
         {
             { Animator.StringToHash("claim"), new[] { "OnClaimAnimationPartFinished", "OnClaimAnimationFinished" } },
+        };
+
+        /// <summary>The state the game's controllers pass through when a bool takes a value: the
+        /// opponent search closes when searching stops; a chosen duel fish card plays to its end.</summary>
+        private static readonly Dictionary<(int, bool), int?> BOOL_STATES = new Dictionary<(int, bool), int?>
+        {
+            { (Animator.StringToHash("search"), false), Animator.StringToHash("searchingComplete") },
+            { (Animator.StringToHash("cardSelected"), true), Animator.StringToHash("chooseFishCardElementFinish") },
         };
 
         /// <summary>An animation event reaches the behaviours beside the animator; a built prefab
@@ -501,6 +540,36 @@ namespace Player
                 Resources.Register(path, type);
             }
             Resources.Register(WINDOW_PATH_PREFIX + nameof(ClanWindow), BuildClanWindow());
+        }
+
+        /// <summary>The arrays of elements the game's prefabs hold, by owner type and field: the
+        /// three fish cards of the duel's fish choice and the three lure cards of a duel.</summary>
+        private static readonly (Type owner, string field, int count)[] ARRAYS =
+        {
+            (typeof(DuelChooseFishWindow), "cardInjectors", 3),
+            (typeof(Assets.Code.View.Elements.Duel.DuelMainscreenLuresElement), "lureCards", 3),
+        };
+
+        /// <summary>Each empty array of ARRAYS in the prefab gets its elements, each a child built
+        /// as a prefab of its own.</summary>
+        private static void FillArrays(Component prefab)
+        {
+            foreach (var (type, field, count) in ARRAYS)
+                foreach (var owner in prefab.GetComponentsInChildren(type, true))
+                {
+                    var arrayField = type.GetField(field, FIELDS);
+                    if (((Array)arrayField.GetValue(owner)).Length > 0)
+                        continue;
+                    var elementType = arrayField.FieldType.GetElementType();
+                    var array = Array.CreateInstance(elementType, count);
+                    for (int i = 0; i < count; i++)
+                    {
+                        var go = Prefabs.Build(elementType, field + (i + 1));
+                        go.transform.SetParent(owner.transform, false);
+                        array.SetValue(go.GetComponent(elementType), i);
+                    }
+                    arrayField.SetValue(owner, array);
+                }
         }
 
         /// <summary>The clan window's tabs: each tab type shows the panel of its name (the clan

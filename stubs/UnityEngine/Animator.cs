@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Animator: plays nothing; keeps the parameters it is given; a trigger
-// passes through the state of its name (see SetTrigger).
+// passes through the state of its name (see SetTrigger), a bool through the state the host names
+// for its value (see SetBool).
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -10,7 +11,19 @@ namespace UnityEngine
 
         public static int StringToHash(string name) => name == null ? 0 : name.GetHashCode();
 
-        public void SetBool(int id, bool value) => bools[id] = value;
+        /// <summary>Set by the host: the state that the game's controllers pass through when a
+        /// bool parameter takes a value (no controller is loaded here), or null.</summary>
+        public static System.Func<int, bool, int?> BoolStates;
+
+        /// <summary>A bool whose value leads to a state: in the next frame, while the bool still
+        /// holds the value, the state is entered and left at once.</summary>
+        public void SetBool(int id, bool value)
+        {
+            bools[id] = value;
+            var state = BoolStates?.Invoke(id, value);
+            if (state != null)
+                PassState(state.Value, () => GetBool(id) == value);
+        }
 
         public void SetBool(string name, bool value) => SetBool(StringToHash(name), value);
 
@@ -60,10 +73,15 @@ namespace UnityEngine
         public void SetTrigger(int id)
         {
             triggers.Add(id);
+            PassState(id, () => triggers.Remove(id));
+        }
+
+        private void PassState(int id, System.Func<bool> stillWanted)
+        {
             var op = new AsyncOperation();
             op.completed += _ =>
             {
-                if (!triggers.Remove(id)) return;
+                if (!stillWanted()) return;
                 foreach (var b in behaviours.ToArray())
                 {
                     b.OnStateEnter(this, new AnimatorStateInfo(id), 0);

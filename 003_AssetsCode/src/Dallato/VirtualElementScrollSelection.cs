@@ -69,6 +69,18 @@ namespace Dallato
 		}
 
 		/// <summary>
+		/// A tap on an element's instance selects it.
+		/// </summary>
+		private void Awake()
+		{
+			virtualGroup.OnElementCreated.Add((group, element, go) => go.GetGestureHandlers().tap.Add(ti =>
+			{
+				NotifyClicked(go);
+				return false;
+			}));
+		}
+
+		/// <summary>
 		/// Shows the models in a new list; the element matching initialSelection (if given) is
 		/// selected, and with moveToStart the scroll returns to its start.
 		/// </summary>

@@ -21,6 +21,19 @@ namespace Assets.Code.Managers
         /// </summary>
         public OrderedDelegate newMessage = new OrderedDelegate();
 
+        public override void OnGameStarted()
+        {
+            base.OnGameStarted();
+            // What the other managers only announce (a forced rename, a championship promotion,
+            // clan news, event rewards) waits here like the messages they queue.
+            Game.PlayerManager.changeName += AddMessage;
+            Game.ChampionshipManager.championshipPromotion.Add(message => AddMessage(message));
+            Game.ClanManager.donationFinished.Add(message => AddMessage(message));
+            Game.ClanManager.removedFromClanWhenOutsideClanState.Add(message => AddMessage(message));
+            Game.ShortEventManager.rewardsArrived.Add(message => AddMessage(message));
+            Game.ClanEventManager.rewardsArrived.Add(message => AddMessage(message));
+        }
+
         public void AddMessage(AsynchronousMessage message)
         {
             messages.Add(message);

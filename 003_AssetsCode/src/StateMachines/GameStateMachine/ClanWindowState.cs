@@ -66,8 +66,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             base.CreateDispatcher();
 
-            // Also while a window on top (a clan's details) joins or leaves a clan.
-            LifetimeDispatcher.RegisterEvent<ClanModel>(Game.ClanManager.myClanChanged, _ => SetupWindow());
+            // Also while a window on top (a clan's details) joins or leaves a clan; a new clan is
+            // shown once its whole state (its chest, wall and board) is fetched.
+            LifetimeDispatcher.RegisterEvent<ClanModel>(Game.ClanManager.myClanChanged, _ => Game.ClanManager.Refresh(SetupWindow));
             LifetimeDispatcher.RegisterEvent(Game.ClanManager.stateChanged, SetupWindow);
 
             Dispatcher.RegisterEvent<long, bool>(window.info, (clanId, _) =>

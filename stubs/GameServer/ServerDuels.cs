@@ -1,0 +1,95 @@
+// Part of the game server's stand-in: duel matching. A player who holds the duel's fishery (the
+// preferred one, else the minimal fishery of the player's league) is queued and at once matched
+// with a stand-in opponent of the same league and level, whose trophies lie within the league's
+// matching gap of the player's. Once the player confirms, up to three fish of that fishery whose
+// lures the player holds are offered; the fish chosen starts the duel in that fishery for its duel time.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Assets.Code.Model.Proto;
+using Assets.Code.Model.Proto.Content;
+using ProtoBuf;
+
+namespace GameServer
+{
+    public class ServerDuels
+    {
+        /// <summary>How many fish the duel's choice offers at most (the cards the client shows).</summary>
+        private const int CHOICES = 3;
+
+        private readonly ServerState state;
+        private readonly Random random = new Random();
+        private int opponents;
+        private FisheryProto fishery;
+        private SelectDuelFishMessage match;
+
+        public ServerDuels(ServerState state)
+        {
+            this.state = state;
+            state.OnWithUpdates<EnterToDuelRequest>(OnEnter);
+            state.On<ExitDuelRequest>(request =>
+            {
+                bool queued = fishery != null && match == null;
+                fishery = null;
+                return new ExitDuelReply { result = queued };
+            });
+            state.OnWithUpdates<ConfirmDuelRequest>(request => fishery == null ? new IExtensible[0] : new IExtensible[] { match = Match() });
+            state.OnWithUpdates<SelectDuelFishRequest>(OnSelectFish);
+        }
+
+        private GameModelProto Content => state.Data.gameModel;
+
+        private PlayerInfo Player => state.Data.profile.playerInfo;
+
+        private LeagueProto League => Content.leagueTable.FirstOrDefault(l => l.id == Player.generalInfo.leagueId);
+
+        private IEnumerable<IExtensible> OnEnter(EnterToDuelRequest request)
+        {
+            string fisheryId = string.IsNullOrEmpty(request.preferredFisheryId) ? League?.minimalFishery : request.preferredFisheryId;
+            fishery = Player.fisheries.Exists(f => f.fisheryId == fisheryId) ? Content.fisheryTable.FirstOrDefault(f => f.id == fisheryId) : null;
+            match = null;
+            return fishery == null
+                ? new IExtensible[] { new EnterToDuelReply { result = false } }
+                : new IExtensible[] { new EnterToDuelReply { result = true }, new OpponentFoundMessage() };
+        }
+
+        /// <summary>The opponent and the fish the player may choose from.</summary>
+        private SelectDuelFishMessage Match()
+        {
+            var me = Player.generalInfo;
+            var league = League;
+            int gap = league?.matchingParams?.maxGap ?? 0;
+            int trophies = Math.Max(0, me.throphies + random.Next(-gap, gap + 1));
+            if (league?.pointRange != null)
+                trophies = (int)Math.Clamp(trophies, league.pointRange.min, league.pointRange.max);
+            opponents++;
+            var message = new SelectDuelFishMessage
+            {
+                fisheryId = fishery.id,
+                opponentProfile = new PlayerGeneralInfo
+                {
+                    id = "duel_opponent" + opponents,
+                    name = "Opponent " + opponents,
+                    country = me.country,
+                    level = me.level,
+                    leagueId = me.leagueId,
+                    throphies = trophies,
+                },
+                selectFishInfo = new DuelSelectFishInfo { timeToChoose = Content.duelSettings.fishChooseTimeout },
+            };
+            message.selectFishInfo.fishIds.AddRange(fishery.listOfFish.Where(fish =>
+                Content.lureTable.Exists(lure => lure.fishId == fish && Player.backpack.lures.Exists(l => l.id == lure.id))).Take(CHOICES));
+            return message;
+        }
+
+        private IEnumerable<IExtensible> OnSelectFish(SelectDuelFishRequest request)
+        {
+            if (match == null || !match.selectFishInfo.fishIds.Contains(request.fishId))
+                return new IExtensible[] { new ChosenDuelFishMessage { result = false, fishId = request.fishId } };
+            var start = new DuelStartMessage { lifeTime = fishery.duelDuration };
+            start.fishIds.Add(request.fishId);
+            match.selectFishInfo.chosenFishId = request.fishId;
+            return new IExtensible[] { new ChosenDuelFishMessage { result = true, fishId = request.fishId }, start };
+        }
+    }
+}

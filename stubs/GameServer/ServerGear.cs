@@ -1,0 +1,57 @@
+// Part of the game server's stand-in: the player's rods and lure cards. A rod evolves to its next
+// level when the player gives up as many other rods of its level as its level requires. A lure
+// (levels counted from 0) fuses to its next level when the player holds more cards of it than the
+// next level's fusion quantity and pays its fusion price: the cards fused are used up and the
+// fusion's experience is earned. The player's info (and any level-ups) follow.
+using System.Collections.Generic;
+using Assets.Code.Model.Proto;
+using ProtoBuf;
+
+namespace GameServer
+{
+    public class ServerGear
+    {
+        private readonly ServerState state;
+
+        public ServerGear(ServerState state)
+        {
+            this.state = state;
+            state.OnWithUpdates<EvolveRodRequest>(OnEvolveRod);
+            state.OnWithUpdates<UpgradeLureRequest>(OnUpgradeLure);
+        }
+
+        private List<Rod> Rods => state.Data.profile.playerInfo.backpack.rods;
+
+        private IEnumerable<IExtensible> OnEvolveRod(EvolveRodRequest request)
+        {
+            var rod = Rods.Find(r => r.instanceId.ToString() == request.instanceId);
+            var resources = Rods.FindAll(r => r != rod && request.resourceRods.Contains(r.instanceId.ToString()) && rod != null && r.level == rod.level);
+            var levels = rod == null ? null : state.Data.gameModel.rodsTable.Find(r => r.id == rod.contentId).levels;
+            if (levels == null || rod.level >= levels.Count || resources.Count != request.resourceRods.Count
+                || resources.Count != levels[(int)rod.level - 1].rodsRequiredForEvolve)
+                return new IExtensible[] { new EvolveRodReply() };
+            Rods.RemoveAll(resources.Contains);
+            rod.level++;
+            return new IExtensible[] { new EvolveRodReply { result = true }, state.Data.profile.playerInfo };
+        }
+
+        private IEnumerable<IExtensible> OnUpgradeLure(UpgradeLureRequest request)
+        {
+            var content = state.Data.gameModel;
+            var lure = state.Data.profile.playerInfo.backpack.lures.Find(l => l.id == request.lureId);
+            var upgrades = lure == null ? null : content.lureTable.Find(l => l.id == lure.id).listOfUpgrades;
+            var next = upgrades == null || lure.level + 1 >= upgrades.Count ? null : content.lureUpgradeTable.Find(u => u.id == upgrades[(int)lure.level + 1]);
+            var price = next == null ? null : next.fusionPrice.prices.Find(p => p.id == request.priceId) ?? next.fusionPrice.prices[0];
+            var resource = price == null ? null : state.Rewards.Resource(ServerRewards.ToPlayerResource(price.resource));
+            if (resource == null || lure.amount <= next.fusionQuantity || resource.value < price.price)
+                return new IExtensible[] { new UpgradeLureReply() };
+            resource.value -= price.price;
+            lure.amount -= (uint)next.fusionQuantity;
+            lure.level++;
+            state.Rewards.Resource(ResourceType.EXP).value += next.fuseExpReward;
+            var answers = new List<IExtensible> { new UpgradeLureReply { result = true }, state.Data.profile.playerInfo };
+            answers.AddRange(state.Rewards.LevelUps());
+            return answers;
+        }
+    }
+}
