@@ -34,6 +34,7 @@ namespace GameServer
             // The short events running (the content holds none) follow the profile, as the client
             // reads them once the feature unlocks.
             handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility(), new EventsInfo() };
+            On<GetEventsRequest>(request => new GetEventReply { info = new EventsInfo() });
             handlers[typeof(NameChangeRequest)] = request => OnNameChange((NameChangeRequest)request);
             On<CheckProfanityWordsRequest>(request => new CheckProfanityWordsReply
             {
@@ -66,6 +67,12 @@ namespace GameServer
                 if (!player.fisheries.Exists(f => f.fisheryId == fisheryId))
                     return new IExtensible[] { new ChangeFisheryReply { result = false } };
                 player.currentFishery = fisheryId;
+                // Each fishery is fished with its own gear and, unless the equipped lure is one of its, its default lure.
+                var fishery = Data.gameModel.fisheryTable.Find(f => f.id == fisheryId);
+                player.equipment.extendedGearId = fishery.eqId;
+                var lure = Data.gameModel.lureTable.Find(l => l.id == player.equipment.ending);
+                if (lure == null || !fishery.listOfFish.Contains(lure.fishId))
+                    player.equipment.ending = fishery.defaultLure;
                 return new IExtensible[] { new ChangeFisheryReply { result = true }, player };
             };
         }

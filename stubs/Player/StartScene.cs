@@ -111,6 +111,13 @@ namespace Player
                     Prefabs.Build(typeof(Assets.Code.View.Elements.Gear.GearTabButton)).GetComponent<Assets.Code.View.Elements.Gear.GearTabButton>());
             if (prefab is GiftCodeWindow)
                 typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
+            // The support subject buttons, one per category, in the category's order.
+            if (prefab is SupportApplicationSubjectWindow)
+            {
+                var buttons = (Array)Field(prefab, "categoryButtons");
+                for (int i = 0; i < buttons.Length; i++)
+                    typeof(ZendeskCategoryButtonInjector).GetField("category", FIELDS).SetValue(buttons.GetValue(i), (ZendeskManager.Category)i);
+            }
             if (prefab is RewardsWindow)
                 AddRewardSlots(prefab);
             if (prefab is LevelUpAnimationWindow)
@@ -125,7 +132,7 @@ namespace Player
 
         /// <summary>The main screen's rows of four slots (its buff slots, in the buff pack layout,
         /// and its timed booster slots) and the level-up window's four reward slots, each built
-        /// as its element's prefab.</summary>
+        /// as its element's prefab, named after the field and its index.</summary>
         private static Array AddSlots(Component window, string field, Component parent)
         {
             var owner = window.GetType();
@@ -135,7 +142,7 @@ namespace Player
             var slots = Array.CreateInstance(info.FieldType.GetElementType(), 4);
             for (int i = 0; i < slots.Length; i++)
             {
-                var slot = Prefabs.Build(slots.GetType().GetElementType(), field);
+                var slot = Prefabs.Build(slots.GetType().GetElementType(), field + i);
                 slot.transform.SetParent(parent.transform, false);
                 slots.SetValue(slot.GetComponent(slots.GetType().GetElementType()), i);
             }
@@ -543,11 +550,12 @@ namespace Player
         }
 
         /// <summary>The arrays of elements the game's prefabs hold, by owner type and field: the
-        /// three fish cards of the duel's fish choice and the three lure cards of a duel.</summary>
+        /// three fish cards of the duel's fish choice, the three lure cards of a duel and the support subject buttons.</summary>
         private static readonly (Type owner, string field, int count)[] ARRAYS =
         {
             (typeof(DuelChooseFishWindow), "cardInjectors", 3),
             (typeof(Assets.Code.View.Elements.Duel.DuelMainscreenLuresElement), "lureCards", 3),
+            (typeof(SupportApplicationSubjectWindow), "categoryButtons", Enum.GetValues(typeof(ZendeskManager.Category)).Length),
         };
 
         /// <summary>Each empty array of ARRAYS in the prefab gets its elements, each a child built

@@ -41,11 +41,7 @@ namespace Dallato
 	{
 		public void Invoke(T value)
 		{
-			DoInvoke(d =>
-			{
-				((Action<T>)d)(value);
-				return false;
-			});
+			DoInvoke(d => Call(d, value));
 		}
 
 		/// <summary>
@@ -53,11 +49,20 @@ namespace Dallato
 		/// </summary>
 		public void InvokeAndClear(T value)
 		{
-			DoInvoke(d =>
-			{
-				((Action<T>)d)(value);
-				return false;
-			}, true);
+			DoInvoke(d => Call(d, value), true);
+		}
+
+		/// <summary>
+		/// A listener added as a plain Delegate may take a more derived type than T (a window's
+		/// attach listener of its own shared window type); it gets the value as that type.
+		/// </summary>
+		private static bool Call(Delegate d, T value)
+		{
+			if (d is Action<T> action)
+				action(value);
+			else
+				d.DynamicInvoke(value);
+			return false;
 		}
 	}
 

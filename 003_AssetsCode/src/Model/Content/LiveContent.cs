@@ -63,6 +63,7 @@ namespace Assets.Code.Model.Content
         public static IEnumerable<ShopCategoryContentModel> AllShopCategories { get { return cache.shopCategories.Values; } }
         public static IEnumerable<ShopPackAdRewardedContentModel> AllShopRewardedAds { get { return cache.rewardedAds.Values.OfType<ShopPackAdRewardedContentModel>(); } }
         public static IEnumerable<LeagueContentModel> AllLeauges { get { return cache.leagues.Values.OrderBy(l => l.Number); } }
+        public static IEnumerable<TimedBoosterContentModel> AllTimedBoosters { get { return cache.timedBoosters.Values; } }
         /// <summary>The content model (GameModelProto) carries no share messages, so none are listed.</summary>
         public static IEnumerable<ShareMessageModel> AllShareMessages { get { return Enumerable.Empty<ShareMessageModel>(); } }
         public static IEnumerable<CountryContentModel> AllCountries { get { return cache.GetAllValues(cache.countries); } }

@@ -104,6 +104,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             Dispatcher.RegisterEvent<BoosterPopupModel>(w.boosterTapped, model => ChangeState<BoosterPopupState>().Setup(model));
             Dispatcher.RegisterEvent<LureModel>(w.lureInfo, OnLureInfo);
             Dispatcher.RegisterEvent(w.inbox, () => ChangeState<InboxState>());
+            Dispatcher.RegisterEvent<Assets.Code.Model.Content.Duels.LeagueContentModel>(w.leagueTaped, league => ChangeState<RankInfoWindowState>().Setup(league));
         }
         #endregion
 
