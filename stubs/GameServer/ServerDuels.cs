@@ -3,6 +3,9 @@
 // with a stand-in opponent of the same league and level, whose trophies lie within the league's
 // matching gap of the player's. Once the player confirms, up to three fish of that fishery whose
 // lures the player holds are offered; the fish chosen starts the duel in that fishery for its duel time.
+// The duel finishes when the player gives up (lost) or, checked before each request, when its time has
+// run out (the sides' fish scores decide). Trophies move by the duel settings' gain/loss ranges, weighed
+// by the chance of winning (elo divisor); a win gives the league's win reward.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,6 +25,8 @@ namespace GameServer
         private int opponents;
         private FisheryProto fishery;
         private SelectDuelFishMessage match;
+        private InDuelInfo duel;
+        private DateTime endsAt;
 
         public ServerDuels(ServerState state)
         {
@@ -35,6 +40,49 @@ namespace GameServer
             });
             state.OnWithUpdates<ConfirmDuelRequest>(request => fishery == null ? new IExtensible[0] : new IExtensible[] { match = Match() });
             state.OnWithUpdates<SelectDuelFishRequest>(OnSelectFish);
+            state.OnWithUpdates<InstantLooseRequest>(request => duel == null
+                ? new IExtensible[] { new InstantLooseReply { result = false } }
+                : new IExtensible[] { new InstantLooseReply { result = true }, Player, Finish(DuelResult.LOOSE) });
+        }
+
+        /// <summary>The finish of a duel whose time has run out, else nothing.</summary>
+        public List<IExtensible> Refresh()
+        {
+            if (duel == null || DateTime.UtcNow < endsAt)
+                return new List<IExtensible>();
+            int score = duel.playerFishScores.Sum(s => s.points), opponentScore = duel.opponentFishScores.Sum(s => s.points);
+            var result = score > opponentScore ? DuelResult.WIN : score < opponentScore ? DuelResult.LOOSE : DuelResult.DRAW;
+            return new List<IExtensible> { Player, Finish(result) };
+        }
+
+        private DuelFinishedMessage Finish(DuelResult result)
+        {
+            var me = Player.generalInfo;
+            var settings = Content.duelSettings;
+            var league = League;
+            double chance = 1 / (1 + Math.Pow(10, (match.opponentProfile.throphies - me.throphies) / (double)settings.eloDivisior));
+            int trophies = result == DuelResult.WIN ? (int)Math.Round(settings.pointsGainRange.min + (settings.pointsGainRange.max - settings.pointsGainRange.min) * (1 - chance))
+                : result == DuelResult.LOOSE ? -(int)Math.Round(settings.pointsLossRange.min + (settings.pointsLossRange.max - settings.pointsLossRange.min) * chance) : 0;
+            trophies = Math.Max(trophies, -me.throphies);
+            me.throphies += trophies;
+            var finishLeague = Content.leagueTable.FirstOrDefault(l => l.pointRange.min <= me.throphies && me.throphies <= l.pointRange.max) ?? league;
+            me.leagueId = finishLeague.id;
+            var message = new DuelFinishedMessage
+            {
+                result = result,
+                gainTrophies = trophies,
+                reward = (result == DuelResult.WIN ? state.Rewards.Grant(league.winReward) : null) ?? new ClaimableReward(),
+                duelRewardByOrder = new ClaimableReward(),
+                previousLeagueId = league.id,
+                finishLeagueId = finishLeague.id,
+                inDuelInfo = duel,
+                opponentProfile = match.opponentProfile,
+            };
+            message.fishIds.AddRange(duel.fishInDuelIds);
+            duel = null;
+            match = null;
+            fishery = null;
+            return message;
         }
 
         private GameModelProto Content => state.Data.gameModel;
@@ -89,6 +137,12 @@ namespace GameServer
             var start = new DuelStartMessage { lifeTime = fishery.duelDuration };
             start.fishIds.Add(request.fishId);
             match.selectFishInfo.chosenFishId = request.fishId;
+            // Each side scores on the duel's fish; the stand-in opponent catches nothing.
+            duel = new InDuelInfo { lifeTime = fishery.duelDuration };
+            duel.fishInDuelIds.Add(request.fishId);
+            duel.playerFishScores.Add(new DuelFishScore { fishId = request.fishId });
+            duel.opponentFishScores.Add(new DuelFishScore { fishId = request.fishId });
+            endsAt = DateTime.UtcNow.AddSeconds(fishery.duelDuration);
             return new IExtensible[] { new ChosenDuelFishMessage { result = true, fishId = request.fishId }, start };
         }
     }

@@ -28,7 +28,7 @@ namespace GameServer
             Boosters = new ServerBoosters(this);
             new ServerGear(this);
             new ServerClans(this);
-            new ServerDuels(this);
+            Duels = new ServerDuels(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
             // The short events running (the content holds none) follow the profile, as the client
@@ -42,6 +42,13 @@ namespace GameServer
             });
             // The content holds no challenge.
             On<ChallengeStatusRequest>(request => new ChallengeStatusReply { state = ChallengeStatusReply.State.Unavailable });
+            // The inbox shows the content's messages, by id.
+            On<InboxOpenedRequest>(request =>
+            {
+                var reply = new InboxOpenedReply();
+                reply.messagesToShow.AddRange(Data.gameModel.inboxTable.ConvertAll(message => message.id));
+                return reply;
+            });
             On<PlayerProfileRequest>(OnPlayerProfile);
             // The running championship, timed by the player's data: the player alone in it, with
             // no score yet; there is no previous one.
@@ -83,6 +90,8 @@ namespace GameServer
 
         public ServerBoosters Boosters { get; }
 
+        public ServerDuels Duels { get; }
+
         /// <summary>The auth ids handed out, with the player id of each.</summary>
         public Dictionary<string, string> Players { get; } = new Dictionary<string, string>();
 
@@ -97,10 +106,13 @@ namespace GameServer
         public List<IExtensible> Handle(IExtensible request)
         {
             Boosters.Refresh();
+            // A duel whose time ran out finishes before the request is answered.
+            var replies = Duels.Refresh();
             if (handlers.TryGetValue(request.GetType(), out var handler))
-                return new List<IExtensible>(handler(request));
-            var replyType = ReplyTypeOf(request.GetType());
-            return replyType == null ? new List<IExtensible>() : new List<IExtensible> { DefaultReply(replyType) };
+                replies.AddRange(handler(request));
+            else if (ReplyTypeOf(request.GetType()) is Type replyType)
+                replies.Add(DefaultReply(replyType));
+            return replies;
         }
 
         /// <summary>A reply of default values; an enum whose default is no value of it takes its

@@ -122,6 +122,8 @@ namespace Player
                 AddRewardSlots(prefab);
             if (prefab is LevelUpAnimationWindow)
                 AddSlots(prefab, "rewards", (Component)Field(prefab, "rewardPackLayout"));
+            if (prefab is CardAlbumWindow)
+                AddLevelUpAnimation(prefab);
             if (prefab is BaseMainscreenWindow)
             {
                 AddSlots(prefab, "buffs", (Component)Field(prefab, "buffPackLayout"));
@@ -148,6 +150,28 @@ namespace Player
             }
             info.SetValue(window, slots);
             return slots;
+        }
+
+        /// <summary>The card album's level-up animation: a procedural animator whose prefab is a
+        /// gain-exp animation flying stars (a position animation of one tween, moving the star)
+        /// and shaking its own object after each.</summary>
+        private static void AddLevelUpAnimation(Component window)
+        {
+            var animator = new GameObject("levelUpAnimation").AddComponent<Assets.Code.Gui.Tweens.ProceduralAnimator>();
+            animator.transform.SetParent(window.transform, false);
+            var gain = Prefabs.Build(typeof(Assets.Code.Gui.Tweens.GainExpAnimation), "levelUp");
+            var star = Prefabs.Build(typeof(Assets.Code.Gui.Tweens.PositionAnimation), "star").GetComponent<Assets.Code.Gui.Tweens.PositionAnimation>();
+            star.ObjectToMove = new Assets.Code.Gui.Tweens.ObjectPicker((GameObject)null);
+            star.Tweens.Add(new Assets.Code.Gui.Tweens.PositionAnimation.PositionTweenData { TargetPosition = new Assets.Code.Gui.Tweens.PositionPicker() });
+            var shake = new GameObject("shakeAnimation").AddComponent<Assets.Code.Gui.Tweens.ShakeAnimation>();
+            shake.transform.SetParent(gain.transform, false);
+            Prefabs.Fill(shake, 0);
+            shake.ObjectsToShake.Add(new Assets.Code.Gui.Tweens.ObjectPicker((GameObject)null));
+            var exp = gain.GetComponent<Assets.Code.Gui.Tweens.GainExpAnimation>();
+            typeof(Assets.Code.Gui.Tweens.GainExpAnimation).GetField("starAnimationPrefab", FIELDS).SetValue(exp, star);
+            typeof(Assets.Code.Gui.Tweens.GainExpAnimation).GetField("shakeAnimation", FIELDS).SetValue(exp, shake);
+            typeof(Assets.Code.Gui.Tweens.AdvancedAnimator).GetField("prefab", FIELDS).SetValue(animator, gain);
+            typeof(CardAlbumWindow).GetField("levelUpAnimation", FIELDS).SetValue(window, animator);
         }
 
         /// <summary>The card album's fish model shows and hides by code: its state animation's
@@ -233,7 +257,8 @@ namespace Player
         /// which pick their tabs themselves) has them in its tab bar (its TabButtons): each holds
         /// the tab injector for a panel of the window whose type names the field's first word, a
         /// toggle linked to that panel; the rank window's duelButton and duelRadioButton are the
-        /// one duel tab. Other tab injectors are linked to no panel.
+        /// one duel tab. A window with no tab fields (the inbox) has in its bar one tab for each of its
+        /// panels that a tab injector links. Other tab injectors are linked to no panel.
         /// </summary>
         private static void LinkTabs(Component window)
         {
@@ -241,10 +266,29 @@ namespace Player
             for (var t = window.GetType(); t.Assembly != typeof(Object).Assembly; t = t.BaseType)
                 fields.InsertRange(0, t.GetFields(FIELDS | BindingFlags.DeclaredOnly));
             var bar = fields.Select(f => f.GetValue(window)).OfType<TabButtons>().FirstOrDefault();
-            if (bar == null || !fields.Any(f => f.FieldType == typeof(TabButtonInjector)))
+            bool barOnly = !fields.Any(f => typeof(TabButtonInjector).IsAssignableFrom(f.FieldType));
+            if (bar == null || !barOnly && !fields.Any(f => f.FieldType == typeof(TabButtonInjector)))
                 return;
             var panels = fields.Select(f => f.GetValue(window)).OfType<Component>().ToList();
             var tabs = new List<TabButtonInjector>();
+            TabButtonInjector NewTab(Type type, string name)
+            {
+                var go = new GameObject(name);
+                go.transform.SetParent(window.transform, false);
+                foreach (var companion in Companions(type))
+                    go.AddComponent(companion);
+                var tab = (TabButtonInjector)go.AddComponent(type);
+                Prefabs.Fill(tab, Prefabs.Depth);
+                return tab;
+            }
+            if (barOnly)
+                foreach (var field in fields.Where(f => f.GetValue(window) is Component))
+                {
+                    var type = typeof(TabButtonInjector).Assembly.GetTypes().FirstOrDefault(t => typeof(TabButtonInjector).IsAssignableFrom(t) && !t.IsAbstract
+                        && t.GetField("panel", FIELDS)?.FieldType == field.FieldType);
+                    if (type != null)
+                        tabs.Add(NewTab(type, field.Name.Replace("PanelInjector", "Tab")));
+                }
             foreach (var field in fields.Where(f => typeof(TabButtonInjector).IsAssignableFrom(f.FieldType)))
             {
                 var tab = (TabButtonInjector)field.GetValue(window);
@@ -257,21 +301,17 @@ namespace Player
                         continue;
                     tab = tabs.FirstOrDefault(t => t.GetType() == type);
                     if (tab == null)
-                    {
-                        var go = new GameObject(field.Name);
-                        go.transform.SetParent(window.transform, false);
-                        foreach (var companion in Companions(type))
-                            go.AddComponent(companion);
-                        tab = (TabButtonInjector)go.AddComponent(type);
-                        Prefabs.Fill(tab, Prefabs.Depth);
-                    }
+                        tab = NewTab(type, field.Name);
                     field.SetValue(window, tab);
                 }
+                if (!tabs.Contains(tab))
+                    tabs.Add(tab);
+            }
+            foreach (var tab in tabs)
+            {
                 var panelField = tab.GetType().GetField("panel", FIELDS);
                 panelField.SetValue(tab, panels.First(p => p.GetType() == panelField.FieldType));
                 ((GameObject)typeof(Dallato.Injector).GetField("prefab", FIELDS).GetValue(tab)).GetComponent<TabButton>().IsToggle = true;
-                if (!tabs.Contains(tab))
-                    tabs.Add(tab);
             }
             typeof(TabButtons).GetField("injectors", FIELDS).SetValue(bar, tabs.ToArray());
         }

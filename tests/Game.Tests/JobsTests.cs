@@ -43,6 +43,25 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>A known gift code typed into its window gives the player its pack, claimed
+        /// from the window, which then goes back; an unknown code gives nothing.</summary>
+        [Fact]
+        public void GiftCodeGivesItsPackAndAnUnknownCodeNothing()
+        {
+            long sc = Amount(ResourceType.SC);
+            player.Tap("giftCodeButton");
+            player.Type("input", "WRONG1");
+            player.Tap("button");
+            Assert.Equal("GiftCodeWindow", player.TopWindow);
+            Assert.Equal(sc, Amount(ResourceType.SC));
+            player.Type("input", "FISH100");
+            player.Tap("button");
+            player.Run(1f);
+            Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
+            Assert.Equal(sc + 1000, Amount(ResourceType.SC));
+            player.End();
+        }
+
         /// <summary>A support subject picked leaves the subjects for the window they were opened from.</summary>
         [Fact]
         public void SupportSubjectPickedGoesBackToSettings()
@@ -52,6 +71,23 @@ namespace Game.Tests
             Assert.Equal("SupportApplicationSubjectWindow", player.TopWindow);
             player.Tap("categoryButtons2");
             Assert.Equal("SettingsWindow", player.TopWindow);
+            player.End();
+        }
+
+        /// <summary>The inbox opens on its first tab; its messages tab shows the content's messages the server names.</summary>
+        [Fact]
+        public void InboxTabsShowTheServersMessagesOnTheirTab()
+        {
+            var message = player.Server.State.Data.gameModel.inboxTable[0];
+            player.Tap("playerElement");
+            player.Tap("inboxInfo");
+            Assert.Equal("InboxWindow", player.TopWindow);
+            Assert.DoesNotContain(message.title, player.Texts("InboxWindow"));
+            player.Tap("messagesTab");
+            Assert.Contains(message.title, player.Texts("InboxWindow"));
+            Assert.Contains(Lockit(player.Server.State.Data, message.text), player.Texts("InboxWindow"));
+            player.Tap("invitationsTab");
+            Assert.DoesNotContain(message.title, player.Texts("InboxWindow"));
             player.End();
         }
 
@@ -172,6 +208,32 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>A card with more copies than its next level asks for fuses for its price: the
+        /// level-up animation plays to its end and the album is back with the card a level up.</summary>
+        [Fact]
+        public void CardWithEnoughCopiesFusesToItsNextLevel()
+        {
+            var game = Assets.Code.Game.Instance;
+            var content = player.Server.State.Data.gameModel;
+            var worm = Info.backpack.lures.Find(l => l.id == "lure_worm");
+            uint level = worm.level;
+            var next = content.lureUpgradeTable.Find(u => u.id == content.lureTable.Find(l => l.id == worm.id).listOfUpgrades[(int)level + 1]);
+            var pack = new Assets.Code.Model.Proto.Content.PackProto { id = "test_worm_cards" };
+            pack.packElements.Add(new Assets.Code.Model.Proto.Content.PackElementProto { id = worm.id, packElementType = Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.LURE_PE, amount = new Assets.Code.Model.Proto.Content.MinMaxProto { min = next.fusionQuantity, max = next.fusionQuantity } });
+            content.packTable.Add(pack);
+            game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
+            player.Run(1f);
+            long sc = Amount(ResourceType.SC);
+            player.Tap("cardAlbumButton");
+            player.Tap("Worm/cardButton");
+            player.Tap("fuseButton");
+            player.Run(4f);
+            Assert.Equal(level + 1, worm.level);
+            Assert.Equal(sc - next.fusionPrice.prices[0].price, Amount(ResourceType.SC));
+            Assert.Equal("CardAlbumWindow", player.TopWindow);
+            player.End();
+        }
+
         private System.Collections.Generic.List<DetailedClanInfo> Clans => player.Server.State.Data.clans;
 
         private void LeaveClan()
@@ -227,6 +289,25 @@ namespace Game.Tests
             LeaveClan();
             Assert.DoesNotContain(clan.members, m => m.info.id == Info.generalInfo.id);
             Assert.Contains(clan, Clans);
+            player.End();
+        }
+
+        /// <summary>Giving up loses the duel: trophies drop within the loss range, the summary shows, then the main screen.</summary>
+        [Fact]
+        public void GivenUpDuelIsLostAndSummed()
+        {
+            var settings = player.Server.State.Data.gameModel.duelSettings;
+            Info.generalInfo.throphies = 500;
+            player.Tap("duelButton");
+            player.Run(3f);
+            player.Tap("cardInjectors1");
+            player.Run(3f);
+            player.Tap("leaveButton");
+            player.Tap("okButton");
+            player.Run(3f);
+            Assert.Equal("DuelSummaryWindow", player.TopWindow);
+            Assert.InRange(500 - Info.generalInfo.throphies, settings.pointsLossRange.min, settings.pointsLossRange.max);
+            Info.generalInfo.throphies = 0;
             player.End();
         }
     }

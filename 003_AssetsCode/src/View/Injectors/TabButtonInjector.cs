@@ -19,6 +19,15 @@ namespace Assets.Code.View.Injectors
 			SetPanelActive(Component.IsToggled);
 		}
 
+		/// <summary>
+		/// A tab selected by code (its radio group) is toggled without raising toggled, so the
+		/// panel follows the button's state each frame too.
+		/// </summary>
+		private void LateUpdate()
+		{
+			SetPanelActive(Component.IsToggled);
+		}
+
 		private void SetPanelActive(bool active)
 		{
 			Component panel = TabPanelInjector as Component;
