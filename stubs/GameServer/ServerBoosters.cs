@@ -2,7 +2,8 @@
 // its booster's unlock time; an opened booster, or one paid for at once with its instant price,
 // is claimed as a reward holding the booster's params for the slot's league, and the slot empties.
 // The player's info (with the time left to open) goes out before each reply, as the client's
-// reply handler reads the opening slot from it.
+// reply handler reads the opening slot from it. The duel booster is claimed once it is stacked and
+// the duel wins earned its anchors.
 using System;
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
@@ -21,6 +22,24 @@ namespace GameServer
             this.state = state;
             state.OnWithUpdates<StartOpenTimedBoosterRequest>(OnStartOpen);
             state.OnWithUpdates<ClaimOpenedTimedBoosterRequest>(OnClaim);
+            state.OnWithUpdates<ClaimDuelBoosterRequest>(OnClaimDuelBooster);
+        }
+
+        /// <summary>The duel booster, once a booster is stacked and the duel wins earned its anchors:
+        /// the anchors are spent and the booster is claimed with its params for the player's league.</summary>
+        private IEnumerable<IExtensible> OnClaimDuelBooster(ClaimDuelBoosterRequest request)
+        {
+            var info = Player.duelBoosterInfo;
+            var booster = info == null ? null : state.Data.gameModel.boosterTable.Find(b => b.id == info.boosterId);
+            if (booster == null || info.stacked == 0 || info.earnedAnchors < info.requiredAnchors)
+                return new IExtensible[] { new ClaimDuelBoosterReply() };
+            info.earnedAnchors -= info.requiredAnchors;
+            info.stacked--;
+            var pack = booster.paramsPack.paramsForLeague.Find(r => r.id == Player.generalInfo.leagueId);
+            string paramsId = pack == null ? booster.paramsPack.defaultParamsId : pack.paramsId;
+            var art = new TimedBoosterProto { translationId = booster.translationId, smallIconAssetBundleEntry = booster.smallIconAssetBundleEntry, largeIconAssetBundleEntry = booster.largeIconAssetBundleEntry, modelAssetBundleEntry = booster.modelAssetBundleEntry };
+            var reward = state.Rewards.GrantBooster(art, state.Data.gameModel.boosterParamsTable.Find(p => p.id == paramsId));
+            return new IExtensible[] { new ClaimDuelBoosterReply { result = true, reward = reward }, Player };
         }
 
         private PlayerInfo Player => state.Data.profile.playerInfo;

@@ -16,6 +16,9 @@ namespace GameServer
     {
         private readonly ServerState state;
         private readonly Dictionary<long, List<ClanChatInfo>> walls = new Dictionary<long, List<ClanChatInfo>>();
+        private readonly Dictionary<long, List<ClanBoardMsg>> boards = new Dictionary<long, List<ClanBoardMsg>>();
+        private readonly Dictionary<long, List<ClanApplicationInfo>> applications = new Dictionary<long, List<ClanApplicationInfo>>();
+        private int nextId = 1;
         private long nextChatNumber = 1;
 
         public ServerClans(ServerState state)
@@ -39,8 +42,36 @@ namespace GameServer
             state.On<DetailedClanInfoRequest>(request => new DetailedClanInfoReply { info = Current(Clans.FirstOrDefault(c => c.overallInfo.id == request.clanId)) });
             state.On<GetMyClanInfoRequest>(request => new GetMyClanInfoReply { info = Current(MyClan), chest = Chest(MyClan) });
             state.On<GetClanWallRequest>(request => Wall());
-            state.On<ClanBoardRequest>(request => new ClanBoardReply());
-            state.On<GetClanApplicationsRequest>(request => new GetClanApplicationsReply { status = GetClanApplicationsReply.Status.OK, info = Current(MyClan) });
+            state.On<ClanBoardRequest>(request =>
+            {
+                var reply = new ClanBoardReply();
+                if (MyClan != null)
+                    reply.messages.AddRange(Of(boards, MyClan));
+                return reply;
+            });
+            state.On<ClanBoardAddMessageRequest>(OnBoardAdd);
+            state.On<ClanBoardDeleteMessageRequest>(request => new ClanBoardDeleteMessageReply { success = MyClan != null && Of(boards, MyClan).RemoveAll(m => m.id == request.id) > 0 });
+            state.OnWithUpdates<CreateClanLureAskRequest>(OnLureAsk);
+            state.OnWithUpdates<SendClanDonationRequest>(OnDonate);
+            state.On<GetClanApplicationsRequest>(request =>
+            {
+                var reply = new GetClanApplicationsReply { status = GetClanApplicationsReply.Status.OK, info = Current(MyClan) };
+                if (MyClan != null)
+                    reply.applications.AddRange(Of(applications, MyClan));
+                return reply;
+            });
+            state.OnWithUpdates<ConsiderApplicationRequest>(OnConsiderApplication);
+            state.On<ChangeClanMemberRoleRequest>(OnChangeRole);
+            state.On<KickClanMemberRequest>(OnKick);
+            state.On<OpenClanChestRequest>(request => new ServerError { type = "CLAN_CHEST_NOT_READY" });
+            state.On<GetClanInvitationsRequest>(request =>
+            {
+                var reply = new GetClanInvitationsReply { status = GetClanInvitationsReply.Status.OK };
+                reply.invitations.AddRange(Invitations());
+                return reply;
+            });
+            state.OnWithUpdates<ConsiderInvitationRequest>(OnConsiderInvitation);
+            nextChatNumber = state.Data.clanLureRequests.Values.SelectMany(r => r).Select(r => Math.Max(r.orderNo, r.requestId)).DefaultIfEmpty(0).Max() + 1;
             state.OnWithUpdates<SendClanChatRequest>(OnChat);
         }
 
@@ -92,6 +123,8 @@ namespace GameServer
             };
             Clans.Add(clan);
             Join(clan, ClanRole.LEADER);
+            foreach (var applicant in state.Data.clanApplicants.Where(a => a.throphies >= clan.requiredTrophies))
+                Apply(clan, applicant, "");
             return new IExtensible[] { Player, new CreateClanReply { status = CreateClanReply.Status.OK, playerClanInfo = Current(clan) } };
         }
 
@@ -100,9 +133,15 @@ namespace GameServer
         private IEnumerable<IExtensible> OnApply(ApplyToClanRequest request)
         {
             var clan = Clans.FirstOrDefault(c => c.overallInfo.id == request.clanId);
-            if (MyClan != null || clan == null || clan.overallInfo.type != ClanType.OPEN
-                || clan.members.Count >= clan.overallInfo.membersLimit || Me.throphies < clan.requiredTrophies)
+            if (MyClan != null || clan == null || clan.overallInfo.type == ClanType.CLOSE
+                || clan.members.Count >= clan.overallInfo.membersLimit || Me.throphies < clan.requiredTrophies
+                || Of(applications, clan).Exists(a => a.playerInfo.id == Me.id))
                 return new IExtensible[] { new ServerError { type = "CLAN_NOT_JOINED", message = request.clanId.ToString() } };
+            if (clan.overallInfo.type != ClanType.OPEN)
+            {
+                Apply(clan, Me, request.message);
+                return new IExtensible[] { new ApplyToClanReply { status = (ApplyToClanReply.Status)1 } };
+            }
             Join(clan, ClanRole.MEMBER);
             return new IExtensible[] { Player, new ApplyToClanReply { status = ApplyToClanReply.Status.ACCEPTED, info = Current(clan) } };
         }
@@ -144,12 +183,166 @@ namespace GameServer
             return new IExtensible[] { new SendClanChatReply { result = true }, Wall() };
         }
 
+        /// <summary>A member's message within the content's length goes on the clan's board while
+        /// the board has room.</summary>
+        private IExtensible OnBoardAdd(ClanBoardAddMessageRequest request)
+        {
+            var clan = MyClan;
+            string text = request.msg ?? "";
+            if (clan == null || text.Length == 0 || text.Length > state.Data.gameModel.clanSettings.maxWallMessageLength
+                || Of(boards, clan).Count >= state.Data.gameModel.clanSettings.clanBoardMessageLimit)
+                return new ClanBoardAddMessageReply { success = false };
+            var message = new ClanBoardMsg { id = nextId++, message = text };
+            Of(boards, clan).Add(message);
+            return new ClanBoardAddMessageReply { id = message.id, success = true };
+        }
+
+        /// <summary>A member with no open request asks the clan for a content lure; the next ask
+        /// waits the content's reminder time.</summary>
+        private IEnumerable<IExtensible> OnLureAsk(CreateClanLureAskRequest request)
+        {
+            var clan = MyClan;
+            if (clan == null || !state.Data.gameModel.lureTable.Exists(l => l.id == request.lureId)
+                || LureRequests(clan).Exists(r => r.author.id == Me.id && !r.finished))
+                return new IExtensible[] { new CreateClanLureAskReply { result = false } };
+            long number = nextChatNumber++;
+            LureRequests(clan).Add(new ClanDonationsInfo { orderNo = number, requestId = number, author = Me, lureId = request.lureId, requested = 1 });
+            return new IExtensible[]
+            {
+                new CreateClanLureAskReply { result = true, requestInfo = new DonateRequestInfo { timeToNext = state.Data.gameModel.clanSettings.cardRequestReminderTime } },
+                Wall(),
+            };
+        }
+
+        /// <summary>A lure the player holds goes to another member's open request; the player gets
+        /// the content's donation reward for the lure's rank.</summary>
+        private IEnumerable<IExtensible> OnDonate(SendClanDonationRequest request)
+        {
+            var clan = MyClan;
+            var ask = clan == null ? null : LureRequests(clan).Find(r => r.requestId == request.requestId);
+            var lure = ask == null ? null : Player.backpack.lures.Find(l => l.id == ask.lureId);
+            if (ask == null || ask.finished || ask.author.id == Me.id || lure == null || lure.amount == 0)
+                return new IExtensible[] { new SendClanDonationReply { result = false } };
+            lure.amount--;
+            ask.received++;
+            ask.finished = ask.received >= ask.requested;
+            clan.members.First(m => m.info.id == Me.id).donations++;
+            clan.donationsByWeek++;
+            string rank = state.Data.gameModel.lureTable.Find(l => l.id == ask.lureId).rank;
+            var reward = state.Rewards.Grant(state.Data.gameModel.clanSettings.donationRewards.Find(r => string.Equals(r.id.ToString(), rank, StringComparison.OrdinalIgnoreCase))?.rewardId);
+            return new IExtensible[] { Player, new SendClanDonationReply { result = true, reward = reward }, Wall() };
+        }
+
+        /// <summary>A leader (or the content's minimum role) takes in or turns away an
+        /// application; an accepted player joins while the clan has room.</summary>
+        private IEnumerable<IExtensible> OnConsiderApplication(ConsiderApplicationRequest request)
+        {
+            var clan = MyClan;
+            var application = clan == null ? null : Of(applications, clan).Find(a => a.id == request.id);
+            if (application == null || MyRole(clan) > Enum.Parse<ClanRole>(state.Data.gameModel.clanSettings.minimumRoleToGetApplications)
+                || request.accepted && clan.members.Count >= clan.overallInfo.membersLimit)
+                return new IExtensible[] { new ServerError { type = "APPLICATION_NOT_CONSIDERED", message = request.id.ToString() } };
+            Of(applications, clan).Remove(application);
+            if (request.accepted)
+            {
+                state.Data.clanApplicants.Remove(application.playerInfo);
+                application.playerInfo.clanName = clan.overallInfo.name;
+                application.playerInfo.clanId = clan.overallInfo.id;
+                application.playerInfo.clanBadge = clan.overallInfo.badge;
+                clan.members.Add(new ClanMemberInfo { info = application.playerInfo, role = ClanRole.MEMBER, place = clan.members.Count + 1 });
+                Count(clan);
+            }
+            return new IExtensible[] { new ConsiderApplicationReply { status = ConsiderApplicationReply.Status.OK, info = Current(clan) } };
+        }
+
+        /// <summary>A member outranking another gives it a role below the member's own.</summary>
+        private IExtensible OnChangeRole(ChangeClanMemberRoleRequest request)
+        {
+            var clan = MyClan;
+            var member = clan?.members.Find(m => m.info.id == request.id);
+            if (member == null || member.info.id == Me.id || MyRole(clan) >= member.role || request.newRole <= MyRole(clan))
+                return new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_HIGH };
+            if (request.newRole > ClanRole.MEMBER)
+                return new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_LOW };
+            member.role = request.newRole;
+            return new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.SUCCESS, info = Current(clan) };
+        }
+
+        /// <summary>A member outranking another puts it out of the clan.</summary>
+        private IExtensible OnKick(KickClanMemberRequest request)
+        {
+            var clan = MyClan;
+            var member = clan?.members.Find(m => m.info.id == request.id);
+            if (member == null || member.info.id == Me.id || MyRole(clan) >= member.role)
+                return new ServerError { type = "MEMBER_NOT_KICKED", message = request.id };
+            clan.members.Remove(member);
+            member.info.clanName = "";
+            member.info.clanId = 0;
+            Count(clan);
+            return new KickClanMemberReply { info = Current(clan) };
+        }
+
+        /// <summary>The invitations to clans still stored, each with its clan.</summary>
+        private IEnumerable<ClanInvitationInfo> Invitations()
+        {
+            state.Data.clanInvitations.RemoveAll(i => !Clans.Exists(c => c.overallInfo.id == i.clanId));
+            foreach (var invitation in state.Data.clanInvitations)
+                invitation.clanInfo = Current(Clans.First(c => c.overallInfo.id == invitation.clanId));
+            return state.Data.clanInvitations;
+        }
+
+        /// <summary>An accepted invitation takes the player into the clan while it has room; the
+        /// invitation goes either way.</summary>
+        private IEnumerable<IExtensible> OnConsiderInvitation(ConsiderInvitationRequest request)
+        {
+            var invitation = state.Data.clanInvitations.Find(i => i.clanId == request.clanId && i.invitingPlayerId == request.invitingPlayerId);
+            var clan = Clans.FirstOrDefault(c => c.overallInfo.id == request.clanId);
+            var status = ConsiderInvitationReply.Status.Done;
+            if (invitation == null || clan == null)
+                return new IExtensible[] { new ServerError { type = "NO_INVITATION", message = request.clanId.ToString() } };
+            if (request.accepted && MyClan != null)
+                status = ConsiderInvitationReply.Status.AlreadyInClan;
+            else if (request.accepted && clan.members.Count >= clan.overallInfo.membersLimit)
+                status = ConsiderInvitationReply.Status.NoSpaceLeft;
+            else
+            {
+                state.Data.clanInvitations.Remove(invitation);
+                if (request.accepted)
+                    Join(clan, ClanRole.MEMBER);
+            }
+            var reply = new ConsiderInvitationReply { status = status };
+            reply.invitations.AddRange(Invitations());
+            return new IExtensible[] { Player, reply };
+        }
+
+        private void Apply(DetailedClanInfo clan, PlayerGeneralInfo player, string message) =>
+            Of(applications, clan).Add(new ClanApplicationInfo { id = nextId++, lifeTime = state.Data.gameModel.clanSettings.applicationTTL, message = message ?? "", playerInfo = player });
+
+        private ClanRole MyRole(DetailedClanInfo clan) => clan.members.First(m => m.info.id == Me.id).role;
+
+        private List<ClanDonationsInfo> LureRequests(DetailedClanInfo clan)
+        {
+            if (!state.Data.clanLureRequests.TryGetValue(clan.overallInfo.id, out var requests))
+                state.Data.clanLureRequests[clan.overallInfo.id] = requests = new List<ClanDonationsInfo>();
+            return requests;
+        }
+
+        private static List<T> Of<T>(Dictionary<long, List<T>> byClan, DetailedClanInfo clan)
+        {
+            if (!byClan.TryGetValue(clan.overallInfo.id, out var list))
+                byClan[clan.overallInfo.id] = list = new List<T>();
+            return list;
+        }
+
         private ClanWallUpdateMessage Wall()
         {
             var message = new ClanWallUpdateMessage();
             var clan = MyClan;
             if (clan != null)
+            {
                 message.chats.AddRange(WallOf(clan));
+                message.luresRequests.AddRange(LureRequests(clan));
+            }
             message.lastSeenMessage = message.chats.Count == 0 ? 0 : message.chats.Max(c => c.orderNo);
             return message;
         }

@@ -31,6 +31,12 @@ namespace GameServer
 
         /// <summary>The clans other players found.</summary>
         public List<DetailedClanInfo> clans { get; } = new List<DetailedClanInfo>();
+        /// <summary>The lures other players ask their clans for, by clan id.</summary>
+        public Dictionary<long, List<ClanDonationsInfo>> clanLureRequests { get; } = new Dictionary<long, List<ClanDonationsInfo>>();
+        /// <summary>Players without a clan: each applies to a clan the player leads whose required trophies they have.</summary>
+        public List<PlayerGeneralInfo> clanApplicants { get; } = new List<PlayerGeneralInfo>();
+        /// <summary>The invitations other players sent the player.</summary>
+        public List<ClanInvitationInfo> clanInvitations { get; } = new List<ClanInvitationInfo>();
 
         /// <summary>The content model as the client downloads it.</summary>
         [JsonIgnore]

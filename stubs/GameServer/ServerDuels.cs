@@ -67,8 +67,13 @@ namespace GameServer
             me.throphies += trophies;
             var finishLeague = Content.leagueTable.FirstOrDefault(l => l.pointRange.min <= me.throphies && me.throphies <= l.pointRange.max) ?? league;
             me.leagueId = finishLeague.id;
+            // A win earns the duel booster an anchor.
+            int anchors = result == DuelResult.WIN && Player.duelBoosterInfo != null ? 1 : 0;
+            if (anchors > 0)
+                Player.duelBoosterInfo.earnedAnchors += anchors;
             var message = new DuelFinishedMessage
             {
+                earnedAnchors = anchors,
                 result = result,
                 gainTrophies = trophies,
                 reward = (result == DuelResult.WIN ? state.Rewards.Grant(league.winReward) : null) ?? new ClaimableReward(),

@@ -2,7 +2,8 @@
 // level when the player gives up as many other rods of its level as its level requires. A lure
 // (levels counted from 0) fuses to its next level when the player holds more cards of it than the
 // next level's fusion quantity and pays its fusion price: the cards fused are used up and the
-// fusion's experience is earned. The player's info (and any level-ups) follow.
+// fusion's experience is earned. A lure at its last level sells its spare cards (one, or all but one)
+// for its sell price each. The player's info (and any level-ups) follow.
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
 using ProtoBuf;
@@ -18,6 +19,7 @@ namespace GameServer
             this.state = state;
             state.OnWithUpdates<EvolveRodRequest>(OnEvolveRod);
             state.OnWithUpdates<UpgradeLureRequest>(OnUpgradeLure);
+            state.OnWithUpdates<SellLureRequest>(OnSellLure);
         }
 
         private List<Rod> Rods => state.Data.profile.playerInfo.backpack.rods;
@@ -52,6 +54,19 @@ namespace GameServer
             var answers = new List<IExtensible> { new UpgradeLureReply { result = true }, state.Data.profile.playerInfo };
             answers.AddRange(state.Rewards.LevelUps());
             return answers;
+        }
+
+        private IEnumerable<IExtensible> OnSellLure(SellLureRequest request)
+        {
+            var lure = state.Data.profile.playerInfo.backpack.lures.Find(l => l.id == request.lureId);
+            var content = lure == null ? null : state.Data.gameModel.lureTable.Find(l => l.id == lure.id);
+            if (content?.sellPrice == null || lure.level + 1 != content.listOfUpgrades.Count || lure.amount < 2)
+                return new IExtensible[] { new SellLureReply() };
+            uint sold = request.sellAll ? lure.amount - 1 : 1;
+            lure.amount -= sold;
+            state.Rewards.Resource(ServerRewards.ToPlayerResource(content.sellPrice.resource)).value += sold * content.sellPrice.price;
+            // The player's info goes first: the album refreshes the card as soon as the reply comes.
+            return new IExtensible[] { state.Data.profile.playerInfo, new SellLureReply { result = true } };
         }
     }
 }

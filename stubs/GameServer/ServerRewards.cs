@@ -32,6 +32,9 @@ namespace GameServer
             return pack == null ? null : Add(new ClaimableReward { mainPart = Part(0, pack.packElements) });
         }
 
+        /// <summary>A new reward holding the given elements in its main part.</summary>
+        public ClaimableReward Grant(List<PackElementProto> elements) => Add(new ClaimableReward { mainPart = Part(0, elements) });
+
         /// <summary>A new reward holding an opened timed booster: a booster part shown with the
         /// booster's art, holding the elements and guaranteed lures of the booster's params.</summary>
         public ClaimableReward GrantBooster(TimedBoosterProto booster, BoosterParamsProto boosterParams)
@@ -140,6 +143,9 @@ namespace GameServer
             {
                 Player.generalInfo.level = level.order;
                 yield return new LevelUpMessage { currentLevel = level.order, reward = Grant(level.rewardId) };
+                // An offer pack whose trigger is this level is offered for its duration.
+                foreach (var pack in content.offerPackTable.FindAll(p => p.trigger != null && p.trigger.triggerType == OfferPackTriggerEnumProto.LEVEL && p.trigger.@params.Exists(t => t.param == level.order.ToString())))
+                    Player.offeredBundles.Add(new OfferedBundle { id = pack.id, bundleId = pack.id, purchaseLimit = pack.shopBundle.purchaseLimit, timeToExpire = pack.duration, type = OfferedBundle.Type.OFFER_PACK });
                 foreach (var fishery in content.fisheryTable.FindAll(f => f.minimalLevel != null && f.minimalLevel.level == level.order))
                 {
                     var quests = content.storyQuestsGroupTable.Find(g => g.id == fishery.storyQuestsGroupId)?.storyQuests;

@@ -1,7 +1,8 @@
 // Part of the game server's stand-in: the shop and the player's buffs. A buy takes the chosen price
 // of the content's shop item from the player's resources and grants the item's reward pack; a
 // player who can't pay is refused. The free reward is granted while the player has one left;
-// buffs the player holds are equipped and unequipped; an in-app purchase gets its transaction
+// buffs the player holds are equipped and unequipped; an offered pack is bought for its in-game price;
+// an in-app purchase (store pack or in-app offer pack) gets its transaction
 // (the billing stand-in then answers it unpaid). The player's info follows each change.
 using System;
 using System.Collections.Generic;
@@ -21,9 +22,10 @@ namespace GameServer
             state.OnWithUpdates<ClaimFreeRewardRequest>(OnClaimFreeReward);
             state.OnWithUpdates<EquipBuffRequest>(request => OnEquipBuff(request.buffId, true));
             state.OnWithUpdates<UnequipBuffRequest>(request => OnEquipBuff(request.buffId, false));
+            state.OnWithUpdates<PurchaseOfferedBundle>(OnPurchaseOfferedBundle);
             state.On<InAppPurchaseInitRequest>(request => new InAppPurchaseInitReply
             {
-                result = state.Data.gameModel.inAppTable.Exists(pack => pack.id == request.itemId),
+                result = state.StoreProducts().Contains(request.itemId),
                 itemId = request.itemId,
                 txId = Guid.NewGuid().ToString("N"),
             });
@@ -40,6 +42,21 @@ namespace GameServer
                 return new IExtensible[] { new BuyReply { result = false } };
             resource.value -= price.price;
             return new IExtensible[] { new BuyReply { result = true, reward = state.Rewards.Grant(item.reward) }, Player };
+        }
+
+        /// <summary>An offer pack offered to the player and not bought up, paid with one of its
+        /// in-game prices: the price is taken and the pack's elements granted.</summary>
+        private IEnumerable<IExtensible> OnPurchaseOfferedBundle(PurchaseOfferedBundle request)
+        {
+            var offered = Player.offeredBundles.Find(b => b.bundleId == request.id && b.purchaseCount < b.purchaseLimit);
+            var bundle = offered == null ? null : state.Data.gameModel.offerPackTable.Find(p => p.id == offered.bundleId)?.shopBundle;
+            var price = bundle?.inGamePrice?.prices.Find(p => p.id == request.priceId);
+            var resource = price == null ? null : state.Rewards.Resource(ServerRewards.ToPlayerResource(price.resource));
+            if (resource == null || resource.value < price.price)
+                return new IExtensible[] { Player };
+            resource.value -= price.price;
+            offered.purchaseCount++;
+            return new IExtensible[] { new PurchaseOfferedBundleReply { reward = state.Rewards.Grant(bundle.packElements) }, Player };
         }
 
         private IEnumerable<IExtensible> OnClaimFreeReward(ClaimFreeRewardRequest request)

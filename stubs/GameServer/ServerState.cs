@@ -1,9 +1,10 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
-// login, profile, challenge, profanity check and name change requests get the replies the client waits for, built
-// from the data file and the state (shop, buff, timed booster, rod and reward claim requests: ServerShop, ServerBoosters, ServerGear, ServerRewards);
+// login, profile, profanity check and name change requests get the replies the client waits for, built
+// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event and challenge requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents);
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Assets.Code.Model.Proto;
 using Assets.Code.Utils;
 using ProtoBuf;
@@ -29,19 +30,16 @@ namespace GameServer
             new ServerGear(this);
             new ServerClans(this);
             Duels = new ServerDuels(this);
+            Events = new ServerEvents(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
-            // The short events running (the content holds none) follow the profile, as the client
-            // reads them once the feature unlocks.
-            handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility(), new EventsInfo() };
-            On<GetEventsRequest>(request => new GetEventReply { info = new EventsInfo() });
+            // The short events running follow the profile, as the client reads them once the feature unlocks.
+            handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility(), Events.Info() };
             handlers[typeof(NameChangeRequest)] = request => OnNameChange((NameChangeRequest)request);
             On<CheckProfanityWordsRequest>(request => new CheckProfanityWordsReply
             {
                 isAcceptable = !Data.profanities.Exists(word => (request.message ?? "").Contains(word, StringComparison.OrdinalIgnoreCase))
             });
-            // The content holds no challenge.
-            On<ChallengeStatusRequest>(request => new ChallengeStatusReply { state = ChallengeStatusReply.State.Unavailable });
             // The inbox shows the content's messages, by id.
             On<InboxOpenedRequest>(request =>
             {
@@ -92,6 +90,8 @@ namespace GameServer
 
         public ServerDuels Duels { get; }
 
+        public ServerEvents Events { get; }
+
         /// <summary>The auth ids handed out, with the player id of each.</summary>
         public Dictionary<string, string> Players { get; } = new Dictionary<string, string>();
 
@@ -108,6 +108,7 @@ namespace GameServer
             Boosters.Refresh();
             // A duel whose time ran out finishes before the request is answered.
             var replies = Duels.Refresh();
+            replies.AddRange(Events.Refresh());
             if (handlers.TryGetValue(request.GetType(), out var handler))
                 replies.AddRange(handler(request));
             else if (ReplyTypeOf(request.GetType()) is Type replyType)
@@ -271,8 +272,12 @@ namespace GameServer
             };
             reply.lockits.AddRange(Data.lockits);
             // The in-app packs the store sells, which the client sets its store up with.
-            reply.basicInApps.AddRange(Data.gameModel.inAppTable.ConvertAll(pack => pack.id));
+            reply.basicInApps.AddRange(StoreProducts());
             return reply;
         }
+
+        /// <summary>The store's products: the in-app packs and the in-app prices of the offer packs.</summary>
+        public List<string> StoreProducts() => Data.gameModel.inAppTable.ConvertAll(pack => pack.id)
+            .Concat(Data.gameModel.offerPackTable.Where(p => p.shopBundle.price != null).SelectMany(p => p.shopBundle.price.prices).Select(p => p.id)).ToList();
     }
 }

@@ -105,10 +105,36 @@ namespace Player
                     typeof(ResizeGameObject).GetField(source, FIELDS).SetValue(resizer, ResizeGameObject.SizeSource.CompoundBounds);
             foreach (var fish in prefab.GetComponentsInChildren<CardAlbumFishModel>(true))
                 AddFishModelAnimation(fish);
-            // The gear window's tabs are gear tab buttons, each with its notification badge.
+            // The gear window's tabs are gear tab buttons, each with its notification badge and
+            // its panel's text (rodsTab, perksTab).
             if (prefab is Assets.Code.View.Windows.Gear.GearWindow)
+            {
+                foreach (var tab in (Assets.Code.View.Elements.Gear.GearTabButtonDefinition[])Field(prefab, "tabsDefinitions"))
+                    tab.text = tab.data.ToString().ToLower() + "Tab";
                 typeof(DynamicRadioButtons<Assets.Code.Gui.Button, ButtonInjector>).GetField("buttonPrefab", FIELDS).SetValue(Field(prefab, "panelTabs"),
                     Prefabs.Build(typeof(Assets.Code.View.Elements.Gear.GearTabButton)).GetComponent<Assets.Code.View.Elements.Gear.GearTabButton>());
+            }
+            // An event window's tabs: one per tab type, named after it.
+            foreach (var element in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Events.EventWindowTabDefinitionElement>(true))
+                if (element.Tabs.Count == 0)
+                    foreach (Assets.Code.View.Elements.Mainscreen.Events.EventWindowTabType tab in Enum.GetValues(typeof(Assets.Code.View.Elements.Mainscreen.Events.EventWindowTabType)))
+                        element.Tabs.Add(new Assets.Code.View.Elements.Mainscreen.Events.EventWindowTabDefinitionElement.TabDefinition { data = tab, text = "event_tab_" + tab });
+            // An event window's day tabs are buttons showing their interval (EventDayTab).
+            foreach (var goals in prefab.GetComponentsInChildren<MonoBehaviour>(true))
+                if (goals.GetType().BaseType is { IsGenericType: true } goalsType && goalsType.GetGenericTypeDefinition() == typeof(Assets.Code.View.Elements.Mainscreen.EventInfoGoalsElement<,,>))
+                    typeof(DynamicRadioButtons<Assets.Code.Gui.Button, ButtonInjector>).GetField("buttonPrefab", FIELDS).SetValue(goalsType.GetField("navigationBar", FIELDS).GetValue(goals),
+                        Prefabs.Build(typeof(Assets.Code.View.Elements.Mainscreen.Events.EventDayTab)).GetComponent<Assets.Code.Gui.Button>());
+            // A lure stars panel's five stars, each in its fixed widget in the panel's layout.
+            foreach (var panel in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.LureStarsPanel>(true))
+                if (((Array)Field(panel, "stars")).Length == 0)
+                    typeof(Assets.Code.View.Elements.Mainscreen.LureStarsPanel).GetField("stars", FIELDS).SetValue(panel, Enumerable.Range(1, 5).Select(i =>
+                    {
+                        var widget = new GameObject("star" + i).AddComponent<Dallato.FixedWidget>();
+                        widget.transform.SetParent(((Component)Field(panel, "layout")).transform, false);
+                        var star = Prefabs.Build(typeof(Assets.Code.View.Elements.Mainscreen.LevelStarElement), "star");
+                        star.transform.SetParent(widget.transform, false);
+                        return star.GetComponent<Assets.Code.View.Elements.Mainscreen.LevelStarElement>();
+                    }).ToArray());
             if (prefab is GiftCodeWindow)
                 typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
             // The support subject buttons, one per category, in the category's order.
@@ -362,6 +388,8 @@ namespace Player
                 return new[] { typeof(FisheryEvents) };
             if (type == RodElements)
                 return new[] { typeof(Animator), typeof(RodEvents) };
+            if (type == typeof(Assets.Code.View.Elements.Mainscreen.Events.EventDayTab))
+                return new[] { typeof(Dallato.Widget), typeof(Assets.Code.Gui.Button) };
             string ns = type.Namespace ?? "";
             bool gui = ns.StartsWith("Assets.Code.Gui") || ns.StartsWith("Assets.Code.View") || (ns == "Dallato" && type != typeof(Dallato.Root));
             return gui && typeof(MonoBehaviour).IsAssignableFrom(type) && type != typeof(Dallato.Widget) ? new[] { typeof(Dallato.Widget) } : Type.EmptyTypes;
@@ -587,15 +615,22 @@ namespace Player
                 Resources.Register(path, type);
             }
             Resources.Register(WINDOW_PATH_PREFIX + nameof(ClanWindow), BuildClanWindow());
+            // The offer pack layouts of the content's popup model (two pack elements): the
+            // popup's and the shop's.
+            Resources.Register("Prefabs/Gui/StarterPackLayouts/starter_pack_2", typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot));
+            Resources.Register("Prefabs/Gui/OfferPackLayouts/offer_pack_2", typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot));
         }
 
         /// <summary>The arrays of elements the game's prefabs hold, by owner type and field: the
-        /// three fish cards of the duel's fish choice, the three lure cards of a duel and the support subject buttons.</summary>
+        /// three fish cards of the duel's fish choice, the three lure cards of a duel, the support subject buttons, the
+        /// pack elements of an offer pack layout and a lure stars panel's lure level injectors.</summary>
         private static readonly (Type owner, string field, int count)[] ARRAYS =
         {
             (typeof(DuelChooseFishWindow), "cardInjectors", 3),
             (typeof(Assets.Code.View.Elements.Duel.DuelMainscreenLuresElement), "lureCards", 3),
             (typeof(SupportApplicationSubjectWindow), "categoryButtons", Enum.GetValues(typeof(ZendeskManager.Category)).Length),
+            (typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot), "elements", 2),
+            (typeof(Assets.Code.View.Elements.Mainscreen.LureStarsPanel), "lureLevelStarElementInjectors", 5),
         };
 
         /// <summary>Each empty array of ARRAYS in the prefab gets its elements, each a child built
@@ -646,6 +681,8 @@ namespace Player
             var member = new List<ClanWindow.TabType> { ClanWindow.TabType.ClanWall, ClanWindow.TabType.ClanInfo, ClanWindow.TabType.ClanPack, ClanWindow.TabType.Board, ClanWindow.TabType.ClanEvent };
             Set("tabsWhenInClan", member);
             Set("tabsWhenLeader", member.Take(2).Append(ClanWindow.TabType.Applications).Concat(member.Skip(2)).ToList());
+            // The wall's lure request element is sized by its fixed widget.
+            ((Component)Field(Field(window, "wallPanel"), "cardRequestElementPrefab")).gameObject.AddComponent<Dallato.FixedWidget>();
             return prefab;
         }
     }

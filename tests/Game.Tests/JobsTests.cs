@@ -234,6 +234,28 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>A card at its last level sells its spare copies for its sell price: one, then
+        /// all but the one kept.</summary>
+        [Fact]
+        public void MaxLevelCardSellsItsSpareCopies()
+        {
+            var spoon = Info.backpack.lures.Find(l => l.id == "lure_spoon");
+            int price = player.Server.State.Data.gameModel.lureTable.Find(l => l.id == spoon.id).sellPrice.price;
+            uint amount = spoon.amount;
+            long sc = Amount(ResourceType.SC);
+            player.Tap("cardAlbumButton");
+            player.Tap("Spoon/cardButton");
+            player.Tap("sellButton");
+            player.Run(1f);
+            Assert.Equal(amount - 1, spoon.amount);
+            player.Tap("sellAllButton");
+            player.Run(1f);
+            Assert.Equal(1u, spoon.amount);
+            Assert.Equal(sc + (amount - 1) * price, Amount(ResourceType.SC));
+            Assert.Equal("CardAlbumWindow", player.TopWindow);
+            player.End();
+        }
+
         private System.Collections.Generic.List<DetailedClanInfo> Clans => player.Server.State.Data.clans;
 
         private void LeaveClan()
@@ -279,9 +301,10 @@ namespace Game.Tests
         [Fact]
         public void OpenClanTakesThePlayerInAtOnce()
         {
-            var clan = Clans.Single();
+            var clan = Clans.Single(c => c.overallInfo.type == ClanType.OPEN);
             player.Tap("clanButton");
-            player.Tap("clanElementPrefab(Clone)");
+            player.Run(1f);
+            player.Tap(clan.overallInfo.name + "/clanElementPrefab(Clone)");
             player.Tap("joinButton");
             player.Run(1f);
             Assert.Equal("ClanWindow", player.TopWindow);
@@ -289,6 +312,29 @@ namespace Game.Tests
             LeaveClan();
             Assert.DoesNotContain(clan.members, m => m.info.id == Info.generalInfo.id);
             Assert.Contains(clan, Clans);
+            player.End();
+        }
+
+        /// <summary>A lure given to a member's request leaves the backpack, counts on the request
+        /// and for the giver; a second gift to the filled request is refused.</summary>
+        [Fact]
+        public void DonatedLureFillsAMembersRequest()
+        {
+            var clan = Clans.Single(c => c.overallInfo.type == ClanType.OPEN);
+            var ask = player.Server.State.Data.clanLureRequests[clan.overallInfo.id].Single();
+            var lure = Info.backpack.lures.Find(l => l.id == ask.lureId);
+            uint amount = lure.amount;
+            player.Tap("clanButton");
+            player.Run(1f);
+            player.Tap(clan.overallInfo.name + "/clanElementPrefab(Clone)");
+            player.Tap("joinButton");
+            player.Run(1f);
+            player.Tap("donateButton");
+            player.Run(1f);
+            Assert.Equal(amount - 1, lure.amount);
+            Assert.Equal(1, ask.received);
+            Assert.Equal(1, clan.members.Single(m => m.info.id == Info.generalInfo.id).donations);
+            LeaveClan();
             player.End();
         }
 
@@ -308,6 +354,107 @@ namespace Game.Tests
             Assert.Equal("DuelSummaryWindow", player.TopWindow);
             Assert.InRange(500 - Info.generalInfo.throphies, settings.pointsLossRange.min, settings.pointsLossRange.max);
             Info.generalInfo.throphies = 0;
+            player.End();
+        }
+
+        [Fact]
+        public void RunningEventOpensFromTheHubWithItsRankingAndRewards()
+        {
+            player.Tap("moreEventButton");
+            player.Run(1f);
+            player.Tap("button");
+            player.Run(1f);
+            Assert.Equal("ShortEventWindow", player.TopWindow);
+            player.Tap("event_tab_Ranks");
+            player.Run(1f);
+            Assert.Contains("1.", player.Texts("ShortEventWindow"));
+            player.Tap("rewardsButton");
+            player.Run(1f);
+            Assert.Equal("EventsRankRewardPopup", player.TopWindow);
+            player.End();
+        }
+
+        [Fact]
+        public void RunningChallengeOpensWithItsRankingRewards()
+        {
+            player.Tap("challengeButton");
+            player.Run(1f);
+            Assert.Equal("ChallengeWindow", player.TopWindow);
+            player.Tap("rewardButton");
+            player.Run(1f);
+            Assert.Equal("RankingRewardWindow", player.TopWindow);
+            player.End();
+        }
+
+        /// <summary>Reaching an offer pack's trigger level offers it and the main screen pops it up;
+        /// bought for its in-game price it takes the price and gives its elements, once; the in-app one
+        /// goes to the store, which leaves it unpaid.</summary>
+        [Fact]
+        public void OfferPackOfferedAtItsLevelIsBoughtOnceAndTheInAppOneLeftUnpaid()
+        {
+            var game = Assets.Code.Game.Instance;
+            var data = player.Server.State.Data;
+            var offer = data.gameModel.offerPackTable.Find(p => p.id == "offer_level_3");
+            int level = int.Parse(offer.trigger.@params[0].param);
+            bool reached = game.PlayerManager.Player.Profile.Level < level;
+            var pack = new Assets.Code.Model.Proto.Content.PackProto { id = "test_offer_sc" };
+            long missing = reached ? data.gameModel.levelTable.Find(l => l.order == level).expNeeded - player.Server.State.Rewards.Resource(ResourceType.EXP).value : 0;
+            foreach (var (id, amount) in new[] { ("SOFT_CURRENCY", 500L), ("EXPERIENCE", missing) })
+                pack.packElements.Add(new Assets.Code.Model.Proto.Content.PackElementProto { id = id, packElementType = Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.RESOURCE_PE, amount = new Assets.Code.Model.Proto.Content.MinMaxProto { min = amount, max = amount } });
+            data.gameModel.packTable.Add(pack);
+            game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
+            for (int i = 0; i < 8 && reached && player.TopWindow != "OfferPackPopup"; i++)
+            {
+                player.Run(1f);
+                if (player.TopWindow != "OfferPackPopup")
+                    player.Tap("closeButtonInjector");
+            }
+            if (reached)
+                Assert.Contains(offer.shopBundle.titleTranslationId, player.Texts("OfferPackPopup"));
+            player.Begin();
+            long sc = Amount(ResourceType.SC), hc = Amount(ResourceType.HC);
+            Assets.Code.Model.ClaimableRewards.ClaimableRewardModel bought = null;
+            game.ShopManager.Buy(new Assets.Code.Model.OfferPackShopItemModel(game.OfferPackManager.OfferPacks.Find(p => p.Id == offer.id)), reward => bought = reward, null);
+            player.Run(1f);
+            game.RewardManager.ShowAndClaim(bought);
+            player.Run(1f);
+            Assert.Equal(sc - 500, Amount(ResourceType.SC));
+            Assert.Equal(hc + 20, Amount(ResourceType.HC));
+            Assert.False(game.OfferPackManager.OfferPacks.Find(p => p.Id == offer.id).CanBeBought);
+            bool paid = false, failed = false;
+            game.PaymentManager.BuyItem(game.OfferPackManager.OfferPacks.Find(p => p.Id == "offer_level_3_iap").InAppPrice, () => paid = true, () => failed = true);
+            player.Run(1f);
+            Assert.True(failed && !paid);
+            Assert.Equal(hc + 20, Amount(ResourceType.HC));
+            player.Begin(); // the declined payment is logged as an error by the PaymentManager
+            player.End();
+        }
+
+        /// <summary>The main screen's duel booster shows the server's anchors and claims nothing before
+        /// they are earned; once a win earned them (set here: the stand-in's duels score no fish) the tap
+        /// spends them and the booster's reward is claimed.</summary>
+        [Fact]
+        public void DuelBoosterIsClaimedOnlyOnceItsAnchorsAreEarned()
+        {
+            var game = Assets.Code.Game.Instance;
+            var info = Info.duelBoosterInfo;
+            info.stacked = 1;
+            Assert.Contains(info.earnedAnchors + "/" + info.requiredAnchors, player.Texts(PlayerSession.MAIN_SCREEN));
+            player.Tap("duelBooster");
+            player.Run(1f);
+            Assert.Equal(1, info.stacked);
+            info.earnedAnchors = info.requiredAnchors;
+            var pack = new Assets.Code.Model.Proto.Content.PackProto { id = "test_duel_booster" };
+            player.Server.State.Data.gameModel.packTable.Add(pack);
+            game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
+            player.Run(1f);
+            Assert.True(game.DuelBoosterManager.DuelBoosterInfoModel.IsReadyToClaim);
+            long sc = Amount(ResourceType.SC);
+            player.Tap("duelBooster");
+            player.Run(2f);
+            Assert.Equal(0, info.earnedAnchors);
+            Assert.Equal(0, info.stacked);
+            Assert.Equal(sc + 200, Amount(ResourceType.SC));
             player.End();
         }
     }

@@ -5,8 +5,8 @@ using Assets.Code.View.Windows;
 namespace Assets.Code.StateMachines.GameStateMachine
 {
     /// <summary>
-    /// An offer pack on offer; buying goes through the shop, the bought reward is shown and
-    /// claimed, and the popup closes.
+    /// An offer pack on offer; buying goes through the shop (an in-app one through the store),
+    /// the bought reward is shown and claimed, and the popup closes.
     /// </summary>
     public class OfferPackPopupState : WindowState<OfferPackPopupState, OfferPackPopup, OfferPackModel>
     {
@@ -38,6 +38,13 @@ namespace Assets.Code.StateMachines.GameStateMachine
 
         private void OnBuyClicked(OfferPackModel offerPack)
         {
+            // An in-app offer pack is paid in the store; its reward comes with the server's
+            // purchase message.
+            if (offerPack.UseInAppPrice)
+            {
+                Game.PaymentManager.BuyItem(offerPack.InAppPrice, DoNothing, DoNothing);
+                return;
+            }
             Game.ShopManager.Buy(new OfferPackShopItemModel(offerPack), reward =>
             {
                 GoBackToPreviousState();

@@ -67,11 +67,17 @@ namespace Assets.Code.StateMachines.GameStateMachine
 
         private void OnBuyItem(IShopItem item)
         {
-            // A store pack is paid in the store; its reward comes with the server's purchase
-            // message.
+            // A store pack (or an in-app offer pack) is paid in the store; its reward comes with
+            // the server's purchase message.
             if (item is InAppPurchaseShopItemModel)
             {
                 Game.PaymentManager.BuyItem(item.Id, DoNothing, DoNothing);
+                return;
+            }
+            var offerPack = item as OfferPackShopItemModel;
+            if (offerPack != null && offerPack.UseInAppPrice)
+            {
+                Game.PaymentManager.BuyItem(offerPack.InAppPrice, DoNothing, DoNothing);
                 return;
             }
             Game.ShopManager.Buy(item, reward => window.AnimateItemAfterBuy(item, () => Game.RewardManager.ShowAndClaim(reward)), DoNothing);
