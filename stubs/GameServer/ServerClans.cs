@@ -279,7 +279,8 @@ namespace GameServer
             member.info.clanName = "";
             member.info.clanId = 0;
             Count(clan);
-            return new KickClanMemberReply { info = Current(clan) };
+            // Status: the serializer writes only 1 to 4 (names not known; the client reads only info).
+            return new KickClanMemberReply { status = (KickClanMemberReply.Status)1, info = Current(clan) };
         }
 
         /// <summary>The invitations to clans still stored, each with its clan.</summary>

@@ -3,7 +3,7 @@
 // (levels counted from 0) fuses to its next level when the player holds more cards of it than the
 // next level's fusion quantity and pays its fusion price: the cards fused are used up and the
 // fusion's experience is earned. A lure at its last level sells its spare cards (one, or all but one)
-// for its sell price each. The player's info (and any level-ups) follow.
+// for its sell price each. A gear turns premium for its premium upgrade price. The player's info (and any level-ups) follow.
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
 using ProtoBuf;
@@ -20,6 +20,7 @@ namespace GameServer
             state.OnWithUpdates<EvolveRodRequest>(OnEvolveRod);
             state.OnWithUpdates<UpgradeLureRequest>(OnUpgradeLure);
             state.OnWithUpdates<SellLureRequest>(OnSellLure);
+            state.OnWithUpdates<UpgradeExtendedGearToPremiumRequest>(OnUpgradeGearToPremium);
         }
 
         private List<Rod> Rods => state.Data.profile.playerInfo.backpack.rods;
@@ -67,6 +68,22 @@ namespace GameServer
             state.Rewards.Resource(ServerRewards.ToPlayerResource(content.sellPrice.resource)).value += sold * content.sellPrice.price;
             // The player's info goes first: the album refreshes the card as soon as the reply comes.
             return new IExtensible[] { state.Data.profile.playerInfo, new SellLureReply { result = true } };
+        }
+
+        private IEnumerable<IExtensible> OnUpgradeGearToPremium(UpgradeExtendedGearToPremiumRequest request)
+        {
+            var gears = state.Data.profile.playerInfo.extendedGears.extendedGears;
+            var content = state.Data.gameModel.gearTable.Find(g => g.id == request.id);
+            var price = content?.premiumUpgradePrice?.prices.Find(p => p.id == request.price_id);
+            var resource = price == null ? null : state.Rewards.Resource(ServerRewards.ToPlayerResource(price.resource));
+            var gear = gears.Find(g => g.id == request.id);
+            if (resource == null || resource.value < price.price || gear != null && gear.isPremium)
+                return new IExtensible[] { new UpgradeExtendedGearToPremiumReply() };
+            resource.value -= price.price;
+            if (gear == null)
+                gears.Add(gear = new ExtendedGear { id = request.id });
+            gear.isPremium = true;
+            return new IExtensible[] { new UpgradeExtendedGearToPremiumReply { result = true }, state.Data.profile.playerInfo };
         }
     }
 }

@@ -1,6 +1,6 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
 // login, profile, profanity check and name change requests get the replies the client waits for, built
-// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event and challenge requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents);
+// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge and championship requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship);
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
@@ -31,6 +31,7 @@ namespace GameServer
             new ServerClans(this);
             Duels = new ServerDuels(this);
             Events = new ServerEvents(this);
+            Championship = new ServerChampionship(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
             // The short events running follow the profile, as the client reads them once the feature unlocks.
@@ -48,13 +49,6 @@ namespace GameServer
                 return reply;
             });
             On<PlayerProfileRequest>(OnPlayerProfile);
-            // The running championship, timed by the player's data: the player alone in it, with
-            // no score yet; there is no previous one.
-            On<ChampionshipRankingRequest>(request => new ChampionshipRankingReply
-            {
-                info = Data.profile.CurrentChampionshipInfo,
-                current = new ChampionshipRanking { id = "current", myPlace = 1, rewardsId = "" },
-            });
             // A known gift code's pack is given as a reward to claim; an unknown code is told as invalid.
             handlers[typeof(GiftCodeClaimRequest)] = request => new IExtensible[]
             {
@@ -92,6 +86,8 @@ namespace GameServer
 
         public ServerEvents Events { get; }
 
+        public ServerChampionship Championship { get; }
+
         /// <summary>The auth ids handed out, with the player id of each.</summary>
         public Dictionary<string, string> Players { get; } = new Dictionary<string, string>();
 
@@ -109,6 +105,7 @@ namespace GameServer
             // A duel whose time ran out finishes before the request is answered.
             var replies = Duels.Refresh();
             replies.AddRange(Events.Refresh());
+            replies.AddRange(Championship.Refresh());
             if (handlers.TryGetValue(request.GetType(), out var handler))
                 replies.AddRange(handler(request));
             else if (ReplyTypeOf(request.GetType()) is Type replyType)

@@ -70,6 +70,7 @@ namespace Player
             Instantiate("Dallato.Root", null);
             BuildSharedWindowManager();
             BuildDefaultTooltipOptions();
+            BuildDefaultScrollOptions();
 
             Prefabs.LeftEmpty = LeftEmpty;
             Prefabs.Companions = Companions;
@@ -135,6 +136,11 @@ namespace Player
                         star.transform.SetParent(widget.transform, false);
                         return star.GetComponent<Assets.Code.View.Elements.Mainscreen.LevelStarElement>();
                     }).ToArray());
+            // The championship rewards window's page: three reward rows in its scroll.
+            foreach (var scroll in prefab.GetComponentsInChildren<Assets.Code.Gui.AssetBundleObjects.ChampionshipRewardsElementWrappedPageScroll>(true))
+                if (scroll.GetComponentsInChildren<Assets.Code.View.Elements.ChampionshipRewardsElement>(true).Length == 0)
+                    for (int i = 1; i <= 3; i++)
+                        Prefabs.Build(typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "reward" + i).transform.SetParent(scroll.transform, false);
             if (prefab is GiftCodeWindow)
                 typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
             // The support subject buttons, one per category, in the category's order.
@@ -150,6 +156,18 @@ namespace Player
                 AddSlots(prefab, "rewards", (Component)Field(prefab, "rewardPackLayout"));
             if (prefab is CardAlbumWindow)
                 AddLevelUpAnimation(prefab);
+            // The gear info popup's root is a GUI object: a widget.
+            if (prefab is Assets.Code.View.Windows.GearInfoPopup)
+                ((GameObject)Field(prefab, "root")).AddComponent<Dallato.Widget>();
+            // The fishing licence popup's regular and premium columns: a text for each value.
+            if (prefab is Assets.Code.View.Windows.FishingLicensePopup)
+                foreach (var column in new[] { "regularTexts", "premiumTexts" })
+                    foreach (var text in typeof(Assets.Code.View.Windows.FishingLicensePopup.ValueTexts).GetFields())
+                    {
+                        var go = Prefabs.Build(typeof(Dallato.TextContent), text.Name);
+                        go.transform.SetParent(prefab.transform, false);
+                        text.SetValue(Field(prefab, column), go.GetComponent<Dallato.TextContent>());
+                    }
             if (prefab is BaseMainscreenWindow)
             {
                 AddSlots(prefab, "buffs", (Component)Field(prefab, "buffPackLayout"));
@@ -440,13 +458,33 @@ namespace Player
         private void BuildDefaultTooltipOptions()
         {
             var prefab = Prefabs.Build(typeof(DefaultTooltipOptions));
-            SetOptions(Field(prefab.GetComponent<DefaultTooltipOptions>(), "options"));
+            SetOptions(Field(prefab.GetComponent<DefaultTooltipOptions>(), "options"), TOOLTIP_DEFAULTS);
             Object.Instantiate(prefab).name = nameof(DefaultTooltipOptions);
         }
 
-        private static void SetOptions(object options)
+        /// <summary>Values of the scene's default scroll options, by option name: anchoring along a
+        /// straight curve in a fraction of a second, flings slowing down by 1000 units a second, no
+        /// frame skipping; the other options keep their plain values.</summary>
+        private static readonly Dictionary<string, object> SCROLL_DEFAULTS = new Dictionary<string, object>
         {
-            foreach (var field in options.GetType().GetFields(FIELDS))
+            { "anchorDynamic", AnimationCurve.Linear(0f, 0f, 1f, 1f) }, { "stretchFactorCurve", AnimationCurve.Linear(0f, 1f, 1f, 0f) },
+            { "anchorTime", 0.3f }, { "velocityFactor", 1f }, { "decelaration", 1000f }, { "velocity", 1000f },
+            { "maxTimeToRecognise", 0.2f }, { "moveFactor", 1f }, { "timeToReleaseScroll", 0.2f }, { "allow", true },
+            { "constantStretchFactorDistance", 100f }, { "anchor", true }, { "targetFPS", 30f }, { "cycleTime", 1f },
+        };
+
+        /// <summary>The scene's DefaultAdvancedScrollBehaviourOptions, which a scroll's unset option reads.</summary>
+        private void BuildDefaultScrollOptions()
+        {
+            var prefab = Prefabs.Build(typeof(Dallato.Scrolls.DefaultAdvancedScrollBehaviourOptions));
+            SetOptions(Field(prefab.GetComponent<Dallato.Scrolls.DefaultAdvancedScrollBehaviourOptions>(), "options"), SCROLL_DEFAULTS);
+            Object.Instantiate(prefab).name = nameof(Dallato.Scrolls.DefaultAdvancedScrollBehaviourOptions);
+        }
+
+        private static void SetOptions(object options, Dictionary<string, object> presets)
+        {
+            for (var type = options.GetType(); type != typeof(object); type = type.BaseType)
+            foreach (var field in type.GetFields(FIELDS | BindingFlags.DeclaredOnly))
             {
                 var value = field.GetValue(options);
                 var optionType = field.FieldType;
@@ -456,10 +494,10 @@ namespace Player
                     continue;
                 if (optionType == null)
                 {
-                    SetOptions(value);
+                    SetOptions(value, presets);
                     continue;
                 }
-                var optionValue = TOOLTIP_DEFAULTS.TryGetValue(field.Name, out var preset) ? preset : optionType.GetField("value").GetValue(value);
+                var optionValue = presets.TryGetValue(field.Name, out var preset) ? preset : optionType.GetField("value").GetValue(value);
                 optionType.GetMethod("Setup").Invoke(value, new[] { Dallato.Options.OptionSource.Value, optionValue });
             }
         }

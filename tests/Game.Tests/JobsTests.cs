@@ -256,6 +256,36 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>The perks panel's fishing licence turns the gear premium for its price, back on
+        /// the gear window.</summary>
+        [Fact]
+        public void FishingLicenceTurnsTheGearPremiumForItsPrice()
+        {
+            var gear = Info.extendedGears.extendedGears.Find(g => g.id == Info.equipment.extendedGearId);
+            long hc = Amount(ResourceType.HC);
+            player.Tap("equipmentButton");
+            player.Tap("perksTab");
+            player.Tap("upgradeExtendedGearButton");
+            Assert.Equal("FishingLicensePopup", player.TopWindow);
+            player.Tap("buyButton");
+            player.Run(1f);
+            Assert.True(gear.isPremium);
+            Assert.Equal(hc - 10, Amount(ResourceType.HC));
+            Assert.Equal("GearWindow", player.TopWindow);
+            player.End();
+        }
+
+        /// <summary>The rod properties info popup opens and scrolls to its start.</summary>
+        [Fact]
+        public void GearInfoPopupOpensOnTheRodsProperties()
+        {
+            player.Tap("equipmentButton");
+            player.Tap("propertiesInfoButton");
+            player.Run(1f);
+            Assert.Equal("GearInfoPopup", player.TopWindow);
+            player.End();
+        }
+
         private System.Collections.Generic.List<DetailedClanInfo> Clans => player.Server.State.Data.clans;
 
         private void LeaveClan()
@@ -456,6 +486,49 @@ namespace Game.Tests
             Assert.Equal(0, info.stacked);
             Assert.Equal(sc + 200, Amount(ResourceType.SC));
             player.End();
+        }
+
+        /// <summary>The championship window lists its rewards' place ranges; once the server's clock has run the
+        /// championship out, the next request finishes it: the gratification, the first place's reward claimed, then
+        /// the promotion to that place; a later finish at the same place promotes no more.</summary>
+        [Fact]
+        public void FinishedChampionshipGivesThePlacesRewardAndPromotesOnce()
+        {
+            OpenChampionship();
+            player.Tap("rewardsButton");
+            player.Run(1f);
+            Assert.Contains("2-10.", player.Texts("ChampionshipRewardsWindow"));
+            player.Tap("closeButtonInjector");
+            player.Tap("closeButtonInjector");
+            long hc = Amount(ResourceType.HC);
+            for (int finish = 0; finish < 2; finish++)
+            {
+                player.Server.State.Data.profile.CurrentChampionshipInfo.timeToEnd = 0;
+                OpenChampionship();
+                player.Tap("closeButtonInjector");
+                player.Run(1f);
+                Assert.Equal("ChampionshipGratificationWindow", player.TopWindow);
+                player.Tap("claimButton");
+                player.Run(1f);
+                Assert.Equal("RewardsWindow", player.TopWindow);
+                player.Tap("claimButtonInjector");
+                player.Run(2f);
+                Assert.Equal(finish == 0 ? "ChampionshipPromotionWindow" : PlayerSession.MAIN_SCREEN, player.TopWindow);
+                if (finish == 0)
+                    player.Tap("okButton");
+                player.Run(1f);
+            }
+            Assert.Equal(hc + 100, Amount(ResourceType.HC));
+            player.End();
+        }
+
+        /// <summary>Opens the championship window past its introduction (shown while it has times left).</summary>
+        private void OpenChampionship()
+        {
+            player.Tap("championshipButton");
+            player.Run(1f);
+            if (player.TopWindow == "TutorWindow")
+                player.Tap("nextButton");
         }
     }
 }

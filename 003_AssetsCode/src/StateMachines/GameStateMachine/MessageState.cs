@@ -1,4 +1,5 @@
 using Assets.Code.Model;
+using Assets.Code.Model.Championship;
 using Assets.Code.Model.Messages;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Reward;
@@ -27,6 +28,10 @@ namespace Assets.Code.StateMachines.GameStateMachine
             else if (message is ExtendedGearLevelUpMessage extendedGearLevelUp)
             {
                 ChangeStateAndRemoveMeFromHistory<ExtendedGearLevelUpAnimationWindowState>().Setup(extendedGearLevelUp);
+            }
+            else if (message is ChampionshipReceivedRewardModel championshipReward)
+            {
+                ChangeStateAndRemoveMeFromHistory<ChampionshipGratificationState>().Setup(championshipReward);
             }
             else if (message is ChampionshipPromotionMessageModel promotion)
             {
