@@ -3,7 +3,7 @@
 // (levels counted from 0) fuses to its next level when the player holds more cards of it than the
 // next level's fusion quantity and pays its fusion price: the cards fused are used up and the
 // fusion's experience is earned. A lure at its last level sells its spare cards (one, or all but one)
-// for its sell price each. A gear turns premium for its premium upgrade price. The player's info (and any level-ups) follow.
+// for its sell price each. A gear turns premium for its premium upgrade price. A rod property is redrawn for its redraw price. The player's info (and any level-ups) follow.
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
 using ProtoBuf;
@@ -21,9 +21,26 @@ namespace GameServer
             state.OnWithUpdates<UpgradeLureRequest>(OnUpgradeLure);
             state.OnWithUpdates<SellLureRequest>(OnSellLure);
             state.OnWithUpdates<UpgradeExtendedGearToPremiumRequest>(OnUpgradeGearToPremium);
+            state.OnWithUpdates<RedrawRodPropertyRequest>(OnRedrawRodProperty);
         }
 
         private List<Rod> Rods => state.Data.profile.playerInfo.backpack.rods;
+        private readonly System.Random random = new System.Random();
+
+        // A rod property is drawn anew for its redraw price: a random value of its modificator's range, in steps of increaseBy.
+        private IEnumerable<IExtensible> OnRedrawRodProperty(RedrawRodPropertyRequest request)
+        {
+            var property = Rods.Find(r => r.instanceId.ToString() == request.instanceId)?.properties.Find(p => p.id == request.propertyId);
+            var modificator = state.Data.gameModel.rodPropertiesTable.Find(p => p.id == request.propertyId)?.rodModificator;
+            var price = state.Data.gameModel.propertyRedrawPriceTable.Find(p => p.id == request.propertyId)?.inGamePrice.prices.Find(p => p.id == request.priceId);
+            var resource = price == null ? null : state.Rewards.Resource(ServerRewards.ToPlayerResource(price.resource));
+            if (property == null || modificator == null || resource == null || resource.value < price.price)
+                return new IExtensible[] { new RedrawRodPropertyReply() };
+            resource.value -= price.price;
+            var steps = (int)((modificator.range.max - modificator.range.min) / modificator.increaseBy);
+            property.value = modificator.range.min + random.Next(steps + 1) * modificator.increaseBy;
+            return new IExtensible[] { state.Data.profile.playerInfo, new RedrawRodPropertyReply { result = true, newValue = property.value } };
+        }
 
         private IEnumerable<IExtensible> OnEvolveRod(EvolveRodRequest request)
         {

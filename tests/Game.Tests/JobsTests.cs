@@ -275,6 +275,22 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>A rod property drawn in the lottery takes its price and lands in the property's range.</summary>
+        [Fact]
+        public void RodPropertyDrawTakesItsPriceAndStaysInRange()
+        {
+            var property = Info.backpack.rods.Find(r => r.instanceId == 1).properties[0];
+            long sc = Amount(ResourceType.SC);
+            player.Tap("equipmentButton");
+            player.Tap("drawButton");
+            Assert.Equal("RodPropertyLotteryWindow", player.TopWindow);
+            player.Tap("valueDrawButton");
+            player.Run(3f);
+            Assert.Equal(sc - 100, Amount(ResourceType.SC));
+            Assert.InRange(property.value, 1f, 10f);
+            player.End();
+        }
+
         /// <summary>The rod properties info popup opens and scrolls to its start.</summary>
         [Fact]
         public void GearInfoPopupOpensOnTheRodsProperties()
@@ -364,6 +380,114 @@ namespace Game.Tests
             Assert.Equal(amount - 1, lure.amount);
             Assert.Equal(1, ask.received);
             Assert.Equal(1, clan.members.Single(m => m.info.id == Info.generalInfo.id).donations);
+            LeaveClan();
+            player.End();
+        }
+
+        /// <summary>Founds a clan as FoundedClanIsLedChattedInAndLeft does; the clan window is left open.</summary>
+        private DetailedClanInfo FoundClan(string name)
+        {
+            player.Tap("clanButton");
+            player.Tap("clan_tab_CreateClan");
+            player.Type("nameInput", name);
+            player.Tap("avatarButton");
+            player.Tap("avatarPrefab(Clone)");
+            player.Tap("countryButton");
+            player.Tap("countryPrefab(Clone)");
+            player.Tap("clanTypeComboBox/nextButton");
+            player.Tap("trophiesRequiredComboBox/nextButton");
+            player.Tap("createButton");
+            player.Run(1f);
+            player.Tap("closeButtonInjector");
+            player.Run(1f);
+            return Clans.Single(c => c.overallInfo.name == name);
+        }
+
+        /// <summary>A board message written shows on the board; its author deletes it after confirming.</summary>
+        [Fact]
+        public void BoardMessageIsWrittenAndDeletedByItsAuthor()
+        {
+            FoundClan("Perch Club");
+            player.Tap("clan_tab_Board");
+            player.Tap("writeButton");
+            player.Type("messageInput", "Fish on Friday");
+            player.Run(1f);
+            Assert.Contains("Fish on Friday", player.Texts("ClanWindow"));
+            player.Tap("deleteButton");
+            player.Tap("yesButton");
+            player.Run(1f);
+            Assert.DoesNotContain("Fish on Friday", player.Texts("ClanWindow"));
+            LeaveClan();
+            player.End();
+        }
+
+        /// <summary>The leader takes an applicant in as a member, promotes, demotes and kicks it;
+        /// a rejected applicant stays out.</summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ApplicantIsConsideredAndAMemberPromotedDemotedAndKicked(bool accepted)
+        {
+            var clan = FoundClan(accepted ? "Zander Club" : "Roach Club");
+            var applicant = player.Server.State.Data.clanApplicants[0];
+            ClanRole? Role() => clan.members.Find(m => m.info.id == applicant.id)?.role;
+            player.Tap("clan_tab_Applications");
+            player.Tap(accepted ? "acceptButton" : "rejectButton");
+            player.Run(1f);
+            Assert.Equal(accepted ? ClanRole.MEMBER : (ClanRole?)null, Role());
+            if (accepted)
+            {
+                player.Tap("clan_tab_ClanInfo");
+                foreach (var (button, role) in new (string, ClanRole?)[] { ("promoteButton", ClanRole.ELDER), ("demoteButton", ClanRole.MEMBER), ("discardButton", null) })
+                {
+                    player.Tap(applicant.name + "/memberPrefab(Clone)");
+                    player.Tap(button);
+                    player.Run(1f);
+                    Assert.Equal(role, Role());
+                }
+            }
+            LeaveClan();
+            Assert.DoesNotContain(clan, Clans);
+            player.End();
+        }
+
+        /// <summary>Joining an invite-only clan sends an application: confirmed, but no membership yet.</summary>
+        [Fact]
+        public void InviteOnlyClanTakesAnApplication()
+        {
+            var clan = Clans.Single(c => c.overallInfo.type == ClanType.INVITE);
+            player.Tap("clanButton");
+            player.Type("nameInput", clan.overallInfo.name);
+            player.Tap("searchButton");
+            player.Run(1f);
+            player.Tap(clan.overallInfo.name + "/clanElementPrefab(Clone)");
+            player.Tap("joinButton");
+            player.Run(1f);
+            Assert.Equal("ClanRequestConfirmedWindow", player.TopWindow);
+            Assert.DoesNotContain(clan.members, m => m.info.id == Info.generalInfo.id);
+            player.Tap("okButton");
+            player.End();
+        }
+
+        /// <summary>An ignored clan invitation leaves the inbox; an accepted one makes the player a member of its clan.</summary>
+        [Fact]
+        public void ClanInvitationIsIgnoredOrAccepted()
+        {
+            var invitations = player.Server.State.Data.clanInvitations;
+            int count = invitations.Count;
+            player.Tap("playerElement");
+            player.Tap("inboxInfo");
+            player.Tap("invitationsTab");
+            player.Run(1f);
+            player.Tap("ignoreButton");
+            player.Run(1f);
+            Assert.Equal(count - 1, invitations.Count);
+            Assert.True(string.IsNullOrEmpty(Info.generalInfo.clanName));
+            long clanId = invitations[0].clanId;
+            player.Tap("acceptButton");
+            player.Run(1f);
+            Assert.Equal("ClanWindow", player.TopWindow);
+            Assert.Equal(clanId, Info.generalInfo.clanId);
             LeaveClan();
             player.End();
         }
