@@ -38,8 +38,9 @@ namespace GameServer
                 return new IExtensible[] { new RedrawRodPropertyReply() };
             resource.value -= price.price;
             var steps = (int)((modificator.range.max - modificator.range.min) / modificator.increaseBy);
-            property.value = modificator.range.min + random.Next(steps + 1) * modificator.increaseBy;
-            return new IExtensible[] { state.Data.profile.playerInfo, new RedrawRodPropertyReply { result = true, newValue = property.value } };
+            var drawn = modificator.range.min + random.Next(steps + 1) * modificator.increaseBy;
+            property.value = System.Math.Max(property.value, drawn); // a draw not higher keeps the value (as the lottery window does)
+            return new IExtensible[] { state.Data.profile.playerInfo, new RedrawRodPropertyReply { result = true, newValue = drawn } };
         }
 
         private IEnumerable<IExtensible> OnEvolveRod(EvolveRodRequest request)

@@ -45,7 +45,8 @@ namespace GameServer
         }
 
         /// <summary>An offer pack offered to the player and not bought up, paid with one of its
-        /// in-game prices: the price is taken and the pack's elements granted.</summary>
+        /// in-game prices: the price is taken and the pack's elements granted. The player's info comes
+        /// first: the main screen reads its offer pack when the popup closes on the reply.</summary>
         private IEnumerable<IExtensible> OnPurchaseOfferedBundle(PurchaseOfferedBundle request)
         {
             var offered = Player.offeredBundles.Find(b => b.bundleId == request.id && b.purchaseCount < b.purchaseLimit);
@@ -56,7 +57,7 @@ namespace GameServer
                 return new IExtensible[] { Player };
             resource.value -= price.price;
             offered.purchaseCount++;
-            return new IExtensible[] { new PurchaseOfferedBundleReply { reward = state.Rewards.Grant(bundle.packElements) }, Player };
+            return new IExtensible[] { Player, new PurchaseOfferedBundleReply { reward = state.Rewards.Grant(bundle.packElements) } };
         }
 
         private IEnumerable<IExtensible> OnClaimFreeReward(ClaimFreeRewardRequest request)
