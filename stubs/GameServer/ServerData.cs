@@ -1,7 +1,7 @@
 // Part of the game server's stand-in: the data it serves, read from the small content data file
 // shipped beside it (content.json): the content model, the translations, the new player's
-// profile (the reply to MyProfileRequest), the words refused in players' texts and the clans of
-// other players.
+// profile (the reply to MyProfileRequest), the words refused in players' texts, and the clans
+// and fish records of other players.
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
@@ -21,6 +21,9 @@ namespace GameServer
 
         public List<Assets.Code.Model.Proto.Lockit> lockits { get; } = new List<Assets.Code.Model.Proto.Lockit>();
 
+        /// <summary>The translations into the other languages, by language code: each replaces the text of its id.</summary>
+        public Dictionary<string, List<Assets.Code.Model.Proto.Lockit>> languageLockits { get; } = new Dictionary<string, List<Assets.Code.Model.Proto.Lockit>>();
+
         public MyProfileReply profile { get; set; } = new MyProfileReply();
 
         /// <summary>The gift codes a player may claim, with the pack each gives.</summary>
@@ -37,6 +40,8 @@ namespace GameServer
         public List<PlayerGeneralInfo> clanApplicants { get; } = new List<PlayerGeneralInfo>();
         /// <summary>The invitations other players sent the player.</summary>
         public List<ClanInvitationInfo> clanInvitations { get; } = new List<ClanInvitationInfo>();
+        /// <summary>The fish records of the other players, by player id.</summary>
+        public Dictionary<string, List<FishInstance>> fishRecords { get; } = new Dictionary<string, List<FishInstance>>();
 
         /// <summary>The content model as the client downloads it.</summary>
         [JsonIgnore]

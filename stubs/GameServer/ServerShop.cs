@@ -1,6 +1,7 @@
 // Part of the game server's stand-in: the shop and the player's buffs. A buy takes the chosen price
 // of the content's shop item from the player's resources and grants the item's reward pack; a
-// player who can't pay is refused. The free reward is granted while the player has one left;
+// player who can't pay is refused. The free reward is granted while the player has one left,
+// and its time to the next one counts down on the server's clock (Refresh);
 // buffs the player holds are equipped and unequipped; an offered pack is bought for its in-game price;
 // an in-app purchase (store pack or in-app offer pack) gets its transaction
 // (the billing stand-in then answers it unpaid). The player's info follows each change.
@@ -14,6 +15,7 @@ namespace GameServer
     public class ServerShop
     {
         private readonly ServerState state;
+        private DateTime countedTo = DateTime.UtcNow;
 
         public ServerShop(ServerState state)
         {
@@ -68,6 +70,27 @@ namespace GameServer
                 return new IExtensible[] { new ClaimFreeRewardReply { result = false } };
             free.availableNumber--;
             return new IExtensible[] { new ClaimFreeRewardReply { result = true, reward = state.Rewards.Grant(content.reward) }, Player };
+        }
+
+        /// <summary>Counts the free reward's time to the next one down; when it runs out, one more
+        /// waits, up to the content's most, and the next is the refresh time away. While all of
+        /// them wait, the time stands at the refresh time.</summary>
+        public void Refresh()
+        {
+            int seconds = (int)(DateTime.UtcNow - countedTo).TotalSeconds;
+            countedTo = countedTo.AddSeconds(seconds);
+            var free = Player.freeReward;
+            var content = free == null ? null : state.Data.gameModel.freeRewardTable.Find(r => r.id == free.id);
+            if (content == null)
+                return;
+            free.timeToNextReward -= seconds;
+            while (free.timeToNextReward <= 0 && free.availableNumber < content.maxAmount)
+            {
+                free.availableNumber++;
+                free.timeToNextReward += content.refreshTime;
+            }
+            if (free.availableNumber >= content.maxAmount)
+                free.timeToNextReward = content.refreshTime;
         }
 
         /// <summary>A buff the player holds goes on (or off) the equipment.</summary>

@@ -1,6 +1,6 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
 // login, profile, profanity check and name change requests get the replies the client waits for, built
-// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge and championship requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship);
+// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge, championship and ranking requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship, ServerRankings);
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
@@ -16,6 +16,7 @@ namespace GameServer
         private readonly Dictionary<Type, Func<IExtensible, IEnumerable<IExtensible>>> handlers = new Dictionary<Type, Func<IExtensible, IEnumerable<IExtensible>>>();
         private int nextPlayerNumber = 1;
         private int nameChanges;
+        private readonly HashSet<string> usedGiftCodes = new HashSet<string>();
         private readonly Random random = new Random();
 
         /// <summary>How long the line holds at full tension; the content names no time for it.</summary>
@@ -25,13 +26,14 @@ namespace GameServer
         {
             Data = data;
             Rewards = new ServerRewards(this);
-            new ServerShop(this);
+            Shop = new ServerShop(this);
             Boosters = new ServerBoosters(this);
             new ServerGear(this);
             new ServerClans(this);
             Duels = new ServerDuels(this);
             Events = new ServerEvents(this);
             Championship = new ServerChampionship(this);
+            new ServerRankings(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
             // The short events running follow the profile, as the client reads them once the feature unlocks.
@@ -49,10 +51,10 @@ namespace GameServer
                 return reply;
             });
             On<PlayerProfileRequest>(OnPlayerProfile);
-            // A known gift code's pack is given as a reward to claim; an unknown code is told as invalid.
+            // A known gift code's pack is given as a reward to claim, once; an unknown or used code is told as invalid.
             handlers[typeof(GiftCodeClaimRequest)] = request => new IExtensible[]
             {
-                Data.giftCodes.TryGetValue(((GiftCodeClaimRequest)request).code ?? "", out var packId)
+                Data.giftCodes.TryGetValue(((GiftCodeClaimRequest)request).code ?? "", out var packId) && usedGiftCodes.Add(((GiftCodeClaimRequest)request).code)
                     ? new GivenRewardMessage { rewards = { Rewards.Grant(packId) } } : new GiftCodeInvalid(),
                 new GiftCodeClaimReply(),
             };
@@ -80,6 +82,8 @@ namespace GameServer
 
         public ServerRewards Rewards { get; }
 
+        public ServerShop Shop { get; }
+
         public ServerBoosters Boosters { get; }
 
         public ServerDuels Duels { get; }
@@ -102,6 +106,7 @@ namespace GameServer
         public List<IExtensible> Handle(IExtensible request)
         {
             Boosters.Refresh();
+            Shop.Refresh();
             // A duel whose time ran out finishes before the request is answered.
             var replies = Duels.Refresh();
             replies.AddRange(Events.Refresh());
@@ -268,6 +273,8 @@ namespace GameServer
                 supportedLanguage = string.IsNullOrEmpty(request.language) ? "en" : request.language,
             };
             reply.lockits.AddRange(Data.lockits);
+            if (Data.languageLockits.TryGetValue(reply.supportedLanguage, out var translations))
+                reply.lockits.AddRange(translations);
             // The in-app packs the store sells, which the client sets its store up with.
             reply.basicInApps.AddRange(StoreProducts());
             return reply;

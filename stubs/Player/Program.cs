@@ -156,11 +156,15 @@ namespace Player
             return text == null ? null : text.text;
         }
 
+        /// <summary>The translation id of the text shown: a lockit text's or a button's.</summary>
+        private static string TextId(GameObject go) =>
+            go.GetComponent<LockitTextContent>() is { } text ? text.Text : go.GetComponent<Assets.Code.Gui.Button>() is { } button ? button.NormalTextId : null;
+
         /// <summary>The active object of that name in the open windows, top first and nearest to
         /// its window first: itself if shown, else the first one taking taps inside it (a button
-        /// element whose own button is a child); else one showing that text; else any active
-        /// object of that name. "MARK/NAME" is the one of that name nearest to the object named
-        /// or showing MARK (a list entry's button, by the entry's text).</summary>
+        /// element whose own button is a child); else one showing that text or its translation id;
+        /// else any active object of that name. "MARK/NAME" is the one of that name nearest to the
+        /// object named or showing MARK (a list entry's button, by the entry's text or its id).</summary>
         internal static GameObject Find(string name)
         {
             var shown = OpenWindows().SelectMany(ShownObjects).ToList();
@@ -169,7 +173,7 @@ namespace Player
             {
                 string mark = name.Substring(0, slash), inner = name.Substring(slash + 1);
                 foreach (var marked in OpenWindows().SelectMany(w => w.GetComponentsInChildren<Transform>()).Select(t => t.gameObject)
-                             .Where(go => Name(go) == mark || ShownText(go) == mark))
+                             .Where(go => Name(go) == mark || ShownText(go) == mark || TextId(go) == mark))
                     for (var t = marked.transform; t != null; t = t.parent)
                     {
                         var near = shown.FirstOrDefault(go => Name(go) == inner && go.transform.IsChildOf(t));
@@ -184,6 +188,7 @@ namespace Player
                         : shown.FirstOrDefault(go => go.GetComponent<GestureHandlers>() != null && InsideOf(go, named)))
                     .FirstOrDefault(go => go != null)
                 ?? shown.FirstOrDefault(go => ShownText(go) == name)
+                ?? shown.FirstOrDefault(go => TextId(go) == name)
                 ?? EngineLoop.SceneObjects.FirstOrDefault(go => go.name == name && go.activeInHierarchy);
         }
 
@@ -263,7 +268,7 @@ namespace Player
         }
 
         /// <summary>Prints the open windows, top first, each with its active objects that show a
-        /// text or take taps or text: name, then the text shown.</summary>
+        /// text or take taps or text: name, then the text shown, and whether a toggle is on.</summary>
         private static void PrintScreen()
         {
             var windows = OpenWindows();
@@ -274,7 +279,8 @@ namespace Player
                 foreach (var go in ShownObjects(window).Where(go => go != window.gameObject))
                 {
                     var text = ShownText(go);
-                    Console.WriteLine("    " + Name(go) + (string.IsNullOrEmpty(text) ? "" : ": " + text.Replace("\n", " ")) + (go.GetComponent<GestureHandlers>() != null ? " [tap]" : ""));
+                    Console.WriteLine("    " + Name(go) + (string.IsNullOrEmpty(text) ? "" : ": " + text.Replace("\n", " ")) + (go.GetComponent<GestureHandlers>() != null ? " [tap]" : "")
+                        + (go.GetComponent<Assets.Code.Gui.Button>() is { IsToggle: true } toggle ? (toggle.IsToggled ? " [on]" : " [off]") : ""));
                 }
             }
         }

@@ -93,13 +93,34 @@ namespace Player
             || field.Name == "TextContent" && owner is GiftCodeWindow;
 
         /// <summary>Links a built prefab's parts as the game's asset has them: a window's tabs
-        /// (LinkTabs), its arrays of elements (FillArrays), and the gift code window's code, which is
-        /// the text of its input field.</summary>
+        /// (LinkTabs), its toggle buttons (LinkToggles), its arrays of elements (FillArrays), and
+        /// the gift code window's code, which is the text of its input field.</summary>
         private static void Link(Component prefab)
         {
             LinkTabs(prefab);
+            LinkToggles(prefab);
             AddTabDefinitions(prefab);
             FillArrays(prefab);
+            foreach (var (type, field) in LOCKIT_TEXTS)
+                foreach (var owner in prefab.GetComponentsInChildren(type, true))
+                    if (!(type.GetField(field, FIELDS).GetValue(owner) is Dallato.LockitTextContent))
+                    {
+                        var text = (Component)type.GetField(field, FIELDS).GetValue(owner);
+                        Object.DestroyImmediate(text);
+                        type.GetField(field, FIELDS).SetValue(owner, text.gameObject.AddComponent<Dallato.LockitTextContent>());
+                    }
+            // The main screen's drop-down menu holds its background and button, hidden until shown.
+            foreach (var dropDown in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.MainscreenDropDownMenu>(true))
+            {
+                var menu = (GameObject)Field(dropDown, "menu");
+                foreach (var name in new[] { "background", "chooseFisheryButton" })
+                    ((Component)Field(dropDown, name)).transform.SetParent(menu.transform, false);
+                menu.SetActive(false);
+            }
+            // Each support subject button stands for a subject, in their order.
+            foreach (var window in prefab.GetComponentsInChildren<SupportApplicationSubjectWindow>(true))
+                foreach (var (button, i) in ((Array)Field(window, "categoryButtons")).Cast<Component>().Select((b, i) => (b, i)))
+                    button.GetType().GetField("category", FIELDS).SetValue(button, (ZendeskManager.Category)i);
             // A resizer fits a loaded model (a compound of renderers) to its frame's bounds.
             foreach (var resizer in prefab.GetComponentsInChildren<ResizeGameObject>(true))
                 foreach (var source in new[] { "resizedObjectSource", "referencedObjectSource" })
@@ -355,9 +376,31 @@ namespace Player
             {
                 var panelField = tab.GetType().GetField("panel", FIELDS);
                 panelField.SetValue(tab, panels.First(p => p.GetType() == panelField.FieldType));
-                ((GameObject)typeof(Dallato.Injector).GetField("prefab", FIELDS).GetValue(tab)).GetComponent<TabButton>().IsToggle = true;
+                MarkToggle(tab);
             }
             typeof(TabButtons).GetField("injectors", FIELDS).SetValue(bar, tabs.ToArray());
+        }
+
+        /// <summary>The button an injector puts in is a toggle button.</summary>
+        private static void MarkToggle(Dallato.Injector injector) =>
+            ((GameObject)typeof(Dallato.Injector).GetField("prefab", FIELDS).GetValue(injector)).GetComponent<Assets.Code.Gui.Button>().IsToggle = true;
+
+        /// <summary>The settings' switches are toggle buttons, and so is each button of a radio
+        /// group, which holds the radio buttons that the component holding it names (the
+        /// settings' kg and lbs, the rank window's world ranking).</summary>
+        private static void LinkToggles(Component prefab)
+        {
+            foreach (var panel in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Profile.SettingsPanel>(true))
+                foreach (var name in new[] { "soundButton", "vibrationsButton", "connectWithFacebookButton", "fbQualityHDButton" })
+                    MarkToggle((Dallato.Injector)Field(panel, name));
+            foreach (var owner in prefab.GetComponentsInChildren<MonoBehaviour>(true))
+            {
+                var fields = owner.GetType().GetFields(FIELDS);
+                var radios = fields.Where(f => f.FieldType == typeof(RadioButtonInjector)).Select(f => (RadioButtonInjector)f.GetValue(owner)).ToArray();
+                foreach (var group in fields.Where(f => f.FieldType == typeof(RadioButtons) && radios.Length > 0))
+                    typeof(RadioButtons).GetField("injectors", FIELDS).SetValue(group.GetValue(owner), radios);
+                Array.ForEach(radios, MarkToggle);
+            }
         }
 
         /// <summary>
@@ -658,6 +701,18 @@ namespace Player
             Resources.Register("Prefabs/Gui/StarterPackLayouts/starter_pack_2", typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot));
             Resources.Register("Prefabs/Gui/OfferPackLayouts/offer_pack_2", typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot));
         }
+
+        /// <summary>The texts the game's prefabs show translated (a LockitTextContent where the
+        /// view names a plain text), by owner type and field: the names of fisheries, rods and
+        /// achievements and a lure's rarity, which the views set as translation ids.</summary>
+        private static readonly (Type owner, string field)[] LOCKIT_TEXTS =
+        {
+            (typeof(Assets.Code.View.Windows.Gear.GearWindow), "fisheryName"),
+            (typeof(Assets.Code.View.Elements.Mainscreen.RodInfoElement), "rodName"), (typeof(Assets.Code.View.Elements.Mainscreen.RodInfoElement), "fisheryName"),
+            (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "rodName"), (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "fisheryName"),
+            (typeof(Assets.Code.View.Elements.Mainscreen.LureCardElement), "fisheryNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.LureInfoElement), "rarityText"),
+            (typeof(Assets.Code.View.Panels.FishCollectionPanel), "locationNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.AchievementSlotElement), "titleText"),
+        };
 
         /// <summary>The arrays of elements the game's prefabs hold, by owner type and field: the
         /// three fish cards of the duel's fish choice, the three lure cards of a duel, the support subject buttons, the

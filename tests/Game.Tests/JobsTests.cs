@@ -44,7 +44,7 @@ namespace Game.Tests
         }
 
         /// <summary>A known gift code typed into its window gives the player its pack, claimed
-        /// from the window, which then goes back; an unknown code gives nothing.</summary>
+        /// from the window, which then goes back, once; an unknown code gives nothing.</summary>
         [Fact]
         public void GiftCodeGivesItsPackAndAnUnknownCodeNothing()
         {
@@ -59,10 +59,16 @@ namespace Game.Tests
             player.Run(1f);
             Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
             Assert.Equal(sc + 1000, Amount(ResourceType.SC));
+            player.Tap("giftCodeButton");
+            player.Type("input", "FISH100");
+            player.Tap("button");
+            Assert.Equal("GiftCodeWindow", player.TopWindow);
+            Assert.Equal(sc + 1000, Amount(ResourceType.SC));
             player.End();
         }
 
-        /// <summary>A support subject picked leaves the subjects for the window they were opened from.</summary>
+        /// <summary>A support subject picked reaches the help desk and leaves the subjects for the
+        /// window they were opened from.</summary>
         [Fact]
         public void SupportSubjectPickedGoesBackToSettings()
         {
@@ -71,6 +77,7 @@ namespace Game.Tests
             Assert.Equal("SupportApplicationSubjectWindow", player.TopWindow);
             player.Tap("categoryButtons2");
             Assert.Equal("SettingsWindow", player.TopWindow);
+            Assert.Equal("ACCOUNT", Zendesk.ZendeskSupport.Requests.Last().subject);
             player.End();
         }
 

@@ -72,26 +72,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LockitManagerTakesTheTranslationsOfTheLoginReply()
-        {
-            EngineLoop.Reset();
-            var lockitManager = new GameObject("lockit").AddComponent<LockitManager>();
-            int loaded = 0;
-            lockitManager.lockitLoadedEvent += () => loaded++;
-            var reply = new LoginReply();
-            reply.lockits.Add(new LockitProto { id = "hello", value = "Hello" });
-            reply.lockits.Add(new LockitProto { id = "hello", value = "Hi" });
-
-            lockitManager.SetupWithLockitReply(reply.lockits);
-
-            Assert.Equal(1, loaded);
-            Assert.Equal("Hi", lockitManager.GetLockit("hello"));
-            Assert.Equal("Hi", Assets.Code.Utils.Lockit.GetLockit("hello"));
-            Assert.Equal("missing", lockitManager.GetLockit("missing"));
-            Assert.Equal(lockitManager.ComputeHash(new byte[0]), lockitManager.GetLanguageHash("xx"));
-        }
-
-        [Fact]
         public void LockedFeatureStaysLockedBelowItsLevel()
         {
             EngineLoop.Reset();
@@ -106,6 +86,41 @@ namespace Game.Tests
             Assert.False(lockModel.Locked);
             manager.UpdatePlayerLevel(1);
             Assert.True(lockModel.Locked);
+        }
+    }
+
+    /// <summary>The game's translations, in the game booted on the Player's scene (PlayerSession):
+    /// the game's own are set again at the end.</summary>
+    [Collection(PlayerCollection.NAME)]
+    public class LockitManagerTests
+    {
+        private readonly PlayerSession player;
+
+        public LockitManagerTests(PlayerSession player)
+        {
+            this.player = player;
+            player.Begin();
+        }
+
+        [Fact]
+        public void LockitManagerTakesTheTranslationsOfTheLoginReply()
+        {
+            var lockitManager = Assets.Code.Game.Instance.LockitManager;
+            int loaded = 0;
+            lockitManager.lockitLoadedEvent += () => loaded++;
+            var reply = new LoginReply();
+            reply.lockits.Add(new LockitProto { id = "hello", value = "Hello" });
+            reply.lockits.Add(new LockitProto { id = "hello", value = "Hi" });
+
+            lockitManager.SetupWithLockitReply(reply.lockits);
+
+            Assert.Equal(1, loaded);
+            Assert.Equal("Hi", lockitManager.GetLockit("hello"));
+            Assert.Equal("Hi", Assets.Code.Utils.Lockit.GetLockit("hello"));
+            Assert.Equal("missing", lockitManager.GetLockit("missing"));
+            Assert.Equal(lockitManager.ComputeHash(new byte[0]), lockitManager.GetLanguageHash("xx"));
+            lockitManager.SetupWithLockitReply(player.Server.State.Data.lockits);
+            player.End();
         }
     }
 

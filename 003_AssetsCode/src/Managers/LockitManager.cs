@@ -15,7 +15,6 @@ namespace Assets.Code.Managers
     /// </summary>
     public class LockitManager : AbstractGameManager
     {
-        private const string LANGUAGE_KEY = "lockit.language";
         private const string HASH_KEY_PREFIX = "lockit.hash.";
         private const string DEFAULT_LANGUAGE = "en";
         private const string BUNDLED_LOCKIT_PATH = "lockit/";
@@ -34,7 +33,7 @@ namespace Assets.Code.Managers
         /// </summary>
         public string GetLanguage()
         {
-            return PlayerPrefs.GetString(LANGUAGE_KEY, SystemLanguageCode());
+            return Game.PlayerPreferencesManager.Language ?? SystemLanguageCode();
         }
 
         private static string SystemLanguageCode()

@@ -1,10 +1,11 @@
 using UnityEngine;
+using Zendesk;
 
 namespace Assets.Code.Managers
 {
     /// <summary>
-    /// The help desk: opens the help center with the player's id, so support can find the
-    /// account.
+    /// The help desk: opens the help center, or a support request on a subject, with the player's
+    /// id, so support can find the account.
     /// </summary>
     public class ZendeskManager : AbstractGameManager
     {
@@ -23,6 +24,11 @@ namespace Assets.Code.Managers
         public void ShowHelpCenter()
         {
             Debug.Log("Help center for player " + Game.PlayerManager.PlayerId);
+        }
+
+        public void CreateRequest(Category category)
+        {
+            ZendeskSupport.CreateRequest(category.ToString(), Game.PlayerManager.PlayerId, "vip" + Game.PlayerManager.Player.Profile.GetVIPLevel());
         }
     }
 }

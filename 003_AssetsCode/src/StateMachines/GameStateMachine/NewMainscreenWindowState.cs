@@ -3,8 +3,8 @@ using Assets.Code.View.Windows;
 namespace Assets.Code.StateMachines.GameStateMachine
 {
     /// <summary>
-    /// The main screen in its newer layout, which adds settings and gift code buttons in a
-    /// drop-down menu.
+    /// The main screen in its newer layout, which adds settings and gift code buttons and a
+    /// drop-down menu, whose fishery button opens the choice of fishery.
     /// </summary>
     public class NewMainscreenWindowState : BaseMainscreenWindowState<NewMainscreenWindowState, NewMainscreenWindow>
     {
@@ -13,6 +13,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             base.CreateDispatcher();
             Dispatcher.RegisterEvent(window.openSettingsWindow, () => ChangeState<SettingsWindowState>());
             Dispatcher.RegisterEvent(window.openGiftCodeWindow, () => ChangeState<GiftCodeWindowState>());
+            Dispatcher.RegisterEvent(window.openChooseFisheryWindow, () => ChangeState<ChooseFisheryState>());
         }
 
         protected override void OnPauseState()

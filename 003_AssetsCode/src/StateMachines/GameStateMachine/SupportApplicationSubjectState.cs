@@ -4,8 +4,8 @@ using Assets.Code.View.Windows;
 namespace Assets.Code.StateMachines.GameStateMachine
 {
     /// <summary>
-    /// Picking the subject of a support request; any subject closes the choice and opens the help
-    /// center.
+    /// Picking the subject of a support request; the subject picked closes the choice and opens a
+    /// request on it.
     /// </summary>
     public class SupportApplicationSubjectState : WindowState<SupportApplicationSubjectState, SupportApplicationSubjectWindow>
     {
@@ -18,7 +18,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         private void OnCategoryClicked(ZendeskManager.Category category)
         {
             GoBackToPreviousState();
-            Game.ZendeskManager.ShowHelpCenter();
+            Game.ZendeskManager.CreateRequest(category);
         }
     }
 }

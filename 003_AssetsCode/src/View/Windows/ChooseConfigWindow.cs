@@ -10,7 +10,7 @@ namespace Assets.Code.View.Windows
 	/// <summary>
 	/// Developer picker of the server configuration: one button per production, custom and saved
 	/// config, a save button beside each custom one, and the auth id to force (prefilled with the
-	/// device's).
+	/// device's; an empty one forces none).
 	/// </summary>
 	public class ChooseConfigWindow : Window, ISetupable<ChooseConfigWindow.Model>
 	{
@@ -38,7 +38,7 @@ namespace Assets.Code.View.Windows
 
 		public string ForcedAuth
 		{
-			get { return authInput.Text; }
+			get { return authInput.Text == "" ? null : authInput.Text; }
 		}
 
 		public void Setup(Model model)

@@ -21,6 +21,7 @@ namespace Assets.Code.View.Windows
 
 		public OrderedDelegate openSettingsWindow = new OrderedDelegate();
 		public OrderedDelegate openGiftCodeWindow = new OrderedDelegate();
+		public OrderedDelegate openChooseFisheryWindow = new OrderedDelegate();
 
 		protected override void Awake()
 		{
@@ -35,6 +36,7 @@ namespace Assets.Code.View.Windows
 			this.dropDownButton.clicked += (_)=>this.dropDownMenu.Show();
 			this.settingsButton.clicked += openSettingsWindow;
 			this.giftCodeButton.clicked += openGiftCodeWindow;
+			this.dropDownMenu.chooseFishery += openChooseFisheryWindow;
 		}
 
 		public override void SetupOfferPack(OfferPackModel model)
