@@ -40,6 +40,9 @@ namespace Game.Tests
 
         public void Tap(string name)
         {
+            // A server's answer may come a few frames late on a loaded machine: wait for the object a while.
+            for (int i = 0; i < 20 && Program.Find(name) == null; i++)
+                Program.Run(0.25f);
             Assert.True(Program.Find(name) != null, "no active object " + name + " on " + TopWindow);
             Program.Tap(name);
         }
