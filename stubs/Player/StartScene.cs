@@ -75,6 +75,7 @@ namespace Player
             Prefabs.LeftEmpty = LeftEmpty;
             Prefabs.Companions = Companions;
             Prefabs.Built = Link;
+            Prefabs.Elements = (field, owner) => ARRAYS.Where(a => a.owner.IsInstanceOfType(owner) && a.field == field.Name).Select(a => (int?)a.count).FirstOrDefault();
             Animator.ClipEvents = CallClipEvents;
             Animator.BoolStates = (id, value) => BOOL_STATES.TryGetValue((id, value), out var state) ? state : null;
             if (gamePrefab == null)
@@ -93,13 +94,12 @@ namespace Player
             || field.Name == "TextContent" && owner is GiftCodeWindow;
 
         /// <summary>Links a built prefab's parts as the game's asset has them: a window's tabs
-        /// (LinkTabs), its arrays of elements (FillArrays), and the gift code window's code, which is
-        /// the text of its input field.</summary>
+        /// (LinkTabs), its slots, and the gift code window's code, which is the text of its input
+        /// field.</summary>
         private static void Link(Component prefab)
         {
             LinkTabs(prefab);
             AddTabDefinitions(prefab);
-            FillArrays(prefab);
             // A resizer fits a loaded model (a compound of renderers) to its frame's bounds.
             foreach (var resizer in prefab.GetComponentsInChildren<ResizeGameObject>(true))
                 foreach (var source in new[] { "resizedObjectSource", "referencedObjectSource" })
@@ -141,6 +141,10 @@ namespace Player
                 if (scroll.GetComponentsInChildren<Assets.Code.View.Elements.ChampionshipRewardsElement>(true).Length == 0)
                     for (int i = 1; i <= 3; i++)
                         Prefabs.Build(typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "reward" + i).transform.SetParent(scroll.transform, false);
+            // A radio button group's buttons are toggles.
+            foreach (var radio in prefab.GetComponentsInChildren<RadioButtons>(true))
+                foreach (var injector in (RadioButtonInjector[])Field(radio, "injectors"))
+                    ((GameObject)typeof(Dallato.Injector).GetField("prefab", FIELDS).GetValue(injector)).GetComponent<Assets.Code.Gui.Button>().IsToggle = true;
             if (prefab is GiftCodeWindow)
                 typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
             // The support subject buttons, one per category, in the category's order.
@@ -398,7 +402,8 @@ namespace Player
         /// Every object of the game's GUI assets is a Widget (Dallato's rectangle, which gives the
         /// object its collider when it takes touches): the objects holding a component of the GUI
         /// namespaces (Gui, View, Dallato but its input chain and root). The elements of a fishery
-        /// scene or a rod come with the parts their controllers get from the same object.
+        /// scene or a rod come with the parts their controllers get from the same object; an event's
+        /// day tab and a duel chat item are buttons.
         /// </summary>
         private static IEnumerable<Type> Companions(Type type)
         {
@@ -406,7 +411,7 @@ namespace Player
                 return new[] { typeof(FisheryEvents) };
             if (type == RodElements)
                 return new[] { typeof(Animator), typeof(RodEvents) };
-            if (type == typeof(Assets.Code.View.Elements.Mainscreen.Events.EventDayTab))
+            if (type == typeof(Assets.Code.View.Elements.Mainscreen.Events.EventDayTab) || type == typeof(Assets.Code.View.Elements.Duel.DuelChatElement))
                 return new[] { typeof(Dallato.Widget), typeof(Assets.Code.Gui.Button) };
             string ns = type.Namespace ?? "";
             bool gui = ns.StartsWith("Assets.Code.Gui") || ns.StartsWith("Assets.Code.View") || (ns == "Dallato" && type != typeof(Dallato.Root));
@@ -659,39 +664,22 @@ namespace Player
             Resources.Register("Prefabs/Gui/OfferPackLayouts/offer_pack_2", typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot));
         }
 
-        /// <summary>The arrays of elements the game's prefabs hold, by owner type and field: the
-        /// three fish cards of the duel's fish choice, the three lure cards of a duel, the support subject buttons, the
-        /// pack elements of an offer pack layout and a lure stars panel's lure level injectors.</summary>
+        /// <summary>The arrays of elements the game's prefabs hold, by owner type and field, where
+        /// they hold other than three: the support subject buttons, the pack elements of an offer
+        /// pack layout, a lure stars panel's lure level injectors and a championship reward row's
+        /// one pack icon; none where Link lays out the slots itself.</summary>
         private static readonly (Type owner, string field, int count)[] ARRAYS =
         {
-            (typeof(DuelChooseFishWindow), "cardInjectors", 3),
-            (typeof(Assets.Code.View.Elements.Duel.DuelMainscreenLuresElement), "lureCards", 3),
             (typeof(SupportApplicationSubjectWindow), "categoryButtons", Enum.GetValues(typeof(ZendeskManager.Category)).Length),
             (typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot), "elements", 2),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureStarsPanel), "lureLevelStarElementInjectors", 5),
+            (typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "iconPackElementInjectors", 1),
+            (typeof(Assets.Code.View.Elements.Mainscreen.LureStarsPanel), "stars", 0),
+            (typeof(BaseMainscreenWindow), "buffs", 0),
+            (typeof(BaseMainscreenWindow), "timedBoosters", 0),
+            (typeof(LevelUpAnimationWindow), "rewards", 0),
+            (typeof(RewardsWindow), "rewardElements", 0),
         };
-
-        /// <summary>Each empty array of ARRAYS in the prefab gets its elements, each a child built
-        /// as a prefab of its own.</summary>
-        private static void FillArrays(Component prefab)
-        {
-            foreach (var (type, field, count) in ARRAYS)
-                foreach (var owner in prefab.GetComponentsInChildren(type, true))
-                {
-                    var arrayField = type.GetField(field, FIELDS);
-                    if (((Array)arrayField.GetValue(owner)).Length > 0)
-                        continue;
-                    var elementType = arrayField.FieldType.GetElementType();
-                    var array = Array.CreateInstance(elementType, count);
-                    for (int i = 0; i < count; i++)
-                    {
-                        var go = Prefabs.Build(elementType, field + (i + 1));
-                        go.transform.SetParent(owner.transform, false);
-                        array.SetValue(go.GetComponent(elementType), i);
-                    }
-                    arrayField.SetValue(owner, array);
-                }
-        }
 
         /// <summary>The clan window's tabs: each tab type shows the panel of its name (the clan
         /// event tab is a link), titled by its lockit id; the tabs of a player without a clan, of

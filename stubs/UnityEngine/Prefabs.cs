@@ -7,6 +7,9 @@
 // of a child; for a GameObject field
 // that asset holds the Component types that close the owner's generic base class (a
 // TemplatedInjector<Button>'s prefab holds a Button). Interfaces and abstract types stay null.
+// An empty serialized array or list of a component type holds its elements as the scene has them
+// assigned: children (named after the field and their place) built the same way, as many as the
+// host says, else three.
 // As Unity's serializer leaves no serialized field null, an empty string, array or list and a
 // new instance of a serializable class (filled the same way) take the place of null; other
 // fields keep their initializers. A built prefab is an asset:
@@ -37,6 +40,10 @@ namespace UnityEngine
         /// linked (called with the prefab's component once its fields are filled, and before
         /// that with each other prefab it refers to).</summary>
         public static Action<Component> Built;
+
+        /// <summary>Set by the host: how many elements the game's assets hold in a serialized array
+        /// or list of components (of the given owner), where they hold other than three.</summary>
+        public static Func<FieldInfo, Component, int?> Elements;
 
         private static Component Add(GameObject go, Type type)
         {
@@ -91,6 +98,20 @@ namespace UnityEngine
                     if (made >= Budget) return;
                     if (!Object.IsNull(f.GetValue(owner) as Object) || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
                     var type = f.FieldType;
+                    if (ElementType(type) is Type element)
+                    {
+                        if (((System.Collections.IList)f.GetValue(owner)).Count > 0 || element.IsAbstract || element.ContainsGenericParameters) continue;
+                        var elements = Array.CreateInstance(element, Elements?.Invoke(f, owner) ?? 3);
+                        for (int i = 0; i < elements.Length; i++, made++)
+                        {
+                            var child = new GameObject(f.Name + (i + 1));
+                            child.transform.SetParent(owner.transform, false);
+                            elements.SetValue(Add(child, element), i);
+                            queue.Enqueue(((Component)elements.GetValue(i), d - 1));
+                        }
+                        f.SetValue(owner, type.IsArray ? elements : Activator.CreateInstance(type, elements));
+                        continue;
+                    }
                     if (type.IsAbstract || type.IsInterface || type.ContainsGenericParameters) continue;
                     made++;
                     var go = new GameObject(f.Name);
@@ -152,8 +173,15 @@ namespace UnityEngine
         {
             for (var t = type; t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (Cloner.IsSerialized(f) && (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType)))
+                    if (Cloner.IsSerialized(f) && (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType) || ElementType(f.FieldType) != null))
                         yield return f;
+        }
+
+        /// <summary>The component type of an array or list of components, else null.</summary>
+        private static Type ElementType(Type type)
+        {
+            var element = type.IsArray ? type.GetElementType() : type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>) ? type.GetGenericArguments()[0] : null;
+            return element != null && typeof(Component).IsAssignableFrom(element) ? element : null;
         }
     }
 }
