@@ -29,9 +29,9 @@ public class MinigameProcessor : StubRequestProcessor
 
         var lure = LiveContent.GetLure(currentLure.Id);
         var fishId = lure.Fish.Id;
-        // The float overload includes both bounds, so the weight can equal MinFishWeight or
-        // MaxFishWeight.
-        var fishWeight = Random.Range(lure.Fish.MinFishWeight, lure.Fish.MaxFishWeight);
+        // The content gives a fish only its max weight. The float overload includes both bounds,
+        // so the weight can equal 0 or MaxWeight.
+        var fishWeight = Random.Range(0f, lure.Fish.MaxWeight);
         var fishHP = lure.Fish.Hp;
 
         return new StartFishingReply
@@ -83,7 +83,7 @@ public class MinigameProcessor : StubRequestProcessor
         
         switch (result)
         {
-            case FinishFishingRequest.FishingResult.SUCCESS:
+            case true:
                 var mapSize = "medium";
                 var basePoints = currentLure.Fish.MaxPoints;
                 var scReward = 0;

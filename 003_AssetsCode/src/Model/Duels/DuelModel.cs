@@ -5,6 +5,7 @@ using Assets.Code.Model.Content;
 using Assets.Code.Model.Content.Duels;
 using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Content.Item.Booster;
+using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
@@ -98,6 +99,13 @@ namespace Assets.Code.Model.Duels
 
         public DuelShareModel Share { get; private set; }
 
+        /// <summary>The opponent's gear as the finish message gives it; null before, or when it gives none.</summary>
+        private ExtendedGearSimpleInfo opponentGearInfo;
+        private ExtendedGearContentModel OpponentGear { get { return opponentGearInfo == null ? null : LiveContent.GetExtendedGear(opponentGearInfo.gearId); } }
+        public bool OpponentGearPremium { get { return opponentGearInfo != null && opponentGearInfo.isPremium; } }
+        public AssetBundleEntryModel OpponentGearIcon { get { return OpponentGear == null ? null : OpponentGearPremium ? OpponentGear.PremiumDuelIcon : OpponentGear.BasicDuelIcon; } }
+        public AssetBundleEntryModel OpponentExtendedGearIcon { get { return OpponentGear == null ? null : OpponentGear.ExtendedGearPackIcon; } }
+
         /// <summary>The won booster's parameters for the player's league; null until set.</summary>
         public BoosterParamsContentModel TimedBoosterParamsContentModel { get; private set; }
 
@@ -126,6 +134,7 @@ namespace Assets.Code.Model.Duels
             }
             UpdateScores(msg.inDuelInfo);
             Player.UpdateGear(rod, extendedGear.Perks);
+            opponentGearInfo = msg.opponentGearInfo;
             if (msg.opponentGearInfo != null)
             {
                 Opponent.UpdateGear(RodModel.CreateFromRodInfo(msg.opponentGearInfo.rod, true, Opponent.Profile.Level), BasePerkModel.CreateFromSimpleExtendedGearInfo(msg.opponentGearInfo));

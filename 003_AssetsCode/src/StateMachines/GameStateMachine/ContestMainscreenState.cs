@@ -72,10 +72,10 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             base.OnWindowSetup();
 
-            stateModel.showLureHand += window.ShowFuseHand;
-            stateModel.hideLureHand += window.HideFuseHand;
+            stateModel.LureHandModel.showLureHand += window.ShowFuseHand;
+            stateModel.LureHandModel.hideLureHand += window.HideFuseHand;
 
-            if (stateModel.ShouldLureHandBeShown)
+            if (stateModel.LureHandModel.ShouldLureHandBeShown)
             {
                 window.ShowFuseHand();
             }
@@ -195,7 +195,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             window.BlockCardInput(false);
             window.NotifyEquipedLureChanged(Game.PlayerManager.Player.Equipment.LureModel);
-            stateModel.NotifyLureChanged();
+            stateModel.LureHandModel.NotifyLureChanged();
 
             SetupLure();
         }

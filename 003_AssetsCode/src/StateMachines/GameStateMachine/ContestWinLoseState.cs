@@ -7,6 +7,7 @@ using Assets.Code.Model.Content.Item.Booster;
 using Assets.Code.Model.Duels;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
+using Assets.Code.StateMachines.GameStateMachine.Gear;
 using Assets.Code.View.Windows;
 using UnityEngine;
 
@@ -28,8 +29,8 @@ namespace Assets.Code.StateMachines.GameStateMachine
             return new ContestWinLoseWindow.Model
             {
                 duelModel = stateModel,
-                leagueAfterPrevious = Content.GetLeague(duelModel.PreviousLeague.Number + 1),
-                leagueAfterFinish = Content.GetLeague(duelModel.FinishLeague.Number + 1),
+                leagueAfterPrevious = Content.GetLeague(duelModel.DuelFinish.PreviousLeague.Number + 1),
+                leagueAfterFinish = Content.GetLeague(duelModel.DuelFinish.FinishLeague.Number + 1),
                 PlayerExtendedGear = Game.PlayerManager.Player.Equipment.ExtendedGearModel,
                 PlayerRod = Game.PlayerManager.Player.Equipment.ExtendedGearModel.RodsFullyUnlocked ? Game.PlayerManager.Player.Equipment.EquippedRod : null,
             };
@@ -45,11 +46,11 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 shareSentAlready = true;
                 window.setShareSentAlready();
             }
-            if (stateModel.Result == DuelWinningStatus.PLAYER_WINNING)
+            if (stateModel.DuelFinish.Result == DuelWinningStatus.PLAYER_WINNING)
             {
                 window.StartWinAnimation();
             }
-            else if (stateModel.Result == DuelWinningStatus.OPPONENT_WINNING)
+            else if (stateModel.DuelFinish.Result == DuelWinningStatus.OPPONENT_WINNING)
             {
                 // The lose sound plays 1 s later; a draw or any other result gives neither
                 // animation nor sound.
@@ -61,9 +62,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             // Booster parameters are resolved for the player's league before the base setup builds
             // the window.
-            if (stateModel.TimedBoosterId != null)
+            if (stateModel.DuelFinish.TimedBoosterId != null)
             {
-                BoosterParamsContentModel paramsModel = stateModel.Booster.GetParamsForLeague(Game.PlayerManager.Player.Profile.LeagueId);
+                BoosterParamsContentModel paramsModel = stateModel.DuelFinish.Booster.GetParamsForLeague(Game.PlayerManager.Player.Profile.LeagueId);
 
                 stateModel.Update(paramsModel);
             }
@@ -109,7 +110,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 rewardsClaimed = true;
                 // Both the regular and duel rewards are shown together, and navigation happens in
                 // the callback.
-                Game.RewardManager.ShowAndClaim(new ClaimableRewardModel[]{stateModel.Reward, stateModel.DuelReward}, base.GoBackToPreviousState);
+                Game.RewardManager.ShowAndClaim(new ClaimableRewardModel[]{stateModel.DuelFinish.Reward, stateModel.DuelFinish.DuelReward}, base.GoBackToPreviousState);
             }
         }
 

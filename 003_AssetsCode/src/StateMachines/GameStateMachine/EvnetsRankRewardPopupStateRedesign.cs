@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Assets.Code.Model.Player;
+using Assets.Code.Model.Events.ShortEvents;
 using Assets.Code.View.Windows;
 
 namespace Assets.Code.StateMachines.GameStateMachine

@@ -1,13 +1,13 @@
 using Assets.Code.View.Windows;
-using Assets.Code.Model.Reward;
+using Assets.Code.Model.ClaimableRewards;
 
 using UnityEngine;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {
-    public class FreeBoosterOpenState : RewardState<RewardsWindow, ReceivedRewardModel>
+    public class FreeBoosterOpenState : RewardState<RewardsWindow, ClaimableRewardModel>
     {
-        protected override ReceivedRewardModel Rewards
+        protected override ClaimableRewardModel Rewards
         {
             get
             {
@@ -19,7 +19,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             base.OnStartState();
 
-            Game.FreeRewardManager.ClaimFreeBooster(Setup, GoBackToPreviousState);
+            Game.FreeRewardManager.ClaimFreeBooster(reward => Setup(reward), GoBackToPreviousState);
         }
     }
 }

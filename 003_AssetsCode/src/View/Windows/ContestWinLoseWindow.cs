@@ -129,7 +129,7 @@ namespace Assets.Code.View.Windows
 			SetupFish(model.duelModel);
 			SetupHooks(model.duelModel);
 			SetupClanHooks(model.duelModel);
-			scText.Text = model.duelModel.ScReward.ToString();
+			scText.Text = model.duelModel.DuelFinish.ScReward.ToString();
 
 			playerScoreText.Text = model.duelModel.Player.SumOfPoint.ToString();
 			opponentScoreText.Text = model.duelModel.Opponent.SumOfPoint.ToString();
@@ -137,11 +137,11 @@ namespace Assets.Code.View.Windows
 			rankAnimation.Setup(model.duelModel, model.leagueAfterPrevious, model.leagueAfterFinish);
 
 			float additionalTime = 0;
-			if (model.duelModel.Result == DuelWinningStatus.PLAYER_WINNING)
+			if (model.duelModel.DuelFinish.Result == DuelWinningStatus.PLAYER_WINNING)
 			{
 				// On a win the rank animation waits half a second per earned hook plus half a
 				// second, so 4 hooks give 2.5 s extra and a start at 4.5 s instead of 2 s.
-				additionalTime = model.duelModel.EarnedAnchors * 0.5f + 0.5f;
+				additionalTime = model.duelModel.DuelFinish.EarnedAnchors * 0.5f + 0.5f;
 			}
 
 			// The task id is kept so OnDestroy can cancel the animation if the window closes
@@ -161,7 +161,7 @@ namespace Assets.Code.View.Windows
 		{
 			DuelModel dm = model.duelModel;
 
-			playerElement.Component.Setup(dm.Player.Profile, dm.Result, true, model.PlayerExtendedGear.Perks, model.PlayerExtendedGear.ContestIcon);
+			playerElement.Component.Setup(dm.Player.Profile, dm.DuelFinish.Result, true, model.PlayerExtendedGear.Perks, model.PlayerExtendedGear.ContestIcon);
 
 			// The serialized gear icon fields are optional; without them, or without a contest
 			// icon, the gear badge is left as the prefab set it.
@@ -176,7 +176,7 @@ namespace Assets.Code.View.Windows
 			SetupRod(model.PlayerRod, model.PlayerExtendedGear.IsPremium ? model.PlayerExtendedGear.ExtendedGearPackIcon : null,
 				playerRodThumbnail, playerRodProperties, playerRodDisabledStateSwitch, playerExtendedGearIcon);
 			
-			opponentElement.Component.Setup(dm.Opponent.Profile, dm.Result, false, dm.OpponentPerks, dm.OpponentGearIcon);
+			opponentElement.Component.Setup(dm.Opponent.Profile, dm.DuelFinish.Result, false, dm.Opponent.Perks, dm.OpponentGearIcon);
 
 			if (null != iconOpponentGear && null != dm.OpponentExtendedGearIcon)
 			{
@@ -187,10 +187,10 @@ namespace Assets.Code.View.Windows
 
 			// The opponent's icon is passed whether or not the gear is premium, unlike the
 			// player's.
-			SetupRod(dm.OpponentRod, dm.OpponentExtendedGearIcon, opponentRodThumbnail, opponentRodProperties, opponentRodDisabledStateSwitch, opponentExtendedGearIcon);
+			SetupRod(dm.Opponent.Rod, dm.OpponentExtendedGearIcon, opponentRodThumbnail, opponentRodProperties, opponentRodDisabledStateSwitch, opponentExtendedGearIcon);
 
-			middleRingStateSwitch.Switch(DuelDisplayToolkit.ConvertToMiddleRingState(dm.Result));
-			topBarStateSwitch.Switch(ConvertToTopBarState(dm.Result));
+			middleRingStateSwitch.Switch(DuelDisplayToolkit.ConvertToMiddleRingState(dm.DuelFinish.Result));
+			topBarStateSwitch.Switch(ConvertToTopBarState(dm.DuelFinish.Result));
 		}
 
 		private void SetupPerks()
@@ -201,7 +201,7 @@ namespace Assets.Code.View.Windows
 			}
 			if (opponentPerks != null)
 			{
-				opponentPerks.Component.Setup(model.duelModel.OpponentPerks);
+				opponentPerks.Component.Setup(model.duelModel.Opponent.Perks);
 			}
 		}
 
@@ -238,20 +238,20 @@ namespace Assets.Code.View.Windows
 
 		private void SetupThropies(DuelModel duelModel)
 		{
-			gainThropiesText.Text = duelModel.GainTrophies.ToString();
+			gainThropiesText.Text = duelModel.DuelFinish.GainTrophies.ToString();
 		}
 
 		private void SetupHooks(DuelModel duelModel)
 		{
-			earnedHooksText.Text = duelModel.EarnedAnchors.ToString();
+			earnedHooksText.Text = duelModel.DuelFinish.EarnedAnchors.ToString();
 		}
 
 		private void SetupClanHooks(DuelModel duelModel)
 		{
-			earnedClanHooksText.Text = duelModel.EarnedClanAnchors.ToString();
+			earnedClanHooksText.Text = duelModel.DuelFinish.EarnedClanAnchors.ToString();
 			// The lock is on when the player cannot take part in the clan chest, so the flag is
 			// inverted.
-			chestLockStateSwitch.Switch(!duelModel.CanParticipateInChest);
+			chestLockStateSwitch.Switch(!duelModel.DuelFinish.CanParticipateInChest);
 		}
 
 		/// <summary>
@@ -276,13 +276,13 @@ namespace Assets.Code.View.Windows
 		/// </summary>
 		private void SetupBoosters(DuelModel duelModel)
 		{
-			if (duelModel.Result != DuelWinningStatus.PLAYER_WINNING)
+			if (duelModel.DuelFinish.Result != DuelWinningStatus.PLAYER_WINNING)
 			{
 				boosterStateSwich.Switch(ContestWinLoseWindowBoosterFullStateSwitch.State.NOT_HAVING);
 			}
 			else
 			{
-				boosterStateSwich.Switch(duelModel.Booster != null ? ContestWinLoseWindowBoosterFullStateSwitch.State.NOT_FULL : ContestWinLoseWindowBoosterFullStateSwitch.State.FULL);
+				boosterStateSwich.Switch(duelModel.DuelFinish.Booster != null ? ContestWinLoseWindowBoosterFullStateSwitch.State.NOT_FULL : ContestWinLoseWindowBoosterFullStateSwitch.State.FULL);
 			}
 
 			// With no timed booster params the gray placeholder icon is shown and the booster
@@ -293,7 +293,7 @@ namespace Assets.Code.View.Windows
 				return;
 			}
 
-			boosterElement.Setup(duelModel.Booster);
+			boosterElement.Setup(duelModel.DuelFinish.Booster);
 		}
 
 		private void SetupFish(DuelModel duelModel)
@@ -342,7 +342,7 @@ namespace Assets.Code.View.Windows
 			playerSlotAnimation.StartAnimation(
 				model.duelModel.Player.Profile,
 				playerElement.Component,
-				model.duelModel.EarnedAnchors,
+				model.duelModel.DuelFinish.EarnedAnchors,
 				winnerAnimationTarget,
 				objectsToShake
 				);
@@ -354,7 +354,7 @@ namespace Assets.Code.View.Windows
 		/// <summary>
 		/// This window never lets the tutorial be suppressed.
 		/// </summary>
-		protected override bool CanSuppressTutorial()
+		protected bool CanSuppressTutorial()
 		{
 			return false;
 		}

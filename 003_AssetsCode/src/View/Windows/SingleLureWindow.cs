@@ -71,7 +71,7 @@ namespace Assets.Code.View.Windows {
 			gestureHandlers.fling.Add(OnFling);
 		}
 
-		public override StatusBar StatusBar {
+		public StatusBar StatusBar {
 			get { return statusBarElementInjector; }
 		}
 
@@ -84,7 +84,8 @@ namespace Assets.Code.View.Windows {
 		public void Setup(LureModel lure, bool isNew, FisheryModel currentFishery) {
 			lureModel = lure;
 			this.currentFishery = currentFishery;
-			lureCardInjector.Component.SetupWithForcedIsNew(lure, isNew);
+			lureCardInjector.Component.SetupShowNew(isNew);
+			lureCardInjector.Component.Setup(lure);
 			SetupDetailsPanel();
 			SetupEquipButton();
 			SetupFusionButton();
@@ -100,7 +101,8 @@ namespace Assets.Code.View.Windows {
 			// reset.
 			if (!wasTutorialFinished) {
 				tutorial.SetActive(true);
-				tutorialCard.Component.SetupWithForcedIsNew(lure, isNew);
+				tutorialCard.Component.SetupShowNew(isNew);
+				tutorialCard.Component.Setup(lure);
 				// Subscribes every time this runs before the tutorial is dismissed, so repeated
 				// calls add the handler more than once; the handler only sets state, so extra
 				// calls have no further effect.

@@ -23,7 +23,7 @@ namespace Assets.Code.StateMachines.GameStateMachine.Gear
         {
             // After the evolve finishes, this moves to the summary, and closing that summary also
             // closes this state.
-            ChangeState<GearEvolveSummaryState>().stateClosed += GoBackToPreviousState;
+            ChangeState<GearEvolveSummaryState>().RegisterOnClose(GoBackToPreviousState);
         }
     }
 }

@@ -15,6 +15,8 @@ namespace Assets.Code.View.Elements.Mainscreen
 	{
 		public OrderedDelegate forceFinish = new OrderedDelegate();
 		public OrderedDelegate<StoryQuestModel> questTapped = new OrderedDelegate<StoryQuestModel>();
+		/// <summary>The tutorial main screen listens to it; nothing in this element raises it.</summary>
+		public OrderedDelegate championshipClicked = new OrderedDelegate();
 
 		[SerializeField]
 		private StoryQuestInfoElement questInfo;
