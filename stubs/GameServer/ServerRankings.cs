@@ -1,9 +1,11 @@
 // Part of the game server's stand-in: the rankings. The players ranked are the player and the
 // other players of the data file (clan members, applicants, inviters), each once. The duel
-// ranking orders them by trophies, all of them or those of the player's country; the friends
-// ranking holds the player and the players whose Facebook ids the client names. The fish
-// rankings order the fish records (the data's of the other players, the player's own from their
-// info) by points: the best of each fish asked for, or all records of one fish.
+// ranking orders them by trophies, all of them or those of the player's country, until the
+// season's end; the friends ranking holds the player and the players whose Facebook ids the
+// client names. The fish rankings order the fish records (the data's of the other players, the
+// player's own from their info) by points: the best of each fish asked for, or all records of
+// one fish.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Model.Proto;
@@ -19,7 +21,10 @@ namespace GameServer
             this.state = state;
             state.On<GetDuelRankingRequest>(request =>
             {
-                var reply = new GetDuelRankingReply { mode = request.mode };
+                // The season ends at the next reset of the legend league: the first, then one each reset timeout.
+                var settings = state.Data.gameModel.duelSettings;
+                long sinceFirst = DateTimeOffset.UtcNow.ToUnixTimeSeconds() - settings.legendFirstResetTimestamp;
+                var reply = new GetDuelRankingReply { mode = request.mode, timeToEnd = (int)(settings.legendResetTimeout - sinceFirst % settings.legendResetTimeout) };
                 reply.ranking.AddRange(Ranking(Players().Where(p => request.mode == GetDuelRankingRequest.Mode.GLOBAL || p.country == Me.country)));
                 if (request.playerData)
                     reply.playerEntry = reply.ranking.Find(e => e.playerInfo == Me);
