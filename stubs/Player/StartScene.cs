@@ -171,6 +171,10 @@ namespace Player
                 for (int i = 0; i < buttons.Length; i++)
                     typeof(ZendeskCategoryButtonInjector).GetField("category", FIELDS).SetValue(buttons.GetValue(i), (ZendeskManager.Category)i);
             }
+            // A fishery's progress slot shows each condition, in the condition type's order.
+            foreach (var slot in prefab.GetComponentsInChildren<ProfileProgressSlotElement>(true))
+                foreach (var (condition, i) in ((IList)Field(slot, "conditionElements")).Cast<Component>().Select((c, i) => (c, i)))
+                    condition.GetType().GetField("type", FIELDS).SetValue(condition, (Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement.ConditionType)i);
             if (prefab is RewardsWindow)
                 AddRewardSlots(prefab);
             if (prefab is LevelUpAnimationWindow)
@@ -703,8 +707,9 @@ namespace Player
         }
 
         /// <summary>The texts the game's prefabs show translated (a LockitTextContent where the
-        /// view names a plain text), by owner type and field: the names of fisheries, rods and
-        /// achievements and a lure's rarity, which the views set as translation ids.</summary>
+        /// view names a plain text), by owner type and field: the names of fisheries, rods,
+        /// achievements and progress conditions and a lure's rarity, which the views set as
+        /// translation ids.</summary>
         private static readonly (Type owner, string field)[] LOCKIT_TEXTS =
         {
             (typeof(Assets.Code.View.Windows.Gear.GearWindow), "fisheryName"),
@@ -712,12 +717,14 @@ namespace Player
             (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "rodName"), (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "fisheryName"),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureCardElement), "fisheryNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.LureInfoElement), "rarityText"),
             (typeof(Assets.Code.View.Panels.FishCollectionPanel), "locationNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.AchievementSlotElement), "titleText"),
+            (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"),
         };
 
         /// <summary>The arrays of elements the game's prefabs hold, by owner type and field, where
         /// they hold other than three: the support subject buttons, the pack elements of an offer
         /// pack layout, a lure stars panel's lure level injectors, a championship reward row's and
-        /// an achievement's one pack icon; none where Link lays out the slots itself.</summary>
+        /// an achievement's one pack icon, a fishery progress slot's conditions; none where Link
+        /// lays out the slots itself.</summary>
         private static readonly (Type owner, string field, int count)[] ARRAYS =
         {
             (typeof(SupportApplicationSubjectWindow), "categoryButtons", Enum.GetValues(typeof(ZendeskManager.Category)).Length),
@@ -731,6 +738,7 @@ namespace Player
             (typeof(RewardsWindow), "rewardElements", 0),
             (typeof(RadioButtons), "injectors", 0),
             (typeof(Assets.Code.View.Elements.Mainscreen.AchievementSlotElement), "iconPackElements", 1),
+            (typeof(ProfileProgressSlotElement), "conditionElements", Enum.GetValues(typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement.ConditionType)).Length),
         };
 
         /// <summary>The clan window's tabs: each tab type shows the panel of its name (the clan

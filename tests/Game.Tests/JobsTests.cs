@@ -571,7 +571,7 @@ namespace Game.Tests
                     player.Tap("closeButtonInjector");
             }
             if (reached)
-                Assert.Contains(offer.shopBundle.titleTranslationId, player.Texts("OfferPackPopup"));
+                Assert.Contains(Lockit(data, offer.shopBundle.titleTranslationId), player.Texts("OfferPackPopup"));
             player.Begin();
             long sc = Amount(ResourceType.SC), hc = Amount(ResourceType.HC);
             Assets.Code.Model.ClaimableRewards.ClaimableRewardModel bought = null;
