@@ -1,6 +1,6 @@
 // Part of the game server's stand-in: the data it serves, read from the small content data file
 // shipped beside it (content.json): the content model, the translations, the new player's
-// profile (the reply to MyProfileRequest), the words refused in players' texts and the clans of
+// profile (the reply to MyProfileRequest) and welcome reward, the words refused in players' texts and the clans of
 // other players.
 using System.Collections.Generic;
 using System.IO;
@@ -22,6 +22,9 @@ namespace GameServer
         public List<Assets.Code.Model.Proto.Lockit> lockits { get; } = new List<Assets.Code.Model.Proto.Lockit>();
 
         public MyProfileReply profile { get; set; } = new MyProfileReply();
+
+        /// <summary>The pack a new player is given to claim at the first login.</summary>
+        public string welcomeReward { get; set; }
 
         /// <summary>The gift codes a player may claim, with the pack each gives.</summary>
         public Dictionary<string, string> giftCodes { get; } = new Dictionary<string, string>();

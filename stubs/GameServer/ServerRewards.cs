@@ -1,7 +1,8 @@
 // Part of the game server's stand-in: the rewards it grants. A reward is made from a pack of the
-// content (packTable) and waits until the client claims it part by part; a claimed part goes
-// into the player's info (resources, buffs, lures), which follows the claim reply; experience that
-// reaches a new level brings that level's messages.
+// content (packTable), a booster in it opened with its default params, and waits until the client
+// claims it part by part; a claimed part goes into the player's info (resources, buffs, lures),
+// which follows the claim reply; experience that reaches a new level brings that level's messages. The rewards left unclaimed follow the player's
+// info at login; rating the game gives the rate-us reward.
 using System;
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
@@ -15,32 +16,52 @@ namespace GameServer
         private readonly ServerState state;
         private readonly Dictionary<long, ClaimableReward> waiting = new Dictionary<long, ClaimableReward>();
         private long nextRewardId = 1;
+        private bool rated;
 
         public ServerRewards(ServerState state)
         {
             this.state = state;
             state.OnWithUpdates<ClaimRewardPartRequest>(OnClaimPart);
+            state.OnWithUpdates<RateUsRequest>(OnRateUs);
         }
 
         private PlayerInfo Player => state.Data.profile.playerInfo;
 
-        /// <summary>A new reward holding the pack's elements in its main part; null when the
+        /// <summary>A new reward holding the pack's elements (see Grant(elements)); null when the
         /// content has no such pack.</summary>
         public ClaimableReward Grant(string packId)
         {
             var pack = state.Data.gameModel.packTable.Find(p => p.id == packId);
-            return pack == null ? null : Add(new ClaimableReward { mainPart = Part(0, pack.packElements) });
+            return pack == null ? null : Grant(pack.packElements);
         }
 
-        /// <summary>A new reward holding the given elements in its main part.</summary>
-        public ClaimableReward Grant(List<PackElementProto> elements) => Add(new ClaimableReward { mainPart = Part(0, elements) });
+        /// <summary>A new reward holding the given elements in its main part, and each booster
+        /// among them opened in a booster part of its own, with its default params.</summary>
+        public ClaimableReward Grant(List<PackElementProto> elements)
+        {
+            var reward = new ClaimableReward();
+            if (!elements.TrueForAll(e => e.packElementType == PackElementTypeEnumProto.BOOSTER_PE))
+                reward.mainPart = Part(0, elements);
+            foreach (var element in elements.FindAll(e => e.packElementType == PackElementTypeEnumProto.BOOSTER_PE))
+            {
+                var booster = state.Data.gameModel.boosterTable.Find(b => b.id == element.id);
+                var boosterParams = state.Data.gameModel.boosterParamsTable.Find(p => p.id == booster.paramsPack.defaultParamsId);
+                for (int i = 0; i < element.amount.max; i++)
+                {
+                    var part = BoosterPart(reward.boosters.Count + 1, boosterParams);
+                    part.boosterInfo.boosterId = booster.id;
+                    reward.boosters.Add(part);
+                }
+            }
+            return Add(reward);
+        }
 
         /// <summary>A new reward holding an opened timed booster: a booster part shown with the
         /// booster's art, holding the elements and guaranteed lures of the booster's params.</summary>
         public ClaimableReward GrantBooster(TimedBoosterProto booster, BoosterParamsProto boosterParams)
         {
             AssetBundle Art(AssetBundleEntryProto entry) => new AssetBundle { bundleName = entry.bundleName, assetName = entry.assetName };
-            var part = Part(1, boosterParams.boosterElements);
+            var part = BoosterPart(1, boosterParams);
             part.boosterInfo = new ClaimableRewardBoosterInfo
             {
                 translationId = booster.translationId,
@@ -48,11 +69,28 @@ namespace GameServer
                 largeIcon = Art(booster.largeIconAssetBundleEntry),
                 model = Art(booster.modelAssetBundleEntry),
             };
-            foreach (var lure in boosterParams.guaranteedLures)
-                part.lures.Add(new ClaimableRewardItem { id = lure.id, amount = lure.amount });
             var reward = new ClaimableReward();
             reward.boosters.Add(part);
             return Add(reward);
+        }
+
+        /// <summary>The rewards granted and not claimed yet, which the client claims after login.</summary>
+        public AfterLoginClaimableRewards Unclaimed()
+        {
+            var message = new AfterLoginClaimableRewards();
+            foreach (var reward in waiting.Values)
+                if (reward.mainPart != null && !reward.mainPart.isClaimed || reward.boosters.Exists(p => !p.isClaimed) || reward.randomLures.Exists(p => !p.isClaimed))
+                    message.rewards.Add(reward);
+            return message;
+        }
+
+        /// <summary>An opened booster's part: the elements and guaranteed lures of its params.</summary>
+        private static ClaimableRewardPart BoosterPart(int id, BoosterParamsProto boosterParams)
+        {
+            var part = Part(id, boosterParams.boosterElements);
+            foreach (var lure in boosterParams.guaranteedLures)
+                part.lures.Add(new ClaimableRewardItem { id = lure.id, amount = lure.amount });
+            return part;
         }
 
         private ClaimableReward Add(ClaimableReward reward)
@@ -95,6 +133,17 @@ namespace GameServer
             if (resource == null)
                 Player.resources.Add(resource = new Resource { type = type });
             return resource;
+        }
+
+        /// <summary>Rating the game gives the resources of the content's rate-us reward, once; the
+        /// player's info follows.</summary>
+        private IEnumerable<IExtensible> OnRateUs(RateUsRequest request)
+        {
+            var pack = rated ? null : state.Data.gameModel.packTable.Find(p => p.id == state.Data.gameModel.settings.rateUsReward);
+            rated = true;
+            foreach (var element in pack == null ? new List<PackElementProto>() : pack.packElements.FindAll(e => e.packElementType == PackElementTypeEnumProto.RESOURCE_PE))
+                Resource(ToPlayerResource(Enum.Parse<ResourceTypeEnumProto>(element.id))).value += (int)element.amount.max;
+            return new IExtensible[] { new RateUsReply(), Player };
         }
 
         private IEnumerable<IExtensible> OnClaimPart(ClaimRewardPartRequest request)

@@ -36,12 +36,15 @@ namespace GameServer
         private IEnumerable<IExtensible> OnBuy(BuyRequest request)
         {
             var item = state.Data.gameModel.shopItemTable.Find(i => i.id == request.packId);
-            var price = item == null || item.defaultPrice == null ? null : item.defaultPrice.prices.Find(p => p.id == request.priceId);
+            // A booster the shop sells stands in a table of its own.
+            var booster = state.Data.gameModel.boosterShopItemTable.Find(i => i.id == request.packId);
+            var prices = item != null ? item.defaultPrice : booster?.defaultPrice;
+            var price = prices == null ? null : prices.prices.Find(p => p.id == request.priceId);
             var resource = price == null ? null : state.Rewards.Resource(ServerRewards.ToPlayerResource(price.resource));
             if (resource == null || resource.value < price.price)
                 return new IExtensible[] { new BuyReply { result = false } };
             resource.value -= price.price;
-            return new IExtensible[] { new BuyReply { result = true, reward = state.Rewards.Grant(item.reward) }, Player };
+            return new IExtensible[] { new BuyReply { result = true, reward = state.Rewards.Grant(item != null ? item.reward : booster.reward) }, Player };
         }
 
         /// <summary>An offer pack offered to the player and not bought up, paid with one of its

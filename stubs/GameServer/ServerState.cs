@@ -1,5 +1,5 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
-// login, profile, profanity check and name change requests get the replies the client waits for, built
+// login (with the data protection notice until it is accepted), profile, profanity check and name change requests get the replies the client waits for, built
 // from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge and championship requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship);
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
@@ -16,6 +16,9 @@ namespace GameServer
         private readonly Dictionary<Type, Func<IExtensible, IEnumerable<IExtensible>>> handlers = new Dictionary<Type, Func<IExtensible, IEnumerable<IExtensible>>>();
         private int nextPlayerNumber = 1;
         private int nameChanges;
+        /// <summary>The player logged in last, and the players who accepted the data protection notice.</summary>
+        private string loggedIn;
+        private readonly HashSet<string> rodoClaimed = new HashSet<string>();
         private readonly Random random = new Random();
 
         /// <summary>How long the line holds at full tension; the content names no time for it.</summary>
@@ -35,7 +38,13 @@ namespace GameServer
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
             // The short events running follow the profile, as the client reads them once the feature unlocks.
-            handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility(), Events.Info() };
+            // The rewards not claimed yet follow the player's info, as the client takes them once the player is set up.
+            handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility(), Events.Info(), Rewards.Unclaimed() };
+            On<ClaimRodoRequest>(request =>
+            {
+                rodoClaimed.Add(loggedIn);
+                return new ClaimRodoReply();
+            });
             handlers[typeof(NameChangeRequest)] = request => OnNameChange((NameChangeRequest)request);
             On<CheckProfanityWordsRequest>(request => new CheckProfanityWordsReply
             {
@@ -258,7 +267,10 @@ namespace GameServer
             {
                 playerId = "player" + nextPlayerNumber++;
                 Players[key] = playerId;
+                // A new player is given the welcome reward to claim.
+                Rewards.Grant(Data.welcomeReward ?? "");
             }
+            loggedIn = playerId;
             var reply = new LoginReply
             {
                 playerId = playerId,
@@ -266,6 +278,8 @@ namespace GameServer
                 registration = registration,
                 modelMD5 = Data.ContentHash,
                 supportedLanguage = string.IsNullOrEmpty(request.language) ? "en" : request.language,
+                // A player who has not accepted the data protection notice is asked to.
+                rodo = rodoClaimed.Contains(playerId) ? null : new NeedRodoClaimMessage(),
             };
             reply.lockits.AddRange(Data.lockits);
             // The in-app packs the store sells, which the client sets its store up with.

@@ -152,6 +152,22 @@ namespace Player
             }
             if (prefab is RewardsWindow)
                 AddRewardSlots(prefab);
+            // A shop slot sizes the icon of a booster of the plain type.
+            foreach (var slot in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.ShopItemSlot>(true))
+            {
+                var sizes = typeof(Assets.Code.View.Elements.Mainscreen.ShopItemSlot).GetField("boosterIconSize", FIELDS);
+                var sizesArray = Array.CreateInstance(sizes.FieldType.GetElementType(), 1);
+                sizesArray.SetValue(Activator.CreateInstance(sizes.FieldType.GetElementType(), true), 0);
+                sizes.SetValue(slot, sizesArray);
+            }
+            // The booster summary's close button moves in with a position tween (of its own object).
+            foreach (var summary in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.BoosterSummaryElement>(true))
+            {
+                var move = summary.gameObject.AddComponent<Assets.Code.Gui.Tweens.PositionAnimation>();
+                Prefabs.Fill(move, 0);
+                move.ObjectToMove = new Assets.Code.Gui.Tweens.ObjectPicker((GameObject)null);
+                typeof(Assets.Code.View.Elements.Mainscreen.BoosterSummaryElement).GetField("closeButtonAnimation", FIELDS).SetValue(summary, move);
+            }
             if (prefab is LevelUpAnimationWindow)
                 AddSlots(prefab, "rewards", (Component)Field(prefab, "rewardPackLayout"));
             if (prefab is CardAlbumWindow)

@@ -57,6 +57,7 @@ namespace Game.Tests
             player.Type("input", "FISH100");
             player.Tap("button");
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
             Assert.Equal(sc + 1000, Amount(ResourceType.SC));
             player.End();
@@ -153,6 +154,7 @@ namespace Game.Tests
             player.Run(1f);
             player.Tap("timedBoosters1/buyButton");
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.True(string.IsNullOrEmpty(slots[1].boosterId));
             Assert.Equal(hc - content.unlockInstantCost.price, Amount(ResourceType.HC));
 
@@ -163,6 +165,7 @@ namespace Game.Tests
             player.Run(content.unlockTime + 0.5f);
             player.Tap("timedBoosters0/mainButton");
             player.Run(0.5f);
+            player.ClaimShownRewards();
             Assert.Null(Info.timedBoosterInfo.openingBoosterInfo);
             Assert.True(string.IsNullOrEmpty(slots[0].boosterId));
             Assert.True(Amount(ResourceType.SC) > sc);
@@ -178,6 +181,7 @@ namespace Game.Tests
             player.Tap("shop_buff_sc/buyButton");
             player.Tap("shop_buff_sc/buyButton");
             player.Run(1f);
+            player.ClaimShownRewards();
             player.Tap("closeButtonInjector");
             player.Run(0.5f);
             player.Tap("buffs0");
@@ -223,6 +227,7 @@ namespace Game.Tests
             content.packTable.Add(pack);
             game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
             player.Run(1f);
+            player.ClaimShownRewards();
             long sc = Amount(ResourceType.SC);
             player.Tap("cardAlbumButton");
             player.Tap("Worm/cardButton");
@@ -572,6 +577,7 @@ namespace Game.Tests
             player.Run(1f);
             game.RewardManager.ShowAndClaim(bought);
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.Equal(sc - 500, Amount(ResourceType.SC));
             Assert.Equal(hc + 20, Amount(ResourceType.HC));
             Assert.False(game.OfferPackManager.OfferPacks.Find(p => p.Id == offer.id).CanBeBought);
@@ -599,13 +605,16 @@ namespace Game.Tests
             Assert.Equal(1, info.stacked);
             info.earnedAnchors = info.requiredAnchors;
             var pack = new Assets.Code.Model.Proto.Content.PackProto { id = "test_duel_booster" };
+            pack.packElements.Add(new Assets.Code.Model.Proto.Content.PackElementProto { id = "SOFT_CURRENCY", packElementType = Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.RESOURCE_PE, amount = new Assets.Code.Model.Proto.Content.MinMaxProto { min = 1, max = 1 } });
             player.Server.State.Data.gameModel.packTable.Add(pack);
             game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.True(game.DuelBoosterManager.DuelBoosterInfoModel.IsReadyToClaim);
             long sc = Amount(ResourceType.SC);
             player.Tap("duelBooster");
             player.Run(2f);
+            player.ClaimShownRewards();
             Assert.Equal(0, info.earnedAnchors);
             Assert.Equal(0, info.stacked);
             Assert.Equal(sc + 200, Amount(ResourceType.SC));
@@ -637,6 +646,7 @@ namespace Game.Tests
                 Assert.Equal("RewardsWindow", player.TopWindow);
                 player.Tap("claimButtonInjector");
                 player.Run(2f);
+                player.ClaimShownRewards();
                 Assert.Equal(finish == 0 ? "ChampionshipPromotionWindow" : PlayerSession.MAIN_SCREEN, player.TopWindow);
                 if (finish == 0)
                     player.Tap("okButton");

@@ -25,6 +25,10 @@ namespace Game.Tests
 
         public Server Server { get; }
 
+        /// <summary>The windows shown between the start and the main screen, and their texts.</summary>
+        public List<string> FirstScreens { get; } = new List<string>();
+        public List<string> FirstTexts { get; } = new List<string>();
+
         public PlayerSession()
         {
             EngineLoop.Reset();
@@ -32,7 +36,18 @@ namespace Game.Tests
             Server = Program.Start();
             Tap("Local server");
             for (int i = 0; i < 60 && TopWindow != MAIN_SCREEN; i++)
+            {
                 Program.Run(0.5f);
+                // A new player accepts the data protection notice and claims the welcome reward.
+                if (TopWindow == null || FirstScreens.Contains(TopWindow))
+                    continue;
+                FirstScreens.Add(TopWindow);
+                FirstTexts.AddRange(Texts(TopWindow));
+                if (TopWindow == "RodoWindow")
+                    Tap("okButton");
+                else if (TopWindow == "BoosterCardsWindow")
+                    CloseToMainScreen();
+            }
             End();
         }
 
@@ -52,6 +67,16 @@ namespace Game.Tests
         public List<string> Texts(string window) =>
             Program.OpenWindows().Where(w => w.GetType().Name == window).SelectMany(Program.ShownObjects)
                 .Select(Program.ShownText).Where(t => !string.IsNullOrEmpty(t)).ToList();
+
+        /// <summary>Claims the rewards shown in the booster cards window, each through its summary.</summary>
+        public void ClaimShownRewards()
+        {
+            for (int i = 0; i < 5 && TopWindow == "BoosterCardsWindow"; i++)
+            {
+                Program.Tap("closeButtonInjector");
+                Program.Tap("closeButtonInjector");
+            }
+        }
 
         /// <summary>Starts a test on the main screen (left as a failed test left it) with nothing logged.</summary>
         public void Begin()

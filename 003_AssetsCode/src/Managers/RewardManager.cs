@@ -4,6 +4,7 @@ using System.Linq;
 using Assets.Code.Managers.Network;
 using Assets.Code.Model.ClaimableRewards;
 using Assets.Code.Model.Proto;
+using Assets.Code.StateMachines.GameStateMachine;
 
 namespace Assets.Code.Managers
 {
@@ -52,7 +53,8 @@ namespace Assets.Code.Managers
         }
 
         /// <summary>
-        /// Claims every part not claimed yet, in order, then runs onFinish.
+        /// Shows every part not claimed yet in the booster cards window, in order, and claims it
+        /// with the lures drafted there once the window closes, then runs onFinish.
         /// </summary>
         public void ShowAndClaim(ClaimableRewardModel reward, Action onFinish)
         {
@@ -62,6 +64,11 @@ namespace Assets.Code.Managers
                 onFinish?.Invoke();
                 return;
             }
+            Game.GameStateMachine.AddState<BoosterCardsState>().Setup(part).closed.Add(() => Claim(reward, part, onFinish));
+        }
+
+        private void Claim(ClaimableRewardModel reward, ClaimableRewardPartModel part, Action onFinish)
+        {
             var request = new ClaimRewardPartRequest { rewardId = reward.Id, partId = part.Id };
             request.draftedLures.AddRange(part.DraftedLures);
             SendGeneralRequest<ClaimRewardPartRequest, ClaimRewardPartReply>(request, reply =>

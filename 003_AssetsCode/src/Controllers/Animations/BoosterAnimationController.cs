@@ -1,11 +1,12 @@
 using System;
+using System.Collections;
 using UnityEngine;
 
 namespace Assets.Code.Controllers.Animations
 {
     /// <summary>
     /// Added to a loaded booster model: Explode plays the model's explode animation and raises
-    /// exploded.
+    /// exploded once it has played.
     /// </summary>
     public class BoosterAnimationController : MonoBehaviour
     {
@@ -20,6 +21,13 @@ namespace Assets.Code.Controllers.Animations
             {
                 animator.SetTrigger(EXPLODE_TRIGGER_HASH);
             }
+            // The explosion plays out in the frame, so exploded is raised at its end.
+            StartCoroutine(RaiseExploded());
+        }
+
+        private IEnumerator RaiseExploded()
+        {
+            yield return new WaitForEndOfFrame();
             if (exploded != null)
             {
                 exploded();

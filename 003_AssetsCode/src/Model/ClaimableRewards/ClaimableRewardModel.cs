@@ -14,7 +14,7 @@ namespace Assets.Code.Model.ClaimableRewards
         public ClaimableRewardModel(ClaimableReward proto, BackpackModel backpack)
         {
             Id = proto.id;
-            Description = proto.description == null ? null : new ParametrizedTranslationModel(proto.description);
+            Description = new ParametrizedTranslationModel(proto.description ?? new ParametrizedTranslation());
             MainPart = proto.mainPart == null ? null : new ClaimableRewardPartModel(proto.mainPart, backpack, true, Description);
             Boosters = proto.boosters.ConvertAll(p => new ClaimableRewardPartModel(p, backpack, false, Description));
             RandomLures = proto.randomLures.ConvertAll(p => new ClaimableRewardPartModel(p, backpack, false, Description));

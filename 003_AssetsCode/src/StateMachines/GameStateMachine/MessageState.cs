@@ -1,5 +1,6 @@
 using Assets.Code.Model;
 using Assets.Code.Model.Championship;
+using Assets.Code.Model.Content;
 using Assets.Code.Model.Messages;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Reward;
@@ -68,6 +69,22 @@ namespace Assets.Code.StateMachines.GameStateMachine
             else if (message is OfferPackArrivedMessage offerPackArrived)
             {
                 ChangeStateAndRemoveMeFromHistory<OfferPackPopupState>().Setup(offerPackArrived.OfferPack);
+            }
+            else if (message is RateUsMessage)
+            {
+                ChangeStateAndRemoveMeFromHistory<RateUsWindowState>().Setup(LiveContent.GetReward(LiveContent.Settings.RateUsReward));
+            }
+            else if (message is NewContentMessage newContent)
+            {
+                ChangeStateAndRemoveMeFromHistory<NewContentWindowState>().Setup(newContent);
+            }
+            else if (message is LoginRefuseWindowMessage)
+            {
+                ChangeStateAndRemoveMeFromHistory<AccountLoginRefuseWindowState>();
+            }
+            else if (message is TutorQuestMessage tutorQuest)
+            {
+                ChangeStateAndRemoveMeFromHistory<TutorWindowState>().Setup(tutorQuest.Model.Tutor.LargeVersion, tutorQuest.Texts, true);
             }
             else if (message is RewardMessageModel rewardMessage)
             {

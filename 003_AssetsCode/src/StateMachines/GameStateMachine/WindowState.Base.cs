@@ -127,6 +127,11 @@ namespace Assets.Code.StateMachines.GameStateMachine
             setupWhenActivated = false;
 
             var values = Window.BeforeSetup();
+            // A window holding the top bar shows the player's currencies in it.
+            if (Window.TopBar != null)
+            {
+                Window.TopBar.Setup(Game.PlayerManager.Player);
+            }
             SetupWindowImplementation();
             SetupCurrentSubstate();
             OnWindowSetup();

@@ -35,6 +35,7 @@ namespace Assets.Code.Model.Content.Setting
             EventLureTitleId = msg.eventLureFisheryText;
             MinigameCombo = msg.minigameCombo == null ? null : new MinigameComboContentModel(msg.minigameCombo);
             QualityAdapt = msg.qualityAdapt == null ? null : new QualityAdaptContentModel(msg.qualityAdapt);
+            RateUsReward = msg.rateUsReward;
         }
 
         public int AppInactivityTimeoutSeconds { get; private set; }
@@ -64,6 +65,8 @@ namespace Assets.Code.Model.Content.Setting
         public string EventLureTitleId { get; private set; }
         public MinigameComboContentModel MinigameCombo { get; private set; }
         public QualityAdaptContentModel QualityAdapt { get; private set; }
+        /// <summary>The id of the reward (a pack) the player gets for rating the game.</summary>
+        public string RateUsReward { get; private set; }
 
         /// <summary>The content sets no mainscreen variant, so the current (new) mainscreen is used.</summary>
         public bool UseNewMainscreen { get { return true; } }
