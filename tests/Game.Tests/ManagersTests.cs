@@ -133,6 +133,7 @@ namespace Game.Tests
 
             game.RewardManager.ShowAndClaim(reward, () => finished = true);
             player.Run(1f);
+            player.ClaimShownRewards();
 
             Assert.True(finished);
             Assert.True(reward.IsClaimed);

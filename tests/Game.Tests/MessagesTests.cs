@@ -30,6 +30,7 @@ namespace Game.Tests
 
             game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
             player.Run(1f);
+            player.ClaimShownRewards();
 
             Assert.Equal("LevelUpAnimationWindow", player.TopWindow);
             Assert.Contains(level.ToString(), player.Texts("LevelUpAnimationWindow"));
