@@ -1,9 +1,14 @@
 // Part of the game server's stand-in: the clans. The stored clans (those of the data file, then
 // those players found) are listed and searched; founding one takes the content's price, stores the
 // clan and makes the player its leader; an open clan takes the player in at once; leaving takes
-// the player out (the oldest member left leads, an empty clan is dropped). A clan's wall holds the
-// chats of its members. The player's info comes before the reply to each change of membership, as
-// the client refreshes its clan from the profile on the reply.
+// the player and the lures it asked for out (the oldest member left leads, an empty clan is
+// dropped). A clan's wall holds the chats of its members, their joins, leaves, kicks and role
+// changes and the duels they won and shared; a join or a shared duel is liked once by each other
+// member. The player's info comes before the reply to each change of membership, as the client
+// refreshes its clan from the profile on the reply. The prestige ranking ranks the clans by their
+// prestige points. Each clan event of the content runs from the server's start for its active
+// duration for the player's clan, in the clan league of its prestige points, with the clans of
+// that league (no points are scored here).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,6 +21,9 @@ namespace GameServer
     {
         private readonly ServerState state;
         private readonly Dictionary<long, List<ClanChatInfo>> walls = new Dictionary<long, List<ClanChatInfo>>();
+        private readonly Dictionary<long, List<ClanAnnouncement>> announcements = new Dictionary<long, List<ClanAnnouncement>>();
+        private readonly Dictionary<long, List<ClanDuelResult>> duelResults = new Dictionary<long, List<ClanDuelResult>>();
+        private readonly DateTime startedAt = DateTime.UtcNow;
         private readonly Dictionary<long, List<ClanBoardMsg>> boards = new Dictionary<long, List<ClanBoardMsg>>();
         private readonly Dictionary<long, List<ClanApplicationInfo>> applications = new Dictionary<long, List<ClanApplicationInfo>>();
         private int nextId = 1;
@@ -40,7 +48,8 @@ namespace GameServer
             state.OnWithUpdates<ApplyToClanRequest>(OnApply);
             state.OnWithUpdates<LeaveClanRequest>(request => OnLeave());
             state.On<DetailedClanInfoRequest>(request => new DetailedClanInfoReply { info = Current(Clans.FirstOrDefault(c => c.overallInfo.id == request.clanId)) });
-            state.On<GetMyClanInfoRequest>(request => new GetMyClanInfoReply { info = Current(MyClan), chest = Chest(MyClan) });
+            // The clan events of the player's clan follow its info.
+            state.OnWithUpdates<GetMyClanInfoRequest>(request => new IExtensible[] { new GetMyClanInfoReply { info = Current(MyClan), chest = Chest(MyClan) }, ClanEvents() });
             state.On<GetClanWallRequest>(request => Wall());
             state.On<ClanBoardRequest>(request =>
             {
@@ -73,6 +82,121 @@ namespace GameServer
             state.OnWithUpdates<ConsiderInvitationRequest>(OnConsiderInvitation);
             nextChatNumber = state.Data.clanLureRequests.Values.SelectMany(r => r).Select(r => Math.Max(r.orderNo, r.requestId)).DefaultIfEmpty(0).Max() + 1;
             state.OnWithUpdates<SendClanChatRequest>(OnChat);
+            // The joins of the stored clans' members are on their walls.
+            foreach (var clan in Clans)
+                clan.members.ForEach(m => Announce(clan, ClanAnnouncement.Type.CHANGE_ROLE, m.info, m.info, m.role));
+            state.On<EditClanRequest>(OnEdit);
+            state.OnWithUpdates<ClanWallEntryLikeRequest>(OnLike);
+            state.OnWithUpdates<SendDuelResultToClanWallRequest>(OnShareDuel);
+            state.On<GetClanPrestigeRankingRequest>(request => PrestigeRanking());
+            state.On<ClanEventsRequest>(request => ClanEvents());
+        }
+
+        /// <summary>A leader or co-leader changes the clan's badge, description, country, type and
+        /// required trophies.</summary>
+        private IExtensible OnEdit(EditClanRequest request)
+        {
+            var clan = MyClan;
+            string description = request.description ?? "";
+            if (clan == null || MyRole(clan) > ClanRole.CO_LEADER || description.Length > state.Data.gameModel.clanSettings.clanDescriptionLength.max)
+                return new ServerError { type = "CLAN_NOT_EDITED", message = description };
+            clan.overallInfo.badge = request.badge;
+            clan.overallInfo.description = description;
+            clan.overallInfo.location = request.location;
+            clan.overallInfo.type = request.type;
+            clan.requiredTrophies = request.requiredTrophiesAmount;
+            clan.members.ForEach(m => m.info.clanBadge = request.badge);
+            return new EditClanReply { info = Current(clan) };
+        }
+
+        /// <summary>Another member's join, role change or shared duel is liked once by the player;
+        /// the clan is told who liked it.</summary>
+        private IEnumerable<IExtensible> OnLike(ClanWallEntryLikeRequest request)
+        {
+            var clan = MyClan;
+            var likedBy = clan == null ? null : Of(announcements, clan).Where(a => a.type == ClanAnnouncement.Type.CHANGE_ROLE && a.author.id != Me.id && a.orderNo == request.entryNumber).Select(a => a.likedBy)
+                .Concat(Of(duelResults, clan).Where(d => d.player.playerInfo.id != Me.id && d.orderNo == request.entryNumber).Select(d => d.likedBy)).FirstOrDefault();
+            if (likedBy == null || likedBy.Contains(Me.id))
+                return new IExtensible[] { new ServerError { type = "ENTRY_NOT_LIKED", message = request.entryNumber.ToString() } };
+            likedBy.Add(Me.id);
+            return new IExtensible[] { new ClanWallEntryLikeReply(), new ClanWallEntryLikedMessage { entryNumber = request.entryNumber, playerId = Me.id } };
+        }
+
+        /// <summary>A duel the player won while in the clan goes on its wall once, with the
+        /// player's text.</summary>
+        private IEnumerable<IExtensible> OnShareDuel(SendDuelResultToClanWallRequest request)
+        {
+            var clan = MyClan;
+            if (clan == null || !state.Duels.Shareable)
+                return new IExtensible[] { new SendDuelResultToClanWallReply { result = false } };
+            state.Duels.Shareable = false;
+            Of(duelResults, clan).Add(new ClanDuelResult
+            {
+                orderNo = nextChatNumber++,
+                player = new ClanDuelResultPlayer { playerInfo = Me, trophies = Me.throphies },
+                authorRole = MyRole(clan),
+                message = request.message ?? "",
+            });
+            return new IExtensible[] { new SendDuelResultToClanWallReply { result = true }, Wall() };
+        }
+
+        /// <summary>The clans by their prestige points, most first, with the player's clan's place.</summary>
+        private GetClanPrestigeRankingReply PrestigeRanking()
+        {
+            var ranked = Clans.OrderByDescending(c => c.overallInfo.prestigePoints).ToList();
+            var reply = new GetClanPrestigeRankingReply { myClanPlace = ranked.IndexOf(MyClan) + 1, myClanPrestigePoints = MyClan?.overallInfo.prestigePoints ?? 0 };
+            reply.entries.AddRange(ranked.Select((c, i) => new ClanEventRankingEntry { info = c.overallInfo, place = i + 1 }));
+            return reply;
+        }
+
+        /// <summary>The clan events running for the player's clan: its league's intervals (active
+        /// from their start to their end, in seconds from the event's start) with their goals, the
+        /// clans of its league and its members, none scoring yet.</summary>
+        public ClanEventsReply ClanEvents()
+        {
+            var reply = new ClanEventsReply();
+            var clan = MyClan;
+            if (clan == null)
+                return reply;
+            var league = ClanLeague(clan);
+            int elapsed = (int)(DateTime.UtcNow - startedAt).TotalSeconds;
+            foreach (var clanEvent in state.Data.gameModel.clanEvents)
+            {
+                int left = (int)ServerEvents.Duration(clanEvent.activeDuration.timestamp).TotalSeconds - elapsed;
+                var eventLeague = clanEvent.leagues.Find(l => l.id == league.id);
+                if (left <= 0 || eventLeague == null)
+                    continue;
+                var info = new ClanEventInfo { eventId = clanEvent.id, isActive = true, timeToEnd = left, assignedLeague = league.id, rewardsLeague = league.id };
+                foreach (var interval in eventLeague.intervals)
+                {
+                    var progress = new ClanEventIntervalInfo
+                    {
+                        id = interval.id,
+                        active = interval.startTime <= elapsed && elapsed < interval.endTime,
+                        completed = interval.endTime <= elapsed,
+                        timeToStart = Math.Max(0, interval.startTime - elapsed),
+                        timeToEnd = Math.Max(0, interval.endTime - elapsed),
+                    };
+                    progress.goalsProgresses.AddRange(interval.goals.Select(g => new ClanEventGoalProgressInfo { id = g.id }));
+                    info.intervalProgresses.Add(progress);
+                }
+                info.bucketRanking.AddRange(Clans.Where(c => ClanLeague(c) == league).Select((c, i) => new ClanEventRankingEntry { info = c.overallInfo, place = i + 1 }));
+                info.membersRanking.AddRange(clan.members.Select(m => new ClanEventPlayerEntryInfo { playerId = m.info.playerId, canParticipate = true }));
+                info.playerInfos.AddRange(clan.members.Select(m => m.info));
+                reply.infos.Add(info);
+            }
+            return reply;
+        }
+
+        private Assets.Code.Model.Proto.Content.ClanLeagueProto ClanLeague(DetailedClanInfo clan) =>
+            state.Data.gameModel.clanLeagues.Find(l => l.min <= clan.overallInfo.prestigePoints && clan.overallInfo.prestigePoints <= l.max);
+
+        private void Announce(DetailedClanInfo clan, ClanAnnouncement.Type type, PlayerGeneralInfo author, PlayerGeneralInfo subject, ClanRole? newRole = null)
+        {
+            var announcement = new ClanAnnouncement { orderNo = nextChatNumber++, type = type, author = author, subject = subject };
+            if (newRole != null)
+                announcement.newRole = newRole.Value;
+            Of(announcements, clan).Add(announcement);
         }
 
         private List<DetailedClanInfo> Clans => state.Data.clans;
@@ -140,6 +264,7 @@ namespace GameServer
             if (clan.overallInfo.type != ClanType.OPEN)
             {
                 Apply(clan, Me, request.message);
+                clan.overallInfo.applicationSend = true;
                 return new IExtensible[] { new ApplyToClanReply { status = (ApplyToClanReply.Status)1 } };
             }
             Join(clan, ClanRole.MEMBER);
@@ -157,9 +282,16 @@ namespace GameServer
             {
                 Clans.Remove(clan);
                 walls.Remove(clan.overallInfo.id);
+                announcements.Remove(clan.overallInfo.id);
+                duelResults.Remove(clan.overallInfo.id);
             }
-            else if (member.role == ClanRole.LEADER)
-                clan.members[0].role = ClanRole.LEADER;
+            else
+            {
+                if (member.role == ClanRole.LEADER)
+                    clan.members[0].role = ClanRole.LEADER;
+                Announce(clan, ClanAnnouncement.Type.PLAYER_LEFT, Me, Me);
+                LureRequests(clan).RemoveAll(r => r.author.id == Me.id);
+            }
             Count(clan);
             Me.clanName = "";
             Me.clanId = 0;
@@ -251,6 +383,7 @@ namespace GameServer
                 application.playerInfo.clanBadge = clan.overallInfo.badge;
                 clan.members.Add(new ClanMemberInfo { info = application.playerInfo, role = ClanRole.MEMBER, place = clan.members.Count + 1 });
                 Count(clan);
+                Announce(clan, ClanAnnouncement.Type.CHANGE_ROLE, application.playerInfo, application.playerInfo, ClanRole.MEMBER);
             }
             return new IExtensible[] { new ConsiderApplicationReply { status = ConsiderApplicationReply.Status.OK, info = Current(clan) } };
         }
@@ -265,6 +398,7 @@ namespace GameServer
             if (request.newRole > ClanRole.MEMBER)
                 return new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_LOW };
             member.role = request.newRole;
+            Announce(clan, ClanAnnouncement.Type.CHANGE_ROLE, Me, member.info, member.role);
             return new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.SUCCESS, info = Current(clan) };
         }
 
@@ -279,6 +413,7 @@ namespace GameServer
             member.info.clanName = "";
             member.info.clanId = 0;
             Count(clan);
+            Announce(clan, ClanAnnouncement.Type.KICK, Me, member.info);
             // Status: the serializer writes only 1 to 4 (names not known; the client reads only info).
             return new KickClanMemberReply { status = (KickClanMemberReply.Status)1, info = Current(clan) };
         }
@@ -342,6 +477,8 @@ namespace GameServer
             if (clan != null)
             {
                 message.chats.AddRange(WallOf(clan));
+                message.announcements.AddRange(Of(announcements, clan));
+                message.duelResults.AddRange(Of(duelResults, clan));
                 message.luresRequests.AddRange(LureRequests(clan));
             }
             message.lastSeenMessage = message.chats.Count == 0 ? 0 : message.chats.Max(c => c.orderNo);
@@ -395,6 +532,7 @@ namespace GameServer
             Me.clanName = clan.overallInfo.name;
             Me.clanId = clan.overallInfo.id;
             Me.clanBadge = clan.overallInfo.badge;
+            Announce(clan, ClanAnnouncement.Type.CHANGE_ROLE, Me, Me, role);
         }
 
         private static void Count(DetailedClanInfo clan)

@@ -28,6 +28,9 @@ namespace GameServer
         private InDuelInfo duel;
         private DateTime endsAt;
 
+        /// <summary>Whether the last duel, won in a clan, may still go on the clan's wall.</summary>
+        public bool Shareable { get; set; }
+
         public ServerDuels(ServerState state)
         {
             this.state = state;
@@ -82,6 +85,7 @@ namespace GameServer
                 finishLeagueId = finishLeague.id,
                 inDuelInfo = duel,
                 opponentProfile = match.opponentProfile,
+                shareAvailable = Shareable = result == DuelResult.WIN && !string.IsNullOrEmpty(me.clanName),
             };
             message.fishIds.AddRange(duel.fishInDuelIds);
             duel = null;

@@ -149,7 +149,7 @@ namespace GameServer
             (int)(Duration(e.timestamps.activeDuration.timestamp) - (DateTime.UtcNow - startedAt)).TotalSeconds;
 
         /// <summary>A duration written as the content writes it ("1h 30m", "90s").</summary>
-        private static TimeSpan Duration(string text)
+        internal static TimeSpan Duration(string text)
         {
             var span = TimeSpan.Zero;
             foreach (var part in text.Split(' ', StringSplitOptions.RemoveEmptyEntries))

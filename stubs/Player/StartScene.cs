@@ -141,6 +141,25 @@ namespace Player
                 if (scroll.GetComponentsInChildren<Assets.Code.View.Elements.ChampionshipRewardsElement>(true).Length == 0)
                     for (int i = 1; i <= 3; i++)
                         Prefabs.Build(typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "reward" + i).transform.SetParent(scroll.transform, false);
+            // An anchor constraint is on the object of the scroll it stops at its owner's virtual
+            // group's elements (the shop, the league info, the clan wall), over that group.
+            foreach (var owner in prefab.GetComponentsInChildren<MonoBehaviour>(true))
+            {
+                var fields = owner.GetType().GetFields(FIELDS);
+                var anchor = fields.FirstOrDefault(f => f.FieldType == typeof(Dallato.Scrolls.VirtualElementAnchorConstraint));
+                var scroll = fields.FirstOrDefault(f => f.FieldType == typeof(Dallato.Scrolls.AdvancedScroll))?.GetValue(owner) as Component;
+                var group = fields.FirstOrDefault(f => f.FieldType == typeof(Dallato.VirtualElementGroup));
+                if (anchor == null || scroll == null || group == null || scroll.GetComponent<Dallato.Scrolls.VirtualElementAnchorConstraint>() != null)
+                    continue;
+                var constraint = scroll.gameObject.AddComponent<Dallato.Scrolls.VirtualElementAnchorConstraint>();
+                typeof(Dallato.Scrolls.VirtualElementAnchorConstraint).GetField("group", FIELDS).SetValue(constraint, group.GetValue(owner));
+                anchor.SetValue(owner, constraint);
+            }
+            // A player element's clan part (the clan's button, name and badges) shows while its
+            // clan switch is on.
+            foreach (var player in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.PlayerElement>(true))
+                ShowWhenOn(player.clanOnOff, new[] { "clanButton", "textClanName", "clanAvatarElement", "clanAvatarElementInjector" }
+                    .Select(name => ((Component)Field(player, name)).gameObject));
             if (prefab is GiftCodeWindow)
                 typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
             // The support subject buttons, one per category, in the category's order.
@@ -173,6 +192,24 @@ namespace Player
                 AddSlots(prefab, "buffs", (Component)Field(prefab, "buffPackLayout"));
                 foreach (Component booster in AddSlots(prefab, "timedBoosters", prefab))
                     ((Component)Field(booster, "icon")).gameObject.AddComponent<MeshRenderer>();
+            }
+        }
+
+        /// <summary>A toggle switch's two states: on shows the objects, off hides them.</summary>
+        private static void ShowWhenOn(Assets.Code.Gui.StateSwitches.ToggleStateSwitch toggle, IEnumerable<GameObject> objects)
+        {
+            var states = (IList)typeof(Assets.Code.Gui.StateSwitches.StateSwitch<Assets.Code.Gui.StateSwitches.ToggleStateParameter, Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>)
+                .GetField("statesParameters", FIELDS).GetValue(toggle);
+            if (states.Count > 0)
+                return;
+            foreach (var state in new[] { Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.ON, Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.OFF })
+            {
+                var parameters = new Assets.Code.Gui.StateSwitches.ToggleStateParameter { State = state };
+                var type = typeof(Assets.Code.Utils.StateSwitches.StateParameters<Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>);
+                type.GetField("options", FIELDS).SetValue(parameters, new Assets.Code.Utils.StateSwitches.TransitionOptions());
+                type.GetField("gameObjectVisbibilities", FIELDS).SetValue(parameters, objects.Select(go =>
+                    new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state == Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.ON)).ToArray());
+                states.Add(parameters);
             }
         }
 
@@ -397,7 +434,7 @@ namespace Player
         /// <summary>
         /// Every object of the game's GUI assets is a Widget (Dallato's rectangle, which gives the
         /// object its collider when it takes touches): the objects holding a component of the GUI
-        /// namespaces (Gui, View, Dallato but its input chain and root). The elements of a fishery
+        /// namespaces (Gui, View, Dallato but its input chain and root, Dallato.Scrolls). The elements of a fishery
         /// scene or a rod come with the parts their controllers get from the same object.
         /// </summary>
         private static IEnumerable<Type> Companions(Type type)
@@ -409,7 +446,7 @@ namespace Player
             if (type == typeof(Assets.Code.View.Elements.Mainscreen.Events.EventDayTab))
                 return new[] { typeof(Dallato.Widget), typeof(Assets.Code.Gui.Button) };
             string ns = type.Namespace ?? "";
-            bool gui = ns.StartsWith("Assets.Code.Gui") || ns.StartsWith("Assets.Code.View") || (ns == "Dallato" && type != typeof(Dallato.Root));
+            bool gui = ns.StartsWith("Assets.Code.Gui") || ns.StartsWith("Assets.Code.View") || (ns == "Dallato" && type != typeof(Dallato.Root)) || ns == "Dallato.Scrolls";
             return gui && typeof(MonoBehaviour).IsAssignableFrom(type) && type != typeof(Dallato.Widget) ? new[] { typeof(Dallato.Widget) } : Type.EmptyTypes;
         }
 

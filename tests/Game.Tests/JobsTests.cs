@@ -311,23 +311,13 @@ namespace Game.Tests
             player.Tap("yesButton");
         }
 
-        /// <summary>A clan founded for its price is stored with the player as its leader, a chat
-        /// goes on its wall, and leaving drops the emptied clan.</summary>
+        /// <summary>A clan founded for its price is stored with the player as its leader, chats go
+        /// on its wall, each once, and leaving drops the emptied clan.</summary>
         [Fact]
         public void FoundedClanIsLedChattedInAndLeft()
         {
             long soft = Amount(ResourceType.SC);
-            player.Tap("clanButton");
-            player.Tap("clan_tab_CreateClan");
-            player.Type("nameInput", "Bass Club");
-            player.Tap("avatarButton");
-            player.Tap("avatarPrefab(Clone)");
-            player.Tap("countryButton");
-            player.Tap("countryPrefab(Clone)");
-            player.Tap("clanTypeComboBox/nextButton");
-            player.Tap("trophiesRequiredComboBox/nextButton");
-            player.Tap("createButton");
-            player.Run(1f);
+            Found("Bass Club");
             Assert.Equal("ClanCreatedWindow", player.TopWindow);
             var clan = Clans.Single(c => c.overallInfo.name == "Bass Club");
             Assert.Equal(ClanRole.LEADER, clan.members.Single().role);
@@ -336,33 +326,51 @@ namespace Game.Tests
             player.Tap("closeButtonInjector");
             player.Tap("sendChatButton");
             player.Type("inputInjector", "Welcome");
-            Assert.Contains("Welcome", player.Texts("ClanWindow"));
+            player.Tap("sendChatButton");
+            player.Type("inputInjector", "Tight lines");
+            Assert.Single(player.Texts("ClanWindow"), text => text == "Welcome");
+            Assert.Contains("Tight lines", player.Texts("ClanWindow"));
             LeaveClan();
             Assert.DoesNotContain(clan, Clans);
             player.End();
         }
 
-        /// <summary>An open clan of the list takes the player in at once as a member; leaving
-        /// keeps the clan to its other members.</summary>
-        [Fact]
-        public void OpenClanTakesThePlayerInAtOnce()
+        /// <summary>Joins the open clan, found by its name; the clan window is left open.</summary>
+        private DetailedClanInfo JoinOpenClan()
         {
             var clan = Clans.Single(c => c.overallInfo.type == ClanType.OPEN);
             player.Tap("clanButton");
+            player.Type("nameInput", clan.overallInfo.name);
+            player.Tap("searchButton");
             player.Run(1f);
             player.Tap(clan.overallInfo.name + "/clanElementPrefab(Clone)");
             player.Tap("joinButton");
             player.Run(1f);
+            return clan;
+        }
+
+        /// <summary>An open clan takes the player in at once as a member, whose clan the main screen
+        /// shows; leaving keeps the clan to its other members, and the main screen shows it no more.</summary>
+        [Fact]
+        public void OpenClanTakesThePlayerInAtOnce()
+        {
+            var clan = JoinOpenClan();
             Assert.Equal("ClanWindow", player.TopWindow);
             Assert.Contains(clan.members, m => m.info.id == Info.generalInfo.id && m.role == ClanRole.MEMBER);
+            player.Tap("closeButtonInjector");
+            Assert.Contains(clan.overallInfo.name, player.Texts(PlayerSession.MAIN_SCREEN));
+            player.Tap("clanButton");
+            player.Run(1f);
             LeaveClan();
+            player.Run(1f);
             Assert.DoesNotContain(clan.members, m => m.info.id == Info.generalInfo.id);
             Assert.Contains(clan, Clans);
+            Assert.DoesNotContain(clan.overallInfo.name, player.Texts(PlayerSession.MAIN_SCREEN));
             player.End();
         }
 
         /// <summary>A lure given to a member's request leaves the backpack, counts on the request
-        /// and for the giver; a second gift to the filled request is refused.</summary>
+        /// and for the giver; with no lure left to give, no second gift is offered.</summary>
         [Fact]
         public void DonatedLureFillsAMembersRequest()
         {
@@ -370,22 +378,21 @@ namespace Game.Tests
             var ask = player.Server.State.Data.clanLureRequests[clan.overallInfo.id].Single();
             var lure = Info.backpack.lures.Find(l => l.id == ask.lureId);
             uint amount = lure.amount;
-            player.Tap("clanButton");
-            player.Run(1f);
-            player.Tap(clan.overallInfo.name + "/clanElementPrefab(Clone)");
-            player.Tap("joinButton");
-            player.Run(1f);
+            JoinOpenClan();
             player.Tap("donateButton");
             player.Run(1f);
             Assert.Equal(amount - 1, lure.amount);
             Assert.Equal(1, ask.received);
             Assert.Equal(1, clan.members.Single(m => m.info.id == Info.generalInfo.id).donations);
+            player.Tap("donateButton");
+            player.Run(1f);
+            Assert.Equal(1, ask.received);
             LeaveClan();
             player.End();
         }
 
-        /// <summary>Founds a clan as FoundedClanIsLedChattedInAndLeft does; the clan window is left open.</summary>
-        private DetailedClanInfo FoundClan(string name)
+        /// <summary>Founds an open clan of that name from the clan window's founding tab.</summary>
+        private void Found(string name)
         {
             player.Tap("clanButton");
             player.Tap("clan_tab_CreateClan");
@@ -398,6 +405,12 @@ namespace Game.Tests
             player.Tap("trophiesRequiredComboBox/nextButton");
             player.Tap("createButton");
             player.Run(1f);
+        }
+
+        /// <summary>Founds a clan as FoundedClanIsLedChattedInAndLeft does; the clan window is left open.</summary>
+        private DetailedClanInfo FoundClan(string name)
+        {
+            Found(name);
             player.Tap("closeButtonInjector");
             player.Run(1f);
             return Clans.Single(c => c.overallInfo.name == name);
@@ -451,7 +464,8 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>Joining an invite-only clan sends an application: confirmed, but no membership yet.</summary>
+        /// <summary>Joining an invite-only clan sends an application: confirmed, but no membership
+        /// yet, and no second application.</summary>
         [Fact]
         public void InviteOnlyClanTakesAnApplication()
         {
@@ -466,6 +480,14 @@ namespace Game.Tests
             Assert.Equal("ClanRequestConfirmedWindow", player.TopWindow);
             Assert.DoesNotContain(clan.members, m => m.info.id == Info.generalInfo.id);
             player.Tap("okButton");
+            // Found again, the clan offers no second application.
+            player.Tap("closeButtonInjector");
+            player.Tap("searchButton");
+            player.Run(1f);
+            player.Tap(clan.overallInfo.name + "/clanElementPrefab(Clone)");
+            player.Run(1f);
+            Assert.Equal("ClanDetailWindow", player.TopWindow);
+            Assert.Null(Player.Program.Find("joinButton"));
             player.End();
         }
 
@@ -653,6 +675,108 @@ namespace Game.Tests
             player.Run(1f);
             if (player.TopWindow == "TutorWindow")
                 player.Tap("nextButton");
+        }
+
+        /// <summary>The leader edits the clan's description and type, keeping its country; the
+        /// edit window closes on the stored clan.</summary>
+        [Fact]
+        public void FoundedClanIsEditedByItsLeader()
+        {
+            var clan = FoundClan("Tench Club");
+            player.Tap("clan_tab_ClanInfo");
+            player.Tap("settingsButton");
+            player.Tap("clanTypeComboBox/nextButton");
+            player.Type("descriptionInput", "Tench only");
+            player.Tap("applyButton");
+            player.Run(1f);
+            Assert.Equal("ClanWindow", player.TopWindow);
+            Assert.Equal(ClanType.INVITE, clan.overallInfo.type);
+            Assert.Contains("Tench only", player.Texts("ClanWindow"));
+            LeaveClan();
+            player.End();
+        }
+
+        /// <summary>A member asks the clan for a lure of the card choice; the request goes on the
+        /// wall.</summary>
+        [Fact]
+        public void MemberAsksTheClanForALure()
+        {
+            var clan = JoinOpenClan();
+            player.Tap("requestDonationButton");
+            Assert.Equal("SelectcardToRequestWindow", player.TopWindow);
+            player.Tap("selectButton");
+            player.Run(1f);
+            var ask = player.Server.State.Data.clanLureRequests[clan.overallInfo.id].Single(r => r.author.id == Info.generalInfo.id);
+            Assert.Contains(Info.backpack.lures, l => l.id == ask.lureId);
+            Assert.Contains("0/1", player.Texts("ClanWindow"));
+            LeaveClan();
+            player.End();
+        }
+
+        /// <summary>The wall shows the members' joins; the player likes another member's join once,
+        /// and the like is counted.</summary>
+        [Fact]
+        public void JoinsAreOnTheWallAndALikeIsCounted()
+        {
+            var data = player.Server.State.Data;
+            var leader = JoinOpenClan().members[0].info.name;
+            string join = string.Format(Lockit(data, "clanAnnouncement_CHANGE_ROLE"), leader, leader, Lockit(data, "clanRoleLeader"));
+            Assert.Contains(string.Format(Lockit(data, "clanAnnouncement_CHANGE_ROLE"), Info.generalInfo.name, Info.generalInfo.name, Lockit(data, "clanRoleMember")), player.Texts("ClanWindow"));
+            for (int i = 0; i < 2; i++)
+                player.Tap(join + "/likeButton");
+            player.Run(1f);
+            Assert.Equal("1", Player.Program.ShownText(Player.Program.Find(join + "/likesCountText")));
+            LeaveClan();
+            player.End();
+        }
+
+        /// <summary>The ranking's clan tab lists the clans by their prestige points.</summary>
+        [Fact]
+        public void ClanRankingListsTheClansByPrestigePoints()
+        {
+            player.Tap("rankingButton");
+            player.Tap("clanRadioButton");
+            player.Run(1f);
+            var ranked = Clans.OrderByDescending(c => c.overallInfo.prestigePoints).Select(c => c.overallInfo.name).ToList();
+            Assert.Equal(ranked, player.Texts("RankWindow").Where(ranked.Contains).ToList());
+            player.End();
+        }
+
+        /// <summary>The running clan event opens from its clan window tab with its goals, and its
+        /// rewards from there.</summary>
+        [Fact]
+        public void RunningClanEventOpensWithItsGoalsAndRewards()
+        {
+            var goal = player.Server.State.Data.gameModel.clanEvents[0].leagues[0].intervals[0].goals[0];
+            JoinOpenClan();
+            player.Tap("clan_tab_ClanEvent");
+            player.Run(1f);
+            Assert.Equal("ClanEventWindow", player.TopWindow);
+            Assert.Contains(Lockit(player.Server.State.Data, goal.description), player.Texts("ClanEventWindow"));
+            player.Tap("rewardsButton");
+            Assert.Equal("ClanEventRewardsWindow", player.TopWindow);
+            player.Tap("closeButtonInjector");
+            player.Tap("closeButtonInjector");
+            LeaveClan();
+            player.End();
+        }
+
+        /// <summary>A refused request (founding a clan under a name taken) is told in a popup; the
+        /// throbber hides and the player goes on in the clan window.</summary>
+        [Fact]
+        public void RefusedRequestIsToldAndThePlayerGoesOn()
+        {
+            int count = Clans.Count;
+            Found(Clans[0].overallInfo.name);
+            Assert.Equal("OkPopup", player.TopWindow);
+            Assert.Contains(Lockit(player.Server.State.Data, "CLAN_NOT_CREATED"), player.Texts("OkPopup"));
+            player.Tap("okButton");
+            Assert.Equal("ClanWindow", player.TopWindow);
+            Assert.False(Player.Program.OpenWindows().Single(w => w is Assets.Code.View.Popups.ThrobberPopup).gameObject.activeInHierarchy);
+            Assert.Equal(count, Clans.Count);
+            // The refusal is logged as an error by the connection; nothing else is.
+            player.Begin();
+            player.End();
         }
     }
 }

@@ -8,7 +8,8 @@ namespace Assets.Code.Managers
     /// <summary>
     /// A manager whose requests block input while they wait: SendGeneralRequest shows the
     /// throbber and keeps the caller's ok and fail callbacks; the reply handler calls
-    /// OnGeneralReply with the outcome, which hides the throbber and calls one of them.
+    /// OnGeneralReply with the outcome, which hides the throbber and calls one of them. A
+    /// ServerError answering the request ends it as failed.
     /// </summary>
     public abstract class AbstractRequestGameManager : AbstractGameManager
     {
@@ -40,7 +41,7 @@ namespace Assets.Code.Managers
                 {
                     handledReplyType = previous;
                 }
-            });
+            }, error => Finish(typeof(TReply), false));
         }
 
         /// <summary>

@@ -22,6 +22,7 @@ namespace Assets.Code.Managers.Network {
     public class ConnectionManager : AbstractGameManager
     {
         private const string TAG = "ConnectionManager";
+        private const string SERVER_ERROR_POPUP_TITLE = "server_error_popup_title";
         /// <summary>
         /// Listeners registered with this value match a reply of their type whatever its serial
         /// number.
@@ -159,6 +160,17 @@ namespace Assets.Code.Managers.Network {
             // that number fires the handler once.
             QueueRequest(currentMessageSerialNumber, request);
             responses.RegisterResponse(request, currentMessageSerialNumber, true, GetResponseHandler(responseHandler));
+        }
+
+        /// <summary>
+        /// As SendDataAndRegister; a ServerError answering the request goes to errorHandler.
+        /// </summary>
+        public void SendDataAndRegister<TRequest, TResponse>(TRequest request, Action<TResponse> responseHandler, Action<ServerError> errorHandler)
+            where TRequest : class, IExtensible
+            where TResponse : class, IExtensible
+        {
+            responses.RegisterResponse(request, currentMessageSerialNumber, true, GetResponseHandler(errorHandler));
+            SendDataAndRegister(request, responseHandler);
         }
 
         internal void SendRefreshRequest()
@@ -383,6 +395,7 @@ namespace Assets.Code.Managers.Network {
         private void RegisterServerErrorMessageReply()
         {
             Register<ServerError>(LogServerError);
+            Register<ServerError>(ShowServerError);
         }
 
         private void RegisterSetHproxyTokenReply()
@@ -406,6 +419,18 @@ namespace Assets.Code.Managers.Network {
         private void LogServerError(ServerError serverError)
         {
             Log.Error(gameObject, TAG, string.Format("Server error, type : {0}, message: {1}", serverError.type, serverError.message));
+        }
+
+        /// <summary>
+        /// The player is told of a refused request in a popup titled as a server error, its text
+        /// the lockit of the error's type.
+        /// </summary>
+        private void ShowServerError(ServerError serverError)
+        {
+            if (Game.GameStateMachine != null)
+            {
+                Game.GameStateMachine.ShowOkPopup(SERVER_ERROR_POPUP_TITLE, serverError.type);
+            }
         }
 
         #endregion

@@ -28,5 +28,8 @@ namespace Assets.Code.Model.Clans
         public int Requested { get; private set; }
         public int Received { get; private set; }
         public override bool IsVisible { get { return !finished; } }
+
+        /// <summary>Another member's request for a lure the player holds.</summary>
+        public bool CanDonate { get { return !IsMe(Author) && Lure.Amount > 0; } }
     }
 }

@@ -9,8 +9,9 @@ namespace Assets.Code.Model.Clans
 {
     /// <summary>
     /// The clan wall: chat lines, announcements, shared duel results and card requests, ordered
-    /// by their entry number. An entry that arrives again replaces the one with its number; every
-    /// new or replaced entry is announced through newMessageArrived.
+    /// by their entry number. A card request that arrives again replaces the one with its number;
+    /// another entry that arrives again stays as it is shown. Every new or replaced entry is
+    /// announced through newMessageArrived.
     /// </summary>
     public class ClanWallModel : BaseUpdatableModel
     {
@@ -87,6 +88,10 @@ namespace Assets.Code.Model.Clans
             int index = Messages.FindIndex(m => m.Order == message.Order);
             if (index >= 0)
             {
+                if (!(message is ClanCardRequestWallMessage))
+                {
+                    return;
+                }
                 Messages[index] = message;
             }
             else

@@ -13,6 +13,6 @@ namespace Assets.Code.Model.Clans
 
         public int RequiredTrophies { get; set; }
 
-        public TypeOfClan Type { get; set; }
+        public ClanType Type { get; set; }
     }
 }

@@ -4,6 +4,7 @@ using Assets.Code.Model;
 using Assets.Code.Model.Clans;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Events.ClanEvents;
+using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Assets.Code.View.Windows;
 
@@ -76,6 +77,8 @@ namespace Assets.Code.StateMachines.GameStateMachine
             Dispatcher.RegisterEvent<ClanModel>(window.detailsClicked, clan => ChangeState<ClanDetailWindowState>().Setup(clan));
             Dispatcher.RegisterEvent<ClanCardRequestWallMessage>(window.donate, request =>
                 Game.ClanManager.Donate(request.RequestId, reply => window.ShowDonationReward(request.RequestId, reply.Reward)));
+            Dispatcher.RegisterEvent(window.requestDonation, () =>
+                ChangeState<SelectcardToRequestWindowState>().RegisterForResult<LureModel>(lure => Game.ClanManager.RequestDonation(lure.Id)));
             Dispatcher.RegisterEvent<string>(window.sendChat, Game.ClanManager.SendChatMessage);
             Dispatcher.RegisterEvent<ClanWallMessage>(window.liked, message => Game.ClanManager.LikeWallMessage(message.Id));
 
@@ -104,6 +107,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             Dispatcher.RegisterEvent<ClanBoardMessageModel>(window.claimWriteOnBoard, OnWriteOnBoard);
             Dispatcher.RegisterEvent<ClanBoardMessageModel>(window.deleteBoardMessage, OnDeleteBoardMessage);
             Dispatcher.RegisterEvent<ClanEventModel>(window.clanEventClicked, clanEvent => ChangeState<ClanEventWindowState>().Setup(clanEvent));
+            Dispatcher.RegisterEvent(window.showClanEvent, () => ChangeState<ClanEventWindowState>().Setup(Game.ClanEventManager.MainEvent));
         }
 
         private void OnAdvancedSearch(SearchClanRequestModel model)
@@ -123,8 +127,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             state.Setup(Game.ClanManager.MyClanModel);
             state.onConfirm += () =>
             {
-                Game.ClanManager.LeaveClan(DoNothing);
-                Game.GameStateMachine.BackToMainscreen(true);
+                Game.ClanManager.LeaveClan(() => Game.GameStateMachine.BackToMainscreen(true));
             };
         }
 

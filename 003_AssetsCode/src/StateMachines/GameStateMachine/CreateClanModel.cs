@@ -11,7 +11,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         public string Description;
         public ClanAvatarContentModel Avatar;
         public CountryContentModel Country;
-        public Model.Clans.TypeOfClan ClanType;
+        public Model.ClanType ClanType;
         public int RequiredTrophies;
     }
 }

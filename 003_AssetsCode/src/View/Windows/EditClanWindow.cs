@@ -91,7 +91,7 @@ namespace Assets.Code.View.Windows
             // OnApplyButtonClicked returns the threshold itself.
             trophiesRequiredComboBox.Setup(model.settings.RequiredTrophiesThreshold.Select(v => new ComboBoxItem(v, v.ToString())));
             trophiesRequiredComboBox.Select(clanModel.RequiredTrophies);
-            clanTypeComboBox.Setup(Helper.GetAllEnumValues<TypeOfClan>().Select(c => new ComboBoxItem(c, c.GetTranslation())));
+            clanTypeComboBox.Setup(Helper.GetAllEnumValues<ClanType>().Select(c => new ComboBoxItem(c, c.GetTranslation())));
             clanTypeComboBox.Select(clanModel.Type);
             country.Setup(clanModel.Country);
         }
@@ -116,7 +116,7 @@ namespace Assets.Code.View.Windows
                 Country = country.Model,
                 Description = descriptionInput.Component.Text,
                 RequiredTrophies = trophiesRequiredComboBox.GetSelected<int>(),
-                Type = clanTypeComboBox.GetSelected<TypeOfClan>()
+                Type = clanTypeComboBox.GetSelected<ClanType>()
             });
         }
 

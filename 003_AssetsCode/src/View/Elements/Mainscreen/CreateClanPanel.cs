@@ -69,7 +69,7 @@ namespace Assets.Code.View.Elements.Mainscreen
         {
             this.settings = settings;
             trophiesRequiredComboBox.Setup(settings.RequiredTrophiesThreshold.Select(v => new ComboBoxItem(v, v.ToString())));
-            clanTypeComboBox.Setup(Helper.GetAllEnumValues<TypeOfClan>().Select(c => new ComboBoxItem(c, c.GetTranslation())));
+            clanTypeComboBox.Setup(Helper.GetAllEnumValues<ClanType>().Select(c => new ComboBoxItem(c, c.GetTranslation())));
             createButton.Setup(settings.CreatePrice.DefaultPrice);
             UpdateCreateButton();
         }
@@ -95,7 +95,7 @@ namespace Assets.Code.View.Elements.Mainscreen
                 Description = descriptionInput.Component.Text,
                 Avatar = avatarElement.Component.Model,
                 Country = countryModel,
-                ClanType = clanTypeComboBox.GetSelected<TypeOfClan>(),
+                ClanType = clanTypeComboBox.GetSelected<ClanType>(),
                 RequiredTrophies = trophiesRequiredComboBox.GetSelected<int>()
             });
         }

@@ -45,6 +45,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
             lure.Setup(model.Lure.Content);
             progressText.Text = model.Received + "/" + model.Requested;
             progressBar.Setup(model.Received, model.Requested);
+            donateButton.Component.SetEnabled(model.CanDonate);
             donationReward.SetActive(false);
         }
 

@@ -29,10 +29,11 @@ namespace Assets.Code.View.Elements.Mainscreen.Events.ClanEvents
 			leagueName.Text = model.League.Name;
 			leagueIcon.AssetBundleEntryModel = model.League.Icon;
 
-			var elements = model.Reward.CurrentPack.PackElementModels;
+			// A place the league gives no reward for shows no pack elements.
+			var elements = model.Reward?.CurrentPack.PackElementModels;
 			for (int i = 0; i < packElements.Length; i++)
 			{
-				bool shown = i < elements.Count;
+				bool shown = elements != null && i < elements.Count;
 				packElements[i].gameObject.SetActive(shown);
 				if (shown)
 				{
