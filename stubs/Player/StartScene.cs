@@ -695,6 +695,11 @@ namespace Player
                 Resources.Register(path, type);
             }
             Resources.Register(WINDOW_PATH_PREFIX + nameof(ClanWindow), BuildClanWindow());
+            // The clan event window's best players (rows holding player elements) lie a level
+            // deeper than other windows' parts.
+            Prefabs.Depth++;
+            Resources.Register(WINDOW_PATH_PREFIX + nameof(ClanEventWindow), Prefabs.Build(typeof(ClanEventWindow)));
+            Prefabs.Depth--;
             // The offer pack layouts of the content's popup model (two pack elements): the
             // popup's and the shop's.
             Resources.Register("Prefabs/Gui/StarterPackLayouts/starter_pack_2", typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot));
