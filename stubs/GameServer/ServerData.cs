@@ -1,7 +1,7 @@
 // Part of the game server's stand-in: the data it serves, read from the small content data file
 // shipped beside it (content.json): the content model, the translations, the new player's
-// profile (the reply to MyProfileRequest), the words refused in players' texts, and the clans
-// and fish records of other players.
+// profile (the reply to MyProfileRequest) and welcome reward, the words refused in players'
+// texts, and the clans and fish records of other players.
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
@@ -25,6 +25,9 @@ namespace GameServer
         public Dictionary<string, List<Assets.Code.Model.Proto.Lockit>> languageLockits { get; } = new Dictionary<string, List<Assets.Code.Model.Proto.Lockit>>();
 
         public MyProfileReply profile { get; set; } = new MyProfileReply();
+
+        /// <summary>The pack a new player is given to claim at the first login.</summary>
+        public string welcomeReward { get; set; }
 
         /// <summary>The gift codes a player may claim, with the pack each gives.</summary>
         public Dictionary<string, string> giftCodes { get; } = new Dictionary<string, string>();

@@ -172,6 +172,7 @@ namespace Game.Tests
             player.Run(1.5f);
             player.Tap("freeReward");
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.Contains("1/" + content.maxAmount, player.Texts(PlayerSession.MAIN_SCREEN));
             // The server counted the time down to its last request, a minute ago at most.
             Assert.InRange(Info.freeReward.timeToNextReward, content.refreshTime - 120, content.refreshTime);
