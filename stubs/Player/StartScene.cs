@@ -90,7 +90,8 @@ namespace Player
         private static bool LeftEmpty(FieldInfo field, Component owner) =>
             field.DeclaringType == typeof(Window) && field.Name == "topBar" && !(owner is BaseMainscreenWindow)
             || field.Name == "panel" && owner is TabButtonInjector
-            || field.Name == "TextContent" && owner is GiftCodeWindow;
+            || field.Name == "TextContent" && owner is GiftCodeWindow
+            || field.Name == "locationNameText" && owner is Assets.Code.View.Panels.FishCollectionPanel;
 
         /// <summary>Links a built prefab's parts as the game's asset has them: a window's tabs
         /// (LinkTabs), its arrays of elements (FillArrays), and the gift code window's code, which is
@@ -159,6 +160,16 @@ namespace Player
             // The gear info popup's root is a GUI object: a widget.
             if (prefab is Assets.Code.View.Windows.GearInfoPopup)
                 ((GameObject)Field(prefab, "root")).AddComponent<Dallato.Widget>();
+            // The fish ranking's show animation sits on its list's group and animates it.
+            if (prefab is FishDetailedRankWindow)
+                typeof(Dallato.VirtualElementShowAnimation).GetField("group", FIELDS).SetValue(Field(prefab, "showAnimation"), Field(prefab, "virtualGroup"));
+            // The fish collection panel names its fishery by the fishery's lockit id: a lockit text.
+            if (prefab is Assets.Code.View.Panels.FishCollectionPanel)
+            {
+                var name = Prefabs.Build(typeof(Dallato.LockitTextContent), "locationNameText");
+                name.transform.SetParent(prefab.transform, false);
+                typeof(Assets.Code.View.Panels.FishCollectionPanel).GetField("locationNameText", FIELDS).SetValue(prefab, name.GetComponent<Dallato.LockitTextContent>());
+            }
             // The fishing licence popup's regular and premium columns: a text for each value.
             if (prefab is Assets.Code.View.Windows.FishingLicensePopup)
                 foreach (var column in new[] { "regularTexts", "premiumTexts" })

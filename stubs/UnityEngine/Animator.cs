@@ -1,7 +1,8 @@
 // Stand-in for UnityEngine.Animator: plays nothing; keeps the parameters it is given; a trigger
-// passes through the state of its name (see SetTrigger), a bool through the state the host names
-// for its value (see SetBool).
+// plays its clip to the end, passing through the state of its name and the states the game names
+// (see SetTrigger), a bool through the state the host names for its value (see SetBool).
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -9,7 +10,17 @@ namespace UnityEngine
     {
         private readonly Dictionary<int, bool> bools = new Dictionary<int, bool>();
 
-        public static int StringToHash(string name) => name == null ? 0 : name.GetHashCode();
+        // The names the game hashes, and those of them it sets as parameters: the others name the
+        // states of its controllers (no controller asset is loaded to list them).
+        private static readonly HashSet<int> names = new HashSet<int>(), parameters = new HashSet<int>();
+
+        public static int StringToHash(string name)
+        {
+            int hash = name == null ? 0 : name.GetHashCode();
+            lock (names)
+                names.Add(hash);
+            return hash;
+        }
 
         /// <summary>Set by the host: the state that the game's controllers pass through when a
         /// bool parameter takes a value (no controller is loaded here), or null.</summary>
@@ -20,9 +31,11 @@ namespace UnityEngine
         public void SetBool(int id, bool value)
         {
             bools[id] = value;
+            lock (names)
+                parameters.Add(id);
             var state = BoolStates?.Invoke(id, value);
             if (state != null)
-                PassState(state.Value, () => GetBool(id) == value);
+                PassState(() => GetBool(id) == value, state.Value, state.Value);
         }
 
         public void SetBool(string name, bool value) => SetBool(StringToHash(name), value);
@@ -67,26 +80,35 @@ namespace UnityEngine
         public static System.Action<Animator, int> ClipEvents;
 
         /// <summary>
-        /// The placeholder controller's state named like the trigger has no clip: in the next
-        /// frame it is entered and left at once, and the behaviours hear both.
+        /// The placeholder controller's states have no clip, so a trigger's clip ends at once: in
+        /// the next frame the state named like the trigger is entered and left, then each state
+        /// the game names (a hashed name it sets as no parameter), so that the behaviours hear
+        /// whichever state the game waits for at the clip's end.
         /// </summary>
         public void SetTrigger(int id)
         {
             triggers.Add(id);
-            PassState(id, () => triggers.Remove(id));
+            var states = new List<int> { id };
+            lock (names)
+            {
+                parameters.Add(id);
+                states.AddRange(names.Where(n => n != id && !parameters.Contains(n)));
+            }
+            PassState(() => triggers.Remove(id), id, states.ToArray());
         }
 
-        private void PassState(int id, System.Func<bool> stillWanted)
+        private void PassState(System.Func<bool> stillWanted, int id, params int[] states)
         {
             var op = new AsyncOperation();
             op.completed += _ =>
             {
                 if (!stillWanted()) return;
-                foreach (var b in behaviours.ToArray())
-                {
-                    b.OnStateEnter(this, new AnimatorStateInfo(id), 0);
-                    b.OnStateExit(this, new AnimatorStateInfo(id), 0);
-                }
+                foreach (var state in states)
+                    foreach (var b in behaviours.ToArray())
+                    {
+                        b.OnStateEnter(this, new AnimatorStateInfo(state), 0);
+                        b.OnStateExit(this, new AnimatorStateInfo(state), 0);
+                    }
                 ClipEvents?.Invoke(this, id);
             };
             op.CompleteNextFrame();

@@ -189,7 +189,7 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>A rod evolves with as many other rods of its level as its level asks for.</summary>
+        /// <summary>A rod evolves with as many other rods of its level as its level asks for; the rods given up leave the game's list too.</summary>
         [Fact]
         public void RodEvolvesWithOtherRodsOfItsLevel()
         {
@@ -204,12 +204,13 @@ namespace Game.Tests
             player.Run(1f);
             Assert.Equal(level + 1, rod.level);
             Assert.Equal(rods - 2, Info.backpack.rods.Count);
+            Assert.Equal(rods - 2, Assets.Code.Game.Instance.PlayerManager.Player.Backpack.Rods.Count);
             player.Tap("finishButton");
             player.End();
         }
 
         /// <summary>A card with more copies than its next level asks for fuses for its price: the
-        /// level-up animation plays to its end and the album is back with the card a level up.</summary>
+        /// level-up animation plays to its end and the album is back showing the card a level up.</summary>
         [Fact]
         public void CardWithEnoughCopiesFusesToItsNextLevel()
         {
@@ -229,6 +230,7 @@ namespace Game.Tests
             player.Tap("fuseButton");
             player.Run(4f);
             Assert.Equal(level + 1, worm.level);
+            Assert.Equal((level + 2).ToString(), Player.Program.ShownText(Player.Program.Find("selectedCard/levelText")));
             Assert.Equal(sc - next.fusionPrice.prices[0].price, Amount(ResourceType.SC));
             Assert.Equal("CardAlbumWindow", player.TopWindow);
             player.End();
@@ -275,7 +277,8 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>A rod property drawn in the lottery takes its price and lands in the property's range.</summary>
+        /// <summary>A rod property drawn in the lottery takes its price and lands in the property's range; the slot
+        /// is open again for the next draw once the draw's animation ends.</summary>
         [Fact]
         public void RodPropertyDrawTakesItsPriceAndStaysInRange()
         {
@@ -287,11 +290,14 @@ namespace Game.Tests
             player.Tap("valueDrawButton");
             player.Run(3f);
             Assert.Equal(sc - 100, Amount(ResourceType.SC));
+            player.Tap("valueDrawButton");
+            player.Run(3f);
+            Assert.Equal(sc - 200, Amount(ResourceType.SC));
             Assert.InRange(property.value, 1f, 10f);
             player.End();
         }
 
-        /// <summary>The rod properties info popup opens and scrolls to its start.</summary>
+        /// <summary>The rod properties info popup lists the properties the rod's levels can draw.</summary>
         [Fact]
         public void GearInfoPopupOpensOnTheRodsProperties()
         {
@@ -299,6 +305,7 @@ namespace Game.Tests
             player.Tap("propertiesInfoButton");
             player.Run(1f);
             Assert.Equal("GearInfoPopup", player.TopWindow);
+            Assert.Contains(Lockit(player.Server.State.Data, "rod_property_dps"), player.Texts("GearInfoPopup"));
             player.End();
         }
 

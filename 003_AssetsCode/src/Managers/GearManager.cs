@@ -21,7 +21,13 @@ namespace Assets.Code.Managers
         {
             var request = new EvolveRodRequest { instanceId = rod.InstanceId.ToString() };
             request.resourceRods.AddRange(resourceRods.Select(r => r.InstanceId.ToString()));
-            SendGeneralRequest<EvolveRodRequest, EvolveRodReply>(request, reply => OnGeneralReply<EvolveRodReply>(reply.result), onEvolved);
+            SendGeneralRequest<EvolveRodRequest, EvolveRodReply>(request, reply =>
+            {
+                // The rods given up leave the backpack, whose updates only add and change rods.
+                if (reply.result)
+                    Game.PlayerManager.Player.Backpack.RemoveRods(resourceRods.ToList());
+                OnGeneralReply<EvolveRodReply>(reply.result);
+            }, onEvolved);
         }
 
         public void RedrawRodProperty(RodModel rod, RodPropertyModel property, PriceContentModel price, Action<float> onRedrawn, Action onCancel, Action onFail)

@@ -232,9 +232,10 @@ namespace Assets.Code.StateMachines.GameStateMachine
         private void OnOnEquipButtonClicked(LureModel lureModel)
 	    {
 		    // Equipping waits until the fishery has changed and its assets are downloaded. A
-		    // failure in either step skips the equip.
+		    // failure in either step skips the equip; a refused change hides the throbber that the
+		    // change showed, as the fishery window does.
 		    Game.FisheryManager.ChangeFisheryAndDownloadAssets(lureModel.Fishery.Id, () => 
-			Game.LureManager.EquipLure(lureModel.Id, true, OnEquipCompleted, OnRequestFailed), OnRequestFailed);
+			Game.LureManager.EquipLure(lureModel.Id, true, OnEquipCompleted, OnRequestFailed), Game.WindowManager.HideThrobber);
 
         }
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Assets.Code.Model.Item;
 using Assets.Code.Model.Player;
 using Assets.Code.View.Windows;
 
@@ -22,6 +23,8 @@ namespace Assets.Code.StateMachines.GameStateMachine
             {
                 PlayerModel = model.PlayerModel,
                 FisheriesModel = model.FisheriesModel,
+                // The viewed player's collections are shown; the viewer has none of them to claim.
+                FisheriesClaimableCollectionsCountModel = new GameObjectModel("profileClaimableCollectionsCountModel"),
                 InvitationToClanPossibility = Game.ClanManager.IsInClan && !model.PlayerModel.Profile.IsInClan
                     ? InvitationToClanPossibility.OK
                     : InvitationToClanPossibility.NOT_POSSIBLE
