@@ -103,7 +103,8 @@ namespace GameServer
             var reply = new ShuffleExtendedGearPerkReply { result = true };
             for (int i = 0; i < shuffle.amount; i++)
             {
-                var perk = content.gearPerkTable.Find(p => p.id == perks.perks[random.Next(perks.perks.Count)]);
+                string perkId = perks.perks[random.Next(perks.perks.Count)];
+                var perk = content.gearPerkTable.Find(p => p.id == perkId);
                 var info = new PerkInSlot { perkId = perk.id };
                 foreach (var effect in perk.effects)
                 {

@@ -167,6 +167,13 @@ namespace Player
             // The fish ranking's show animation sits on its list's group and animates it.
             if (prefab is FishDetailedRankWindow)
                 typeof(Dallato.VirtualElementShowAnimation).GetField("group", FIELDS).SetValue(Field(prefab, "showAnimation"), Field(prefab, "virtualGroup"));
+            // The perk lottery's result slot is the middle slot of its middle reel, where the reels stop.
+            foreach (var lottery in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Animated.GearPerkLotteryElement>(true))
+                if (Field(lottery, "slotPanels") is Array { Length: > 0 } reels && Field(reels.GetValue(reels.Length / 2), "slots") is Array { Length: > 0 } slots)
+                {
+                    typeof(Assets.Code.View.Elements.Animated.GearPerkLotteryElement).GetField("shuffledPerkPanel", FIELDS).SetValue(lottery, reels.GetValue(reels.Length / 2));
+                    typeof(Assets.Code.View.Elements.Animated.GearPerkLotteryElement).GetField("shuffledPerkSlot", FIELDS).SetValue(lottery, slots.GetValue(slots.Length / 2));
+                }
             // The fish collection panel names its fishery by the fishery's lockit id: a lockit text.
             if (prefab is Assets.Code.View.Panels.FishCollectionPanel)
             {

@@ -122,6 +122,27 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>An empty perk slot draws a perk of the gear's shuffle for free; the perk kept fills the
+        /// slot, and the perks panel shows it.</summary>
+        [Fact]
+        public void PerkDrawnIntoAnEmptySlotIsKept()
+        {
+            var slot = Info.extendedGears.extendedGears.Find(g => g.id == "gear_basic").perks.Find(p => p.slotIndex == 0);
+            long sc = Info.resources.Find(r => r.type == ResourceType.SC).value;
+            player.Tap("equipmentButton");
+            player.Tap("perksTab");
+            player.Tap("rollButton");
+            player.Tap("shuffleButtons1/button");
+            player.Run(4f);
+            player.Tap("oldPerkButton");
+            player.Run(1f);
+            Assert.Equal("GearWindow", player.TopWindow);
+            Assert.Contains(player.Server.State.Data.lockits.Last(l => l.id == slot.perkInfo.perkId).value, player.Texts("GearWindow"));
+            Assert.Equal(Assets.Code.Model.Player.ExtendedGearPerkSlotState.FULL, Game.PlayerManager.Player.Backpack.GetExtendedGear("gear_basic").PerkSlots[0].State);
+            Assert.Equal(sc, Info.resources.Find(r => r.type == ResourceType.SC).value);
+            player.End();
+        }
+
         /// <summary>The profile's collection tab lists the fishery's collection under the fishery's name; a
         /// collection whose fish were caught at its size gives its reward and goes on to its next level.
         /// Another player's profile shows the tab too.</summary>
