@@ -94,7 +94,7 @@ namespace GameServer
             var perks = content.gearTable.Find(g => g.id == request.gearId)?.perksShuffle;
             var shuffle = perks == null || !perks.shuffles.Contains(request.shuffleId) ? null : content.gearShuffleTable.Find(s => s.id == request.shuffleId);
             var price = shuffle?.price?.prices.Find(p => p.id == request.priceId);
-            bool free = shuffle != null && shuffle.freeIfEmpty && slot.perkInfo == null;
+            bool free = shuffle != null && shuffle.freeIfEmpty && slot?.perkInfo == null;
             var resource = price == null ? null : state.Rewards.Resource(ServerRewards.ToPlayerResource(price.resource));
             if (slot == null || shuffle == null || !free && (resource == null || resource.value < price.price))
                 return new IExtensible[] { new ShuffleExtendedGearPerkReply() };
