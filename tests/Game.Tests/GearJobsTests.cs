@@ -161,6 +161,8 @@ namespace Game.Tests
             Assert.Contains(data.lockits.Last(l => l.id == "collection_lake").value, texts);
             player.Tap("claimButton");
             player.Run(2f);
+            player.ClaimShownRewards();
+            player.Run(1f);
             Assert.Equal(sc + 300, Info.resources.Find(r => r.type == ResourceType.SC).value);
             Assert.Equal(1, collection.level);
             Assert.Equal(FishCollection.Status.IN_PROGRESS, collection.status);
