@@ -3,8 +3,9 @@
 // with a stand-in opponent of the same league and level, whose trophies lie within the league's
 // matching gap of the player's. Once the player confirms, up to three fish of that fishery whose
 // lures the player holds are offered; the fish chosen starts the duel in that fishery for its duel time.
-// The duel finishes when the player gives up (lost) or, checked before each request, when its time has
-// run out (the sides' fish scores decide). Trophies move by the duel settings' gain/loss ranges, weighed
+// A catch of the duel's fish scores its points (the best catch of it counts). The duel finishes when
+// the player gives up (lost) or, checked before each request, when its time has run out (the sides'
+// fish scores decide). Trophies move by the duel settings' gain/loss ranges, weighed
 // by the chance of winning (elo divisor); a win gives the league's win reward.
 using System;
 using System.Collections.Generic;
@@ -53,6 +54,18 @@ namespace GameServer
             int score = duel.playerFishScores.Sum(s => s.points), opponentScore = duel.opponentFishScores.Sum(s => s.points);
             var result = score > opponentScore ? DuelResult.WIN : score < opponentScore ? DuelResult.LOOSE : DuelResult.DRAW;
             return new List<IExtensible> { Player, Finish(result) };
+        }
+
+        /// <summary>A catch of a duel's fish in a duel: the fish's score is the best catch of it; the
+        /// duel's status follows (its time left, the scores). Else nothing.</summary>
+        public List<IExtensible> Caught(string fishId, int points)
+        {
+            var score = duel?.playerFishScores.Find(s => s.fishId == fishId);
+            if (score == null)
+                return new List<IExtensible>();
+            score.points = Math.Max(score.points, points);
+            duel.lifeTime = (int)(endsAt - DateTime.UtcNow).TotalSeconds;
+            return new List<IExtensible> { new DuelStatusMessage { status = DuelStatusMessage.Status.STATUS_PLAYING, inDuelInfo = duel } };
         }
 
         private DuelFinishedMessage Finish(DuelResult result)

@@ -1,6 +1,6 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
 // login, profile, profanity check and name change requests get the replies the client waits for, built
-// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge and championship requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship);
+// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge, championship and fishing round requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship, ServerFishing);
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
@@ -32,6 +32,7 @@ namespace GameServer
             Duels = new ServerDuels(this);
             Events = new ServerEvents(this);
             Championship = new ServerChampionship(this);
+            Fishing = new ServerFishing(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
             // The short events running follow the profile, as the client reads them once the feature unlocks.
@@ -58,6 +59,8 @@ namespace GameServer
             };
             On<StartFishingRequest>(request => OnStartFishing());
             handlers[typeof(ForceFinishStoryQuest)] = request => OnForceFinishStoryQuest();
+            // A quest whose progress reached its goal is finished when the player claims it.
+            handlers[typeof(ConfirmStoryQuestRequest)] = request => OnConfirmStoryQuest();
             // The player fishes on in a fishery of theirs (one unlocked); its info follows.
             handlers[typeof(ChangeFisheryRequest)] = request =>
             {
@@ -87,6 +90,8 @@ namespace GameServer
         public ServerEvents Events { get; }
 
         public ServerChampionship Championship { get; }
+
+        public ServerFishing Fishing { get; }
 
         /// <summary>The auth ids handed out, with the player id of each.</summary>
         public Dictionary<string, string> Players { get; } = new Dictionary<string, string>();
@@ -213,7 +218,7 @@ namespace GameServer
             };
             foreach (var point in content.fishAgressionTable.Find(a => a.id == fish.agressionId).agression)
                 reply.fishAggressions.Add(new FishAggression { time = point.time, force = point.force });
-            return reply;
+            return Fishing.Hooked = reply;
         }
 
         /// <summary>
@@ -234,9 +239,19 @@ namespace GameServer
             quests.Sort((a, b) => a.order.CompareTo(b.order));
             int index = quests.FindIndex(q => q.questID == current.questId);
             fishery.storyQuest.completedQuestsAmount++;
+            Fishing.QuestProgress(fishery).progress = 0;
             fishery.storyQuest.currentQuest = index + 1 < quests.Count ? new CurrentStoryQuestInfo { questId = quests[index + 1].questID } : null;
             var reward = Rewards.Grant(content.storyQuestTable.Find(q => q.id == current.questId).reward);
             return new IExtensible[] { new ConfirmStoryQuestReply { result = true, reward = reward }, player };
+        }
+
+        private IEnumerable<IExtensible> OnConfirmStoryQuest()
+        {
+            var player = Data.profile.playerInfo;
+            var fishery = player.fisheries.Find(f => f.fisheryId == player.currentFishery);
+            var quest = fishery.storyQuest.currentQuest == null ? null : Data.gameModel.storyQuestTable.Find(q => q.id == fishery.storyQuest.currentQuest.questId);
+            return quest != null && Fishing.QuestProgress(fishery).progress >= quest.goal.value
+                ? OnForceFinishStoryQuest() : new IExtensible[] { new ConfirmStoryQuestReply { result = false } };
         }
 
         private IExtensible OnHello(Hello hello)

@@ -2,7 +2,8 @@
 // server's stand-in, builds the start scene (StartScene), runs the frame loop in real time and
 // prints the log (Debug writes to standard output). It is also the player's screen and touch:
 // commands on standard input, one a line: "wait SECONDS" runs frames, "tap NAME" touches the
-// active object of that name (or showing that text) through the engine's input, "type NAME TEXT"
+// active object of that name (or showing that text) through the engine's input, "press NAME" puts
+// the finger down on it and holds it there until "release" lifts it, "type NAME TEXT"
 // hands text to that input field as the device keyboard does, "screen" prints the open windows,
 // "quit" ends. It runs to the first screen before it reads commands; with no input it prints
 // that screen and ends. The job tests (tests/Game.Tests/PlayerSession.cs) boot and drive the
@@ -48,6 +49,12 @@ namespace Player
                             break;
                         case "tap":
                             Tap(parts.Length > 1 ? parts[1] : "");
+                            break;
+                        case "press":
+                            Press(parts.Length > 1 ? parts[1] : "");
+                            break;
+                        case "release":
+                            Release();
                             break;
                         case "type":
                             var field = parts.Length > 1 ? parts[1].Split(' ', 2) : new[] { "" };
@@ -204,18 +211,29 @@ namespace Player
         }
 
         /// <summary>
-        /// A tap on the object, through the engine's input: the finger goes down in one frame and
-        /// up in the next at the middle of the screen, and the raycast under it hits the enabled
-        /// colliders of the object and of its parents, nearest first, so that the game's
-        /// GestureDetector hands touch down and up to their gesture handlers.
+        /// A tap on the object: the finger goes down on it in one frame and up in the next.
         /// </summary>
         internal static void Tap(string name)
+        {
+            if (!Press(name, "tap"))
+                return;
+            Release();
+            Run(0.5f);
+        }
+
+        /// <summary>
+        /// The finger put down on the object and held there, through the engine's input: it goes
+        /// down at the middle of the screen, and the raycast under it hits the enabled colliders
+        /// of the object and of its parents, nearest first, so that the game's GestureDetector
+        /// hands touch down (and, on release, touch up) to their gesture handlers.
+        /// </summary>
+        internal static bool Press(string name, string command = "press")
         {
             var target = Find(name);
             if (target == null)
             {
-                Console.WriteLine("tap: no active object " + name);
-                return;
+                Console.WriteLine(command + ": no active object " + name);
+                return false;
             }
             // An object that takes taps holds a collider in the game's prefabs (a plain blende too).
             if (target.GetComponent<GestureHandlers>() != null && target.GetComponent<Collider>() == null)
@@ -225,27 +243,37 @@ namespace Player
                 foreach (var collider in t.GetComponents<Collider>().Where(c => c.enabled))
                     hits.Add(new RaycastHit { collider = collider, distance = hits.Count });
             Physics.Raycaster = (ray, maxDistance) => hits.Where(h => h.distance <= maxDistance).ToArray();
+            Touch(TouchPhase.Began);
+            Touch(TouchPhase.Stationary, 0);
+            return true;
+        }
+
+        /// <summary>The held finger lifted.</summary>
+        internal static void Release()
+        {
+            if (Physics.Raycaster == null)
+            {
+                Console.WriteLine("release: no finger down");
+                return;
+            }
+            Touch(TouchPhase.Ended);
+            UnityEngine.Input.SetTouches();
+            Physics.Raycaster = null;
+        }
+
+        /// <summary>The finger in that phase (on a desktop platform, the mouse button), then frames
+        /// run for the given time.</summary>
+        private static void Touch(TouchPhase phase, float seconds = FRAME_SECONDS)
+        {
             var position = new Vector2(Screen.width / 2f, Screen.height / 2f);
-            try
+            if (Application.isMobilePlatform)
+                UnityEngine.Input.SetTouches(new Touch { fingerId = 0, position = position, phase = phase });
+            else
             {
-                foreach (var phase in new[] { TouchPhase.Began, TouchPhase.Ended })
-                {
-                    if (Application.isMobilePlatform)
-                        UnityEngine.Input.SetTouches(new Touch { fingerId = 0, position = position, phase = phase });
-                    else
-                    {
-                        UnityEngine.Input.SetMousePosition(position);
-                        UnityEngine.Input.SetMouseButton(0, phase == TouchPhase.Began);
-                    }
-                    Run(FRAME_SECONDS);
-                }
+                UnityEngine.Input.SetMousePosition(position);
+                UnityEngine.Input.SetMouseButton(0, phase != TouchPhase.Ended);
             }
-            finally
-            {
-                UnityEngine.Input.SetTouches();
-                Physics.Raycaster = null;
-            }
-            Run(0.5f);
+            Run(seconds);
         }
 
         /// <summary>Text into an input field as the device keyboard hands it over when done.</summary>

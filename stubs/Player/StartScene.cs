@@ -141,6 +141,41 @@ namespace Player
                 if (scroll.GetComponentsInChildren<Assets.Code.View.Elements.ChampionshipRewardsElement>(true).Length == 0)
                     for (int i = 1; i <= 3; i++)
                         Prefabs.Build(typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "reward" + i).transform.SetParent(scroll.transform, false);
+            // The reeling screen's tension panel: the reel button (the content's standard panel).
+            if (prefab is MinigameWindow)
+            {
+                var panel = Prefabs.Build(typeof(MinigameReelTensionButtonPanel), "reelButton");
+                panel.transform.SetParent(prefab.transform, false);
+                ((IDictionary)Field(prefab, "tensionPanels"))[Assets.Code.Model.Content.Setting.ReelTensionPanelType.Standard] = panel.GetComponent<MinigameReelTensionButtonPanel>();
+            }
+            // The catch screen's size is a translated text; its weight shows two decimals.
+            if (prefab is MinigameOutcomeWindow)
+            {
+                var size = Prefabs.Build(typeof(Dallato.LockitTextContent), "fishSizeText");
+                size.transform.SetParent(prefab.transform, false);
+                typeof(Assets.Code.View.Elements.Mainscreen.FishSizeInfoElement).GetField("fishSizeText", FIELDS).SetValue(Field(prefab, "fishSizeInfoElement"), size.GetComponent<Dallato.LockitTextContent>());
+                typeof(Assets.Code.Controllers.Animators.PrecisionAnimTextContent).GetField("precision", FIELDS).SetValue(Field(prefab, "fishWeightText"), 2);
+            }
+            // A won duel's summary plays the winner's animation: its moved slot and blende are GUI
+            // objects, and it lights one hook for each anchor earned (the booster asks for at most three).
+            if (prefab is DuelSummaryWindow)
+            {
+                var win = (GameObject)Field(prefab, "winAnimationPrefab");
+                var animation = win.AddComponent<Assets.Code.Gui.Tweens.DuelWinLooseWinnerAnimation>();
+                Prefabs.Fill(animation, Prefabs.Depth);
+                ((GameObject)Field(animation, "objToMove")).AddComponent<Dallato.Widget>();
+                ((GameObject)Field(animation, "blende")).AddComponent<Dallato.Widget>();
+                var hooks = Enumerable.Range(1, 3).Select(i => new GameObject("hook" + i, typeof(Animator))).ToArray();
+                foreach (var hook in hooks)
+                    hook.transform.SetParent(win.transform, false);
+                typeof(Assets.Code.Gui.Tweens.DuelWinLooseWinnerAnimation).GetField("hooks", FIELDS).SetValue(animation, hooks);
+            }
+            // The fish shown on the outcome screens: a model with its animations.
+            if (prefab is FishManager)
+            {
+                ((GameObject)Field(prefab, "fishPrefab")).AddComponent<FishAnimationController>();
+                ((GameObject)Field(prefab, "fishPrefab")).AddComponent<MeshRenderer>();
+            }
             if (prefab is GiftCodeWindow)
                 typeof(GiftCodeWindow).GetField("TextContent", FIELDS).SetValue(prefab, Field(Field(prefab, "input"), "text"));
             // The support subject buttons, one per category, in the category's order.
@@ -408,6 +443,10 @@ namespace Player
                 return new[] { typeof(Animator), typeof(RodEvents) };
             if (type == typeof(Assets.Code.View.Elements.Mainscreen.Events.EventDayTab))
                 return new[] { typeof(Dallato.Widget), typeof(Assets.Code.Gui.Button) };
+            // The effect slots shown while waiting for a bite in a duel play their use animation.
+            if (type == typeof(Assets.Code.View.Elements.Buffs.BuffUseSlotElement) || type == typeof(Assets.Code.View.Elements.Mainscreen.Perk.PerkUseSlotElement)
+                || type == typeof(Assets.Code.View.Elements.Mainscreen.Gear.RodPropertyUseSlotElement))
+                return new[] { typeof(Dallato.Widget), typeof(Animator) };
             string ns = type.Namespace ?? "";
             bool gui = ns.StartsWith("Assets.Code.Gui") || ns.StartsWith("Assets.Code.View") || (ns == "Dallato" && type != typeof(Dallato.Root));
             return gui && typeof(MonoBehaviour).IsAssignableFrom(type) && type != typeof(Dallato.Widget) ? new[] { typeof(Dallato.Widget) } : Type.EmptyTypes;

@@ -86,10 +86,10 @@ namespace UnityEngine
                 var (owner, d) = queue.Dequeue();
                 Deserialized(owner, 10);
                 if (d <= 0) continue;
-                foreach (var f in Fields(owner.GetType()))
+                foreach (var (holder, f) in Fields(owner, 10))
                 {
                     if (made >= Budget) return;
-                    if (!Object.IsNull(f.GetValue(owner) as Object) || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
+                    if (!Object.IsNull(f.GetValue(holder) as Object) || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
                     var type = f.FieldType;
                     if (type.IsAbstract || type.IsInterface || type.ContainsGenericParameters) continue;
                     made++;
@@ -98,7 +98,7 @@ namespace UnityEngine
                     if (!referenced) go.transform.SetParent(owner.transform, false);
                     if (type == typeof(GameObject))
                     {
-                        f.SetValue(owner, go);
+                        f.SetValue(holder, go);
                         if (!referenced) continue;
                         for (var t = owner.GetType(); t != null; t = t.BaseType)
                             if (t.IsGenericType)
@@ -110,11 +110,11 @@ namespace UnityEngine
                                         referencedAssets.Add(asset);
                                     }
                     }
-                    else if (type == typeof(Transform)) f.SetValue(owner, go.transform);
+                    else if (type == typeof(Transform)) f.SetValue(holder, go.transform);
                     else
                     {
                         var c = go.GetComponent(type) ?? Add(go, type);
-                        f.SetValue(owner, c);
+                        f.SetValue(holder, c);
                         queue.Enqueue((c, referenced ? Depth : d - 1));
                         if (referenced) referencedAssets.Add(c);
                     }
@@ -148,12 +148,18 @@ namespace UnityEngine
                 }
         }
 
-        private static IEnumerable<FieldInfo> Fields(Type type)
+        /// <summary>The serialized Component and GameObject fields of the holder and of the
+        /// serializable objects it holds, each with the object holding it.</summary>
+        private static IEnumerable<(object, FieldInfo)> Fields(object holder, int depth)
         {
-            for (var t = type; t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+            for (var t = holder.GetType(); t != null && t.Assembly != typeof(Object).Assembly && t != typeof(object); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (Cloner.IsSerialized(f) && (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType)))
-                        yield return f;
+                    if (!Cloner.IsSerialized(f)) continue;
+                    else if (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType))
+                        yield return (holder, f);
+                    else if (depth > 0 && f.FieldType.IsClass && !f.FieldType.IsArray && !f.FieldType.IsGenericType && f.FieldType != typeof(string) && f.GetValue(holder) is object nested)
+                        foreach (var inner in Fields(nested, depth - 1))
+                            yield return inner;
         }
     }
 }

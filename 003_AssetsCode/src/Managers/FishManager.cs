@@ -9,16 +9,22 @@ namespace Assets.Code.Managers
     public class FishManager : AbstractGameManager
     {
         [SerializeField]
+        private GameObject fishPrefab;
+
         private GameObject fish;
 
+        /// <summary>
+        /// Made from its prefab whenever none is shown: the failed outcome screen takes the fish it
+        /// shows with it.
+        /// </summary>
         public GameObject Fish
         {
-            get { return fish; }
+            get { return fish != null ? fish : (fish = Instantiate(fishPrefab)); }
         }
 
         public FishAnimationController FishAnimationController
         {
-            get { return fish == null ? null : fish.GetComponent<FishAnimationController>(); }
+            get { return Fish.GetComponent<FishAnimationController>(); }
         }
     }
 }

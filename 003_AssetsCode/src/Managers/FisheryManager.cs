@@ -324,6 +324,11 @@ namespace Assets.Code.Managers
         private void OnPlayerInfoReply(PlayerInfo playerInfoReply)
         {
             OnPlayerProfileUpdate(playerInfoReply.fisheries);
+            // The progress of each fishery's current story quest, in the order of the fisheries.
+            for (int i = 0; i < playerInfoReply.storyQuests.Count && i < playerInfoReply.fisheries.Count; i++)
+            {
+                fisheryModels[playerInfoReply.fisheries[i].fisheryId].CurrentStoryQuest?.Update(playerInfoReply.storyQuests[i]);
+            }
             if (playerInfoReply.lastUnlockedFisherySpecified)
             {
                 UpdateLastUnlockedFishery(playerInfoReply.lastUnlockedFishery);

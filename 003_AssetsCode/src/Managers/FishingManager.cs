@@ -1,4 +1,6 @@
 using System;
+using Assets.Code.Enums;
+using Assets.Code.Model;
 using Assets.Code.Model.Content;
 using Assets.Code.Model.Minigame;
 using Assets.Code.Model.Proto;
@@ -54,13 +56,16 @@ namespace Assets.Code.Managers
         }
 
         /// <summary>
-        /// Asks the server for the fish of the cast; its reply starts the minigame unless the
-        /// round was cancelled meanwhile.
+        /// Asks the server for the fish of the cast (a restart asks for the lost fish again, for
+        /// its price); its reply starts the minigame unless the round was cancelled meanwhile.
         /// </summary>
         public void StartFishing(MinigameWaitForCatchState.Model round)
         {
             this.round = round;
-            Game.ConnectionManager.SendDataAndRegister<StartFishingRequest, StartFishingReply>(new StartFishingRequest(), OnStartFishingReply);
+            if (round.Type == MinigameType.RESTART)
+                Game.ConnectionManager.SendDataAndRegister<RestartFishingRequest, StartFishingReply>(new RestartFishingRequest(), OnStartFishingReply);
+            else
+                Game.ConnectionManager.SendDataAndRegister<StartFishingRequest, StartFishingReply>(new StartFishingRequest(), OnStartFishingReply);
         }
 
         public void CancelFishing()
@@ -79,6 +84,14 @@ namespace Assets.Code.Managers
             var minigame = new MinigameModel(waitForCatchTime, waitForActionMaxTime, fishAggressionToVelocityModifier,
                 LiveContent.Settings.MinigameCombo, fishStartPosition, null, null);
             minigame.Update(reply, LiveContent.GetFish(reply.id), outcomeWindowFishScale);
+            // An equipped sonar shows the hooked fish (by its lure) and its points; letting it go
+            // ends the round.
+            minigame.SonarModel = new SonarModel(0, minigame.Fish.MaxPoints, Game.PlayerManager.Player.Backpack.GetLure(minigame.Fish.Lure.Id),
+                Game.BuffManager.GetAvailableBuffs().Exists(b => b.IsEquipped && b.Type == BuffType.SONAR), () =>
+                {
+                    CancelFishing();
+                    Game.GameStateMachine.BackToMainscreen();
+                });
             StartMinigame(minigame);
         }
 

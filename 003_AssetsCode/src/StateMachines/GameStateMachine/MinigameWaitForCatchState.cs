@@ -7,13 +7,16 @@ using Assets.Code.Model.Content.Price;
 using Assets.Code.Model.Duels;
 using Assets.Code.Model.Player;
 using Assets.Code.View.Windows;
+using UnityEngine;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {
     /// <summary>
     /// The line is cast and the player waits for a bite, with the buffs in effect shown (and, in
     /// a duel, the chat). The fishing manager runs the round from here on: Setup hands it the
-    /// round to start, and cancelling hands the round back before the state goes back.
+    /// round to start, and cancelling hands the round back before the state goes back. Once the
+    /// fish is hooked the rod is thrown (boss fish, sonar and critical strike shown); the fish
+    /// bites after the minigame's WaitForCatchTime and the fight goes on in MinigameWindowState.
     /// </summary>
     public class MinigameWaitForCatchState : AdvancedWindowState<MinigameWaitForCatchState, MinigameWaitForCatchWindow, MinigameWaitForCatchState.Model, MinigameWaitForCatchWindow.Model>
     {
@@ -62,6 +65,31 @@ namespace Assets.Code.StateMachines.GameStateMachine
             {
                 started = true;
                 Game.FishingManager.StartFishing(stateModel);
+            }
+        }
+
+        private void Update()
+        {
+            var minigame = Game.FishingManager.Minigame;
+            if (!started || minigame == null)
+            {
+                return;
+            }
+            if (minigame.Status == MinigameStatus.UNDEFINED)
+            {
+                minigame.Update(MinigameStatus.ROD_THROWING);
+                window.SetupBossFight(minigame.Fish.IsBoss);
+                window.SetupSonar(minigame.SonarModel);
+                window.ShowSonarReleaseButton();
+                if (minigame.CriticalStrike)
+                {
+                    window.ShowCriticalStrike();
+                }
+            }
+            else if (minigame.Status == MinigameStatus.ROD_THROWING && (minigame.TimeInStatus += Time.deltaTime) >= minigame.WaitForCatchTime)
+            {
+                minigame.Update(MinigameStatus.WAIT_FOR_ACTION);
+                ChangeStateAndRemoveMeFromHistory<MinigameWindowState>().Setup(minigame, stateModel.Duel);
             }
         }
 

@@ -14,17 +14,13 @@ using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Assets.Code.Utils.SerializableDictionaries;
-using Assets.Code.View.Elements.Factories;
 using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.Mainscreen.Minigame;
 using Dallato;
 using Dallato.Scrolls;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Assets.Code.ContentModels;
 using Dallato.Input.Events;
-using Assets.Code.Tutorial;
 
 namespace Assets.Code.View.Windows
 {

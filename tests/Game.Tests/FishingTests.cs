@@ -1,0 +1,156 @@
+using Assets.Code.Enums;
+using Assets.Code.Model.Content.Fish;
+using Assets.Code.Model.Content.Setting;
+using Assets.Code.Model.Minigame;
+using Assets.Code.Model.Proto;
+using Assets.Code.Model.Proto.Content;
+using Assets.Code.StateMachines.GameStateMachine;
+using UnityEngine;
+using Xunit;
+using Program = Player.Program;
+
+namespace Game.Tests
+{
+    /// <summary>A fishing round from the main screen's cast to its outcome, on the Player's scene.</summary>
+    [Collection(PlayerCollection.NAME)]
+    public class FishingJobsTests
+    {
+        private readonly PlayerSession player;
+
+        public FishingJobsTests(PlayerSession player)
+        {
+            this.player = player;
+            player.Begin();
+        }
+
+        private static Assets.Code.Game Game => Assets.Code.Game.Instance;
+
+        private static long SoftCurrency => Game.PlayerManager.Player.Resources.SoftCurrency.Amount;
+
+        /// <summary>The cast, then the bite: the reeling screen, shown, waits for the player's touch.</summary>
+        private void Cast()
+        {
+            player.Tap("startFishingButton");
+            for (int i = 0; i < 20 && player.TopWindow != "MinigameWindow"; i++)
+                player.Run(0.25f);
+            player.Run(0.5f);
+            Assert.Equal("MinigameWindow", player.TopWindow);
+        }
+
+        /// <summary>The reel held while the fish swims towards the angler and let go while it pulls
+        /// away keeps the line taut until the fish is landed: the catch screen shows its weight,
+        /// points and soft currency, the player gets the soft currency, and a catch of the current
+        /// quest's fish counts in the quest.</summary>
+        [Fact]
+        public void FishReeledInIsLandedWithItsReward()
+        {
+            var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
+            float progress = float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
+            long softCurrency = SoftCurrency;
+            Cast();
+            var minigame = Game.FishingManager.Minigame;
+            Program.Press("reelButton");
+            bool held = true;
+            while (player.TopWindow == "MinigameWindow" && minigame.TimeInStatus < 30)
+            {
+                if (held != minigame.FishForce < 0)
+                {
+                    if (held)
+                        Program.Release();
+                    else
+                        Program.Press("reelButton");
+                    held = !held;
+                }
+                player.Run(0.1f);
+            }
+            if (held)
+                Program.Release();
+            Assert.Equal("MinigameOutcomeWindow", player.TopWindow);
+            Assert.True(minigame.IsSuccess);
+            Assert.Contains(minigame.Weight.ToString("F2"), player.Texts("MinigameOutcomeWindow"));
+            Assert.Contains(minigame.BasePoints.ToString(), player.Texts("MinigameOutcomeWindow"));
+            Assert.Equal(softCurrency + minigame.SoftCurrencyReward, SoftCurrency);
+            Assert.True(minigame.SoftCurrencyReward > 0);
+            Assert.Equal(progress + (minigame.Fish.Id == "perch" ? 1 : 0), quest.CurrentValue);
+            player.End();
+        }
+
+        /// <summary>A bite left untouched lets the fish get away: the failed outcome offers the
+        /// restart, which takes its price and hooks the lost fish again.</summary>
+        [Fact]
+        public void FishLeftAloneGetsAwayAndItsRestartTakesThePrice()
+        {
+            Cast();
+            var fish = Game.FishingManager.Minigame.Fish;
+            player.Run(5.5f);
+            Assert.Equal("MinigameOutcomeFailedWindow", player.TopWindow);
+            long softCurrency = SoftCurrency;
+            player.Tap("buttonRestartFishingInjector");
+            player.Run(1f);
+            Assert.Equal("MinigameWaitForCatchWindow", player.TopWindow);
+            Assert.Equal(softCurrency - 50, SoftCurrency);
+            Assert.Same(fish, Game.FishingManager.Minigame.Fish);
+            player.End();
+        }
+    }
+
+    /// <summary>The fight's rules, one frame after another (MinigameWindowState.Advance).</summary>
+    public class FishingRulesTests
+    {
+        private float warningTime;
+
+        /// <summary>A fish of 100 HP taking 10 damage a second, on a line that breaks after 2
+        /// seconds too tight, that swims with the given force.</summary>
+        private static MinigameModel Fight(float force, float lineMax = 100)
+        {
+            var combo = new MinigameComboContentModel(new MinigameComboProto { multiplierCenter = 0.5f, multiplierGain = 1, multiplierDecreseRate = 1, maxAccumulation = 100 });
+            var minigame = new MinigameModel(3, 5, 1, combo, Vector2.zero, null, null);
+            var reply = new StartFishingReply { fishHP = 100, damage = 10, firstStrikeDamage = 20, lineMax = lineMax, lineBreakDuration = 2 };
+            reply.fishAggressions.Add(new FishAggression { time = 0, force = force });
+            reply.fishAggressions.Add(new FishAggression { time = 10, force = force });
+            minigame.Update(reply, new FishContentModel(new FishProto { id = "perch", comboSizeZone = 0.2f }), 1);
+            minigame.Update(MinigameStatus.FIGHTING);
+            return minigame;
+        }
+
+        private MinigameResult Play(MinigameModel minigame, float reelTension, float seconds)
+        {
+            var result = MinigameResult.INVALID;
+            for (int frame = 0; frame < Mathf.RoundToInt(seconds * 10) && result == MinigameResult.INVALID; frame++)
+                result = MinigameWindowState.Advance(minigame, reelTension, 0.1f, ref warningTime);
+            return result;
+        }
+
+        /// <summary>The fish's force adds to the reel's tension; while the line is taut the fish
+        /// loses its damage a second and, in the combo zone, the multiplier grows; at no HP it is
+        /// landed.</summary>
+        [Fact]
+        public void TautLineWearsTheFishDownUntilItIsLanded()
+        {
+            var minigame = Fight(0.3f);
+            Assert.Equal(MinigameResult.INVALID, Play(minigame, 0.2f, 2));
+            Assert.Equal(0.5f, minigame.LineTension, 3);
+            Assert.Equal(LineTensionState.NORMAL, minigame.LineTensionState);
+            Assert.Equal(80f, minigame.FishHP, 3);
+            Assert.Equal(2, minigame.ComboMultiplier);
+            Assert.Equal(MinigameResult.INVALID, Play(minigame, 0.5f, 7.9f));
+            Assert.Equal(MinigameResult.SUCCESS, Play(minigame, 0.5f, 0.2f));
+        }
+
+        /// <summary>A line too tight (from the line's most tension, in percent) breaks after the
+        /// line break time, and a slack one lets the fish escape after the wait for the player's
+        /// action; neither wears the fish down.</summary>
+        [Theory]
+        [InlineData(1f, 100f, LineTensionState.WARNING_TOO_HIGH, 2f)]
+        [InlineData(0.9f, 80f, LineTensionState.WARNING_TOO_HIGH, 2f)]
+        [InlineData(0f, 100f, LineTensionState.WARNING_TOO_LOW, 5f)]
+        public void LineTooTightBreaksAndSlackLineLetsTheFishEscape(float reelTension, float lineMax, LineTensionState warning, float seconds)
+        {
+            var minigame = Fight(0f, lineMax);
+            Assert.Equal(MinigameResult.INVALID, Play(minigame, reelTension, seconds - 0.2f));
+            Assert.Equal(warning, minigame.LineTensionState);
+            Assert.Equal(100f, minigame.FishHP);
+            Assert.Equal(MinigameResult.FAILURE, Play(minigame, reelTension, 0.5f));
+        }
+    }
+}
