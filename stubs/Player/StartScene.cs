@@ -91,7 +91,8 @@ namespace Player
         private static bool LeftEmpty(FieldInfo field, Component owner) =>
             field.DeclaringType == typeof(Window) && field.Name == "topBar" && !(owner is BaseMainscreenWindow)
             || field.Name == "panel" && owner is TabButtonInjector
-            || field.Name == "TextContent" && owner is GiftCodeWindow;
+            || field.Name == "TextContent" && owner is GiftCodeWindow
+            || field.Name == "locationNameText" && owner is Assets.Code.View.Panels.FishCollectionPanel;
 
         /// <summary>Links a built prefab's parts as the game's asset has them: a window's tabs
         /// (LinkTabs), its slots, and the gift code window's code, which is the text of its input
@@ -210,6 +211,22 @@ namespace Player
             }
             if (prefab is RewardsWindow)
                 AddRewardSlots(prefab);
+            // A shop slot sizes the icon of a booster of the plain type.
+            foreach (var slot in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.ShopItemSlot>(true))
+            {
+                var sizes = typeof(Assets.Code.View.Elements.Mainscreen.ShopItemSlot).GetField("boosterIconSize", FIELDS);
+                var sizesArray = Array.CreateInstance(sizes.FieldType.GetElementType(), 1);
+                sizesArray.SetValue(Activator.CreateInstance(sizes.FieldType.GetElementType(), true), 0);
+                sizes.SetValue(slot, sizesArray);
+            }
+            // The booster summary's close button moves in with a position tween (of its own object).
+            foreach (var summary in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.BoosterSummaryElement>(true))
+            {
+                var move = summary.gameObject.AddComponent<Assets.Code.Gui.Tweens.PositionAnimation>();
+                Prefabs.Fill(move, 0);
+                move.ObjectToMove = new Assets.Code.Gui.Tweens.ObjectPicker((GameObject)null);
+                typeof(Assets.Code.View.Elements.Mainscreen.BoosterSummaryElement).GetField("closeButtonAnimation", FIELDS).SetValue(summary, move);
+            }
             if (prefab is LevelUpAnimationWindow)
                 AddSlots(prefab, "rewards", (Component)Field(prefab, "rewardPackLayout"));
             if (prefab is CardAlbumWindow)
@@ -217,6 +234,23 @@ namespace Player
             // The gear info popup's root is a GUI object: a widget.
             if (prefab is Assets.Code.View.Windows.GearInfoPopup)
                 ((GameObject)Field(prefab, "root")).AddComponent<Dallato.Widget>();
+            // The fish ranking's show animation sits on its list's group and animates it.
+            if (prefab is FishDetailedRankWindow)
+                typeof(Dallato.VirtualElementShowAnimation).GetField("group", FIELDS).SetValue(Field(prefab, "showAnimation"), Field(prefab, "virtualGroup"));
+            // The perk lottery's result slot is the middle slot of its middle reel, where the reels stop.
+            foreach (var lottery in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Animated.GearPerkLotteryElement>(true))
+                if (Field(lottery, "slotPanels") is Array { Length: > 0 } reels && Field(reels.GetValue(reels.Length / 2), "slots") is Array { Length: > 0 } slots)
+                {
+                    typeof(Assets.Code.View.Elements.Animated.GearPerkLotteryElement).GetField("shuffledPerkPanel", FIELDS).SetValue(lottery, reels.GetValue(reels.Length / 2));
+                    typeof(Assets.Code.View.Elements.Animated.GearPerkLotteryElement).GetField("shuffledPerkSlot", FIELDS).SetValue(lottery, slots.GetValue(slots.Length / 2));
+                }
+            // The fish collection panel names its fishery by the fishery's lockit id: a lockit text.
+            if (prefab is Assets.Code.View.Panels.FishCollectionPanel)
+            {
+                var name = Prefabs.Build(typeof(Dallato.LockitTextContent), "locationNameText");
+                name.transform.SetParent(prefab.transform, false);
+                typeof(Assets.Code.View.Panels.FishCollectionPanel).GetField("locationNameText", FIELDS).SetValue(prefab, name.GetComponent<Dallato.LockitTextContent>());
+            }
             // The fishing licence popup's regular and premium columns: a text for each value.
             if (prefab is Assets.Code.View.Windows.FishingLicensePopup)
                 foreach (var column in new[] { "regularTexts", "premiumTexts" })

@@ -26,7 +26,7 @@ namespace UnityEngine
         public static int Depth = 6;
 
         /// <summary>How many objects one prefab may get at most.</summary>
-        public static int Budget = 2000;
+        public static int Budget = 4000;
 
         /// <summary>Set by the host: the serialized fields (of the given owner) that the game's
         /// assets leave empty, which the builder then does not fill.</summary>

@@ -57,6 +57,7 @@ namespace Game.Tests
             player.Type("input", "FISH100");
             player.Tap("button");
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
             Assert.Equal(sc + 1000, Amount(ResourceType.SC));
             player.End();
@@ -153,6 +154,7 @@ namespace Game.Tests
             player.Run(1f);
             player.Tap("timedBoosters1/buyButton");
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.True(string.IsNullOrEmpty(slots[1].boosterId));
             Assert.Equal(hc - content.unlockInstantCost.price, Amount(ResourceType.HC));
 
@@ -163,6 +165,7 @@ namespace Game.Tests
             player.Run(content.unlockTime + 0.5f);
             player.Tap("timedBoosters0/mainButton");
             player.Run(0.5f);
+            player.ClaimShownRewards();
             Assert.Null(Info.timedBoosterInfo.openingBoosterInfo);
             Assert.True(string.IsNullOrEmpty(slots[0].boosterId));
             Assert.True(Amount(ResourceType.SC) > sc);
@@ -178,6 +181,7 @@ namespace Game.Tests
             player.Tap("shop_buff_sc/buyButton");
             player.Tap("shop_buff_sc/buyButton");
             player.Run(1f);
+            player.ClaimShownRewards();
             player.Tap("closeButtonInjector");
             player.Run(0.5f);
             player.Tap("buffs0");
@@ -189,7 +193,7 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>A rod evolves with as many other rods of its level as its level asks for.</summary>
+        /// <summary>A rod evolves with as many other rods of its level as its level asks for; the rods given up leave the game's list too.</summary>
         [Fact]
         public void RodEvolvesWithOtherRodsOfItsLevel()
         {
@@ -204,12 +208,13 @@ namespace Game.Tests
             player.Run(1f);
             Assert.Equal(level + 1, rod.level);
             Assert.Equal(rods - 2, Info.backpack.rods.Count);
+            Assert.Equal(rods - 2, Assets.Code.Game.Instance.PlayerManager.Player.Backpack.Rods.Count);
             player.Tap("finishButton");
             player.End();
         }
 
         /// <summary>A card with more copies than its next level asks for fuses for its price: the
-        /// level-up animation plays to its end and the album is back with the card a level up.</summary>
+        /// level-up animation plays to its end and the album is back showing the card a level up.</summary>
         [Fact]
         public void CardWithEnoughCopiesFusesToItsNextLevel()
         {
@@ -223,12 +228,14 @@ namespace Game.Tests
             content.packTable.Add(pack);
             game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
             player.Run(1f);
+            player.ClaimShownRewards();
             long sc = Amount(ResourceType.SC);
             player.Tap("cardAlbumButton");
             player.Tap("Worm/cardButton");
             player.Tap("fuseButton");
             player.Run(4f);
             Assert.Equal(level + 1, worm.level);
+            Assert.Equal((level + 2).ToString(), Player.Program.ShownText(Player.Program.Find("selectedCard/levelText")));
             Assert.Equal(sc - next.fusionPrice.prices[0].price, Amount(ResourceType.SC));
             Assert.Equal("CardAlbumWindow", player.TopWindow);
             player.End();
@@ -275,7 +282,8 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>A rod property drawn in the lottery takes its price and lands in the property's range.</summary>
+        /// <summary>A rod property drawn in the lottery takes its price and lands in the property's range; the slot
+        /// is open again for the next draw once the draw's animation ends.</summary>
         [Fact]
         public void RodPropertyDrawTakesItsPriceAndStaysInRange()
         {
@@ -287,11 +295,14 @@ namespace Game.Tests
             player.Tap("valueDrawButton");
             player.Run(3f);
             Assert.Equal(sc - 100, Amount(ResourceType.SC));
+            player.Tap("valueDrawButton");
+            player.Run(3f);
+            Assert.Equal(sc - 200, Amount(ResourceType.SC));
             Assert.InRange(property.value, 1f, 10f);
             player.End();
         }
 
-        /// <summary>The rod properties info popup opens and scrolls to its start.</summary>
+        /// <summary>The rod properties info popup lists the properties the rod's levels can draw.</summary>
         [Fact]
         public void GearInfoPopupOpensOnTheRodsProperties()
         {
@@ -299,6 +310,7 @@ namespace Game.Tests
             player.Tap("propertiesInfoButton");
             player.Run(1f);
             Assert.Equal("GearInfoPopup", player.TopWindow);
+            Assert.Contains(Lockit(player.Server.State.Data, "rod_property_dps"), player.Texts("GearInfoPopup"));
             player.End();
         }
 
@@ -594,6 +606,7 @@ namespace Game.Tests
             player.Run(1f);
             game.RewardManager.ShowAndClaim(bought);
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.Equal(sc - 500, Amount(ResourceType.SC));
             Assert.Equal(hc + 20, Amount(ResourceType.HC));
             Assert.False(game.OfferPackManager.OfferPacks.Find(p => p.Id == offer.id).CanBeBought);
@@ -621,13 +634,16 @@ namespace Game.Tests
             Assert.Equal(1, info.stacked);
             info.earnedAnchors = info.requiredAnchors;
             var pack = new Assets.Code.Model.Proto.Content.PackProto { id = "test_duel_booster" };
+            pack.packElements.Add(new Assets.Code.Model.Proto.Content.PackElementProto { id = "SOFT_CURRENCY", packElementType = Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.RESOURCE_PE, amount = new Assets.Code.Model.Proto.Content.MinMaxProto { min = 1, max = 1 } });
             player.Server.State.Data.gameModel.packTable.Add(pack);
             game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
             player.Run(1f);
+            player.ClaimShownRewards();
             Assert.True(game.DuelBoosterManager.DuelBoosterInfoModel.IsReadyToClaim);
             long sc = Amount(ResourceType.SC);
             player.Tap("duelBooster");
             player.Run(2f);
+            player.ClaimShownRewards();
             Assert.Equal(0, info.earnedAnchors);
             Assert.Equal(0, info.stacked);
             Assert.Equal(sc + 200, Amount(ResourceType.SC));
@@ -659,6 +675,7 @@ namespace Game.Tests
                 Assert.Equal("RewardsWindow", player.TopWindow);
                 player.Tap("claimButtonInjector");
                 player.Run(2f);
+                player.ClaimShownRewards();
                 Assert.Equal(finish == 0 ? "ChampionshipPromotionWindow" : PlayerSession.MAIN_SCREEN, player.TopWindow);
                 if (finish == 0)
                     player.Tap("okButton");
