@@ -98,20 +98,6 @@ namespace UnityEngine
                     if (made >= Budget) return;
                     if (!Object.IsNull(f.GetValue(owner) as Object) || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
                     var type = f.FieldType;
-                    if (ElementType(type) is Type element)
-                    {
-                        if (((System.Collections.IList)f.GetValue(owner)).Count > 0 || element.IsAbstract || element.ContainsGenericParameters) continue;
-                        var elements = Array.CreateInstance(element, Elements?.Invoke(f, owner) ?? 3);
-                        for (int i = 0; i < elements.Length; i++, made++)
-                        {
-                            var child = new GameObject(f.Name + (i + 1));
-                            child.transform.SetParent(owner.transform, false);
-                            elements.SetValue(Add(child, element), i);
-                            queue.Enqueue(((Component)elements.GetValue(i), d - 1));
-                        }
-                        f.SetValue(owner, type.IsArray ? elements : Activator.CreateInstance(type, elements));
-                        continue;
-                    }
                     if (type.IsAbstract || type.IsInterface || type.ContainsGenericParameters) continue;
                     made++;
                     var go = new GameObject(f.Name);
@@ -140,6 +126,7 @@ namespace UnityEngine
                         if (referenced) referencedAssets.Add(c);
                     }
                 }
+                made += FillElements(owner, d, queue);
             }
         }
 
@@ -173,8 +160,32 @@ namespace UnityEngine
         {
             for (var t = type; t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (Cloner.IsSerialized(f) && (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType) || ElementType(f.FieldType) != null))
+                    if (Cloner.IsSerialized(f) && (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType)))
                         yield return f;
+        }
+
+        /// <summary>Gives each empty serialized array or list of components of a component its
+        /// elements, queued to be filled in turn; returns how many it made.</summary>
+        private static int FillElements(Component owner, int depth, Queue<(Component, int)> queue)
+        {
+            int made = 0;
+            for (var t = owner.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    var element = ElementType(f.FieldType);
+                    if (element == null || element.IsAbstract || element.ContainsGenericParameters || !Cloner.IsSerialized(f)
+                        || ((System.Collections.IList)f.GetValue(owner)).Count > 0 || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
+                    var elements = Array.CreateInstance(element, Elements?.Invoke(f, owner) ?? 3);
+                    for (int i = 0; i < elements.Length; i++, made++)
+                    {
+                        var child = new GameObject(f.Name + (i + 1));
+                        child.transform.SetParent(owner.transform, false);
+                        elements.SetValue(Add(child, element), i);
+                        queue.Enqueue(((Component)elements.GetValue(i), depth - 1));
+                    }
+                    f.SetValue(owner, f.FieldType.IsArray ? elements : Activator.CreateInstance(f.FieldType, elements));
+                }
+            return made;
         }
 
         /// <summary>The component type of an array or list of components, else null.</summary>
