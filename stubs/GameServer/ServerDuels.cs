@@ -2,7 +2,9 @@
 // preferred one, else the minimal fishery of the player's league) is queued and at once matched
 // with a stand-in opponent of the same league and level, whose trophies lie within the league's
 // matching gap of the player's. Once the player confirms, up to three fish of that fishery whose
-// lures the player holds are offered; the fish chosen starts the duel in that fishery for its duel time.
+// lures the player holds are offered; the fish chosen (by the server, at random, once the auto choose
+// time has passed) starts the duel in that fishery for its duel time. The client's refresh gets the
+// duel's status; a chat item sent reaches the opponent, who answers with another of the same kind.
 // The duel finishes when the player gives up (lost) or, checked before each request, when its time has
 // run out (the sides' fish scores decide). Trophies move by the duel settings' gain/loss ranges, weighed
 // by the chance of winning (elo divisor); a win gives the league's win reward.
@@ -27,6 +29,7 @@ namespace GameServer
         private SelectDuelFishMessage match;
         private InDuelInfo duel;
         private DateTime endsAt;
+        private DateTime chooseBy;
 
         public ServerDuels(ServerState state)
         {
@@ -40,19 +43,43 @@ namespace GameServer
             });
             state.OnWithUpdates<ConfirmDuelRequest>(request => fishery == null ? new IExtensible[0] : new IExtensible[] { match = Match() });
             state.OnWithUpdates<SelectDuelFishRequest>(OnSelectFish);
+            state.OnWithUpdates<DuelRefreshRequest>(request => duel == null ? new IExtensible[] { new DuelRefreshReply() } : new IExtensible[] { new DuelRefreshReply(), Status() });
+            state.OnWithUpdates<SendDuelChatRequest>(OnChat);
             state.OnWithUpdates<InstantLooseRequest>(request => duel == null
                 ? new IExtensible[] { new InstantLooseReply { result = false } }
                 : new IExtensible[] { new InstantLooseReply { result = true }, Player, Finish(DuelResult.LOOSE) });
         }
 
-        /// <summary>The finish of a duel whose time has run out, else nothing.</summary>
+        /// <summary>The fish chosen for a player whose choice time has run out; the finish of a duel
+        /// whose time has run out; else nothing.</summary>
         public List<IExtensible> Refresh()
         {
+            var offered = match?.selectFishInfo.fishIds;
+            if (duel == null && offered?.Count > 0 && DateTime.UtcNow >= chooseBy)
+                return OnSelectFish(new SelectDuelFishRequest { fishId = offered[random.Next(offered.Count)] }).ToList();
             if (duel == null || DateTime.UtcNow < endsAt)
                 return new List<IExtensible>();
             int score = duel.playerFishScores.Sum(s => s.points), opponentScore = duel.opponentFishScores.Sum(s => s.points);
             var result = score > opponentScore ? DuelResult.WIN : score < opponentScore ? DuelResult.LOOSE : DuelResult.DRAW;
             return new List<IExtensible> { Player, Finish(result) };
+        }
+
+        /// <summary>The duel's status: its time left and the sides' scores, with the opponent's chat.</summary>
+        private DuelStatusMessage Status(params string[] opponentChatIds)
+        {
+            duel.lifeTime = (int)(endsAt - DateTime.UtcNow).TotalSeconds;
+            var status = new DuelStatusMessage { status = DuelStatusMessage.Status.STATUS_PLAYING, inDuelInfo = duel };
+            status.opponentChatIds.AddRange(opponentChatIds);
+            return status;
+        }
+
+        private IEnumerable<IExtensible> OnChat(SendDuelChatRequest request)
+        {
+            var sent = Content.duelChatTable.Find(item => item.id == request.id);
+            if (duel == null || sent == null)
+                return new IExtensible[] { new SendDuelChatReply { result = false } };
+            var answers = Content.duelChatTable.FindAll(item => item != sent && (item.iconAssetBundleEntry == null) == (sent.iconAssetBundleEntry == null));
+            return new IExtensible[] { new SendDuelChatReply { result = true }, Status(answers.Count > 0 ? answers[random.Next(answers.Count)].id : sent.id) };
         }
 
         private DuelFinishedMessage Finish(DuelResult result)
@@ -130,6 +157,7 @@ namespace GameServer
                 },
                 selectFishInfo = new DuelSelectFishInfo { timeToChoose = Content.duelSettings.fishChooseTimeout },
             };
+            chooseBy = DateTime.UtcNow.AddSeconds(Content.duelSettings.serverAutoChooseFishTime);
             message.selectFishInfo.fishIds.AddRange(fishery.listOfFish.Where(fish =>
                 Content.lureTable.Exists(lure => lure.fishId == fish && Player.backpack.lures.Exists(l => l.id == lure.id))).Take(CHOICES));
             return message;
@@ -137,6 +165,9 @@ namespace GameServer
 
         private IEnumerable<IExtensible> OnSelectFish(SelectDuelFishRequest request)
         {
+            // A choice made (for the player) already started the duel.
+            if (duel != null)
+                return new IExtensible[0];
             if (match == null || !match.selectFishInfo.fishIds.Contains(request.fishId))
                 return new IExtensible[] { new ChosenDuelFishMessage { result = false, fishId = request.fishId } };
             var start = new DuelStartMessage { lifeTime = fishery.duelDuration };

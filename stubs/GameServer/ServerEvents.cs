@@ -2,7 +2,8 @@
 // server's start for its active duration; the player takes part in it from the start, alone in its
 // ranking (no points are scored here: catches earn none). The events list shows the running
 // events with the place reward ranges of their basket; the first request after an event has ended
-// pushes its ranking reward (the reward of the range holding the player's place) to be claimed.
+// pushes its ranking reward (the reward of the range holding the player's place, shown with the
+// event's icon) to be claimed.
 // Challenges: each challenge of the content runs from the server's start for its duration (seconds),
 // the player ranked in it alone; once it has ended its reward (by the player's place, from its
 // rewards table) waits until the player claims it, and the challenge is gone after the claim.
@@ -99,14 +100,16 @@ namespace GameServer
             return replies;
         }
 
-        /// <summary>The running events, with the player's place and the ranking's reward ranges.</summary>
+        /// <summary>The running events (started at the server's start), with the player's place and the
+        /// ranking's reward ranges; the client refreshes them once the first of them has ended.</summary>
         public EventsInfo Info()
         {
             var info = new EventsInfo();
             foreach (var e in Running())
             {
                 var basket = e.baskets[0];
-                var single = new SingleEventInfo { id = e.id, basketId = basket.id, myPlace = 1, timeToEnd = SecondsLeft(e) };
+                var single = new SingleEventInfo { id = e.id, basketId = basket.id, myPlace = 1, timeToEnd = SecondsLeft(e), timeToStart = -(int)(DateTime.UtcNow - startedAt).TotalSeconds };
+                info.nextRefreshTime = info.nextRefreshTime == 0 ? single.timeToEnd + 1 : Math.Min(info.nextRefreshTime, single.timeToEnd + 1);
                 int first = 1;
                 foreach (var range in basket.basketRanking?.rewards ?? new List<EventRankingRewardProto>())
                 {
@@ -132,9 +135,11 @@ namespace GameServer
                 var range = e.baskets[0].basketRanking?.rewards.Find(r => place <= r.rangeMax);
                 if (range == null)
                     continue;
+                var icon = e.eventAssetBundles?.icon;
                 var given = new GivenShortEventReward
                 {
                     transactionId = e.id,
+                    icon = icon == null ? null : new AssetBundle { bundleName = icon.bundleName, assetName = icon.assetName },
                     levelDifficulty = e.difficulty,
                     rankingReward = new GivenRankingShortEventReward { place = place, reward = state.Rewards.Grant(range.reward) },
                 };

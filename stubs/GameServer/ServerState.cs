@@ -1,6 +1,7 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
 // login, profile, profanity check and name change requests get the replies the client waits for, built
 // from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge and championship requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship);
+// a window introduction seen and a refresh are answered with the player's info following;
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
@@ -56,6 +57,16 @@ namespace GameServer
                     ? new GivenRewardMessage { rewards = { Rewards.Grant(packId) } } : new GiftCodeInvalid(),
                 new GiftCodeClaimReply(),
             };
+            // A window's introduction seen is shown one time less; the player's info follows.
+            OnWithUpdates<MarkSeenWindowIntroductionRequest>(request =>
+            {
+                var introduction = Data.profile.playerInfo.windowIntroductions.Find(i => i.id == request.id);
+                if (introduction != null && introduction.timesToShow > 0)
+                    introduction.timesToShow--;
+                return new IExtensible[] { new MarkSeenWindowIntroductionReply(), Data.profile.playerInfo };
+            });
+            // A refresh gets the player's info as it stands now.
+            OnWithUpdates<RefreshRequest>(request => new IExtensible[] { new RefreshReply(), Data.profile.playerInfo });
             On<StartFishingRequest>(request => OnStartFishing());
             handlers[typeof(ForceFinishStoryQuest)] = request => OnForceFinishStoryQuest();
             // The player fishes on in a fishery of theirs (one unlocked); its info follows.

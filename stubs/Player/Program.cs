@@ -124,22 +124,28 @@ namespace Player
         internal static Component TopWindow() => WindowManager == null ? null : WindowManager.TopWindow;
 
         /// <summary>The open windows, top first: the layers from the top one down, each window
-        /// list from its last (top) window.</summary>
-        internal static List<Window> OpenWindows()
+        /// list from its last (top) window; the shared windows (the overlays of the windows'
+        /// layer, such as a duel's players and chat) on top of their layer.</summary>
+        internal static List<Component> OpenWindows()
         {
-            var windows = new List<Window>();
+            var windows = new List<Component>();
             if (WindowManager == null)
                 return windows;
             var perLayer = (Dictionary<WindowLayer, List<Window>>)typeof(WindowManager)
                 .GetField("windowListPerLayer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(WindowManager);
             foreach (var layer in perLayer.Keys.OrderByDescending(l => l))
+            {
+                if (layer == WindowLayer.WINDOW && SharedWindowManager.Instance != null)
+                    windows.AddRange(((List<SharedWindow>)typeof(SharedWindowManager).GetField("createdWindows", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .GetValue(SharedWindowManager.Instance)).Where(w => w != null));
                 windows.AddRange(Enumerable.Reverse(perLayer[layer]).Where(w => w != null));
+            }
             return windows;
         }
 
         /// <summary>The active objects a player sees on a window: those showing a text, taking taps
         /// or taking typed text, in hierarchy order.</summary>
-        internal static IEnumerable<GameObject> ShownObjects(Window window) =>
+        internal static IEnumerable<GameObject> ShownObjects(Component window) =>
             window.GetComponentsInChildren<Transform>().Select(t => t.gameObject)
                 .Where(go => !string.IsNullOrEmpty(ShownText(go)) || go.GetComponent<GestureHandlers>() != null || go.GetComponent<KeyboardInput>() != null);
 

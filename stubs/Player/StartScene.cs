@@ -86,12 +86,14 @@ namespace Player
 
         /// <summary>
         /// The top bar (the player's currencies, read from the content) is in the main screen
-        /// windows only: the popups and the windows shown before the content exists have none.
+        /// windows only: the popups and the windows shown before the content exists have none. A
+        /// duel chat item's text is linked by Link.
         /// </summary>
         private static bool LeftEmpty(FieldInfo field, Component owner) =>
             field.DeclaringType == typeof(Window) && field.Name == "topBar" && !(owner is BaseMainscreenWindow)
             || field.Name == "panel" && owner is TabButtonInjector
-            || field.Name == "TextContent" && owner is GiftCodeWindow;
+            || field.Name == "TextContent" && owner is GiftCodeWindow
+            || field.Name == "text" && owner is Assets.Code.View.Elements.Duel.DuelChatElement;
 
         /// <summary>Links a built prefab's parts as the game's asset has them: a window's tabs
         /// (LinkTabs), its slots, and the gift code window's code, which is the text of its input
@@ -141,6 +143,21 @@ namespace Player
                 if (scroll.GetComponentsInChildren<Assets.Code.View.Elements.ChampionshipRewardsElement>(true).Length == 0)
                     for (int i = 1; i <= 3; i++)
                         Prefabs.Build(typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "reward" + i).transform.SetParent(scroll.transform, false);
+            // A duel chat item's text is the lockit text of its item.
+            foreach (var item in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Duel.DuelChatElement>(true))
+                if (Field(item, "text") == null)
+                {
+                    var text = Prefabs.Build(typeof(Dallato.LockitTextContent), "text");
+                    text.transform.SetParent(item.transform, false);
+                    typeof(Assets.Code.View.Elements.Duel.DuelChatElement).GetField("text", FIELDS).SetValue(item, text.GetComponent<Dallato.LockitTextContent>());
+                }
+            // A duel's shared window shows the player on one side (its player element and first chat
+            // bubble), the opponent on the other.
+            if (prefab is DuelSharedWindow)
+            {
+                typeof(Assets.Code.View.Elements.Duel.DuelPlayerProfileElement).GetField("isPlayer", FIELDS).SetValue(Field(prefab, "playerElement"), true);
+                ((Assets.Code.View.Elements.ChatBubbleElement[])Field(prefab, "chatBubbles"))[0].SetIsPlayer(true);
+            }
             // A radio button group's buttons are toggles.
             foreach (var radio in prefab.GetComponentsInChildren<RadioButtons>(true))
                 foreach (var injector in (RadioButtonInjector[])Field(radio, "injectors"))
@@ -666,14 +683,15 @@ namespace Player
 
         /// <summary>The arrays of elements the game's prefabs hold, by owner type and field, where
         /// they hold other than three: the support subject buttons, the pack elements of an offer
-        /// pack layout, a lure stars panel's lure level injectors and a championship reward row's
-        /// one pack icon; none where Link lays out the slots itself.</summary>
+        /// pack layout, a lure stars panel's lure level injectors, a championship reward row's one
+        /// pack icon and a duel's two chat bubbles; none where Link lays out the slots itself.</summary>
         private static readonly (Type owner, string field, int count)[] ARRAYS =
         {
             (typeof(SupportApplicationSubjectWindow), "categoryButtons", Enum.GetValues(typeof(ZendeskManager.Category)).Length),
             (typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot), "elements", 2),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureStarsPanel), "lureLevelStarElementInjectors", 5),
             (typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "iconPackElementInjectors", 1),
+            (typeof(DuelSharedWindow), "chatBubbles", 2),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureStarsPanel), "stars", 0),
             (typeof(BaseMainscreenWindow), "buffs", 0),
             (typeof(BaseMainscreenWindow), "timedBoosters", 0),

@@ -514,8 +514,7 @@ namespace Game.Tests
         [Fact]
         public void RunningEventOpensFromTheHubWithItsRankingAndRewards()
         {
-            player.Tap("moreEventButton");
-            player.Run(1f);
+            OpenEventsHub();
             player.Tap("button");
             player.Run(1f);
             Assert.Equal("ShortEventWindow", player.TopWindow);
@@ -525,7 +524,17 @@ namespace Game.Tests
             player.Tap("rewardsButton");
             player.Run(1f);
             Assert.Equal("EventsRankRewardPopup", player.TopWindow);
+            Assets.Code.Game.Instance.LockFeatureManager.UpdatePlayerLevel(Info.generalInfo.level);
             player.End();
+        }
+
+        /// <summary>Opens the events hub with the short events unlocked, as at their unlock level (3); the
+        /// next player's info locks them again below it.</summary>
+        private void OpenEventsHub()
+        {
+            Assets.Code.Game.Instance.LockFeatureManager.UpdatePlayerLevel(System.Math.Max(Info.generalInfo.level, 3));
+            player.Tap("moreEventButton");
+            player.Run(1f);
         }
 
         [Fact]
@@ -643,6 +652,118 @@ namespace Game.Tests
                 player.Run(1f);
             }
             Assert.Equal(hc + 100, Amount(ResourceType.HC));
+            player.End();
+        }
+
+        /// <summary>The events hub shows the running event's time left; when its time has run out the client's
+        /// refresh gets its ranking reward, claimed from the claim window, and the hub lists it no more.</summary>
+        [Fact]
+        public void EndedEventsRewardIsClaimedAndTheEventLeavesTheHub()
+        {
+            var data = player.Server.State.Data;
+            var duration = data.gameModel.eventTable[0].timestamps.activeDuration;
+            string running = duration.timestamp;
+            OpenEventsHub();
+            bool IsTime(string text) => text.EndsWith("s") && char.IsDigit(text[0]);
+            Assert.Contains(player.Texts("ShortEventHubWindow"), t => IsTime(t) && t != "0m 0s");
+            player.Tap("closeButtonInjector");
+            duration.timestamp = 2 - player.Server.State.Events.Info().infos[0].timeToStart + "s";
+            long hc = Amount(ResourceType.HC);
+            player.Tap("moreEventButton"); // its refresh gives the client the new end
+            player.Run(1f);
+            player.Tap("closeButtonInjector");
+            player.Run(4f);
+            Assert.Equal("ShortEventClaimRewardWindow", player.TopWindow);
+            player.Tap("elements1");
+            player.Run(1f);
+            Assert.Equal(hc + 20, Amount(ResourceType.HC));
+            OpenEventsHub();
+            Assert.DoesNotContain(player.Texts("ShortEventHubWindow"), IsTime);
+            duration.timestamp = running;
+            Assets.Code.Game.Instance.LockFeatureManager.UpdatePlayerLevel(Info.generalInfo.level);
+            player.End();
+        }
+
+        /// <summary>A chat item sent in a duel shows in the player's bubble and the opponent answers with
+        /// another item of its kind, shown in the opponent's bubble.</summary>
+        [Fact]
+        public void DuelChatItemIsAnsweredByTheOpponent()
+        {
+            var data = player.Server.State.Data;
+            var texts = new[] { "duel_chat_good_luck", "duel_chat_nice_catch", "duel_chat_well_played" }.Select(id => Lockit(data, id)).ToList();
+            player.Tap("duelButton");
+            player.Run(3f);
+            player.Tap("cardInjectors1");
+            player.Run(3f);
+            player.Tap("showIcon");
+            player.Tap("textElements1");
+            player.Run(1f);
+            var shown = player.Texts("DuelSharedWindow");
+            Assert.Equal(2, shown.Count(t => t == texts[0]));
+            Assert.Equal(3, shown.Count(t => t == texts[1] || t == texts[2]));
+            LeaveDuel();
+            player.End();
+        }
+
+        /// <summary>A fish not chosen in time is chosen by the server and the duel starts; the close button
+        /// leaves neither the choice nor the duel, as the back button does not.</summary>
+        [Fact]
+        public void UnchosenDuelFishIsChosenByTheServerAndTheDuelIsNotClosed()
+        {
+            var settings = player.Server.State.Data.gameModel.duelSettings;
+            int autoChoose = settings.serverAutoChooseFishTime;
+            settings.serverAutoChooseFishTime = 4;
+            player.Tap("duelButton");
+            player.Run(2f);
+            player.Tap("closeButtonInjector");
+            Assert.Equal("DuelChooseFishWindow", player.TopWindow);
+            player.Run(4f);
+            Assert.Equal("DuelMainscreenWindow", player.TopWindow);
+            player.Tap("closeButtonInjector");
+            Assert.Equal("DuelMainscreenWindow", player.TopWindow);
+            settings.serverAutoChooseFishTime = autoChoose;
+            LeaveDuel();
+            player.End();
+        }
+
+        /// <summary>Gives the duel up and closes its summary.</summary>
+        private void LeaveDuel()
+        {
+            player.Tap("leaveButton");
+            player.Tap("okButton");
+            player.Run(3f);
+            Assert.Equal("DuelSummaryWindow", player.TopWindow);
+        }
+
+        /// <summary>The championship's introduction shows while it has times left to show; once seen the
+        /// server counts it and the next opening shows the championship at once.</summary>
+        [Fact]
+        public void ChampionshipIntroductionShowsOnlyItsTimes()
+        {
+            OpenChampionship();
+            player.Tap("closeButtonInjector");
+            player.Tap("championshipButton");
+            player.Run(1f);
+            Assert.Equal("ChampionshipWindow", player.TopWindow);
+            Assert.Equal(0, Info.windowIntroductions.Find(i => i.id == "championship").timesToShow);
+            player.End();
+        }
+
+        /// <summary>The gear's refresh, at the time the server gave, gets the player's info as the server
+        /// holds it then.</summary>
+        [Fact]
+        public void GearRefreshGetsThePlayersInfo()
+        {
+            var game = Assets.Code.Game.Instance;
+            var pack = new Assets.Code.Model.Proto.Content.PackProto { id = "test_refresh" };
+            player.Server.State.Data.gameModel.packTable.Add(pack);
+            Info.extendedGears.refreshTime = 1;
+            game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
+            player.Run(0.2f);
+            Info.extendedGears.refreshTime = 3600;
+            Info.resources.Find(r => r.type == ResourceType.SC).value += 7;
+            player.Run(2f);
+            Assert.Equal(Amount(ResourceType.SC), game.PlayerManager.Player.Resources.SoftCurrency.Amount);
             player.End();
         }
 

@@ -52,11 +52,12 @@ namespace Assets.Code.Managers
         }
 
         /// <summary>
-        /// Claims every part not claimed yet, in order, then runs onFinish.
+        /// Claims every part not claimed yet, in order, then runs onFinish; no reward (a part of an
+        /// event's reward not gained) has none.
         /// </summary>
         public void ShowAndClaim(ClaimableRewardModel reward, Action onFinish)
         {
-            var part = reward.Parts.FirstOrDefault(p => !p.IsClaimed);
+            var part = reward?.Parts.FirstOrDefault(p => !p.IsClaimed);
             if (part == null)
             {
                 onFinish?.Invoke();

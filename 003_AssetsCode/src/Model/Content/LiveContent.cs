@@ -69,7 +69,7 @@ namespace Assets.Code.Model.Content
         public static IEnumerable<CountryContentModel> AllCountries { get { return cache.GetAllValues(cache.countries); } }
         public static IEnumerable<ClanAvatarContentModel> AllClanAvatars { get { return cache.GetAllValues(cache.clanAvatars); } }
         public static IEnumerable<LanguageContentModel> AllLanguages { get { return cache.GetAllValues(cache.languages); } }
-        public static IEnumerable<DuelChatItemContentModel> AllDuelChatItems { get { return cache.chatItems.Values; } }
+        public static IEnumerable<DuelChatItemContentModel> AllDuelChatItems { get { return cache.GetAllValues(cache.chatItems); } }
 
         public static FishContentModel GetFish(string id) { return cache.GetValue(cache.fish, id); }
         public static FishSizeCategoryContentModel GetFishSizeCategory(string id) { return cache.GetValue(cache.fishSizeCategories, id); }

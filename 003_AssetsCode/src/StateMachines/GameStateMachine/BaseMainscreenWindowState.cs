@@ -469,7 +469,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 // The hub opens only when no short event changed; otherwise the pending change
                 // details are cleared and the window is not opened.
                 if (!Game.ShortEventManager.AnyEventChanged)
-                    ChangeState<ShortEventHubState>().Setup(Game.EventManager.AllEvents);
+                    ChangeState<ShortEventHubState>().Setup(Game.EventManager.EventsOnMainscreen);
                 else
                     Game.EventManager.ClearProgressChangedDetails();
             });

@@ -100,6 +100,8 @@ namespace Assets.Code.StateMachines.GameStateMachine
             ChangeStateAndRemoveMeFromHistory<DuelMainscreenState>().Setup(Game.DuelsManager.Model);
         }
 
+        protected override void OnCloseButtonClicked() { OnBackButtonClicked(); }
+
         protected override void OnBackButtonClicked() { }
 
         protected override bool CloseOnNativeBackButtonClicked { get { return false; } }

@@ -16,8 +16,8 @@ using Assets.Code.Managers;
 namespace Assets.Code.StateMachines.GameStateMachine
 {
     /// <summary>
-    /// Live duel screen. Both back buttons are ignored, so the player can leave only through the
-    /// confirmation popup, and the end of the duel replaces this state with the summary.
+    /// Live duel screen. Both back buttons (the close button too) are ignored, so the player can leave
+    /// only through the confirmation popup, and the end of the duel replaces this state with the summary.
     /// </summary>
     public class DuelMainscreenState : AdvancedWindowState<DuelMainscreenState, DuelMainscreenWindow, DuelModel, DuelMainscreenWindow.Model>
     {
@@ -130,6 +130,11 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 lastEquippedLure.update -= SetupLure;
 
             base.OnDestroyState();
+        }
+
+        protected override void OnCloseButtonClicked()
+        {
+            OnBackButtonClicked();
         }
 
         protected override void OnBackButtonClicked()

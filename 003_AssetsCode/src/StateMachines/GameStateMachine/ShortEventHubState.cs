@@ -13,7 +13,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             base.CreateDispatcher();
             Dispatcher.RegisterEvent<EventModel>(window.eventClicked, Game.EventManager.OpenEventWindow);
-            Dispatcher.RegisterEvent(Game.EventManager.eventListChanged, () => Setup(Game.EventManager.AllEvents));
+            Dispatcher.RegisterEvent(Game.EventManager.eventListChanged, () => Setup(Game.EventManager.EventsOnMainscreen));
         }
     }
 }
