@@ -31,6 +31,9 @@ namespace GameServer
         private DateTime endsAt;
         private DateTime chooseBy;
 
+        /// <summary>Whether the last duel, won in a clan, may still go on the clan's wall.</summary>
+        public bool Shareable { get; set; }
+
         public ServerDuels(ServerState state)
         {
             this.state = state;
@@ -109,6 +112,7 @@ namespace GameServer
                 finishLeagueId = finishLeague.id,
                 inDuelInfo = duel,
                 opponentProfile = match.opponentProfile,
+                shareAvailable = Shareable = result == DuelResult.WIN && !string.IsNullOrEmpty(me.clanName),
             };
             message.fishIds.AddRange(duel.fishInDuelIds);
             duel = null;
