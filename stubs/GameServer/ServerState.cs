@@ -1,6 +1,7 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
 // login (with the data protection notice until it is accepted), profile, profanity check and name change requests get the replies the client waits for, built
-// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge, championship and ranking requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship, ServerRankings);
+// from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge, championship, fishing round and ranking requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship, ServerFishing, ServerRankings);
+// a window introduction seen and a refresh are answered with the player's info following;
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
@@ -36,6 +37,7 @@ namespace GameServer
             Duels = new ServerDuels(this);
             Events = new ServerEvents(this);
             Championship = new ServerChampionship(this);
+            Fishing = new ServerFishing(this);
             new ServerRankings(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
@@ -67,8 +69,20 @@ namespace GameServer
                     ? new GivenRewardMessage { rewards = { Rewards.Grant(packId) } } : new GiftCodeInvalid(),
                 new GiftCodeClaimReply(),
             };
+            // A window's introduction seen is shown one time less; the player's info follows.
+            OnWithUpdates<MarkSeenWindowIntroductionRequest>(request =>
+            {
+                var introduction = Data.profile.playerInfo.windowIntroductions.Find(i => i.id == request.id);
+                if (introduction != null && introduction.timesToShow > 0)
+                    introduction.timesToShow--;
+                return new IExtensible[] { new MarkSeenWindowIntroductionReply(), Data.profile.playerInfo };
+            });
+            // A refresh gets the player's info as it stands now.
+            OnWithUpdates<RefreshRequest>(request => new IExtensible[] { new RefreshReply(), Data.profile.playerInfo });
             On<StartFishingRequest>(request => OnStartFishing());
             handlers[typeof(ForceFinishStoryQuest)] = request => OnForceFinishStoryQuest();
+            // A quest whose progress reached its goal is finished when the player claims it.
+            handlers[typeof(ConfirmStoryQuestRequest)] = request => OnConfirmStoryQuest();
             // The player fishes on in a fishery of theirs (one unlocked); its info follows.
             handlers[typeof(ChangeFisheryRequest)] = request =>
             {
@@ -100,6 +114,8 @@ namespace GameServer
         public ServerEvents Events { get; }
 
         public ServerChampionship Championship { get; }
+
+        public ServerFishing Fishing { get; }
 
         /// <summary>The auth ids handed out, with the player id of each.</summary>
         public Dictionary<string, string> Players { get; } = new Dictionary<string, string>();
@@ -227,7 +243,7 @@ namespace GameServer
             };
             foreach (var point in content.fishAgressionTable.Find(a => a.id == fish.agressionId).agression)
                 reply.fishAggressions.Add(new FishAggression { time = point.time, force = point.force });
-            return reply;
+            return Fishing.Hooked = reply;
         }
 
         /// <summary>
@@ -248,9 +264,19 @@ namespace GameServer
             quests.Sort((a, b) => a.order.CompareTo(b.order));
             int index = quests.FindIndex(q => q.questID == current.questId);
             fishery.storyQuest.completedQuestsAmount++;
+            Fishing.QuestProgress(fishery).progress = 0;
             fishery.storyQuest.currentQuest = index + 1 < quests.Count ? new CurrentStoryQuestInfo { questId = quests[index + 1].questID } : null;
             var reward = Rewards.Grant(content.storyQuestTable.Find(q => q.id == current.questId).reward);
             return new IExtensible[] { new ConfirmStoryQuestReply { result = true, reward = reward }, player };
+        }
+
+        private IEnumerable<IExtensible> OnConfirmStoryQuest()
+        {
+            var player = Data.profile.playerInfo;
+            var fishery = player.fisheries.Find(f => f.fisheryId == player.currentFishery);
+            var quest = fishery.storyQuest.currentQuest == null ? null : Data.gameModel.storyQuestTable.Find(q => q.id == fishery.storyQuest.currentQuest.questId);
+            return quest != null && Fishing.QuestProgress(fishery).progress >= quest.goal.value
+                ? OnForceFinishStoryQuest() : new IExtensible[] { new ConfirmStoryQuestReply { result = false } };
         }
 
         private IExtensible OnHello(Hello hello)

@@ -86,12 +86,14 @@ namespace Player
 
         /// <summary>
         /// The top bar (the player's currencies, read from the content) is in the main screen
-        /// windows only: the popups and the windows shown before the content exists have none.
+        /// windows only: the popups and the windows shown before the content exists have none. A
+        /// duel chat item's text is linked by Link.
         /// </summary>
         private static bool LeftEmpty(FieldInfo field, Component owner) =>
             field.DeclaringType == typeof(Window) && field.Name == "topBar" && !(owner is BaseMainscreenWindow)
             || field.Name == "panel" && owner is TabButtonInjector
-            || field.Name == "TextContent" && owner is GiftCodeWindow;
+            || field.Name == "TextContent" && owner is GiftCodeWindow
+            || field.Name == "text" && owner is Assets.Code.View.Elements.Duel.DuelChatElement;
 
         /// <summary>Links a built prefab's parts as the game's asset has them: a window's tabs
         /// (LinkTabs), its toggle buttons (LinkToggles), its slots, and the gift code window's
@@ -158,6 +160,56 @@ namespace Player
                 if (scroll.GetComponentsInChildren<Assets.Code.View.Elements.ChampionshipRewardsElement>(true).Length == 0)
                     for (int i = 1; i <= 3; i++)
                         Prefabs.Build(typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "reward" + i).transform.SetParent(scroll.transform, false);
+            // The reeling screen's tension panel: the reel button (the content's standard panel).
+            if (prefab is MinigameWindow)
+            {
+                var panel = Prefabs.Build(typeof(MinigameReelTensionButtonPanel), "reelButton");
+                panel.transform.SetParent(prefab.transform, false);
+                ((IDictionary)Field(prefab, "tensionPanels"))[Assets.Code.Model.Content.Setting.ReelTensionPanelType.Standard] = panel.GetComponent<MinigameReelTensionButtonPanel>();
+            }
+            // The catch screen's size is a translated text; its weight shows two decimals.
+            if (prefab is MinigameOutcomeWindow)
+            {
+                var size = Prefabs.Build(typeof(Dallato.LockitTextContent), "fishSizeText");
+                size.transform.SetParent(prefab.transform, false);
+                typeof(Assets.Code.View.Elements.Mainscreen.FishSizeInfoElement).GetField("fishSizeText", FIELDS).SetValue(Field(prefab, "fishSizeInfoElement"), size.GetComponent<Dallato.LockitTextContent>());
+                typeof(Assets.Code.Controllers.Animators.PrecisionAnimTextContent).GetField("precision", FIELDS).SetValue(Field(prefab, "fishWeightText"), 2);
+            }
+            // A won duel's summary plays the winner's animation: its moved slot and blende are GUI
+            // objects, and it lights one hook for each anchor earned (the booster asks for at most three).
+            if (prefab is DuelSummaryWindow)
+            {
+                var win = (GameObject)Field(prefab, "winAnimationPrefab");
+                var animation = win.AddComponent<Assets.Code.Gui.Tweens.DuelWinLooseWinnerAnimation>();
+                Prefabs.Fill(animation, Prefabs.Depth);
+                ((GameObject)Field(animation, "objToMove")).AddComponent<Dallato.Widget>();
+                ((GameObject)Field(animation, "blende")).AddComponent<Dallato.Widget>();
+                var hooks = Enumerable.Range(1, 3).Select(i => new GameObject("hook" + i, typeof(Animator))).ToArray();
+                foreach (var hook in hooks)
+                    hook.transform.SetParent(win.transform, false);
+                typeof(Assets.Code.Gui.Tweens.DuelWinLooseWinnerAnimation).GetField("hooks", FIELDS).SetValue(animation, hooks);
+            }
+            // The fish shown on the outcome screens: a model with its animations.
+            if (prefab is FishManager)
+            {
+                ((GameObject)Field(prefab, "fishPrefab")).AddComponent<FishAnimationController>();
+                ((GameObject)Field(prefab, "fishPrefab")).AddComponent<MeshRenderer>();
+            }
+            // A duel chat item's text is the lockit text of its item.
+            foreach (var item in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Duel.DuelChatElement>(true))
+                if (Field(item, "text") == null)
+                {
+                    var text = Prefabs.Build(typeof(Dallato.LockitTextContent), "text");
+                    text.transform.SetParent(item.transform, false);
+                    typeof(Assets.Code.View.Elements.Duel.DuelChatElement).GetField("text", FIELDS).SetValue(item, text.GetComponent<Dallato.LockitTextContent>());
+                }
+            // A duel's shared window shows the player on one side (its player element and first chat
+            // bubble), the opponent on the other.
+            if (prefab is DuelSharedWindow)
+            {
+                typeof(Assets.Code.View.Elements.Duel.DuelPlayerProfileElement).GetField("isPlayer", FIELDS).SetValue(Field(prefab, "playerElement"), true);
+                ((Assets.Code.View.Elements.ChatBubbleElement[])Field(prefab, "chatBubbles"))[0].SetIsPlayer(true);
+            }
             // An anchor constraint is on the object of the scroll it stops at its owner's virtual
             // group's elements (the shop, the league info, the clan wall), over that group.
             foreach (var owner in prefab.GetComponentsInChildren<MonoBehaviour>(true))
@@ -518,6 +570,10 @@ namespace Player
                 return new[] { typeof(Animator), typeof(RodEvents) };
             if (type == typeof(Assets.Code.View.Elements.Mainscreen.Events.EventDayTab) || type == typeof(Assets.Code.View.Elements.Duel.DuelChatElement))
                 return new[] { typeof(Dallato.Widget), typeof(Assets.Code.Gui.Button) };
+            // The effect slots shown while waiting for a bite in a duel play their use animation.
+            if (type == typeof(Assets.Code.View.Elements.Buffs.BuffUseSlotElement) || type == typeof(Assets.Code.View.Elements.Mainscreen.Perk.PerkUseSlotElement)
+                || type == typeof(Assets.Code.View.Elements.Mainscreen.Gear.RodPropertyUseSlotElement))
+                return new[] { typeof(Dallato.Widget), typeof(Animator) };
             string ns = type.Namespace ?? "";
             bool gui = ns.StartsWith("Assets.Code.Gui") || ns.StartsWith("Assets.Code.View") || (ns == "Dallato" && type != typeof(Dallato.Root)) || ns == "Dallato.Scrolls";
             return gui && typeof(MonoBehaviour).IsAssignableFrom(type) && type != typeof(Dallato.Widget) ? new[] { typeof(Dallato.Widget) } : Type.EmptyTypes;
@@ -791,14 +847,15 @@ namespace Player
         /// <summary>The arrays of elements the game's prefabs hold, by owner type and field, where
         /// they hold other than three: the support subject buttons, the pack elements of an offer
         /// pack layout, a lure stars panel's lure level injectors, a championship reward row's and
-        /// an achievement's one pack icon, a fishery progress slot's conditions; none where Link
-        /// lays out the slots itself.</summary>
+        /// an achievement's one pack icon, a fishery progress slot's conditions and a duel's two
+        /// chat bubbles; none where Link lays out the slots itself.</summary>
         private static readonly (Type owner, string field, int count)[] ARRAYS =
         {
             (typeof(SupportApplicationSubjectWindow), "categoryButtons", Enum.GetValues(typeof(ZendeskManager.Category)).Length),
             (typeof(Assets.Code.View.Elements.Mainscreen.OfferPackSlot), "elements", 2),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureStarsPanel), "lureLevelStarElementInjectors", 5),
             (typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "iconPackElementInjectors", 1),
+            (typeof(DuelSharedWindow), "chatBubbles", 2),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureStarsPanel), "stars", 0),
             (typeof(BaseMainscreenWindow), "buffs", 0),
             (typeof(BaseMainscreenWindow), "timedBoosters", 0),

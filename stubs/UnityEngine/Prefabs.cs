@@ -93,25 +93,11 @@ namespace UnityEngine
                 var (owner, d) = queue.Dequeue();
                 Deserialized(owner, 10);
                 if (d <= 0) continue;
-                foreach (var f in Fields(owner.GetType()))
+                foreach (var (holder, f) in Fields(owner, 10))
                 {
                     if (made >= Budget) return;
-                    if (!Object.IsNull(f.GetValue(owner) as Object) || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
+                    if (!Object.IsNull(f.GetValue(holder) as Object) || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
                     var type = f.FieldType;
-                    if (ElementType(type) is Type element)
-                    {
-                        if (((System.Collections.IList)f.GetValue(owner)).Count > 0 || element.IsAbstract || element.ContainsGenericParameters) continue;
-                        var elements = Array.CreateInstance(element, Elements?.Invoke(f, owner) ?? 3);
-                        for (int i = 0; i < elements.Length; i++, made++)
-                        {
-                            var child = new GameObject(f.Name + (i + 1));
-                            child.transform.SetParent(owner.transform, false);
-                            elements.SetValue(Add(child, element), i);
-                            queue.Enqueue(((Component)elements.GetValue(i), d - 1));
-                        }
-                        f.SetValue(owner, type.IsArray ? elements : Activator.CreateInstance(type, elements));
-                        continue;
-                    }
                     if (type.IsAbstract || type.IsInterface || type.ContainsGenericParameters) continue;
                     made++;
                     var go = new GameObject(f.Name);
@@ -119,7 +105,7 @@ namespace UnityEngine
                     if (!referenced) go.transform.SetParent(owner.transform, false);
                     if (type == typeof(GameObject))
                     {
-                        f.SetValue(owner, go);
+                        f.SetValue(holder, go);
                         if (!referenced) continue;
                         for (var t = owner.GetType(); t != null; t = t.BaseType)
                             if (t.IsGenericType)
@@ -131,15 +117,16 @@ namespace UnityEngine
                                         referencedAssets.Add(asset);
                                     }
                     }
-                    else if (type == typeof(Transform)) f.SetValue(owner, go.transform);
+                    else if (type == typeof(Transform)) f.SetValue(holder, go.transform);
                     else
                     {
                         var c = go.GetComponent(type) ?? Add(go, type);
-                        f.SetValue(owner, c);
+                        f.SetValue(holder, c);
                         queue.Enqueue((c, referenced ? Depth : d - 1));
                         if (referenced) referencedAssets.Add(c);
                     }
                 }
+                made += FillElements(owner, d, queue);
             }
         }
 
@@ -169,12 +156,42 @@ namespace UnityEngine
                 }
         }
 
-        private static IEnumerable<FieldInfo> Fields(Type type)
+        /// <summary>The serialized Component and GameObject fields of the holder and of the
+        /// serializable objects it holds, each with the object holding it.</summary>
+        private static IEnumerable<(object, FieldInfo)> Fields(object holder, int depth)
         {
-            for (var t = type; t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+            for (var t = holder.GetType(); t != null && t.Assembly != typeof(Object).Assembly && t != typeof(object); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (Cloner.IsSerialized(f) && (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType) || ElementType(f.FieldType) != null))
-                        yield return f;
+                    if (!Cloner.IsSerialized(f)) continue;
+                    else if (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType))
+                        yield return (holder, f);
+                    else if (depth > 0 && f.FieldType.IsClass && !f.FieldType.IsArray && !f.FieldType.IsGenericType && f.FieldType != typeof(string) && f.GetValue(holder) is object nested)
+                        foreach (var inner in Fields(nested, depth - 1))
+                            yield return inner;
+        }
+
+        /// <summary>Gives each empty serialized array or list of components of a component its
+        /// elements, queued to be filled in turn; returns how many it made.</summary>
+        private static int FillElements(Component owner, int depth, Queue<(Component, int)> queue)
+        {
+            int made = 0;
+            for (var t = owner.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    var element = ElementType(f.FieldType);
+                    if (element == null || element.IsAbstract || element.ContainsGenericParameters || !Cloner.IsSerialized(f)
+                        || ((System.Collections.IList)f.GetValue(owner)).Count > 0 || (LeftEmpty != null && LeftEmpty(f, owner))) continue;
+                    var elements = Array.CreateInstance(element, Elements?.Invoke(f, owner) ?? 3);
+                    for (int i = 0; i < elements.Length; i++, made++)
+                    {
+                        var child = new GameObject(f.Name + (i + 1));
+                        child.transform.SetParent(owner.transform, false);
+                        elements.SetValue(Add(child, element), i);
+                        queue.Enqueue(((Component)elements.GetValue(i), depth - 1));
+                    }
+                    f.SetValue(owner, f.FieldType.IsArray ? elements : Activator.CreateInstance(f.FieldType, elements));
+                }
+            return made;
         }
 
         /// <summary>The component type of an array or list of components, else null.</summary>

@@ -54,11 +54,12 @@ namespace Assets.Code.Managers
 
         /// <summary>
         /// Shows every part not claimed yet in the booster cards window, in order, and claims it
-        /// with the lures drafted there once the window closes, then runs onFinish.
+        /// with the lures drafted there once the window closes, then runs onFinish; no reward (a
+        /// part of an event's reward not gained) has none.
         /// </summary>
         public void ShowAndClaim(ClaimableRewardModel reward, Action onFinish)
         {
-            var part = reward.Parts.FirstOrDefault(p => !p.IsClaimed);
+            var part = reward?.Parts.FirstOrDefault(p => !p.IsClaimed);
             if (part == null)
             {
                 onFinish?.Invoke();
