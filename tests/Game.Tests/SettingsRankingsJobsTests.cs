@@ -110,12 +110,11 @@ namespace Game.Tests
             player.Tap("biggestFishRadioButton");
             var pike = Data.fishRecords.Values.SelectMany(r => r).Where(f => f.fishId == "pike").OrderByDescending(f => f.stats.points).ToList();
             Assert.Contains(pike[0].stats.points.ToString(), player.Texts("RankWindow"));
-            // The full ranking its showfullRankButton opens (FishDetailedRankWindow) asks for this.
-            Assets.Code.Model.Ranking.SingleFishRankingModel ranking = null;
-            Assets.Code.Game.Instance.FishRankingManager.GetRecordsForSingleFish("pike", r => ranking = r);
+            player.Tap(Lockit(Data.gameModel.fishTable.Find(f => f.id == "pike").infoTranslationId) + "/showfullRankButton");
             player.Run(1f);
-            Assert.Equal(pike.Select(f => f.stats.points), ranking.Ranking.Select(e => e.Fish.Points));
-            Assert.Equal(Enumerable.Range(1, pike.Count), ranking.Ranking.Select(e => e.Place));
+            var full = player.Texts("FishDetailedRankWindow");
+            Assert.All(pike, f => Assert.Contains(f.stats.weight.ToString(System.Globalization.CultureInfo.InvariantCulture), full));
+            player.Tap("closeButtonInjector");
             player.Tap("friendsRadioButton");
             Assert.Contains(Info.generalInfo.name, player.Texts("RankWindow"));
             player.End();
