@@ -57,13 +57,15 @@ namespace GameServer
             return new IExtensible[] { Player, new ForceAssignLureToRodReply { result = true } };
         }
 
-        // A lure of the player's on a rod, whose fish lives in the current fishery, is equipped (fishing uses its rod).
+        // A lure of the player's, whose fish lives in the current fishery, is equipped; fishing uses its rod, so one
+        // on no rod goes onto the equipped lure's rod, not forced.
         private IEnumerable<IExtensible> OnEquipLure(EquipLureRequest request)
         {
             var fishery = state.Data.gameModel.fisheryTable.Find(f => f.id == Player.currentFishery);
-            if (!Player.backpack.lures.Exists(l => l.id == request.lureId && l.amount > 0) || !fishery.listOfFish.Contains(FishOfLure(request.lureId))
-                || !Rods.Exists(r => r.assignedLures.Contains(request.lureId)))
+            if (!Player.backpack.lures.Exists(l => l.id == request.lureId && l.amount > 0) || !fishery.listOfFish.Contains(FishOfLure(request.lureId)))
                 return new IExtensible[] { new EquipLureReply { lureId = request.lureId } };
+            if (!Rods.Exists(r => r.assignedLures.Contains(request.lureId)))
+                Rods.Find(r => r.assignedLures.Contains(Player.equipment.ending)).assignedLures.Add(request.lureId);
             Player.equipment.ending = request.lureId;
             return new IExtensible[] { Player, new EquipLureReply { result = true, lureId = request.lureId } };
         }

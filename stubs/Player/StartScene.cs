@@ -266,8 +266,8 @@ namespace Player
             }
             if (prefab is LevelUpAnimationWindow)
                 AddSlots(prefab, "rewards", (Component)Field(prefab, "rewardPackLayout"));
-            if (prefab is CardAlbumWindow)
-                AddLevelUpAnimation(prefab);
+            if (prefab.GetType().GetField("levelUpAnimation", FIELDS) is FieldInfo levelUp && levelUp.FieldType == typeof(Assets.Code.Gui.Tweens.AdvancedAnimator))
+                AddLevelUpAnimation(prefab, levelUp);
             // The gear info popup's root is a GUI object: a widget.
             if (prefab is Assets.Code.View.Windows.GearInfoPopup)
                 ((GameObject)Field(prefab, "root")).AddComponent<Dallato.Widget>();
@@ -336,10 +336,10 @@ namespace Player
             return slots;
         }
 
-        /// <summary>The card album's level-up animation: a procedural animator whose prefab is a
-        /// gain-exp animation flying stars (a position animation of one tween, moving the star)
-        /// and shaking its own object after each.</summary>
-        private static void AddLevelUpAnimation(Component window)
+        /// <summary>A window's level-up animation (the card album's, the duel screen's): a procedural
+        /// animator whose prefab is a gain-exp animation flying stars (a position animation of one
+        /// tween, moving the star) and shaking its own object after each.</summary>
+        private static void AddLevelUpAnimation(Component window, FieldInfo levelUp)
         {
             var animator = new GameObject("levelUpAnimation").AddComponent<Assets.Code.Gui.Tweens.ProceduralAnimator>();
             animator.transform.SetParent(window.transform, false);
@@ -355,7 +355,7 @@ namespace Player
             typeof(Assets.Code.Gui.Tweens.GainExpAnimation).GetField("starAnimationPrefab", FIELDS).SetValue(exp, star);
             typeof(Assets.Code.Gui.Tweens.GainExpAnimation).GetField("shakeAnimation", FIELDS).SetValue(exp, shake);
             typeof(Assets.Code.Gui.Tweens.AdvancedAnimator).GetField("prefab", FIELDS).SetValue(animator, gain);
-            typeof(CardAlbumWindow).GetField("levelUpAnimation", FIELDS).SetValue(window, animator);
+            levelUp.SetValue(window, animator);
         }
 
         /// <summary>The card album's fish model shows and hides by code: its state animation's
@@ -399,10 +399,11 @@ namespace Player
         }
 
         /// <summary>The animation events of the art's clips, by trigger: a reward slot's claim
-        /// clip reports its middle and its end.</summary>
+        /// clip reports its middle and its end; a booster card's hide clip asks for the next card.</summary>
         private static readonly Dictionary<int, string[]> CLIP_EVENTS = new Dictionary<int, string[]>
         {
             { Animator.StringToHash("claim"), new[] { "OnClaimAnimationPartFinished", "OnClaimAnimationFinished" } },
+            { Animator.StringToHash("hide"), new[] { "InformShowNextCard" } },
         };
 
         /// <summary>The state the game's controllers pass through when a bool takes a value: the
@@ -414,12 +415,13 @@ namespace Player
         };
 
         /// <summary>An animation event reaches the behaviours beside the animator; a built prefab
-        /// gives the animator a child object of the component naming it, so they reach that one.</summary>
+        /// gives the animator a child object of the component naming it, so they reach that one too.</summary>
         private static void CallClipEvents(Animator animator, int trigger)
         {
-            if (CLIP_EVENTS.TryGetValue(trigger, out var events) && animator.transform.parent != null)
+            if (CLIP_EVENTS.TryGetValue(trigger, out var events))
                 foreach (var name in events)
-                    animator.transform.parent.gameObject.SendMessage(name, null, SendMessageOptions.DontRequireReceiver);
+                    foreach (var beside in new[] { animator.transform, animator.transform.parent }.Where(t => t != null))
+                        beside.gameObject.SendMessage(name, null, SendMessageOptions.DontRequireReceiver);
         }
 
         /// <summary>The rewards window's four item slots (it scales for up to three or for four

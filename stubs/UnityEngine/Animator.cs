@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.Animator: plays nothing; keeps the parameters it is given; a trigger
 // plays its clip to the end, passing through the state of its name and the states the game names
-// (see SetTrigger), a bool through the state the host names for its value (see SetBool).
+// after it (see SetTrigger), a bool through the state the host names for its value (see SetBool);
+// on an inactive object it plays nothing.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -10,16 +11,26 @@ namespace UnityEngine
     {
         private readonly Dictionary<int, bool> bools = new Dictionary<int, bool>();
 
-        // The names the game hashes, and those of them it sets as parameters: the others name the
-        // states of its controllers (no controller asset is loaded to list them).
-        private static readonly HashSet<int> names = new HashSet<int>(), parameters = new HashSet<int>();
+        // The names the game hashes, each with its first word, and those of them it sets as
+        // parameters: the others name the states of its controllers (no controller asset is loaded
+        // to list them).
+        private static readonly Dictionary<int, string> names = new Dictionary<int, string>();
+        private static readonly HashSet<int> parameters = new HashSet<int>();
 
         public static int StringToHash(string name)
         {
             int hash = name == null ? 0 : name.GetHashCode();
             lock (names)
-                names.Add(hash);
+                names[hash] = name == null ? "" : new string(name.Take(1).Concat(name.Skip(1).TakeWhile(char.IsLower)).ToArray());
             return hash;
+        }
+
+        /// <summary>A state named after a name: its first word is another one, begun by the name's
+        /// first word less a final e (hide: hidden, not hideDraftCard).</summary>
+        private static bool NamedAfter(int state, int name)
+        {
+            string s = names[state], n = names[name];
+            return s != n && n.Length > 0 && s.StartsWith(n.EndsWith("e") ? n.Substring(0, n.Length - 1) : n, System.StringComparison.Ordinal);
         }
 
         /// <summary>Set by the host: the state that the game's controllers pass through when a
@@ -76,14 +87,15 @@ namespace UnityEngine
         private readonly HashSet<int> triggers = new HashSet<int>();
 
         /// <summary>Set by the host: calls the animation events of the clip that a trigger's
-        /// state plays in the game's art (no clip is loaded here), once the state is passed.</summary>
+        /// state plays in the game's art (no clip is loaded here), before the clip ends.</summary>
         public static System.Action<Animator, int> ClipEvents;
 
         /// <summary>
         /// The placeholder controller's states have no clip, so a trigger's clip ends at once: in
-        /// the next frame the state named like the trigger is entered and left, then each state
-        /// the game names (a hashed name it sets as no parameter), so that the behaviours hear
-        /// whichever state the game waits for at the clip's end.
+        /// the next frame the state named like the trigger is entered and left, then the states
+        /// the game names (hashed names it sets as no parameter) after the trigger (hide: hidden),
+        /// or, if none is, each one named after no name, so that the behaviours hear whichever
+        /// state the game waits for at the clip's end.
         /// </summary>
         public void SetTrigger(int id)
         {
@@ -92,7 +104,9 @@ namespace UnityEngine
             lock (names)
             {
                 parameters.Add(id);
-                states.AddRange(names.Where(n => n != id && !parameters.Contains(n)));
+                var named = names.Keys.Where(n => n != id && !parameters.Contains(n)).ToList();
+                var after = named.Where(n => NamedAfter(n, id)).ToList();
+                states.AddRange(after.Count > 0 ? after : named.Where(n => !names.Keys.Any(o => NamedAfter(n, o))));
             }
             PassState(() => triggers.Remove(id), id, states.ToArray());
         }
@@ -102,14 +116,14 @@ namespace UnityEngine
             var op = new AsyncOperation();
             op.completed += _ =>
             {
-                if (!stillWanted()) return;
+                if (!stillWanted() || !isActiveAndEnabled) return;
+                ClipEvents?.Invoke(this, id);
                 foreach (var state in states)
                     foreach (var b in behaviours.ToArray())
                     {
                         b.OnStateEnter(this, new AnimatorStateInfo(state), 0);
                         b.OnStateExit(this, new AnimatorStateInfo(state), 0);
                     }
-                ClipEvents?.Invoke(this, id);
             };
             op.CompleteNextFrame();
         }

@@ -28,7 +28,7 @@ namespace Game.Tests
         private static long SoftCurrency => Game.PlayerManager.Player.Resources.SoftCurrency.Amount;
 
         /// <summary>The cast, then the bite: the reeling screen, shown, waits for the player's touch.</summary>
-        private void Cast()
+        private static void Cast(PlayerSession player)
         {
             player.Tap("startFishingButton");
             for (int i = 0; i < 20 && player.TopWindow != "MinigameWindow"; i++)
@@ -37,17 +37,11 @@ namespace Game.Tests
             Assert.Equal("MinigameWindow", player.TopWindow);
         }
 
-        /// <summary>The reel held while the fish swims towards the angler and let go while it pulls
-        /// away keeps the line taut until the fish is landed: the catch screen shows its weight,
-        /// points and soft currency, the player gets the soft currency, and a catch of the current
-        /// quest's fish counts in the quest.</summary>
-        [Fact]
-        public void FishReeledInIsLandedWithItsReward()
+        /// <summary>Casts and fights the fish: the reel held while it swims towards the angler, let go
+        /// while it pulls away.</summary>
+        internal static MinigameModel Land(PlayerSession player)
         {
-            var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
-            float progress = float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
-            long softCurrency = SoftCurrency;
-            Cast();
+            Cast(player);
             var minigame = Game.FishingManager.Minigame;
             Program.Press("reelButton");
             bool held = true;
@@ -65,6 +59,20 @@ namespace Game.Tests
             }
             if (held)
                 Program.Release();
+            return minigame;
+        }
+
+        /// <summary>The reel held while the fish swims towards the angler and let go while it pulls
+        /// away keeps the line taut until the fish is landed: the catch screen shows its weight,
+        /// points and soft currency, the player gets the soft currency, and a catch of the current
+        /// quest's fish counts in the quest.</summary>
+        [Fact]
+        public void FishReeledInIsLandedWithItsReward()
+        {
+            var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
+            float progress = float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
+            long softCurrency = SoftCurrency;
+            var minigame = Land(player);
             Assert.Equal("MinigameOutcomeWindow", player.TopWindow);
             Assert.True(minigame.IsSuccess);
             Assert.Contains(minigame.Weight.ToString("F2"), player.Texts("MinigameOutcomeWindow"));
@@ -80,7 +88,7 @@ namespace Game.Tests
         [Fact]
         public void FishLeftAloneGetsAwayAndItsRestartTakesThePrice()
         {
-            Cast();
+            Cast(player);
             var fish = Game.FishingManager.Minigame.Fish;
             player.Run(5.5f);
             Assert.Equal("MinigameOutcomeFailedWindow", player.TopWindow);

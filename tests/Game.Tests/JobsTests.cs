@@ -935,5 +935,54 @@ namespace Game.Tests
             player.Begin();
             player.End();
         }
-    }
+    
+
+        /// <summary>A duel won by catching its fish (its lure sure to hook it, the duel short), in a clan: experience
+        /// gained during the duel animates on its screen, the summary's share puts the win on the clan's wall
+        /// with the player's text, and the win's anchor lets the duel booster be claimed.</summary>
+        [Fact]
+        public void DuelWonByACatchIsSharedOnTheClanWallAndEarnsTheBoostersAnchor()
+        {
+            var content = player.Server.State.Data.gameModel;
+            var durations = content.fisheryTable.Select(f => f.duelDuration).ToList();
+            var chances = content.lureUpgradeTable.Select(u => u.probablity).ToList();
+            content.fisheryTable.ForEach(f => f.duelDuration = 14);
+            content.lureUpgradeTable.ForEach(u => u.probablity = 1);
+            Info.duelBoosterInfo.stacked = 1;
+            JoinOpenClan();
+            player.Tap("closeButtonInjector");
+            player.Tap("duelButton");
+            player.Run(3f);
+            player.Tap("cardInjectors1");
+            player.Run(3f);
+            player.Server.State.Rewards.Resource(ResourceType.EXP).value++;
+            player.Tap("lureCards2");
+            Assert.True(FishingJobsTests.Land(player).IsSuccess);
+            player.Run(1f);
+            player.Tap("closeButtonInjector");
+            for (int i = 0; i < 30 && player.TopWindow != "DuelSummaryWindow"; i++)
+                player.Run(0.5f);
+            player.Run(1f);
+            Assert.Equal(Info.duelBoosterInfo.requiredAnchors, Info.duelBoosterInfo.earnedAnchors);
+            player.Tap("buttonShare");
+            player.Type("editBox", "Won it");
+            player.Tap("buttonShareWithClan");
+            player.Run(1f);
+            player.Tap("closeButtonInjector");
+            player.ClaimShownRewards();
+            long sc = Amount(ResourceType.SC);
+            player.Tap("duelBooster");
+            player.Run(2f);
+            player.ClaimShownRewards();
+            Assert.Equal(sc + 200, Amount(ResourceType.SC));
+            Assert.Equal(0, Info.duelBoosterInfo.earnedAnchors);
+            player.Tap("clanButton");
+            player.Run(1f);
+            Assert.Contains("Won it", player.Texts("ClanWindow"));
+            LeaveClan();
+            content.fisheryTable.ForEach(f => f.duelDuration = durations[content.fisheryTable.IndexOf(f)]);
+            content.lureUpgradeTable.ForEach(u => u.probablity = chances[content.lureUpgradeTable.IndexOf(u)]);
+            player.End();
+        }
+}
 }

@@ -150,5 +150,28 @@ namespace Game.Tests
             Assert.Equal("SettingsWindow", player.TopWindow);
             player.End();
         }
-    }
+    
+
+        /// <summary>A booster's cards tapped one by one: each turns face up, then goes and deals the next;
+        /// after the last the summary shows, and one close claims the part.</summary>
+        [Fact]
+        public void BoosterCardsTappedThroughShowTheSummary()
+        {
+            long sc = Amount(ResourceType.SC);
+            player.Tap("shopButton");
+            player.Tap("Duel booster");
+            player.Tap("priceButtonInjector");
+            player.Run(1f);
+            for (int i = 0; i < 4; i++)
+            {
+                player.Tap("blendeButton");
+                player.Run(0.5f);
+            }
+            Assert.Contains("Duel booster", player.Texts("BoosterCardsWindow"));
+            player.Tap("closeButtonInjector");
+            player.Run(0.5f);
+            Assert.Equal(sc + 200, Amount(ResourceType.SC));
+            player.End();
+        }
+}
 }
