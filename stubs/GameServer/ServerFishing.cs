@@ -3,7 +3,8 @@
 // most points in the share its weight has of the fish's most weight) and the soft currency of
 // them (the fish's soft currency per point; past the settings' fully rewarded catches, the
 // capped reward); its size is the size category its weight's share falls in. It joins the
-// fishery's caught fish (a new fish), the player's record of it when heavier (a new record) and
+// fishery's caught fish (a new fish), at its size the fishery's collections that hold it (ready to
+// claim once each of their fish was caught at the level's size), the player's record of it when heavier (a new record) and
 // the player's best fish when worth more; it counts in the fishery's current story quest whose
 // goal counts catches of that fish, and in a duel in the duel's score. A lost fish tells its size
 // category. RestartFishingRequest takes the settings' restart price and hooks the lost fish
@@ -73,6 +74,19 @@ namespace GameServer
             {
                 fishery.caughtFish.Add(fish.id);
                 info.badges.Add(SuccessFinishFishingInfo.Badge.NEW_FISH);
+            }
+            foreach (var content in Content.fisheryTable.Find(f => f.id == fishery.fisheryId).fishCollections.FindAll(c => c.fishIds.Contains(fish.id)))
+            {
+                var collection = fishery.collections.Find(c => c.id == content.id);
+                if (collection == null)
+                    fishery.collections.Add(collection = new FishCollection { id = content.id });
+                var entry = collection.fish.Find(f => f.fishId == fish.id);
+                if (entry == null)
+                    collection.fish.Add(new FishInCollection { fishId = fish.id, fishSizeId = size.id });
+                else if (sizes.FindIndex(c => c.id == entry.fishSizeId) < sizes.IndexOf(size))
+                    entry.fishSizeId = size.id;
+                if (collection.status == FishCollection.Status.IN_PROGRESS && state.Gear.Caught(content, collection, collection.level))
+                    collection.status = FishCollection.Status.READY_TO_CLAIM;
             }
             var record = Player.fishRecords.Find(r => r.fishId == fish.id);
             if (record == null || record.stats.weight < stats.weight)

@@ -164,7 +164,7 @@ namespace GameServer
         }
 
         // Whether each fish of the collection was caught at the level's size or larger (sizes ranked by where they start).
-        private bool Caught(Assets.Code.Model.Proto.Content.FishCollectionProto content, FishCollection collection, int level)
+        public bool Caught(Assets.Code.Model.Proto.Content.FishCollectionProto content, FishCollection collection, int level)
         {
             float Size(string id) => state.Data.gameModel.fishSizeCategoriesTable.Find(c => c.id == id)?.normalizedSize.min ?? float.NaN;
             float required = Size(content.levels[level].fishSizeId);

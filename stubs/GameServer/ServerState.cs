@@ -32,7 +32,7 @@ namespace GameServer
             Rewards = new ServerRewards(this);
             Shop = new ServerShop(this);
             Boosters = new ServerBoosters(this);
-            new ServerGear(this);
+            Gear = new ServerGear(this);
             new ServerClans(this);
             Duels = new ServerDuels(this);
             Events = new ServerEvents(this);
@@ -108,6 +108,8 @@ namespace GameServer
         public ServerShop Shop { get; }
 
         public ServerBoosters Boosters { get; }
+
+        public ServerGear Gear { get; }
 
         public ServerDuels Duels { get; }
 

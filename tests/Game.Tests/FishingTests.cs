@@ -28,7 +28,7 @@ namespace Game.Tests
         private static long SoftCurrency => Game.PlayerManager.Player.Resources.SoftCurrency.Amount;
 
         /// <summary>The cast, then the bite: the reeling screen, shown, waits for the player's touch.</summary>
-        private void Cast()
+        internal static void Cast(PlayerSession player)
         {
             player.Tap("startFishingButton");
             for (int i = 0; i < 20 && player.TopWindow != "MinigameWindow"; i++)
@@ -47,7 +47,23 @@ namespace Game.Tests
             var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
             float progress = float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
             long softCurrency = SoftCurrency;
-            Cast();
+            Cast(player);
+            var minigame = Game.FishingManager.Minigame;
+            Reel(player);
+            Assert.Equal("MinigameOutcomeWindow", player.TopWindow);
+            Assert.True(minigame.IsSuccess);
+            Assert.Contains(minigame.Weight.ToString("F2"), player.Texts("MinigameOutcomeWindow"));
+            Assert.Contains(minigame.BasePoints.ToString(), player.Texts("MinigameOutcomeWindow"));
+            Assert.Equal(softCurrency + minigame.SoftCurrencyReward, SoftCurrency);
+            Assert.True(minigame.SoftCurrencyReward > 0);
+            Assert.Equal(progress + (minigame.Fish.Id == "perch" ? 1 : 0), quest.CurrentValue);
+            player.End();
+        }
+
+        /// <summary>The reel held while the hooked fish swims towards the angler and let go while it
+        /// pulls away, until the round ends.</summary>
+        internal static void Reel(PlayerSession player)
+        {
             var minigame = Game.FishingManager.Minigame;
             Program.Press("reelButton");
             bool held = true;
@@ -65,14 +81,6 @@ namespace Game.Tests
             }
             if (held)
                 Program.Release();
-            Assert.Equal("MinigameOutcomeWindow", player.TopWindow);
-            Assert.True(minigame.IsSuccess);
-            Assert.Contains(minigame.Weight.ToString("F2"), player.Texts("MinigameOutcomeWindow"));
-            Assert.Contains(minigame.BasePoints.ToString(), player.Texts("MinigameOutcomeWindow"));
-            Assert.Equal(softCurrency + minigame.SoftCurrencyReward, SoftCurrency);
-            Assert.True(minigame.SoftCurrencyReward > 0);
-            Assert.Equal(progress + (minigame.Fish.Id == "perch" ? 1 : 0), quest.CurrentValue);
-            player.End();
         }
 
         /// <summary>A bite left untouched lets the fish get away: the failed outcome offers the
@@ -80,7 +88,7 @@ namespace Game.Tests
         [Fact]
         public void FishLeftAloneGetsAwayAndItsRestartTakesThePrice()
         {
-            Cast();
+            Cast(player);
             var fish = Game.FishingManager.Minigame.Fish;
             player.Run(5.5f);
             Assert.Equal("MinigameOutcomeFailedWindow", player.TopWindow);

@@ -144,15 +144,24 @@ namespace Game.Tests
         }
 
         /// <summary>The profile's collection tab lists the fishery's collection under the fishery's name; a
-        /// collection whose fish were caught at its size gives its reward and goes on to its next level.
+        /// collection whose last fish is caught at its size gives its reward and goes on to its next level.
         /// Another player's profile shows the tab too.</summary>
         [Fact]
         public void FishCollectionIsListedAndClaimed()
         {
             var data = player.Server.State.Data;
-            var collection = Info.fisheries.Find(f => f.fisheryId == "lake").collections[0];
-            collection.level = 0;
-            collection.status = FishCollection.Status.READY_TO_CLAIM;
+            var fishery = Info.fisheries.Find(f => f.fisheryId == "lake");
+            var collection = new FishCollection { id = "collection_lake" };
+            FishingJobsTests.Cast(player);
+            // Each of the collection's fish but the one hooked was caught before.
+            collection.fish.AddRange(data.gameModel.fisheryTable.Find(f => f.id == "lake").fishCollections[0].fishIds
+                .Where(id => id != Game.FishingManager.Minigame.Fish.Id).Select(id => new FishInCollection { fishId = id, fishSizeId = "small" }));
+            fishery.collections.Clear();
+            fishery.collections.Add(collection);
+            FishingJobsTests.Reel(player);
+            player.Tap("closeButtonInjector"); // the catch's animation skipped, then its screen closed
+            player.Tap("closeButtonInjector");
+            Assert.Equal(FishCollection.Status.READY_TO_CLAIM, collection.status);
             long sc = Info.resources.Find(r => r.type == ResourceType.SC).value;
             player.Tap("playerElement/button");
             player.Tap("fishCollectionTabInjector");
