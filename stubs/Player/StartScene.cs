@@ -832,8 +832,8 @@ namespace Player
 
         /// <summary>The texts the game's prefabs show translated (a LockitTextContent where the
         /// view names a plain text), by owner type and field: the names of fisheries, rods,
-        /// achievements and progress conditions and a lure's rarity, which the views set as
-        /// translation ids.</summary>
+        /// achievements and progress conditions, a lure's rarity and a combo box's item (a clan
+        /// type), which the views set as translation ids.</summary>
         private static readonly (Type owner, string field)[] LOCKIT_TEXTS =
         {
             (typeof(Assets.Code.View.Windows.Gear.GearWindow), "fisheryName"),
@@ -842,6 +842,7 @@ namespace Player
             (typeof(Assets.Code.View.Elements.Mainscreen.LureCardElement), "fisheryNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.LureInfoElement), "rarityText"),
             (typeof(Assets.Code.View.Panels.FishCollectionPanel), "locationNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.AchievementSlotElement), "titleText"),
             (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"),
+            (typeof(Assets.Code.Gui.ComboBox), "text"),
         };
 
         /// <summary>The arrays of elements the game's prefabs hold, by owner type and field, where

@@ -419,7 +419,7 @@ namespace Game.Tests
             player.Tap("avatarButton");
             player.Tap("avatarPrefab(Clone)");
             player.Tap("countryButton");
-            player.Tap("countryPrefab(Clone)");
+            player.Tap("countryPrefab(Clone)/button");
             player.Tap("clanTypeComboBox/nextButton");
             player.Tap("trophiesRequiredComboBox/nextButton");
             player.Tap("createButton");
@@ -834,14 +834,17 @@ namespace Game.Tests
                 player.Tap("nextButton");
         }
 
-        /// <summary>The leader edits the clan's description and type, keeping its country; the
-        /// edit window closes on the stored clan.</summary>
+        /// <summary>The leader edits the clan's description, type and country (the chooser opened
+        /// on the clan's country waits for a pick); the edit window closes on the stored clan.</summary>
         [Fact]
         public void FoundedClanIsEditedByItsLeader()
         {
             var clan = FoundClan("Tench Club");
             player.Tap("clan_tab_ClanInfo");
             player.Tap("settingsButton");
+            player.Tap("countryButton");
+            Assert.Equal("ChooseCountryWindow", player.TopWindow);
+            player.Tap("United Kingdom/button");
             player.Tap("clanTypeComboBox/nextButton");
             player.Type("descriptionInput", "Tench only");
             player.Tap("applyButton");
@@ -849,6 +852,7 @@ namespace Game.Tests
             Assert.Equal("ClanWindow", player.TopWindow);
             Assert.Equal(ClanType.INVITE, clan.overallInfo.type);
             Assert.Contains("Tench only", player.Texts("ClanWindow"));
+            Assert.Contains("United Kingdom", player.Texts("ClanWindow"));
             LeaveClan();
             player.End();
         }

@@ -9,8 +9,8 @@ using UnityEngine;
 namespace Assets.Code.View.Windows
 {
 	/// <summary>
-	/// Lists countries to pick from, the current one preselected. Picking one raises
-	/// countryChoosen.
+	/// Lists countries to pick from, the current one preselected. Picking one (a click on its
+	/// element) raises countryChoosen; the preselection does not.
 	/// </summary>
 	public class ChooseCountryWindow : Window, ISetupable<ChooseCountryWindow.Model>
 	{
@@ -30,13 +30,13 @@ namespace Assets.Code.View.Windows
 		protected override void Awake()
 		{
 			base.Awake();
-			countrySelection.OnSelectionDataChanged.Add((CountryContentModel country) =>
+			countrySelection.VirtualGroup.OnElementCreated.Add((group, element, go) => go.GetComponent<CountryElement>().clicked.Add(country =>
 			{
 				if (countryChoosen != null)
 				{
 					countryChoosen(country);
 				}
-			});
+			}));
 		}
 
 		public void Setup(Model model)
