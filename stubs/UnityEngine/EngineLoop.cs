@@ -71,6 +71,9 @@ namespace UnityEngine
             RunStarts();
             foreach (var b in Live<MonoBehaviour>().Where(b => b.started && b.isActiveAndEnabled))
                 if (!b.destroyed && b.isActiveAndEnabled) Call(b, "Update", null);
+            // Scripts enabled during the Updates start before this frame's Invoke calls, coroutines and
+            // LateUpdate, as Unity's delayed Start calls do.
+            RunStarts();
             RunInvokes();
             ResumeCoroutines(false);
             foreach (var b in Live<MonoBehaviour>().Where(b => b.started && b.isActiveAndEnabled))

@@ -49,11 +49,17 @@ namespace Assets.Code.StateMachines.GameStateMachine
         }
 
         /// <summary>
-        /// The search tab loads its clans once the window's events reach this state.
+        /// The search tab loads its clans once the window's events reach this state, after the
+        /// search panel of a window opened in this frame has started (its Start empties the list).
         /// </summary>
         protected override void OnResumeState()
         {
             base.OnResumeState();
+            Invoke("AttachInitSearchTab", 0f);
+        }
+
+        private void AttachInitSearchTab()
+        {
             window.AttachInitSearchTab();
         }
 
