@@ -28,7 +28,7 @@ namespace Game.Tests
         private static long SoftCurrency => Game.PlayerManager.Player.Resources.SoftCurrency.Amount;
 
         /// <summary>The cast, then the bite: the reeling screen, shown, waits for the player's touch.</summary>
-        private static void Cast(PlayerSession player)
+        internal static void Cast(PlayerSession player)
         {
             player.Tap("startFishingButton");
             for (int i = 0; i < 20 && player.TopWindow != "MinigameWindow"; i++)
@@ -37,11 +37,33 @@ namespace Game.Tests
             Assert.Equal("MinigameWindow", player.TopWindow);
         }
 
-        /// <summary>Casts and fights the fish: the reel held while it swims towards the angler, let go
-        /// while it pulls away.</summary>
-        internal static MinigameModel Land(PlayerSession player)
+        /// <summary>The reel held while the fish swims towards the angler and let go while it pulls
+        /// away keeps the line taut until the fish is landed: the catch screen shows its weight,
+        /// points and soft currency, the player gets the soft currency, and a catch of the current
+        /// quest's fish counts in the quest.</summary>
+        [Fact]
+        public void FishReeledInIsLandedWithItsReward()
         {
+            var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
+            float progress = float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
+            long softCurrency = SoftCurrency;
             Cast(player);
+            var minigame = Game.FishingManager.Minigame;
+            Reel(player);
+            Assert.Equal("MinigameOutcomeWindow", player.TopWindow);
+            Assert.True(minigame.IsSuccess);
+            Assert.Contains(minigame.Weight.ToString("F2"), player.Texts("MinigameOutcomeWindow"));
+            Assert.Contains(minigame.BasePoints.ToString(), player.Texts("MinigameOutcomeWindow"));
+            Assert.Equal(softCurrency + minigame.SoftCurrencyReward, SoftCurrency);
+            Assert.True(minigame.SoftCurrencyReward > 0);
+            Assert.Equal(progress + (minigame.Fish.Id == "perch" ? 1 : 0), quest.CurrentValue);
+            player.End();
+        }
+
+        /// <summary>The reel held while the hooked fish swims towards the angler and let go while it
+        /// pulls away, until the round ends.</summary>
+        internal static void Reel(PlayerSession player)
+        {
             var minigame = Game.FishingManager.Minigame;
             Program.Press("reelButton");
             bool held = true;
@@ -59,28 +81,6 @@ namespace Game.Tests
             }
             if (held)
                 Program.Release();
-            return minigame;
-        }
-
-        /// <summary>The reel held while the fish swims towards the angler and let go while it pulls
-        /// away keeps the line taut until the fish is landed: the catch screen shows its weight,
-        /// points and soft currency, the player gets the soft currency, and a catch of the current
-        /// quest's fish counts in the quest.</summary>
-        [Fact]
-        public void FishReeledInIsLandedWithItsReward()
-        {
-            var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
-            float progress = float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
-            long softCurrency = SoftCurrency;
-            var minigame = Land(player);
-            Assert.Equal("MinigameOutcomeWindow", player.TopWindow);
-            Assert.True(minigame.IsSuccess);
-            Assert.Contains(minigame.Weight.ToString("F2"), player.Texts("MinigameOutcomeWindow"));
-            Assert.Contains(minigame.BasePoints.ToString(), player.Texts("MinigameOutcomeWindow"));
-            Assert.Equal(softCurrency + minigame.SoftCurrencyReward, SoftCurrency);
-            Assert.True(minigame.SoftCurrencyReward > 0);
-            Assert.Equal(progress + (minigame.Fish.Id == "perch" ? 1 : 0), quest.CurrentValue);
-            player.End();
         }
 
         /// <summary>A bite left untouched lets the fish get away: the failed outcome offers the

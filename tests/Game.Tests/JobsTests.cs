@@ -419,7 +419,7 @@ namespace Game.Tests
             player.Tap("avatarButton");
             player.Tap("avatarPrefab(Clone)");
             player.Tap("countryButton");
-            player.Tap("countryPrefab(Clone)");
+            player.Tap("countryPrefab(Clone)/button");
             player.Tap("clanTypeComboBox/nextButton");
             player.Tap("trophiesRequiredComboBox/nextButton");
             player.Tap("createButton");
@@ -834,14 +834,17 @@ namespace Game.Tests
                 player.Tap("nextButton");
         }
 
-        /// <summary>The leader edits the clan's description and type, keeping its country; the
-        /// edit window closes on the stored clan.</summary>
+        /// <summary>The leader edits the clan's description, type and country (the chooser opened
+        /// on the clan's country waits for a pick); the edit window closes on the stored clan.</summary>
         [Fact]
         public void FoundedClanIsEditedByItsLeader()
         {
             var clan = FoundClan("Tench Club");
             player.Tap("clan_tab_ClanInfo");
             player.Tap("settingsButton");
+            player.Tap("countryButton");
+            Assert.Equal("ChooseCountryWindow", player.TopWindow);
+            player.Tap("United Kingdom/button");
             player.Tap("clanTypeComboBox/nextButton");
             player.Type("descriptionInput", "Tench only");
             player.Tap("applyButton");
@@ -849,6 +852,7 @@ namespace Game.Tests
             Assert.Equal("ClanWindow", player.TopWindow);
             Assert.Equal(ClanType.INVITE, clan.overallInfo.type);
             Assert.Contains("Tench only", player.Texts("ClanWindow"));
+            Assert.Contains("United Kingdom", player.Texts("ClanWindow"));
             LeaveClan();
             player.End();
         }
@@ -957,7 +961,9 @@ namespace Game.Tests
             player.Run(3f);
             player.Server.State.Rewards.Resource(ResourceType.EXP).value++;
             player.Tap("lureCards2");
-            Assert.True(FishingJobsTests.Land(player).IsSuccess);
+            FishingJobsTests.Cast(player);
+            FishingJobsTests.Reel(player);
+            Assert.True(Assets.Code.Game.Instance.FishingManager.Minigame.IsSuccess);
             player.Run(1f);
             player.Tap("closeButtonInjector");
             for (int i = 0; i < 30 && player.TopWindow != "DuelSummaryWindow"; i++)
