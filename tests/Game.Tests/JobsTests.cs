@@ -773,7 +773,7 @@ namespace Game.Tests
             player.Run(2f);
             player.Tap("closeButtonInjector");
             Assert.Equal("DuelChooseFishWindow", player.TopWindow);
-            player.Run(4f);
+            player.RunUntil(() => player.TopWindow == "DuelMainscreenWindow", 6f);
             Assert.Equal("DuelMainscreenWindow", player.TopWindow);
             player.Tap("closeButtonInjector");
             Assert.Equal("DuelMainscreenWindow", player.TopWindow);
@@ -966,8 +966,7 @@ namespace Game.Tests
             Assert.True(Assets.Code.Game.Instance.FishingManager.Minigame.IsSuccess);
             player.Run(1f);
             player.Tap("closeButtonInjector");
-            for (int i = 0; i < 30 && player.TopWindow != "DuelSummaryWindow"; i++)
-                player.Run(0.5f);
+            player.RunUntil(() => player.TopWindow == "DuelSummaryWindow", 20f);
             player.Run(1f);
             Assert.Equal(Info.duelBoosterInfo.requiredAnchors, Info.duelBoosterInfo.earnedAnchors);
             player.Tap("buttonShare");

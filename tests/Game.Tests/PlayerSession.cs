@@ -33,6 +33,7 @@ namespace Game.Tests
         {
             EngineLoop.Reset();
             Application.logMessageReceived += OnLog;
+            Program.Fast = true;
             Server = Program.Start();
             Tap("Local server");
             for (int i = 0; i < 60 && TopWindow != MAIN_SCREEN; i++)
@@ -65,6 +66,28 @@ namespace Game.Tests
         public void Type(string name, string text) => Program.TypeText(name, text);
 
         public void Run(float seconds) => Program.Run(seconds);
+
+        /// <summary>Runs frames in real time until the condition holds or the time has passed: for
+        /// what the server stand-in counts on its own clock.</summary>
+        public void RunUntil(Func<bool> done, float seconds)
+        {
+            using (RealTime())
+                for (var clock = System.Diagnostics.Stopwatch.StartNew(); !done() && clock.Elapsed.TotalSeconds < seconds;)
+                    Program.Run(0.1f);
+        }
+
+        /// <summary>Frames in real time until disposed (the Player's own pace), for a job that takes
+        /// more real time than its waits tell (the game's reload).</summary>
+        public IDisposable RealTime()
+        {
+            Program.Fast = false;
+            return new FastAgain();
+        }
+
+        private sealed class FastAgain : IDisposable
+        {
+            public void Dispose() => Program.Fast = true;
+        }
 
         /// <summary>The texts shown on the open window of that type.</summary>
         public List<string> Texts(string window) =>
@@ -117,6 +140,7 @@ namespace Game.Tests
             Application.logMessageReceived -= OnLog;
             Server.Dispose();
             EngineLoop.Reset();
+            Program.Fast = false;
         }
     }
 }

@@ -58,6 +58,7 @@ namespace Game.Tests
         [Fact]
         public void ChosenLanguageComesBackAfterTheReloadForTheSamePlayer()
         {
+            using var realTime = player.RealTime();
             string playerId = Assets.Code.Game.Instance.PlayerManager.PlayerId;
             int players = player.Server.State.Players.Values.Distinct().Count();
             foreach (var (language, league) in new[] { ("Polski", Data.languageLockits["pl"].Find(l => l.id == "league1").value), ("English", Lockit("league1")) })
