@@ -108,18 +108,19 @@ namespace Player
 
         /// <summary>Set by the job tests: frames follow one another as fast as they run, as long as
         /// the game waits for nothing that real time brings: a frame waits (up to its own time) for
-        /// the reply to the request out, and none runs at a game time past that of a one-shot task of
-        /// the game's TimerManager (counted on the wall clock from the game time it was seen at)
-        /// before the task is due (the countdown texts' repeated tasks aside).</summary>
+        /// the reply to the request out, and none of a run runs before a one-shot task of the game's
+        /// TimerManager (counted on the wall clock) that would have run by its time in real time is
+        /// due (the countdown texts' repeated tasks aside).</summary>
         internal static bool Fast;
 
         /// <summary>Runs frames for the given game time, letting as much real time pass.</summary>
         internal static void Run(float seconds)
         {
             var clock = Stopwatch.StartNew();
+            var start = DateTime.Now;
             for (float t = 0; t < seconds && !EngineLoop.QuitRequested; t += FRAME_SECONDS)
             {
-                if (Fast && TimerTaskDue(Time.unscaledTime + FRAME_SECONDS) is DateTime due && due > DateTime.Now)
+                if (Fast && TimerTaskDue(start.AddSeconds(t + FRAME_SECONDS)) is DateTime due && due > DateTime.Now)
                     Thread.Sleep(due - DateTime.Now + TimeSpan.FromMilliseconds(1));
                 EngineLoop.Step(FRAME_SECONDS);
                 if (Fast)
@@ -150,12 +151,8 @@ namespace Player
             return processor != null && !processor.CanProcessRequest;
         }
 
-        /// <summary>The game time by which each timer task seen would have fallen due in real time.</summary>
-        private static readonly Dictionary<int, float> timerTaskTimes = new Dictionary<int, float>();
-
-        /// <summary>When the first one-shot task of the game's TimerManager that would have run by the
-        /// given game time falls due on the wall clock, if there is one.</summary>
-        private static DateTime? TimerTaskDue(float by)
+        /// <summary>When the first one-shot task of the game's TimerManager falls due, if it does by then.</summary>
+        private static DateTime? TimerTaskDue(DateTime by)
         {
             var manager = typeof(Assets.Code.Utils.Timer).GetField("timerManager", PRIVATE).GetValue(null) as TimerManager;
             if (manager == null)
@@ -167,11 +164,8 @@ namespace Player
                 foreach (var task in Field<System.Collections.IList>("sortedTasks").Cast<object>().Concat(Field<System.Collections.IList>("toAdd").Cast<object>()))
                 {
                     object Property(string name) => task.GetType().GetProperty(name).GetValue(task);
-                    int id = (int)Property("Id");
                     var due = start.AddSeconds((float)Property("TimeOfRun"));
-                    if (!timerTaskTimes.TryGetValue(id, out float at))
-                        timerTaskTimes[id] = at = Time.unscaledTime + (float)Math.Max(0, (due - DateTime.Now).TotalSeconds);
-                    if (!(bool)Property("Repeat") && !Field<List<int>>("toRemove").Contains(id) && at <= by && (first == null || due < first))
+                    if (!(bool)Property("Repeat") && !Field<List<int>>("toRemove").Contains((int)Property("Id")) && due <= by && (first == null || due < first))
                         first = due;
                 }
             return first;
