@@ -271,6 +271,11 @@ namespace Player
             // The gear info popup's root is a GUI object: a widget.
             if (prefab is Assets.Code.View.Windows.GearInfoPopup)
                 ((GameObject)Field(prefab, "root")).AddComponent<Dallato.Widget>();
+            // The rank window's own row and controls of a tab are in that tab's panel.
+            if (prefab is RankWindow)
+                foreach (var (name, panel) in new[] { ("duelPlayerElement", "duelPanel"), ("duelGlobalButton", "duelPanel"), ("timer", "duelPanel"),
+                    ("friendPlayerElement", "friendsPanel"), ("connectToFacebookButton", "friendsPanel") })
+                    ((Component)Field(prefab, name)).transform.SetParent(((Component)Field(prefab, panel)).transform, false);
             // The fish ranking's show animation sits on its list's group and animates it.
             if (prefab is FishDetailedRankWindow)
                 typeof(Dallato.VirtualElementShowAnimation).GetField("group", FIELDS).SetValue(Field(prefab, "showAnimation"), Field(prefab, "virtualGroup"));
@@ -444,7 +449,8 @@ namespace Player
         /// the tab injector for a panel of the window whose type names the field's first word, a
         /// toggle linked to that panel; the rank window's duelButton and duelRadioButton are the
         /// one duel tab. A window with no tab fields (the inbox) has in its bar one tab for each of its
-        /// panels that a tab injector links. Other tab injectors are linked to no panel.
+        /// panels that a tab injector links. A window whose tab fields have their own types (the
+        /// profile window) has those tabs in its bar, each linked to its panel.
         /// </summary>
         private static void LinkTabs(Component window)
         {
@@ -453,7 +459,7 @@ namespace Player
                 fields.InsertRange(0, t.GetFields(FIELDS | BindingFlags.DeclaredOnly));
             var bar = fields.Select(f => f.GetValue(window)).OfType<TabButtons>().FirstOrDefault();
             bool barOnly = !fields.Any(f => typeof(TabButtonInjector).IsAssignableFrom(f.FieldType));
-            if (bar == null || !barOnly && !fields.Any(f => f.FieldType == typeof(TabButtonInjector)))
+            if (bar == null)
                 return;
             var panels = fields.Select(f => f.GetValue(window)).OfType<Component>().ToList();
             var tabs = new List<TabButtonInjector>();

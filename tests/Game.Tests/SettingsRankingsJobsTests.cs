@@ -79,11 +79,13 @@ namespace Game.Tests
         }
 
         /// <summary>The profile's achievements tab lists each achievement of the content with its
-        /// current level's task and the progress the player's info gives, the one to claim first.</summary>
+        /// current level's task and the progress the player's info gives, the one to claim first;
+        /// the profile opens on its profile tab.</summary>
         [Fact]
         public void AchievementsListTheirTaskAndProgress()
         {
             player.Tap("playerElement/button");
+            Assert.DoesNotContain(Lockit(Data.gameModel.achievementTable[0].titleTranslationId), player.Texts("ProfileWindow"));
             player.Tap("achievementTabInjector");
             var texts = player.Texts("ProfileWindow");
             var ready = Data.gameModel.achievementTable[1];
@@ -98,7 +100,7 @@ namespace Game.Tests
 
         /// <summary>The duel tab ranks the server's players by trophies, the fish tab shows each
         /// fish's best record, a fish's full ranking holds all its records in order; the friends
-        /// tab holds the player.</summary>
+        /// tab holds the player; each tab shows its own controls only.</summary>
         [Fact]
         public void RankingTabsRankTheServersPlayersAndRecords()
         {
@@ -107,6 +109,7 @@ namespace Game.Tests
             player.Tap("rankingButton");
             var duel = player.Texts("RankWindow");
             Assert.True(duel.IndexOf(players[0]) < duel.IndexOf(players[1]));
+            Assert.Null(Player.Program.Find("connectToFacebookButton"));
             player.Tap("biggestFishRadioButton");
             var pike = Data.fishRecords.Values.SelectMany(r => r).Where(f => f.fishId == "pike").OrderByDescending(f => f.stats.points).ToList();
             Assert.Contains(pike[0].stats.points.ToString(), player.Texts("RankWindow"));

@@ -35,6 +35,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             base.CreateParts();
             settingsPart = RegisterPart(new SettingsPanelPart(window.SettingsPanel));
+            window.OpenOnProfileTab();
         }
 
         protected override void SetupWindowImplementation()

@@ -30,5 +30,11 @@ namespace Assets.Code.StateMachines.GameStateMachine
                     : InvitationToClanPossibility.NOT_POSSIBLE
             };
         }
+
+        protected override void CreateParts()
+        {
+            base.CreateParts();
+            window.OpenOnProfileTab();
+        }
     }
 }
