@@ -273,6 +273,14 @@ namespace Player
                 ((GameObject)Field(prefab, "root")).AddComponent<Dallato.Widget>();
             // The rank window's own row and controls of a tab are in that tab's panel.
             if (prefab is RankWindow)
+            {
+                // Its duel ranking's mode buttons: the world (the one it names) and the country.
+                var country = Prefabs.Build(typeof(RadioButtonInjector), "duelCountryButton").GetComponent<RadioButtonInjector>();
+                MarkToggle(country);
+                typeof(RadioButtons).GetField("injectors", FIELDS).SetValue(Field(prefab, "duelModelRadioButtons"), new[] { (RadioButtonInjector)Field(prefab, "duelGlobalButton"), country });
+                country.transform.SetParent(((Component)Field(prefab, "duelPanel")).transform, false);
+            }
+            if (prefab is RankWindow)
                 foreach (var (name, panel) in new[] { ("duelPlayerElement", "duelPanel"), ("duelGlobalButton", "duelPanel"), ("timer", "duelPanel"),
                     ("friendPlayerElement", "friendsPanel"), ("connectToFacebookButton", "friendsPanel") })
                     ((Component)Field(prefab, name)).transform.SetParent(((Component)Field(prefab, panel)).transform, false);

@@ -98,9 +98,10 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>The duel tab ranks the server's players by trophies, the fish tab shows each
-        /// fish's best record, a fish's full ranking holds all its records in order; the friends
-        /// tab holds the player; each tab shows its own controls only.</summary>
+        /// <summary>The duel tab ranks the server's players by trophies, in the world and in the
+        /// player's country, the fish tab shows each fish's best record, a fish's full ranking holds
+        /// all its records in order; the friends tab holds the player; each tab shows its own
+        /// controls only.</summary>
         [Fact]
         public void RankingTabsRankTheServersPlayersAndRecords()
         {
@@ -110,6 +111,9 @@ namespace Game.Tests
             var duel = player.Texts("RankWindow");
             Assert.True(duel.IndexOf(players[0]) < duel.IndexOf(players[1]));
             Assert.Null(Player.Program.Find("connectToFacebookButton"));
+            player.Tap("duelCountryButton");
+            Assert.Equal("RankWindow", player.TopWindow);
+            Assert.Contains(players[0], player.Texts("RankWindow"));
             player.Tap("biggestFishRadioButton");
             var pike = Data.fishRecords.Values.SelectMany(r => r).Where(f => f.fishId == "pike").OrderByDescending(f => f.stats.points).ToList();
             Assert.Contains(pike[0].stats.points.ToString(), player.Texts("RankWindow"));

@@ -9,13 +9,16 @@ namespace Assets.Code.Model.Duels
     /// <summary>
     /// The duel rankings downloaded so far: the world and the country list, each with the
     /// player's own row, the top of the previous league and the end of the season. A list stays
-    /// null until its mode has been downloaded.
+    /// empty until its mode has been downloaded (the window shows a mode's list at once, before
+    /// its answer).
     /// </summary>
     public class DuelRankingModel
     {
-        public List<DuelRankingEntryModel> GlobalRanking { get; private set; }
+        public List<DuelRankingEntryModel> GlobalRanking { get; private set; } = new List<DuelRankingEntryModel>();
 
-        public List<DuelRankingEntryModel> CountryRanking { get; private set; }
+        public List<DuelRankingEntryModel> CountryRanking { get; private set; } = new List<DuelRankingEntryModel>();
+
+        private bool globalDownloaded, countryDownloaded;
 
         public DuelRankingEntryModel PlayerRankingEntry { get; private set; }
 
@@ -28,7 +31,7 @@ namespace Assets.Code.Model.Duels
 
         public bool HasData(DuelRankDownloadModel mode)
         {
-            return (mode == DuelRankDownloadModel.GLOBAL ? GlobalRanking : CountryRanking) != null;
+            return mode == DuelRankDownloadModel.GLOBAL ? globalDownloaded : countryDownloaded;
         }
 
         public void Update(GetDuelRankingReply reply, PlayerProfileModel player)
@@ -39,11 +42,13 @@ namespace Assets.Code.Model.Duels
             if (reply.mode == GetDuelRankingRequest.Mode.COUNTRY)
             {
                 CountryRanking = ranking;
+                countryDownloaded = true;
                 PlayerLocalRankingEntry = playerEntry ?? PlayerLocalRankingEntry;
             }
             else
             {
                 GlobalRanking = ranking;
+                globalDownloaded = true;
                 PlayerRankingEntry = playerEntry ?? PlayerRankingEntry;
             }
             PreviousLeague = reply.previousLeague.Select(e => new DuelRankingEntryModel(e)).ToList();
