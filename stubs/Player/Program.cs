@@ -151,10 +151,23 @@ namespace Player
         }
 
         /// <summary>The active objects a player sees on a window: those showing a text, taking taps
-        /// or taking typed text, in hierarchy order.</summary>
+        /// or taking typed text, in hierarchy order (a virtual list's entries in the list's order).</summary>
         internal static IEnumerable<GameObject> ShownObjects(Component window) =>
-            window.GetComponentsInChildren<Transform>().Select(t => t.gameObject)
+            Active(window.transform).Select(t => t.gameObject)
                 .Where(go => !string.IsNullOrEmpty(ShownText(go)) || go.GetComponent<GestureHandlers>() != null || go.GetComponent<KeyboardInput>() != null);
+
+        /// <summary>The active object and its active children; a virtual list's copies, reused in
+        /// any order among its children, come in the order of the list's entries.</summary>
+        private static IEnumerable<Transform> Active(Transform transform)
+        {
+            if (!transform.gameObject.activeInHierarchy)
+                yield break;
+            yield return transform;
+            var entries = transform.GetComponent<Dallato.VirtualElementGroup>()?.CreatedElements.Select(e => e.gameObject).ToList();
+            foreach (var child in transform.Cast<Transform>().OrderBy(c => entries?.IndexOf(c.gameObject) ?? 0))
+                foreach (var shown in Active(child))
+                    yield return shown;
+        }
 
         /// <summary>The object's name; an injector's copy of its prefab goes by the injector's name.</summary>
         private static string Name(GameObject go)
@@ -314,7 +327,8 @@ namespace Player
                 {
                     var text = ShownText(go);
                     Console.WriteLine("    " + Name(go) + (string.IsNullOrEmpty(text) ? "" : ": " + text.Replace("\n", " ")) + (go.GetComponent<GestureHandlers>() != null ? " [tap]" : "")
-                        + (go.GetComponent<Assets.Code.Gui.Button>() is { IsToggle: true } toggle ? (toggle.IsToggled ? " [on]" : " [off]") : ""));
+                        + (go.GetComponent<Assets.Code.Gui.Button>() is { IsToggle: true } toggle ? (toggle.IsToggled ? " [on]" : " [off]") : "")
+                        + (go.GetComponent<Assets.Code.Gui.Button>() is { IsEnabled: false } ? " [disabled]" : ""));
                 }
             }
         }

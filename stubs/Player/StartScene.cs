@@ -224,6 +224,14 @@ namespace Player
                 typeof(Dallato.Scrolls.VirtualElementAnchorConstraint).GetField("group", FIELDS).SetValue(constraint, group.GetValue(owner));
                 anchor.SetValue(owner, constraint);
             }
+            // The clan wall's entry templates are hidden in the scene (the wall shows their copies);
+            // the lure request's countdown shows while its switch is on.
+            foreach (var wall in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Clans.ClanWallPanel>(true))
+            {
+                foreach (var template in new[] { "mateTalkElement", "playerTalkElement", "memberActionElement", "shareDuelResultElement" })
+                    ((Component)Field(wall, template)).gameObject.SetActive(false);
+                ShowWhenOn((Assets.Code.Gui.StateSwitches.ToggleStateSwitch)Field(wall, "requestDonationTimeToNextStateSwitch"), new[] { ((Component)Field(wall, "requestDonationTimeToNextTextContent")).gameObject });
+            }
             // A player element's clan part (the clan's button, name and badges) shows while its
             // clan switch is on.
             foreach (var player in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.PlayerElement>(true))

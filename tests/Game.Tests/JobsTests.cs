@@ -410,7 +410,8 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>Founds an open clan of that name from the clan window's founding tab.</summary>
+        /// <summary>Founds a clan of that name from the clan window's founding tab, its type and
+        /// required trophies as first offered (open, none).</summary>
         private void Found(string name)
         {
             player.Tap("clanButton");
@@ -420,8 +421,6 @@ namespace Game.Tests
             player.Tap("avatarPrefab(Clone)");
             player.Tap("countryButton");
             player.Tap("countryPrefab(Clone)/button");
-            player.Tap("clanTypeComboBox/nextButton");
-            player.Tap("trophiesRequiredComboBox/nextButton");
             player.Tap("createButton");
             player.Run(1f);
         }

@@ -70,6 +70,9 @@ namespace Assets.Code.View.Elements.Mainscreen
             this.settings = settings;
             trophiesRequiredComboBox.Setup(settings.RequiredTrophiesThreshold.Select(v => new ComboBoxItem(v, v.ToString())));
             clanTypeComboBox.Setup(Helper.GetAllEnumValues<ClanType>().Select(c => new ComboBoxItem(c, c.GetTranslation())));
+            // A clan founded with the choices untouched takes the first type and trophy requirement.
+            if (clanTypeComboBox.SelectedIndex < 0) clanTypeComboBox.SelectFirst();
+            if (trophiesRequiredComboBox.SelectedIndex < 0) trophiesRequiredComboBox.SelectFirst();
             createButton.Setup(settings.CreatePrice.DefaultPrice);
             UpdateCreateButton();
         }
