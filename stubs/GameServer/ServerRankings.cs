@@ -63,7 +63,7 @@ namespace GameServer
 
         private PlayerGeneralInfo Me => Player.generalInfo;
 
-        private IEnumerable<PlayerGeneralInfo> Players() =>
+        public IEnumerable<PlayerGeneralInfo> Players() =>
             new[] { Me }.Concat(state.Data.clans.SelectMany(c => c.members.Select(m => m.info))).Concat(state.Data.clanApplicants)
                 .Concat(state.Data.clanInvitations.Select(i => i.invitingPlayerInfo)).GroupBy(p => p.id).Select(g => g.First());
 

@@ -38,7 +38,7 @@ namespace GameServer
             Events = new ServerEvents(this);
             Championship = new ServerChampionship(this);
             Fishing = new ServerFishing(this);
-            new ServerRankings(this);
+            Rankings = new ServerRankings(this);
             On<Hello>(OnHello);
             On<LoginRequest>(OnLogin);
             // The short events running follow the profile, as the client reads them once the feature unlocks.
@@ -111,6 +111,8 @@ namespace GameServer
 
         public ServerGear Gear { get; }
 
+        public ServerRankings Rankings { get; }
+
         public ServerDuels Duels { get; }
 
         public ServerEvents Events { get; }
@@ -171,6 +173,9 @@ namespace GameServer
         /// </summary>
         private IExtensible OnPlayerProfile(PlayerProfileRequest request)
         {
+            var other = Rankings.Players().FirstOrDefault(p => p.id == request.id && p != Data.profile.playerInfo.generalInfo);
+            if (other != null)
+                return new PlayerProfileReply { result = true, profile = OtherProfile(other) };
             if (request.id == null || !Players.ContainsValue(request.id))
                 return new PlayerProfileReply { result = false };
             var profile = ProtoUtils.EncodeMessage(Data.profile.playerInfo).DecodeMessage<PlayerInfo>();
@@ -188,6 +193,23 @@ namespace GameServer
                     fishery.extendedGearInfo.perkInfo.AddRange(gear.perks.ConvertAll(slot => slot.perkInfo).FindAll(perk => perk != null));
             }
             return new PlayerProfileReply { result = true, profile = profile };
+        }
+
+        /// <summary>
+        /// Another player the server knows (one ranked) as far as it knows them: their general info and
+        /// fish records, and the fisheries their level reaches, each with its own gear.
+        /// </summary>
+        private PlayerInfo OtherProfile(PlayerGeneralInfo other)
+        {
+            var fisheries = Data.gameModel.fisheryTable.FindAll(f => f.minimalLevel == null || f.minimalLevel.level <= other.level);
+            var profile = new PlayerInfo { generalInfo = other, backpack = new Backpack(), extendedGears = new ExtendedGearsInfo(), lastUnlockedFishery = fisheries.Last().id };
+            profile.equipment = new Equipment { extendedGearId = fisheries[0].eqId, ending = fisheries[0].defaultLure };
+            profile.fishRecords.AddRange(Data.fishRecords.GetValueOrDefault(other.id, new List<FishInstance>()));
+            // Their best record is their best fish, and its fish's lure their favourite.
+            profile.bestFish = profile.fishRecords.OrderByDescending(f => f.stats.points).FirstOrDefault();
+            profile.favouriteLure = new Lure { id = Data.gameModel.lureTable.Find(l => l.fishId == profile.bestFish?.fishId)?.id ?? fisheries[0].defaultLure };
+            profile.fisheries.AddRange(fisheries.Select(f => new Fishery { fisheryId = f.id, storyQuest = new StoryQuestInfo(), extendedGearInfo = new ExtendedGearSimpleInfo { gearId = f.eqId } }));
+            return profile;
         }
 
         private NameChangePossibilityUpdate NameChangePossibility() =>

@@ -834,7 +834,7 @@ namespace Player
 
         /// <summary>The texts the game's prefabs show translated (a LockitTextContent where the
         /// view names a plain text), by owner type and field: the names of fisheries, rods,
-        /// achievements and progress conditions, a lure's rarity and a combo box's item (a clan
+        /// achievements and progress conditions, a lure's rarity, a profile's best fish's rarity and a combo box's item (a clan
         /// type), which the views set as translation ids.</summary>
         private static readonly (Type owner, string field)[] LOCKIT_TEXTS =
         {
@@ -843,7 +843,7 @@ namespace Player
             (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "rodName"), (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "fisheryName"),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureCardElement), "fisheryNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.LureInfoElement), "rarityText"),
             (typeof(Assets.Code.View.Panels.FishCollectionPanel), "locationNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.AchievementSlotElement), "titleText"),
-            (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"),
+            (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"), (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfilePanel), "fishRarityText"),
             (typeof(Assets.Code.Gui.ComboBox), "text"),
         };
 

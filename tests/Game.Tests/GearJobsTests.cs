@@ -138,6 +138,7 @@ namespace Game.Tests
             player.Run(1f);
             Assert.Equal("GearWindow", player.TopWindow);
             Assert.Contains(player.Server.State.Data.lockits.Last(l => l.id == slot.perkInfo.perkId).value, player.Texts("GearWindow"));
+            Assert.Contains(player.Server.State.Data.lockits.Last(l => l.id == "noPerkName").value, player.Texts("GearWindow")); // the slots left empty
             Assert.Equal(Assets.Code.Model.Player.ExtendedGearPerkSlotState.FULL, Game.PlayerManager.Player.Backpack.GetExtendedGear("gear_basic").PerkSlots[0].State);
             Assert.Equal(sc, Info.resources.Find(r => r.type == ResourceType.SC).value);
             player.End();
@@ -145,7 +146,7 @@ namespace Game.Tests
 
         /// <summary>The profile's collection tab lists the fishery's collection under the fishery's name; a
         /// collection whose last fish is caught at its size gives its reward and goes on to its next level.
-        /// Another player's profile shows the tab too.</summary>
+        /// Another player's profile, opened from the ranking, shows the tab too.</summary>
         [Fact]
         public void FishCollectionIsListedAndClaimed()
         {
@@ -176,8 +177,12 @@ namespace Game.Tests
             Assert.Equal(1, collection.level);
             Assert.Equal(FishCollection.Status.IN_PROGRESS, collection.status);
             player.Tap("closeButtonInjector");
-            player.Tap("playerElement");
+            player.Tap("rankingButton");
+            player.Run(1f);
+            player.Tap("Pike Master");
+            player.Run(1f);
             Assert.Equal("ProfileState", Game.GameStateMachine.CurrentState.GetType().Name);
+            Assert.Contains("Pike Master", player.Texts("ProfileWindow"));
             Assert.NotNull(Player.Program.Find("fishCollectionTabInjector"));
             player.End();
         }
