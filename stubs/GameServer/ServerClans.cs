@@ -8,7 +8,8 @@
 // refreshes its clan from the profile on the reply. The prestige ranking ranks the clans by their
 // prestige points. Each clan event of the content runs from the server's start for its active
 // duration for the player's clan, in the clan league of its prestige points, with the clans of
-// that league (no points are scored here).
+// that league (no points are scored here). The clan's chest gathers the crowns of the player's
+// won duels and, once its time has ended, opens once for the booster of the level they reached.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,6 +27,8 @@ namespace GameServer
         private readonly DateTime startedAt = DateTime.UtcNow;
         private readonly Dictionary<long, List<ClanBoardMsg>> boards = new Dictionary<long, List<ClanBoardMsg>>();
         private readonly Dictionary<long, List<ClanApplicationInfo>> applications = new Dictionary<long, List<ClanApplicationInfo>>();
+        private readonly Dictionary<long, ClanChestInfo> chests = new Dictionary<long, ClanChestInfo>();
+        private readonly HashSet<long> chestsOpened = new HashSet<long>();
         private int nextId = 1;
         private long nextChatNumber = 1;
 
@@ -72,7 +75,7 @@ namespace GameServer
             state.OnWithUpdates<ConsiderApplicationRequest>(OnConsiderApplication);
             state.On<ChangeClanMemberRoleRequest>(OnChangeRole);
             state.On<KickClanMemberRequest>(OnKick);
-            state.On<OpenClanChestRequest>(request => new ServerError { type = "CLAN_CHEST_NOT_READY" });
+            state.OnWithUpdates<OpenClanChestRequest>(OnOpenChest);
             state.On<GetClanInvitationsRequest>(request =>
             {
                 var reply = new GetClanInvitationsReply { status = GetClanInvitationsReply.Status.OK };
@@ -507,22 +510,53 @@ namespace GameServer
             return clan;
         }
 
-        /// <summary>The clan's chest: the content's first chest, open for the content's duration
-        /// from the clan's founding, holding the crowns its members brought (none yet).</summary>
+        /// <summary>The clan's chest, open for the content's duration from the server's start and
+        /// holding the crowns its members brought from won duels; when its time ends it is ready to
+        /// open until the cooldown passes, once it reached its first level, else approaching.</summary>
         private ClanChestInfo Chest(DetailedClanInfo clan)
         {
-            var chests = state.Data.gameModel.clanChestTable;
-            if (clan == null || chests.Count == 0)
+            var levels = state.Data.gameModel.clanChestTable;
+            if (clan == null || levels.Count == 0)
                 return null;
-            var chest = new ClanChestInfo
-            {
-                chestId = chests[0].id,
-                status = ClanChestStatus.ACTIVE,
-                canParticipate = true,
-                timeToEnd = state.Data.gameModel.clanSettings.clanChestDuration,
-            };
-            chest.members.AddRange(clan.members.Select(m => new ClanChestPlayerInfo { id = m.info.id }));
+            if (!chests.TryGetValue(clan.overallInfo.id, out var chest))
+                chests[clan.overallInfo.id] = chest = new ClanChestInfo { chestId = levels[0].id };
+            var settings = state.Data.gameModel.clanSettings;
+            float elapsed = (float)(DateTime.UtcNow - startedAt).TotalSeconds;
+            chest.status = elapsed < settings.clanChestDuration ? ClanChestStatus.ACTIVE
+                : chest.crownsInChest >= levels[0].requiredHooks && !chestsOpened.Contains(clan.overallInfo.id) ? ClanChestStatus.READY_TO_OPEN : ClanChestStatus.APPROACHING;
+            chest.timeToEnd = Math.Max(0, settings.clanChestDuration - elapsed);
+            chest.timeToNext = Math.Max(0, settings.clanChestDuration + settings.clanChestCooldown - elapsed);
+            chest.canParticipate = true;
+            foreach (var member in clan.members.Where(m => chest.members.All(c => c.id != m.info.id)))
+                chest.members.Add(new ClanChestPlayerInfo { id = member.info.id });
             return chest;
+        }
+
+        /// <summary>Crowns a member's won duel brings into the player's clan's chest while it is open;
+        /// returns those added.</summary>
+        public int AddCrowns(int crowns)
+        {
+            var chest = Chest(MyClan);
+            if (chest == null || chest.status != ClanChestStatus.ACTIVE)
+                return 0;
+            chest.crownsInChest += crowns;
+            chest.totalCrowns += crowns;
+            chest.members.Find(m => m.id == Me.id).crowns += crowns;
+            return crowns;
+        }
+
+        /// <summary>A chest ready to open gives the booster of the highest level its crowns reached.</summary>
+        private IEnumerable<IExtensible> OnOpenChest(OpenClanChestRequest request)
+        {
+            var chest = Chest(MyClan);
+            if (chest == null || chest.status != ClanChestStatus.READY_TO_OPEN)
+                return new IExtensible[] { new ServerError { type = "CLAN_CHEST_NOT_READY" } };
+            chestsOpened.Add(MyClan.overallInfo.id);
+            var level = state.Data.gameModel.clanChestTable.Last(l => l.requiredHooks <= chest.crownsInChest);
+            var booster = state.Data.gameModel.boosterTable.Find(b => b.id == level.reward);
+            var art = new Assets.Code.Model.Proto.Content.TimedBoosterProto { translationId = booster.translationId, smallIconAssetBundleEntry = booster.smallIconAssetBundleEntry, largeIconAssetBundleEntry = booster.largeIconAssetBundleEntry, modelAssetBundleEntry = booster.modelAssetBundleEntry };
+            var reward = state.Rewards.GrantBooster(art, state.Data.gameModel.boosterParamsTable.Find(p => p.id == booster.paramsPack.defaultParamsId));
+            return new IExtensible[] { new OpenClanChestReply { reward = reward, status = OpenClanChestReply.Status.OK }, Chest(MyClan) };
         }
 
         private void Join(DetailedClanInfo clan, ClanRole role)

@@ -116,6 +116,8 @@ namespace GameServer
             var message = new DuelFinishedMessage
             {
                 earnedAnchors = anchors,
+                earnedClanAnchors = state.Clans.AddCrowns(anchors),
+                canParticipateInChest = !string.IsNullOrEmpty(me.clanName),
                 result = result,
                 gainTrophies = trophies,
                 reward = (result == DuelResult.WIN ? state.Rewards.Grant(league.winReward) : null) ?? new ClaimableReward(),

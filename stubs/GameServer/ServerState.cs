@@ -33,7 +33,7 @@ namespace GameServer
             Shop = new ServerShop(this);
             Boosters = new ServerBoosters(this);
             Gear = new ServerGear(this);
-            new ServerClans(this);
+            Clans = new ServerClans(this);
             Duels = new ServerDuels(this);
             Events = new ServerEvents(this);
             Championship = new ServerChampionship(this);
@@ -110,6 +110,8 @@ namespace GameServer
         public ServerBoosters Boosters { get; }
 
         public ServerGear Gear { get; }
+
+        public ServerClans Clans { get; }
 
         public ServerDuels Duels { get; }
 

@@ -990,5 +990,35 @@ namespace Game.Tests
             content.lureUpgradeTable.ForEach(u => u.probablity = chances[content.lureUpgradeTable.IndexOf(u)]);
             player.End();
         }
+
+        /// <summary>The clan chest gathers the crowns of the members' won duels; once its time has ended
+        /// with its first level reached, the clan pack tab opens it and its booster is shown in its cards
+        /// and claimed; a chest opened once is not ready again.</summary>
+        [Fact]
+        public void ClanChestOpenedWhenItsTimeEndsGivesItsBooster()
+        {
+            var settings = player.Server.State.Data.gameModel.clanSettings;
+            var duration = settings.clanChestDuration;
+            JoinOpenClan();
+            player.Server.State.Clans.AddCrowns(player.Server.State.Data.gameModel.clanChestTable[0].requiredHooks);
+            settings.clanChestDuration = 0;
+            player.Tap("closeButtonInjector");
+            player.Tap("clanButton");
+            player.Run(1f);
+            player.Tap("clan_tab_ClanPack");
+            long sc = Amount(ResourceType.SC);
+            player.Tap("openButton");
+            player.Run(1f);
+            Assert.Equal("BoosterCardsWindow", player.TopWindow);
+            player.Tap("skipButton");
+            Assert.Contains("Clan booster", player.Texts("BoosterCardsWindow"));
+            player.Tap("closeButtonInjector");
+            player.Run(0.5f);
+            Assert.Equal(sc + 200, Amount(ResourceType.SC));
+            Assert.Equal(Assets.Code.Model.ClanChestStatus.Approaching, Assets.Code.Game.Instance.ClanManager.MyClanModel.Chest.Status);
+            settings.clanChestDuration = duration;
+            LeaveClan();
+            player.End();
+        }
 }
 }

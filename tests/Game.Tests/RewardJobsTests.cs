@@ -114,6 +114,8 @@ namespace Game.Tests
             player.Run(0.5f);
             Assert.Equal(hc + 10, Amount(ResourceType.HC));
             player.End();
+            // The main screen's top bar shows the level reached.
+            Assert.Equal(Info.generalInfo.level.ToString(), Player.Program.ShownText(Player.Program.Find("levelText")));
         }
 
         /// <summary>The main screen's top bar shows the player's currencies and follows a purchase.</summary>
@@ -135,7 +137,8 @@ namespace Game.Tests
         }
 
         /// <summary>The messages with a window of their own open it on the main screen: new content,
-        /// then a refused login, whose button leads to the settings.</summary>
+        /// then a refused login, whose button leads to the settings; a removal from the clan, the
+        /// donations to the player's request and a forced name change.</summary>
         [Fact]
         public void NewContentAndRefusedLoginMessagesOpenTheirWindows()
         {
@@ -148,6 +151,23 @@ namespace Game.Tests
             Assert.Equal("AccountLoginResufeWindow", player.TopWindow);
             player.Tap("goToSettingsButton");
             Assert.Equal("SettingsWindow", player.TopWindow);
+            player.Begin();
+            var granted = new ClanDonationGrantedMessage { lureId = "lure_worm" };
+            granted.givers.Add(new DonationGiverInfo { name = "Pike Master", amount = 2 });
+            var shown = new (Assets.Code.Model.AsynchronousMessage message, string window, string text)[]
+            {
+                (new Assets.Code.Model.RemovedFromClanMessage("Pike Hunters"), "ClanPlayerRemovedWindow", "Pike Hunters"),
+                (new Assets.Code.Model.Messages.ClanDonationsFinishedMessage(granted, Assets.Code.Game.Instance.PlayerManager.Player.Backpack.Lures), "ClanDonationSummaryWindow", "x2 Pike Master"),
+                (new Assets.Code.Model.Messages.ChangeNameMessage(3, 16, "Angler"), "SetPlayerNameWindow", "Angler"),
+            };
+            foreach (var (message, window, text) in shown)
+            {
+                messages.AddMessage(message);
+                player.Run(0.5f);
+                Assert.Equal(window, player.TopWindow);
+                Assert.True(player.Texts(window).Contains(text), window + ": " + string.Join("|", player.Texts(window)));
+                player.Begin();
+            }
             player.End();
         }
     

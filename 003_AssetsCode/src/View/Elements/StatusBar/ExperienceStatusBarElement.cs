@@ -7,7 +7,8 @@ namespace Assets.Code.View.Elements.StatusBar
 {
     /// <summary>
     /// The player's level and the experience gathered within it. Experience is the player's total,
-    /// and each level starts at its own ExpNeeded; at the last level the bar is full.
+    /// and each level starts at its own ExpNeeded; at the last level the bar is full. It follows the
+    /// player's updates.
     /// </summary>
     public class ExperienceStatusBarElement : AnimatedLevelElement<PlayerModel>
     {
@@ -45,6 +46,16 @@ namespace Assets.Code.View.Elements.StatusBar
             base.OnModelChanged();
             ShowLevel(GetLevel(model));
             OnPointsChanged(GetPoints(model));
+        }
+
+        protected override void OnAttach(PlayerModel model)
+        {
+            model.Register(OnModelChanged);
+        }
+
+        protected override void OnDetach(PlayerModel model)
+        {
+            model.Unregister(OnModelChanged);
         }
 
         protected override void OnLevelChanged(int previousLevel, int currentLevel)
