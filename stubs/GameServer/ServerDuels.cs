@@ -116,7 +116,7 @@ namespace GameServer
             var message = new DuelFinishedMessage
             {
                 earnedAnchors = anchors,
-                earnedClanAnchors = state.Clans.AddCrowns(anchors),
+                earnedClanAnchors = state.Clans.AddCrowns(result == DuelResult.WIN ? 1 : 0),
                 canParticipateInChest = !string.IsNullOrEmpty(me.clanName),
                 result = result,
                 gainTrophies = trophies,

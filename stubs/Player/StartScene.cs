@@ -224,6 +224,14 @@ namespace Player
                 typeof(Dallato.Scrolls.VirtualElementAnchorConstraint).GetField("group", FIELDS).SetValue(constraint, group.GetValue(owner));
                 anchor.SetValue(owner, constraint);
             }
+            // The clan wall's entry templates are hidden in the scene (the wall shows their copies);
+            // the lure request's countdown shows while its switch is on.
+            foreach (var wall in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Clans.ClanWallPanel>(true))
+            {
+                foreach (var template in new[] { "mateTalkElement", "playerTalkElement", "memberActionElement", "shareDuelResultElement" })
+                    ((Component)Field(wall, template)).gameObject.SetActive(false);
+                ShowWhenOn((Assets.Code.Gui.StateSwitches.ToggleStateSwitch)Field(wall, "requestDonationTimeToNextStateSwitch"), new[] { ((Component)Field(wall, "requestDonationTimeToNextTextContent")).gameObject });
+            }
             // A player element's clan part (the clan's button, name and badges) shows while its
             // clan switch is on.
             foreach (var player in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.PlayerElement>(true))
@@ -834,7 +842,7 @@ namespace Player
 
         /// <summary>The texts the game's prefabs show translated (a LockitTextContent where the
         /// view names a plain text), by owner type and field: the names of fisheries, rods,
-        /// achievements and progress conditions, a lure's rarity and a combo box's item (a clan
+        /// achievements and progress conditions, a lure's rarity, a profile's best fish's rarity and a combo box's item (a clan
         /// type), which the views set as translation ids.</summary>
         private static readonly (Type owner, string field)[] LOCKIT_TEXTS =
         {
@@ -843,7 +851,7 @@ namespace Player
             (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "rodName"), (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "fisheryName"),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureCardElement), "fisheryNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.LureInfoElement), "rarityText"),
             (typeof(Assets.Code.View.Panels.FishCollectionPanel), "locationNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.AchievementSlotElement), "titleText"),
-            (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"),
+            (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"), (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfilePanel), "fishRarityText"),
             (typeof(Assets.Code.Gui.ComboBox), "text"),
         };
 

@@ -81,6 +81,7 @@ namespace Game.Tests
             Assert.Equal(sc, Amount(ResourceType.SC));
             player.Tap("skipButton");
             Assert.Contains("Worm", player.Texts("BoosterCardsWindow"));
+            Assert.Contains("x2", player.Texts("BoosterCardsWindow"));
             player.Tap("closeButtonInjector");
             player.Run(0.5f);
             Assert.Equal(sc + 200, Amount(ResourceType.SC));

@@ -8,7 +8,7 @@ namespace Assets.Code.View.Elements.StatusBar
     /// <summary>
     /// The player's level and the experience gathered within it. Experience is the player's total,
     /// and each level starts at its own ExpNeeded; at the last level the bar is full. It follows the
-    /// player's updates.
+    /// player's updates, those made while it was hidden once it shows again.
     /// </summary>
     public class ExperienceStatusBarElement : AnimatedLevelElement<PlayerModel>
     {
@@ -56,6 +56,11 @@ namespace Assets.Code.View.Elements.StatusBar
         protected override void OnDetach(PlayerModel model)
         {
             model.Unregister(OnModelChanged);
+        }
+
+        protected override void OnEnableOldStateLoaded()
+        {
+            OnModelChanged();
         }
 
         protected override void OnLevelChanged(int previousLevel, int currentLevel)
