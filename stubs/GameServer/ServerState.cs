@@ -24,7 +24,7 @@ namespace GameServer
         private readonly Random random = new Random();
 
         /// <summary>How long the line holds at full tension; the content names no time for it.</summary>
-        private const float LINE_BREAK_SECONDS = 10f;
+        private const float LINE_BREAK_SECONDS = 2f;
 
         public ServerState(ServerData data)
         {
