@@ -83,14 +83,16 @@ namespace Game.Tests
                 Program.Release();
         }
 
-        /// <summary>A bite left untouched lets the fish get away: the failed outcome offers the
-        /// restart, which takes its price and hooks the lost fish again.</summary>
+        /// <summary>A bite left untouched (the close button leaves no fight) lets the fish get away:
+        /// the failed outcome offers the restart, which takes its price and hooks the lost fish again.</summary>
         [Fact]
         public void FishLeftAloneGetsAwayAndItsRestartTakesThePrice()
         {
             Cast(player);
             var fish = Game.FishingManager.Minigame.Fish;
-            player.Run(5.5f);
+            player.Tap("closeButtonInjector");
+            Assert.Equal("MinigameWindow", player.TopWindow);
+            player.Run(5f);
             Assert.Equal("MinigameOutcomeFailedWindow", player.TopWindow);
             long softCurrency = SoftCurrency;
             player.Tap("buttonRestartFishingInjector");

@@ -69,6 +69,11 @@ namespace Assets.Code.StateMachines.GameStateMachine
             window.reelTensionChanged -= OnReelTensionChanged;
         }
 
+        /// <summary>The round runs to its outcome: neither the close nor the back button leaves the fight.</summary>
+        protected override void OnCloseButtonClicked() { }
+
+        protected override void OnBackButtonClicked() { }
+
         private void OnReelTensionChanged(float tension)
         {
             reelTension = tension;
