@@ -399,6 +399,9 @@ namespace Assets.Code.View.Windows {
         public void ShowSummary() {
             wasSummaryShown = true;
             ResetSpeed();
+            // The cards skipped are gained as the dealt ones are.
+            items.FindAll(item => item.Lure != null && !item.IsDraftItem).ForEach(item => claimableModel.SaveGainedLureAmount(item.Lure, item.Amount));
+            items.Clear();
             summary.SetupItems(claimableModel);
             summary.Show();
             questTitleStateSwitch.Switch(ElementVisibilityStateSwitch.State.HIDDEN);
