@@ -224,6 +224,14 @@ namespace Player
                 typeof(Dallato.Scrolls.VirtualElementAnchorConstraint).GetField("group", FIELDS).SetValue(constraint, group.GetValue(owner));
                 anchor.SetValue(owner, constraint);
             }
+            // The clan wall's entry templates are hidden in the scene (the wall shows their copies);
+            // the lure request's countdown shows while its switch is on.
+            foreach (var wall in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Clans.ClanWallPanel>(true))
+            {
+                foreach (var template in new[] { "mateTalkElement", "playerTalkElement", "memberActionElement", "shareDuelResultElement" })
+                    ((Component)Field(wall, template)).gameObject.SetActive(false);
+                ShowWhenOn((Assets.Code.Gui.StateSwitches.ToggleStateSwitch)Field(wall, "requestDonationTimeToNextStateSwitch"), new[] { ((Component)Field(wall, "requestDonationTimeToNextTextContent")).gameObject });
+            }
             // A player element's clan part (the clan's button, name and badges) shows while its
             // clan switch is on.
             foreach (var player in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.PlayerElement>(true))
@@ -271,6 +279,19 @@ namespace Player
             // The gear info popup's root is a GUI object: a widget.
             if (prefab is Assets.Code.View.Windows.GearInfoPopup)
                 ((GameObject)Field(prefab, "root")).AddComponent<Dallato.Widget>();
+            // The rank window's own row and controls of a tab are in that tab's panel.
+            if (prefab is RankWindow)
+            {
+                // Its duel ranking's mode buttons: the world (the one it names) and the country.
+                var country = Prefabs.Build(typeof(RadioButtonInjector), "duelCountryButton").GetComponent<RadioButtonInjector>();
+                MarkToggle(country);
+                typeof(RadioButtons).GetField("injectors", FIELDS).SetValue(Field(prefab, "duelModelRadioButtons"), new[] { (RadioButtonInjector)Field(prefab, "duelGlobalButton"), country });
+                country.transform.SetParent(((Component)Field(prefab, "duelPanel")).transform, false);
+            }
+            if (prefab is RankWindow)
+                foreach (var (name, panel) in new[] { ("duelPlayerElement", "duelPanel"), ("duelGlobalButton", "duelPanel"), ("timer", "duelPanel"),
+                    ("friendPlayerElement", "friendsPanel"), ("connectToFacebookButton", "friendsPanel") })
+                    ((Component)Field(prefab, name)).transform.SetParent(((Component)Field(prefab, panel)).transform, false);
             // The fish ranking's show animation sits on its list's group and animates it.
             if (prefab is FishDetailedRankWindow)
                 typeof(Dallato.VirtualElementShowAnimation).GetField("group", FIELDS).SetValue(Field(prefab, "showAnimation"), Field(prefab, "virtualGroup"));
@@ -444,7 +465,8 @@ namespace Player
         /// the tab injector for a panel of the window whose type names the field's first word, a
         /// toggle linked to that panel; the rank window's duelButton and duelRadioButton are the
         /// one duel tab. A window with no tab fields (the inbox) has in its bar one tab for each of its
-        /// panels that a tab injector links. Other tab injectors are linked to no panel.
+        /// panels that a tab injector links. A window whose tab fields have their own types (the
+        /// profile window) has those tabs in its bar, each linked to its panel.
         /// </summary>
         private static void LinkTabs(Component window)
         {
@@ -453,7 +475,7 @@ namespace Player
                 fields.InsertRange(0, t.GetFields(FIELDS | BindingFlags.DeclaredOnly));
             var bar = fields.Select(f => f.GetValue(window)).OfType<TabButtons>().FirstOrDefault();
             bool barOnly = !fields.Any(f => typeof(TabButtonInjector).IsAssignableFrom(f.FieldType));
-            if (bar == null || !barOnly && !fields.Any(f => f.FieldType == typeof(TabButtonInjector)))
+            if (bar == null)
                 return;
             var panels = fields.Select(f => f.GetValue(window)).OfType<Component>().ToList();
             var tabs = new List<TabButtonInjector>();
@@ -834,7 +856,7 @@ namespace Player
 
         /// <summary>The texts the game's prefabs show translated (a LockitTextContent where the
         /// view names a plain text), by owner type and field: the names of fisheries, rods,
-        /// achievements and progress conditions, a lure's rarity and a combo box's item (a clan
+        /// achievements and progress conditions, a lure's rarity, a profile's best fish's rarity and a combo box's item (a clan
         /// type), which the views set as translation ids.</summary>
         private static readonly (Type owner, string field)[] LOCKIT_TEXTS =
         {
@@ -843,7 +865,7 @@ namespace Player
             (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "rodName"), (typeof(Assets.Code.View.Elements.Mainscreen.NewRodInfoElement), "fisheryName"),
             (typeof(Assets.Code.View.Elements.Mainscreen.LureCardElement), "fisheryNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.LureInfoElement), "rarityText"),
             (typeof(Assets.Code.View.Panels.FishCollectionPanel), "locationNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.AchievementSlotElement), "titleText"),
-            (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"),
+            (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"), (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfilePanel), "fishRarityText"),
             (typeof(Assets.Code.Gui.ComboBox), "text"),
         };
 
