@@ -113,12 +113,14 @@ namespace GameServer
             int anchors = result == DuelResult.WIN && Player.duelBoosterInfo != null ? 1 : 0;
             if (anchors > 0)
                 Player.duelBoosterInfo.earnedAnchors += anchors;
+            var reward = (result == DuelResult.WIN ? state.Rewards.Grant(league.winReward) : null) ?? new ClaimableReward();
             var message = new DuelFinishedMessage
             {
                 earnedAnchors = anchors,
                 result = result,
                 gainTrophies = trophies,
-                reward = (result == DuelResult.WIN ? state.Rewards.Grant(league.winReward) : null) ?? new ClaimableReward(),
+                reward = reward,
+                scReward = reward.mainPart?.resources.Where(r => r.type == ResourceType.SC).Sum(r => r.amount) ?? 0,
                 duelRewardByOrder = new ClaimableReward(),
                 previousLeagueId = league.id,
                 finishLeagueId = finishLeague.id,

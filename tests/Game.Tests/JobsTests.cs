@@ -782,6 +782,42 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>A level reached during a duel shows its level-up and reward over the duel, which goes on
+        /// under it; what the level unlocks shows once the duel is over.</summary>
+        [Fact]
+        public void LevelReachedDuringADuelShowsOverItAndTheDuelGoesOn()
+        {
+            var game = Assets.Code.Game.Instance;
+            var next = player.Server.State.Data.gameModel.levelTable.Find(l => l.order == Info.generalInfo.level + 1);
+            long missing = next.expNeeded - player.Server.State.Rewards.Resource(ResourceType.EXP).value;
+            var pack = new Assets.Code.Model.Proto.Content.PackProto { id = "test_duel_level" };
+            pack.packElements.Add(new Assets.Code.Model.Proto.Content.PackElementProto { id = "EXPERIENCE", packElementType = Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.RESOURCE_PE, amount = new Assets.Code.Model.Proto.Content.MinMaxProto { min = missing, max = missing } });
+            player.Server.State.Data.gameModel.packTable.Add(pack);
+            player.Tap("duelButton");
+            player.Run(3f);
+            player.Tap("cardInjectors1");
+            player.Run(3f);
+            game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
+            for (int i = 0; i < 10 && player.TopWindow != "LevelUpAnimationWindow"; i++)
+            {
+                player.Run(0.5f);
+                player.ClaimShownRewards();
+            }
+            Assert.Contains(next.order.ToString(), player.Texts("LevelUpAnimationWindow"));
+            player.Tap("closeButtonInjector");
+            player.Run(1f);
+            Assert.Equal("DuelMainscreenWindow", player.TopWindow);
+            Assert.Equal(next.order, game.PlayerManager.Player.Profile.Level);
+            LeaveDuel();
+            for (int i = 0; i < 8 && player.TopWindow != PlayerSession.MAIN_SCREEN; i++)
+            {
+                player.Tap("closeButtonInjector");
+                player.Run(1f);
+            }
+            Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
+            player.End();
+        }
+
         /// <summary>Gives the duel up and closes its summary.</summary>
         private void LeaveDuel()
         {
@@ -970,13 +1006,16 @@ namespace Game.Tests
                 player.Run(0.5f);
             player.Run(1f);
             Assert.Equal(Info.duelBoosterInfo.requiredAnchors, Info.duelBoosterInfo.earnedAnchors);
+            string summarySc = Player.Program.ShownText(Player.Program.Find("scText"));
             player.Tap("buttonShare");
             player.Type("editBox", "Won it");
             player.Tap("buttonShareWithClan");
             player.Run(1f);
+            long won = Amount(ResourceType.SC);
             player.Tap("closeButtonInjector");
             player.ClaimShownRewards();
             long sc = Amount(ResourceType.SC);
+            Assert.Equal((sc - won).ToString(), summarySc);
             player.Tap("duelBooster");
             player.Run(2f);
             player.ClaimShownRewards();
