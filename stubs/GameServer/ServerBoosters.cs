@@ -3,7 +3,8 @@
 // is claimed as a reward holding the booster's params for the slot's league, and the slot empties.
 // The player's info (with the time left to open) goes out before each reply, as the client's
 // reply handler reads the opening slot from it. The duel booster is claimed once it is stacked and
-// the duel wins earned its anchors.
+// the duel wins earned its anchors; one more is stacked each refresh time of the settings, up to
+// their max stack.
 using System;
 using System.Collections.Generic;
 using Assets.Code.Model.Proto;
@@ -16,6 +17,7 @@ namespace GameServer
     {
         private readonly ServerState state;
         private DateTime openedAt;
+        private DateTime duelBoosterAt = DateTime.UtcNow;
 
         public ServerBoosters(ServerState state)
         {
@@ -35,6 +37,7 @@ namespace GameServer
                 return new IExtensible[] { new ClaimDuelBoosterReply() };
             info.earnedAnchors -= info.requiredAnchors;
             info.stacked--;
+            StackDuelBooster();
             var pack = booster.paramsPack.paramsForLeague.Find(r => r.id == Player.generalInfo.leagueId);
             string paramsId = pack == null ? booster.paramsPack.defaultParamsId : pack.paramsId;
             var art = new TimedBoosterProto { translationId = booster.translationId, smallIconAssetBundleEntry = booster.smallIconAssetBundleEntry, largeIconAssetBundleEntry = booster.largeIconAssetBundleEntry, modelAssetBundleEntry = booster.modelAssetBundleEntry };
@@ -46,12 +49,28 @@ namespace GameServer
 
         private TimedBoosterProto Content(TimedBooster slot) => state.Data.gameModel.timedBoosterTable.Find(b => b.id == slot.boosterId);
 
-        /// <summary>The opening slot's time left to open, as of now.</summary>
+        /// <summary>The opening slot's time left to open and the duel booster's stack, as of now.</summary>
         public void Refresh()
         {
+            StackDuelBooster();
             var opening = Player.timedBoosterInfo == null ? null : Player.timedBoosterInfo.openingBoosterInfo;
             if (opening != null)
                 opening.timeToOpen = Math.Max(0, Content(Player.timedBoosterInfo.timedBoosters[opening.index]).unlockTime - (int)(DateTime.UtcNow - openedAt).TotalSeconds);
+        }
+
+        /// <summary>Stacks a duel booster each refresh time that passed while the stack was below its max
+        /// (the time counts from when the stack went below it); the time to the next one follows.</summary>
+        private void StackDuelBooster()
+        {
+            var info = Player.duelBoosterInfo;
+            var settings = state.Data.gameModel.settings;
+            if (info == null || settings == null || settings.duelBoosterRefreshTime <= 0)
+                return;
+            if (info.stacked >= settings.duelBoosterMaxStack)
+                duelBoosterAt = DateTime.UtcNow.AddSeconds(settings.duelBoosterRefreshTime);
+            for (; info.stacked < settings.duelBoosterMaxStack && DateTime.UtcNow >= duelBoosterAt; duelBoosterAt = duelBoosterAt.AddSeconds(settings.duelBoosterRefreshTime))
+                info.stacked++;
+            info.timeToNextOne = info.stacked < settings.duelBoosterMaxStack ? (int)Math.Ceiling((duelBoosterAt - DateTime.UtcNow).TotalSeconds) : 0;
         }
 
         private TimedBooster Slot(int index)

@@ -232,6 +232,15 @@ namespace Player
                     ((Component)Field(wall, template)).gameObject.SetActive(false);
                 ShowWhenOn((Assets.Code.Gui.StateSwitches.ToggleStateSwitch)Field(wall, "requestDonationTimeToNextStateSwitch"), new[] { ((Component)Field(wall, "requestDonationTimeToNextTextContent")).gameObject });
             }
+            // The main screen's event entry template is hidden in the scene (the panel shows its copies);
+            // an event entry shows the countdown to its end once started, else the one to its start.
+            foreach (var events in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Events.EventSimpleElementPanel>(true))
+                ((Component)Field(events, "shortEventSimpleElement")).gameObject.SetActive(false);
+            foreach (var entry in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Events.EventSimpleElement>(true))
+            {
+                object Of(string name) => typeof(Assets.Code.View.Elements.Mainscreen.Events.EventSimpleElement).GetField(name, FIELDS).GetValue(entry);
+                ShowWhenOn((Assets.Code.Gui.StateSwitches.ToggleStateSwitch)Of("startedStateSwitch"), new[] { ((Component)Of("timeToEnd")).gameObject }, new[] { ((Component)Of("timeToStart")).gameObject });
+            }
             // A player element's clan part (the clan's button, name and badges) shows while its
             // clan switch is on.
             foreach (var player in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.PlayerElement>(true))
@@ -306,8 +315,9 @@ namespace Player
             }
         }
 
-        /// <summary>A toggle switch's two states: on shows the objects, off hides them.</summary>
-        private static void ShowWhenOn(Assets.Code.Gui.StateSwitches.ToggleStateSwitch toggle, IEnumerable<GameObject> objects)
+        /// <summary>A toggle switch's two states: on shows the objects, off hides them (and shows
+        /// the objects shown when off).</summary>
+        private static void ShowWhenOn(Assets.Code.Gui.StateSwitches.ToggleStateSwitch toggle, IEnumerable<GameObject> objects, IEnumerable<GameObject> whenOff = null)
         {
             var states = (IList)typeof(Assets.Code.Gui.StateSwitches.StateSwitch<Assets.Code.Gui.StateSwitches.ToggleStateParameter, Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>)
                 .GetField("statesParameters", FIELDS).GetValue(toggle);
@@ -319,7 +329,8 @@ namespace Player
                 var type = typeof(Assets.Code.Utils.StateSwitches.StateParameters<Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>);
                 type.GetField("options", FIELDS).SetValue(parameters, new Assets.Code.Utils.StateSwitches.TransitionOptions());
                 type.GetField("gameObjectVisbibilities", FIELDS).SetValue(parameters, objects.Select(go =>
-                    new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state == Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.ON)).ToArray());
+                    new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state == Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.ON))
+                    .Concat((whenOff ?? new GameObject[0]).Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state == Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.OFF))).ToArray());
                 states.Add(parameters);
             }
         }

@@ -636,7 +636,7 @@ namespace Game.Tests
 
         /// <summary>The main screen's duel booster shows the server's anchors and claims nothing before
         /// they are earned; once a win earned them (set here: the stand-in's duels score no fish) the tap
-        /// spends them and the booster's reward is claimed.</summary>
+        /// spends them and the booster's reward is claimed; the next one's countdown starts.</summary>
         [Fact]
         public void DuelBoosterIsClaimedOnlyOnceItsAnchorsAreEarned()
         {
@@ -662,6 +662,7 @@ namespace Game.Tests
             Assert.Equal(0, info.earnedAnchors);
             Assert.Equal(0, info.stacked);
             Assert.Equal(sc + 200, Amount(ResourceType.SC));
+            Assert.NotEqual("0m 0s", Player.Program.ShownText(Player.Program.Find("nextOneTimer")));
             player.End();
         }
 
