@@ -117,6 +117,8 @@ namespace GameServer
             var message = new DuelFinishedMessage
             {
                 earnedAnchors = anchors,
+                earnedClanAnchors = state.Clans.AddCrowns(result == DuelResult.WIN ? 1 : 0),
+                canParticipateInChest = !string.IsNullOrEmpty(me.clanName),
                 result = result,
                 gainTrophies = trophies,
                 reward = reward,
