@@ -233,9 +233,17 @@ namespace Player
                 ShowWhenOn((Assets.Code.Gui.StateSwitches.ToggleStateSwitch)Field(wall, "requestDonationTimeToNextStateSwitch"), new[] { ((Component)Field(wall, "requestDonationTimeToNextTextContent")).gameObject });
             }
             // The main screen's event entry template is hidden in the scene (the panel shows its copies);
+            // its more events button is locked with the short events (a feature lock on its object);
             // an event entry shows the countdown to its end once started, else the one to its start.
             foreach (var events in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Events.EventSimpleElementPanel>(true))
+            {
                 ((Component)Field(events, "shortEventSimpleElement")).gameObject.SetActive(false);
+                var more = (Component)Field(events, "moreEventButton");
+                var lockElement = more.gameObject.AddComponent<LockFeatureElement>();
+                typeof(LockFeatureElement).GetField("type", FIELDS).SetValue(lockElement, LockFeatureType.SHORT_EVENTS);
+                typeof(LockFeatureElement).GetField("button", FIELDS).SetValue(lockElement, more);
+                Prefabs.Fill(lockElement, Prefabs.Depth);
+            }
             foreach (var entry in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Events.EventSimpleElement>(true))
             {
                 object Of(string name) => typeof(Assets.Code.View.Elements.Mainscreen.Events.EventSimpleElement).GetField(name, FIELDS).GetValue(entry);
@@ -246,6 +254,12 @@ namespace Player
             foreach (var player in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.PlayerElement>(true))
                 ShowWhenOn(player.clanOnOff, new[] { "clanButton", "textClanName", "clanAvatarElement", "clanAvatarElementInjector" }
                     .Select(name => ((Component)Field(player, name)).gameObject));
+            // A profile's clan invite button shows while its invite-or-clan-info switch is off (an
+            // invitation possible); the progress panel is part of the profile tab's panel.
+            foreach (var invite in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.InviteClanElement>(true))
+                ShowWhenOn((Assets.Code.Gui.StateSwitches.ToggleStateSwitch)Field(invite, "inviteOrInfoClanSwitch"), new GameObject[0], new[] { ((Component)Field(invite, "inviteButton")).gameObject });
+            if (prefab is ProfileWindow)
+                ((Component)Field(prefab, "progressPanelInjector")).transform.SetParent(((Component)Field(prefab, "profilePanelInjector")).transform, false);
             // A radio button group's buttons are toggles.
             foreach (var radio in prefab.GetComponentsInChildren<RadioButtons>(true))
                 foreach (var injector in (RadioButtonInjector[])Field(radio, "injectors"))

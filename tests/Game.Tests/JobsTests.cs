@@ -33,7 +33,6 @@ namespace Game.Tests
         [InlineData("equipmentButton", "GearWindow")]
         [InlineData("cardAlbumButton", "CardAlbumWindow")]
         [InlineData("clanButton", "ClanWindow")]
-        [InlineData("moreEventButton", "ShortEventHubWindow")]
         [InlineData("league", "RankInfoWindow")]
         [InlineData("playerElement/button", "ProfileWindow")]
         public void MainScreenObjectOpensItsJobsWindow(string tapped, string window)
@@ -573,8 +572,16 @@ namespace Game.Tests
         private void OpenEventsHub()
         {
             Assets.Code.Game.Instance.LockFeatureManager.UpdatePlayerLevel(System.Math.Max(Info.generalInfo.level, 3));
+            ShowMainScreenAgain();
             player.Tap("moreEventButton");
             player.Run(1f);
+        }
+
+        /// <summary>The main screen, shown again over a window closed, follows its buttons' locks.</summary>
+        private void ShowMainScreenAgain()
+        {
+            player.Tap("settingsButton");
+            player.Tap("closeButtonInjector");
         }
 
         [Fact]
@@ -1056,6 +1063,21 @@ namespace Game.Tests
             Assert.Equal(Assets.Code.Model.ClanChestStatus.Approaching, Assets.Code.Game.Instance.ClanManager.MyClanModel.Chest.Status);
             settings.clanChestDuration = duration;
             LeaveClan();
+            player.End();
+        }
+
+        /// <summary>Below the short events' unlock level their button on the main screen is locked:
+        /// a tap leaves the main screen; at that level it opens the events hub.</summary>
+        [Fact]
+        public void EventsButtonIsLockedBelowItsUnlockLevel()
+        {
+            Assets.Code.Game.Instance.LockFeatureManager.UpdatePlayerLevel(2);
+            ShowMainScreenAgain();
+            player.Tap("moreEventButton");
+            Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
+            OpenEventsHub();
+            Assert.Equal("ShortEventHubWindow", player.TopWindow);
+            Assets.Code.Game.Instance.LockFeatureManager.UpdatePlayerLevel(Info.generalInfo.level);
             player.End();
         }
 }

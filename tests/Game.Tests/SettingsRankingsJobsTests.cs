@@ -81,14 +81,16 @@ namespace Game.Tests
 
         /// <summary>The profile's achievements tab lists each achievement of the content with its
         /// current level's task and the progress the player's info gives, the one to claim first;
-        /// the profile opens on its profile tab.</summary>
+        /// the profile opens on its profile tab, with no clan invitation for oneself.</summary>
         [Fact]
         public void AchievementsListTheirTaskAndProgress()
         {
             player.Tap("playerElement/button");
             Assert.DoesNotContain(Lockit(Data.gameModel.achievementTable[0].titleTranslationId), player.Texts("ProfileWindow"));
+            Assert.Null(Player.Program.Find("inviteButton")); // no clan invitation for oneself
             player.Tap("achievementTabInjector");
             var texts = player.Texts("ProfileWindow");
+            Assert.DoesNotContain(Lockit("fishery_lake"), texts); // the fisheries' progress is the profile tab's
             var ready = Data.gameModel.achievementTable[1];
             var started = Data.gameModel.achievementTable[0];
             var quest = Data.gameModel.achievementQuestTable.Find(q => q.id == started.achievementLevels[Info.achievements[0].level].questId);
