@@ -116,7 +116,7 @@ namespace Game.Tests
             Assert.Equal(hc + 10, Amount(ResourceType.HC));
             player.End();
             // The main screen's top bar shows the level reached.
-            Assert.Equal(Info.generalInfo.level.ToString(), Player.Program.ShownText(Player.Program.Find("levelText")));
+            Assert.Equal(Info.generalInfo.level.ToString(), Player.Program.ShownText(Player.Program.Find("topBar/levelText")));
         }
 
         /// <summary>The main screen's top bar shows the player's currencies and follows a purchase.</summary>
