@@ -113,6 +113,8 @@ namespace GameServer
             int anchors = result == DuelResult.WIN && Player.duelBoosterInfo != null ? 1 : 0;
             if (anchors > 0)
                 Player.duelBoosterInfo.earnedAnchors += anchors;
+            if (result == DuelResult.WIN)
+                state.Achieve("achievement_duels");
             var reward = (result == DuelResult.WIN ? state.Rewards.Grant(league.winReward) : null) ?? new ClaimableReward();
             var message = new DuelFinishedMessage
             {

@@ -69,6 +69,7 @@ namespace GameServer
             };
             state.Rewards.Resource(ResourceType.SC).value += info.scReward;
             Player.caughtFishAmount++;
+            state.Achieve("achievement_catch");
             var fishery = Player.fisheries.Find(f => f.fisheryId == Player.currentFishery);
             if (!fishery.caughtFish.Contains(fish.id))
             {

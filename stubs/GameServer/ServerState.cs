@@ -349,5 +349,24 @@ namespace GameServer
         /// <summary>The store's products: the in-app packs and the in-app prices of the offer packs.</summary>
         public List<string> StoreProducts() => Data.gameModel.inAppTable.ConvertAll(pack => pack.id)
             .Concat(Data.gameModel.offerPackTable.Where(p => p.shopBundle.price != null).SelectMany(p => p.shopBundle.price.prices).Select(p => p.id)).ToList();
+
+        /// <summary>One more step in the achievement's quest of the player's level in it (the
+        /// player's achievements and their quests stand in the content's order); the level is ready
+        /// to claim once the quest's goal is reached.</summary>
+        public void Achieve(string achievementId)
+        {
+            var player = Data.profile.playerInfo;
+            int i = Data.gameModel.achievementTable.FindIndex(a => a.id == achievementId);
+            if (i < 0 || i >= player.achievements.Count || i >= player.achievementQuest.Count
+                || player.achievements[i].level >= Data.gameModel.achievementTable[i].achievementLevels.Count)
+                return;
+            var questId = Data.gameModel.achievementTable[i].achievementLevels[player.achievements[i].level].questId;
+            var quest = player.achievementQuest[i];
+            if (quest.finished)
+                return;
+            quest.progress++;
+            if (quest.progress >= Data.gameModel.achievementQuestTable.Find(q => q.id == questId).goal.value)
+                quest.finished = player.achievements[i].readyToClaim = true;
+        }
     }
 }

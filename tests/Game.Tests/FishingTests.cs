@@ -40,13 +40,14 @@ namespace Game.Tests
         /// <summary>The reel held while the fish swims towards the angler and let go while it pulls
         /// away keeps the line taut until the fish is landed: the catch screen shows its weight,
         /// points and soft currency, the player gets the soft currency, and a catch of the current
-        /// quest's fish counts in the quest.</summary>
+        /// quest's fish counts in the quest; every catch counts in the catch achievement.</summary>
         [Fact]
         public void FishReeledInIsLandedWithItsReward()
         {
             var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
             float progress = float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
             long softCurrency = SoftCurrency;
+            int caught = player.Server.State.Data.profile.playerInfo.achievementQuest[0].progress;
             Cast(player);
             var minigame = Game.FishingManager.Minigame;
             Reel(player);
@@ -57,6 +58,7 @@ namespace Game.Tests
             Assert.Equal(softCurrency + minigame.SoftCurrencyReward, SoftCurrency);
             Assert.True(minigame.SoftCurrencyReward > 0);
             Assert.Equal(progress + (minigame.Fish.Id == "perch" ? 1 : 0), quest.CurrentValue);
+            Assert.Equal(caught + 1, player.Server.State.Data.profile.playerInfo.achievementQuest[0].progress); // the catch achievement's
             player.End();
         }
 
