@@ -246,6 +246,24 @@ namespace Player
             foreach (var player in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.PlayerElement>(true))
                 ShowWhenOn(player.clanOnOff, new[] { "clanButton", "textClanName", "clanAvatarElement", "clanAvatarElementInjector" }
                     .Select(name => ((Component)Field(player, name)).gameObject));
+            // A toggle switch named after objects of its owner (limitStateSwitch: limitBigElement,
+            // limitSmallElements) shows them when on and hides them when off, and the asset is saved
+            // with them hidden; a button of that name is the control that switches it and stays.
+            foreach (var owner in prefab.GetComponentsInChildren<MonoBehaviour>(true))
+                foreach (var toggle in owner.GetType().GetFields(FIELDS).Where(f => f.FieldType == typeof(Assets.Code.Gui.StateSwitches.ToggleStateSwitch) && f.Name.EndsWith("StateSwitch")))
+                {
+                    var shown = owner.GetType().GetFields(FIELDS).Where(f => f != toggle && (f.IsPublic || f.IsDefined(typeof(SerializeFieldAttribute))) && f.Name.StartsWith(toggle.Name.Substring(0, toggle.Name.Length - "StateSwitch".Length))
+                            && !typeof(Assets.Code.Gui.Button).IsAssignableFrom(f.FieldType))
+                        .SelectMany(f => f.GetValue(owner) is IList list ? list.Cast<object>() : new[] { f.GetValue(owner) })
+                        .Select(o => o is Component c ? c.gameObject : o as GameObject).Where(go => go != null).ToArray();
+                    if (toggle.Name.Length > "StateSwitch".Length && shown.Length > 0 && toggle.GetValue(owner) is Assets.Code.Gui.StateSwitches.ToggleStateSwitch s
+                        && ((IList)typeof(Assets.Code.Gui.StateSwitches.StateSwitch<Assets.Code.Gui.StateSwitches.ToggleStateParameter, Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>).GetField("statesParameters", FIELDS).GetValue(s)).Count == 0)
+                    {
+                        ShowWhenOn(s, shown);
+                        foreach (var go in shown)
+                            go.SetActive(false);
+                    }
+                }
             // A radio button group's buttons are toggles.
             foreach (var radio in prefab.GetComponentsInChildren<RadioButtons>(true))
                 foreach (var injector in (RadioButtonInjector[])Field(radio, "injectors"))

@@ -209,6 +209,7 @@ namespace Game.Tests
             int rods = Info.backpack.rods.Count;
             player.Tap("equipmentButton");
             player.Tap("evolveButton");
+            Assert.Null(Player.Program.Find("noRodsToUseText"));
             player.Tap("rodSlotElementPrefab(Clone)");
             player.Tap("rodSlotElementPrefab(Clone)");
             player.Tap("evolveButton");

@@ -34,6 +34,7 @@ namespace Game.Tests
             Assert.True(player.FirstScreens.IndexOf("RodoWindow") < player.FirstScreens.IndexOf("BoosterCardsWindow"));
             var welcome = player.Server.State.Data.gameModel.packTable.Find(p => p.id == player.Server.State.Data.welcomeReward);
             Assert.Contains("x " + welcome.packElements[0].amount.max, player.FirstTexts);
+            Assert.DoesNotContain("0m 0s", player.FirstTexts);
             player.End();
         }
 
