@@ -264,6 +264,40 @@ namespace Player
                             go.SetActive(false);
                     }
                 }
+            // A switch of named states shows in a state the owner's objects named after it
+            // (LURE_CARD: lureCardInjector) and hides the other such states' ones; a state named
+            // HIDDEN hides them all, and an animator or another prefab is no part of a state's view.
+            foreach (var owner in prefab.GetComponentsInChildren<MonoBehaviour>(true))
+                foreach (var field in owner.GetType().GetFields(FIELDS).Where(f => f.FieldType != typeof(Assets.Code.Gui.StateSwitches.ToggleStateSwitch) && typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType)))
+                {
+                    var generic = field.FieldType;
+                    while (generic != null && !(generic.IsGenericType && generic.GetGenericTypeDefinition() == typeof(Assets.Code.Gui.StateSwitches.StateSwitch<,>)))
+                        generic = generic.BaseType;
+                    if (generic == null || !(field.GetValue(owner) is Component stateSwitch) || ((IList)generic.GetField("statesParameters", FIELDS).GetValue(stateSwitch)).Count > 0)
+                        continue;
+                    var views = Enum.GetValues(generic.GetGenericArguments()[1]).Cast<object>().Distinct().ToDictionary(state => state, state =>
+                    {
+                        var words = state.ToString().ToLowerInvariant().Split('_');
+                        var name = words[0] + string.Concat(words.Skip(1).Select(w => w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1)));
+                        return state.ToString() == "HIDDEN" ? new GameObject[0] : owner.GetType().GetFields(FIELDS)
+                            .Where(f => (f.IsPublic || f.IsDefined(typeof(SerializeFieldAttribute))) && (f.Name == name || f.Name.StartsWith(name) && char.IsUpper(f.Name[name.Length]))
+                                && !typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType) && !typeof(Animator).IsAssignableFrom(f.FieldType) && !f.Name.EndsWith("Prefab"))
+                            .SelectMany(f => f.GetValue(owner) is IList list ? list.Cast<object>() : new[] { f.GetValue(owner) })
+                            .Select(o => o is Component c ? c.gameObject : o as GameObject).Where(go => go != null).ToArray();
+                    });
+                    if (!views.Values.Any(v => v.Length > 0))
+                        continue;
+                    foreach (var state in views.Keys.Where(state => views[state].Length > 0 || state.ToString() == "HIDDEN"))
+                    {
+                        var parameters = Activator.CreateInstance(generic.GetGenericArguments()[0]);
+                        var type = typeof(Assets.Code.Utils.StateSwitches.StateParameters<>).MakeGenericType(generic.GetGenericArguments()[1]);
+                        type.GetField("state", FIELDS).SetValue(parameters, state);
+                        type.GetField("options", FIELDS).SetValue(parameters, new Assets.Code.Utils.StateSwitches.TransitionOptions());
+                        type.GetField("gameObjectVisbibilities", FIELDS).SetValue(parameters, views.SelectMany(v => v.Value.Select(go =>
+                            new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, v.Key.Equals(state)))).ToArray());
+                        ((IList)generic.GetField("statesParameters", FIELDS).GetValue(stateSwitch)).Add(parameters);
+                    }
+                }
             // A radio button group's buttons are toggles.
             foreach (var radio in prefab.GetComponentsInChildren<RadioButtons>(true))
                 foreach (var injector in (RadioButtonInjector[])Field(radio, "injectors"))
