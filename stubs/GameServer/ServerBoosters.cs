@@ -40,8 +40,7 @@ namespace GameServer
             StackDuelBooster();
             var pack = booster.paramsPack.paramsForLeague.Find(r => r.id == Player.generalInfo.leagueId);
             string paramsId = pack == null ? booster.paramsPack.defaultParamsId : pack.paramsId;
-            var art = new TimedBoosterProto { translationId = booster.translationId, smallIconAssetBundleEntry = booster.smallIconAssetBundleEntry, largeIconAssetBundleEntry = booster.largeIconAssetBundleEntry, modelAssetBundleEntry = booster.modelAssetBundleEntry };
-            var reward = state.Rewards.GrantBooster(art, state.Data.gameModel.boosterParamsTable.Find(p => p.id == paramsId));
+            var reward = state.Rewards.GrantBooster(booster, paramsId);
             return new IExtensible[] { new ClaimDuelBoosterReply { result = true, reward = reward }, Player };
         }
 

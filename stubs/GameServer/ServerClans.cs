@@ -554,8 +554,7 @@ namespace GameServer
             chestsOpened.Add(MyClan.overallInfo.id);
             var level = state.Data.gameModel.clanChestTable.Last(l => l.requiredHooks <= chest.crownsInChest);
             var booster = state.Data.gameModel.boosterTable.Find(b => b.id == level.reward);
-            var art = new Assets.Code.Model.Proto.Content.TimedBoosterProto { translationId = booster.translationId, smallIconAssetBundleEntry = booster.smallIconAssetBundleEntry, largeIconAssetBundleEntry = booster.largeIconAssetBundleEntry, modelAssetBundleEntry = booster.modelAssetBundleEntry };
-            var reward = state.Rewards.GrantBooster(art, state.Data.gameModel.boosterParamsTable.Find(p => p.id == booster.paramsPack.defaultParamsId));
+            var reward = state.Rewards.GrantBooster(booster, booster.paramsPack.defaultParamsId);
             return new IExtensible[] { new OpenClanChestReply { reward = reward, status = OpenClanChestReply.Status.OK }, Chest(MyClan) };
         }
 

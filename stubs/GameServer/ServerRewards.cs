@@ -56,6 +56,11 @@ namespace GameServer
             return Add(reward);
         }
 
+        /// <summary>A new reward holding an opened booster of the content, shown with its art.</summary>
+        public ClaimableReward GrantBooster(BoosterProto booster, string paramsId) =>
+            GrantBooster(new TimedBoosterProto { translationId = booster.translationId, smallIconAssetBundleEntry = booster.smallIconAssetBundleEntry, largeIconAssetBundleEntry = booster.largeIconAssetBundleEntry, modelAssetBundleEntry = booster.modelAssetBundleEntry },
+                state.Data.gameModel.boosterParamsTable.Find(p => p.id == paramsId));
+
         /// <summary>A new reward holding an opened timed booster: a booster part shown with the
         /// booster's art, holding the elements and guaranteed lures of the booster's params.</summary>
         public ClaimableReward GrantBooster(TimedBoosterProto booster, BoosterParamsProto boosterParams)

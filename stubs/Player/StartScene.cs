@@ -264,19 +264,13 @@ namespace Player
             // limitSmallElements) shows them when on and hides them when off, and the asset is saved
             // with them hidden; a button of that name is the control that switches it and stays.
             foreach (var owner in prefab.GetComponentsInChildren<MonoBehaviour>(true))
-                foreach (var toggle in owner.GetType().GetFields(FIELDS).Where(f => f.FieldType == typeof(Assets.Code.Gui.StateSwitches.ToggleStateSwitch) && f.Name.EndsWith("StateSwitch")))
+                foreach (var toggle in owner.GetType().GetFields(FIELDS).Where(f => f.FieldType == typeof(Assets.Code.Gui.StateSwitches.ToggleStateSwitch) && f.Name.EndsWith("StateSwitch") && f.Name.Length > "StateSwitch".Length))
                 {
-                    var shown = owner.GetType().GetFields(FIELDS).Where(f => f != toggle && (f.IsPublic || f.IsDefined(typeof(SerializeFieldAttribute))) && f.Name.StartsWith(toggle.Name.Substring(0, toggle.Name.Length - "StateSwitch".Length))
-                            && !typeof(Assets.Code.Gui.Button).IsAssignableFrom(f.FieldType))
-                        .SelectMany(f => f.GetValue(owner) is IList list ? list.Cast<object>() : new[] { f.GetValue(owner) })
-                        .Select(o => o is Component c ? c.gameObject : o as GameObject).Where(go => go != null).ToArray();
-                    if (toggle.Name.Length > "StateSwitch".Length && shown.Length > 0 && toggle.GetValue(owner) is Assets.Code.Gui.StateSwitches.ToggleStateSwitch s
-                        && ((IList)typeof(Assets.Code.Gui.StateSwitches.StateSwitch<Assets.Code.Gui.StateSwitches.ToggleStateParameter, Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>).GetField("statesParameters", FIELDS).GetValue(s)).Count == 0)
-                    {
-                        ShowWhenOn(s, shown);
+                    var shown = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => f != toggle && f.Name.StartsWith(toggle.Name.Substring(0, toggle.Name.Length - "StateSwitch".Length))
+                        && !typeof(Assets.Code.Gui.Button).IsAssignableFrom(f.FieldType)));
+                    if (shown.Length > 0 && toggle.GetValue(owner) is Assets.Code.Gui.StateSwitches.ToggleStateSwitch s && ShowWhenOn(s, shown))
                         foreach (var go in shown)
                             go.SetActive(false);
-                    }
                 }
             // A switch of named states shows in a state the owner's objects named after it
             // (LURE_CARD: lureCardInjector) and hides the other such states' ones; a state named
@@ -293,24 +287,15 @@ namespace Player
                     {
                         var words = state.ToString().ToLowerInvariant().Split('_');
                         var name = words[0] + string.Concat(words.Skip(1).Select(w => w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1)));
-                        return state.ToString() == "HIDDEN" ? new GameObject[0] : owner.GetType().GetFields(FIELDS)
-                            .Where(f => (f.IsPublic || f.IsDefined(typeof(SerializeFieldAttribute))) && (f.Name == name || f.Name.StartsWith(name) && char.IsUpper(f.Name[name.Length]))
-                                && !typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType) && !typeof(Animator).IsAssignableFrom(f.FieldType) && !f.Name.EndsWith("Prefab"))
-                            .SelectMany(f => f.GetValue(owner) is IList list ? list.Cast<object>() : new[] { f.GetValue(owner) })
-                            .Select(o => o is Component c ? c.gameObject : o as GameObject).Where(go => go != null).ToArray();
+                        return state.ToString() == "HIDDEN" ? new GameObject[0] : ObjectsOf(owner, owner.GetType().GetFields(FIELDS)
+                            .Where(f => (f.Name == name || f.Name.StartsWith(name) && char.IsUpper(f.Name[name.Length]))
+                                && !typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType) && !typeof(Animator).IsAssignableFrom(f.FieldType) && !f.Name.EndsWith("Prefab")));
                     });
                     if (!views.Values.Any(v => v.Length > 0))
                         continue;
                     foreach (var state in views.Keys.Where(state => views[state].Length > 0 || state.ToString() == "HIDDEN"))
-                    {
-                        var parameters = Activator.CreateInstance(generic.GetGenericArguments()[0]);
-                        var type = typeof(Assets.Code.Utils.StateSwitches.StateParameters<>).MakeGenericType(generic.GetGenericArguments()[1]);
-                        type.GetField("state", FIELDS).SetValue(parameters, state);
-                        type.GetField("options", FIELDS).SetValue(parameters, new Assets.Code.Utils.StateSwitches.TransitionOptions());
-                        type.GetField("gameObjectVisbibilities", FIELDS).SetValue(parameters, views.SelectMany(v => v.Value.Select(go =>
-                            new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, v.Key.Equals(state)))).ToArray());
-                        ((IList)generic.GetField("statesParameters", FIELDS).GetValue(stateSwitch)).Add(parameters);
-                    }
+                        AddState(stateSwitch, generic, state, views.SelectMany(v => v.Value.Select(go =>
+                            new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, v.Key.Equals(state)))));
                 }
             // A radio button group's buttons are toggles.
             foreach (var radio in prefab.GetComponentsInChildren<RadioButtons>(true))
@@ -362,11 +347,10 @@ namespace Player
                 MarkToggle(country);
                 typeof(RadioButtons).GetField("injectors", FIELDS).SetValue(Field(prefab, "duelModelRadioButtons"), new[] { (RadioButtonInjector)Field(prefab, "duelGlobalButton"), country });
                 country.transform.SetParent(((Component)Field(prefab, "duelPanel")).transform, false);
-            }
-            if (prefab is RankWindow)
                 foreach (var (name, panel) in new[] { ("duelPlayerElement", "duelPanel"), ("duelGlobalButton", "duelPanel"), ("timer", "duelPanel"),
                     ("friendPlayerElement", "friendsPanel"), ("connectToFacebookButton", "friendsPanel") })
                     ((Component)Field(prefab, name)).transform.SetParent(((Component)Field(prefab, panel)).transform, false);
+            }
             // The fish ranking's show animation sits on its list's group and animates it.
             if (prefab is FishDetailedRankWindow)
                 typeof(Dallato.VirtualElementShowAnimation).GetField("group", FIELDS).SetValue(Field(prefab, "showAnimation"), Field(prefab, "virtualGroup"));
@@ -395,24 +379,37 @@ namespace Player
         }
 
         /// <summary>A toggle switch's two states: on shows the objects, off hides them (and shows
-        /// the objects shown when off).</summary>
-        private static void ShowWhenOn(Assets.Code.Gui.StateSwitches.ToggleStateSwitch toggle, IEnumerable<GameObject> objects, IEnumerable<GameObject> whenOff = null)
+        /// the objects shown when off), unless the scene gave it its states; true if they were added.</summary>
+        private static bool ShowWhenOn(Assets.Code.Gui.StateSwitches.ToggleStateSwitch toggle, IEnumerable<GameObject> objects, IEnumerable<GameObject> whenOff = null)
         {
-            var states = (IList)typeof(Assets.Code.Gui.StateSwitches.StateSwitch<Assets.Code.Gui.StateSwitches.ToggleStateParameter, Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>)
-                .GetField("statesParameters", FIELDS).GetValue(toggle);
-            if (states.Count > 0)
-                return;
+            var generic = typeof(Assets.Code.Gui.StateSwitches.StateSwitch<Assets.Code.Gui.StateSwitches.ToggleStateParameter, Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>);
+            if (((IList)generic.GetField("statesParameters", FIELDS).GetValue(toggle)).Count > 0)
+                return false;
             foreach (var state in new[] { Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.ON, Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.OFF })
-            {
-                var parameters = new Assets.Code.Gui.StateSwitches.ToggleStateParameter { State = state };
-                var type = typeof(Assets.Code.Utils.StateSwitches.StateParameters<Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State>);
-                type.GetField("options", FIELDS).SetValue(parameters, new Assets.Code.Utils.StateSwitches.TransitionOptions());
-                type.GetField("gameObjectVisbibilities", FIELDS).SetValue(parameters, objects.Select(go =>
+                AddState(toggle, generic, state, objects.Select(go =>
                     new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state == Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.ON))
-                    .Concat((whenOff ?? new GameObject[0]).Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state == Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.OFF))).ToArray());
-                states.Add(parameters);
-            }
+                    .Concat((whenOff ?? new GameObject[0]).Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state == Assets.Code.Gui.StateSwitches.ToggleStateSwitch.State.OFF))));
+            return true;
         }
+
+        /// <summary>One more state of a state switch (its StateSwitch&lt;P, S&gt; type given): the
+        /// objects it shows and hides, with the default transition.</summary>
+        private static void AddState(Component stateSwitch, Type generic, object state, IEnumerable<Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter> visibilities)
+        {
+            var parameters = Activator.CreateInstance(generic.GetGenericArguments()[0]);
+            var type = typeof(Assets.Code.Utils.StateSwitches.StateParameters<>).MakeGenericType(generic.GetGenericArguments()[1]);
+            type.GetField("state", FIELDS).SetValue(parameters, state);
+            type.GetField("options", FIELDS).SetValue(parameters, new Assets.Code.Utils.StateSwitches.TransitionOptions());
+            type.GetField("gameObjectVisbibilities", FIELDS).SetValue(parameters, visibilities.ToArray());
+            ((IList)generic.GetField("statesParameters", FIELDS).GetValue(stateSwitch)).Add(parameters);
+        }
+
+        /// <summary>The objects that an owner's serialized fields of the given ones hold (a list's
+        /// items each).</summary>
+        private static GameObject[] ObjectsOf(object owner, IEnumerable<FieldInfo> fields) =>
+            fields.Where(f => f.IsPublic || f.IsDefined(typeof(SerializeFieldAttribute)))
+                .SelectMany(f => f.GetValue(owner) is IList list ? list.Cast<object>() : new[] { f.GetValue(owner) })
+                .Select(o => o is Component c ? c.gameObject : o as GameObject).Where(go => go != null).ToArray();
 
         /// <summary>The main screen's rows of four slots (its buff slots, in the buff pack layout,
         /// and its timed booster slots) and the level-up window's four reward slots, each built
