@@ -204,10 +204,12 @@ namespace Player
         }
 
         /// <summary>The active objects a player sees on a window: those showing a text, taking taps
-        /// or taking typed text, in hierarchy order (a virtual list's entries in the list's order).</summary>
+        /// or taking typed text, and a state switch's mark of its state, in hierarchy order (a
+        /// virtual list's entries in the list's order).</summary>
         internal static IEnumerable<GameObject> ShownObjects(Component window) =>
             Active(window.transform).Select(t => t.gameObject)
-                .Where(go => !string.IsNullOrEmpty(ShownText(go)) || go.GetComponent<GestureHandlers>() != null || go.GetComponent<KeyboardInput>() != null);
+                .Where(go => !string.IsNullOrEmpty(ShownText(go)) || go.GetComponent<GestureHandlers>() != null || go.GetComponent<KeyboardInput>() != null
+                    || go.transform.parent != null && go.transform.parent.GetComponent<Assets.Code.Gui.StateSwitches.StateSwitch>() != null);
 
         /// <summary>The active object and its active children; a virtual list's copies, reused in
         /// any order among its children, come in the order of the list's entries.</summary>

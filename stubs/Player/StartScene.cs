@@ -273,8 +273,14 @@ namespace Player
                             go.SetActive(false);
                 }
             // A switch of named states shows in a state the owner's objects named after it
-            // (LURE_CARD: lureCardInjector) and hides the other such states' ones; a state named
-            // HIDDEN hides them all, and an animator or another prefab is no part of a state's view.
+            // (LURE_CARD: lureCardInjector; UNASSING, the game's spelling, the unassign ones) and
+            // hides the other such states' ones; a state named HIDDEN hides them all, and an
+            // animator or another prefab is no part of a state's view. A visibility switch named
+            // after objects (likeVisibleStateSwitch: likeButton, likesCountText) shows them unless
+            // HIDDEN; where the states name no objects, a DISABLED state (a locked perk slot's)
+            // hides the owner's buttons, and a state named after the switch beside its NOT_ state
+            // (equipStateSwitch: EQUIPED, NOT_EQUIPED) shows a mark of its own, a child of the
+            // switch named after it.
             foreach (var owner in prefab.GetComponentsInChildren<MonoBehaviour>(true))
                 foreach (var field in owner.GetType().GetFields(FIELDS).Where(f => f.FieldType != typeof(Assets.Code.Gui.StateSwitches.ToggleStateSwitch) && typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType)))
                 {
@@ -283,14 +289,37 @@ namespace Player
                         generic = generic.BaseType;
                     if (generic == null || !(field.GetValue(owner) is Component stateSwitch) || ((IList)generic.GetField("statesParameters", FIELDS).GetValue(stateSwitch)).Count > 0)
                         continue;
+                    var visibleOf = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => f != field && field.Name.IndexOf("Visib") > 0 && f.Name.StartsWith(field.Name.Substring(0, field.Name.IndexOf("Visib")))
+                        && !typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType) && !f.Name.EndsWith("Prefab")));
+                    if (stateSwitch is Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch && visibleOf.Length > 0)
+                    {
+                        foreach (var state in new[] { Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.VISIBLE, Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.MAIN, Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.HIDDEN })
+                            AddState(stateSwitch, generic, state, visibleOf.Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state != Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.HIDDEN)));
+                        continue;
+                    }
                     var views = Enum.GetValues(generic.GetGenericArguments()[1]).Cast<object>().Distinct().ToDictionary(state => state, state =>
                     {
-                        var words = state.ToString().ToLowerInvariant().Split('_');
+                        var words = (state.ToString() == "UNASSING" ? "UNASSIGN" : state.ToString()).ToLowerInvariant().Split('_');
                         var name = words[0] + string.Concat(words.Skip(1).Select(w => w.Length == 0 ? w : char.ToUpperInvariant(w[0]) + w.Substring(1)));
                         return state.ToString() == "HIDDEN" ? new GameObject[0] : ObjectsOf(owner, owner.GetType().GetFields(FIELDS)
                             .Where(f => (f.Name == name || f.Name.StartsWith(name) && char.IsUpper(f.Name[name.Length]))
                                 && !typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType) && !typeof(Animator).IsAssignableFrom(f.FieldType) && !f.Name.EndsWith("Prefab")));
                     });
+                    var word = field.Name.EndsWith("StateSwitch") ? field.Name.Substring(0, field.Name.Length - "StateSwitch".Length).ToUpperInvariant() : "";
+                    var named = views.Keys.FirstOrDefault(state => word.Length > 0 && state.ToString().StartsWith(word) && views.Keys.Any(not => not.ToString() == "NOT_" + state));
+                    var buttons = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => typeof(Assets.Code.Gui.Button).IsAssignableFrom(f.FieldType)));
+                    bool none = !views.Values.Any(v => v.Length > 0);
+                    if (none && buttons.Length > 0 && views.Keys.Any(state => state.ToString().Split('_').Contains("DISABLED")))
+                        foreach (var state in views.Keys.Where(state => state.ToString() != "BASIC"))
+                            AddState(stateSwitch, generic, state, buttons.Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, !state.ToString().Split('_').Contains("DISABLED"))));
+                    else if (none && named != null)
+                    {
+                        var mark = new GameObject(named.ToString().ToLowerInvariant());
+                        mark.transform.SetParent(stateSwitch.transform, false);
+                        mark.SetActive(false);
+                        foreach (var state in views.Keys.Where(state => state.ToString() != "BASIC"))
+                            AddState(stateSwitch, generic, state, new[] { new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(mark, state.Equals(named)) });
+                    }
                     if (!views.Values.Any(v => v.Length > 0))
                         continue;
                     foreach (var state in views.Keys.Where(state => views[state].Length > 0 || state.ToString() == "HIDDEN"))
@@ -520,15 +549,14 @@ namespace Player
         }
 
         /// <summary>The rewards window's four item slots (it scales for up to three or for four
-        /// rewards), in its pack layout.</summary>
+        /// rewards), in its pack layout, each built (and linked) as its element's prefab.</summary>
         private static void AddRewardSlots(Component window)
         {
             var slots = (IList)Field(window, "rewardElements");
             for (int i = 0; i < 4; i++)
             {
-                var slot = new GameObject("rewardElement").AddComponent<RewardWindowItemSlotInjector>();
+                var slot = Prefabs.Build(typeof(RewardWindowItemSlotInjector), "rewardElement").GetComponent<RewardWindowItemSlotInjector>();
                 slot.transform.SetParent(((Component)Field(window, "rewardsPackLayout")).transform, false);
-                Prefabs.Fill(slot, Prefabs.Depth - 1);
                 slots.Add(slot);
             }
         }

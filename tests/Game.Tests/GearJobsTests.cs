@@ -30,6 +30,8 @@ namespace Game.Tests
         {
             player.Tap("equipmentButton");
             player.Tap("assignButton");
+            // The spoon's card offers one of the two (a forced lure's is its unassign button).
+            Assert.NotSame(Player.Program.Find("Spoon/assignButton")?.transform.parent, Player.Program.Find("Spoon/unassignButton")?.transform.parent);
             player.Tap("Spoon/" + button);
             player.Tap("closeButtonInjector");
             player.Tap("closeButtonInjector");
@@ -122,8 +124,8 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>An empty perk slot draws a perk of the gear's shuffle for free; the perk kept fills the
-        /// slot, and the perks panel shows it.</summary>
+        /// <summary>An empty perk slot draws a perk of the gear's shuffle for free (a locked slot offers no
+        /// draw); the perk kept fills the slot, and the perks panel shows it.</summary>
         [Fact]
         public void PerkDrawnIntoAnEmptySlotIsKept()
         {
@@ -131,6 +133,8 @@ namespace Game.Tests
             long sc = Info.resources.Find(r => r.type == ResourceType.SC).value;
             player.Tap("equipmentButton");
             player.Tap("perksTab");
+            Assert.All(Player.Program.ShownObjects(Player.Program.TopWindow()).Where(go => go.name == "rollButton"), go => Assert.DoesNotContain("LOCKED",
+                go.GetComponentInParent<Assets.Code.View.Elements.Mainscreen.ExtendedGearWindowPerkSlotElement>().Model.State.ToString()));
             player.Tap("rollButton");
             player.Tap("shuffleButtons1/button");
             player.Run(4f);

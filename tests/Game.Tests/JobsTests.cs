@@ -179,7 +179,7 @@ namespace Game.Tests
         }
 
         /// <summary>A buff bought in the shop shows in the main screen's buff slot, where a tap
-        /// equips it and the next tap unequips it.</summary>
+        /// equips it (the slot shows it equipped) and the next tap unequips it.</summary>
         [Fact]
         public void BoughtBuffIsEquippedAndUnequippedOnTheMainScreen()
         {
@@ -193,9 +193,11 @@ namespace Game.Tests
             player.Tap("buffs0");
             player.Run(0.5f);
             Assert.Contains("buff_sc", Info.equipment.buffs);
+            Assert.NotNull(Player.Program.Find("buffs0/equiped"));
             player.Tap("buffs0");
             player.Run(0.5f);
             Assert.DoesNotContain("buff_sc", Info.equipment.buffs);
+            Assert.Null(Player.Program.Find("buffs0/equiped"));
             player.End();
         }
 
