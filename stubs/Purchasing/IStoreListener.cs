@@ -7,8 +7,6 @@ namespace UnityEngine.Purchasing
 
         void OnInitializeFailed(InitializationFailureReason error);
 
-        PurchaseProcessingResult ProcessPurchase(PurchaseEventArgs e);
-
         void OnPurchaseFailed(Product product, PurchaseFailureReason reason);
     }
 }

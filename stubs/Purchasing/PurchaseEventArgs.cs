@@ -3,11 +3,6 @@ namespace UnityEngine.Purchasing
 {
     public class PurchaseEventArgs
     {
-        internal PurchaseEventArgs(Product purchasedProduct)
-        {
-            this.purchasedProduct = purchasedProduct;
-        }
-
         public Product purchasedProduct { get; }
     }
 }

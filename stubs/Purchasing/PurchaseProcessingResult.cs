@@ -4,7 +4,6 @@ namespace UnityEngine.Purchasing
 {
     public enum PurchaseProcessingResult
     {
-        Complete,
         Pending
     }
 }

@@ -26,10 +26,6 @@ namespace UnityEngine
             set => keyList = (value ?? new Keyframe[0]).OrderBy(k => k.time).ToList();
         }
 
-        public int length => keyList.Count;
-
-        public Keyframe this[int index] => keyList[index];
-
         public int AddKey(float time, float value) => AddKey(new Keyframe(time, value));
 
         public int AddKey(Keyframe key)
@@ -58,11 +54,5 @@ namespace UnityEngine
             float tangent = (valueEnd - valueStart) / (timeEnd - timeStart);
             return new AnimationCurve(new Keyframe(timeStart, valueStart, 0, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0));
         }
-
-        public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd) =>
-            new AnimationCurve(new Keyframe(timeStart, valueStart), new Keyframe(timeEnd, valueEnd));
-
-        public static AnimationCurve Constant(float timeStart, float timeEnd, float value) =>
-            new AnimationCurve(new Keyframe(timeStart, value), new Keyframe(timeEnd, value));
     }
 }

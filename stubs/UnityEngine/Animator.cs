@@ -61,8 +61,6 @@ namespace UnityEngine
 
         public void SetFloat(string name, float value) => SetFloat(StringToHash(name), value);
 
-        public float GetFloat(int id) => floats.TryGetValue(id, out var v) ? v : 0f;
-
         private readonly Dictionary<int, int> integers = new Dictionary<int, int>();
 
         public void SetInteger(int id, int value) => integers[id] = value;
@@ -81,8 +79,6 @@ namespace UnityEngine
         public int GetLayerIndex(string layerName) => layerName == "Base Layer" ? 0 : -1;
 
         public void SetLayerWeight(int layerIndex, float weight) => layerWeights[layerIndex] = weight;
-
-        public float GetLayerWeight(int layerIndex) => layerWeights.TryGetValue(layerIndex, out var w) ? w : layerIndex == 0 ? 1f : 0f;
 
         private readonly HashSet<int> triggers = new HashSet<int>();
 
@@ -131,8 +127,6 @@ namespace UnityEngine
         public void SetTrigger(string name) => SetTrigger(StringToHash(name));
 
         public void ResetTrigger(int id) => triggers.Remove(id);
-
-        public void ResetTrigger(string name) => ResetTrigger(StringToHash(name));
 
         // The controller's state machine behaviours: one of each asked type, made on first ask.
         private readonly List<StateMachineBehaviour> behaviours = new List<StateMachineBehaviour>();

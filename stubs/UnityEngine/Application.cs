@@ -12,27 +12,18 @@ namespace UnityEngine
 
         public static event LogCallback logMessageReceived;
         public static event LogCallback logMessageReceivedThreaded;
-        public static event Action<bool> focusChanged;
         public static event Action quitting;
-        public static event Action lowMemory;
 
         /// <summary>The platform the player runs as; the host may set it.</summary>
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.Android;
 
-        public static bool isEditor => platform == RuntimePlatform.OSXEditor || platform == RuntimePlatform.WindowsEditor || platform == RuntimePlatform.LinuxEditor;
         public static bool isMobilePlatform => platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer;
         public static bool isPlaying => true;
-        public static bool isFocused => true;
         public static string version { get; set; } = "1.0.0";
         public static string identifier { get; set; } = "com.example.fishing";
         public static string productName { get; set; } = "Fishing";
-        public static string companyName { get; set; } = "Example";
-        public static string unityVersion => "2019.4.0f1";
-        public static string absoluteURL => "";
         public static int targetFrameRate { get; set; } = 30;
-        public static bool runInBackground { get; set; }
         public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.English;
-        public static NetworkReachability internetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
 
         private static string Root
         {
@@ -49,7 +40,6 @@ namespace UnityEngine
 
         public static string persistentDataPath => Dir("persistent");
         public static string temporaryCachePath => Dir("cache");
-        public static string dataPath => Dir("data");
         public static string streamingAssetsPath => Dir("streaming");
 
         private static string Dir(string name)
@@ -79,9 +69,5 @@ namespace UnityEngine
             logMessageReceived?.Invoke(condition, stackTrace, type);
             logMessageReceivedThreaded?.Invoke(condition, stackTrace, type);
         }
-
-        internal static void RaiseFocus(bool focus) => focusChanged?.Invoke(focus);
-
-        internal static void RaiseLowMemory() => lowMemory?.Invoke();
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.AssetBundleManifest: the dependencies, hashes and variants of the
-// bundles. The stand-in's bundles have no dependencies and no variants unless a host adds them.
+// bundles. The stand-in's bundles have no dependencies and no variants.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,15 +9,6 @@ namespace UnityEngine
     {
         private readonly Dictionary<string, string[]> dependencies = new Dictionary<string, string[]>();
         private readonly Dictionary<string, Hash128> hashes = new Dictionary<string, Hash128>();
-
-        /// <summary>Lists a bundle with its hash and direct dependencies (the host's part).</summary>
-        public void Add(string assetBundleName, Hash128 hash, params string[] dependsOn)
-        {
-            hashes[assetBundleName] = hash;
-            dependencies[assetBundleName] = dependsOn;
-        }
-
-        public string[] GetAllAssetBundles() => hashes.Keys.ToArray();
 
         public string[] GetAllAssetBundlesWithVariant() => hashes.Keys.Where(n => n.Contains('.')).ToArray();
 

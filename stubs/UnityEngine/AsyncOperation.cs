@@ -10,12 +10,6 @@ namespace UnityEngine
 
         public bool isDone => done;
 
-        public float progress => done ? 1f : 0f;
-
-        public bool allowSceneActivation { get; set; } = true;
-
-        public int priority { get; set; }
-
         public event Action<AsyncOperation> completed
         {
             add

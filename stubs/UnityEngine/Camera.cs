@@ -1,7 +1,5 @@
 // Stand-in for UnityEngine.Camera: renders nothing; maps screen points to the world (orthographic
 // or perspective) for raycasts and touch positions.
-using System.Linq;
-
 namespace UnityEngine
 {
     public class Camera : Behaviour
@@ -9,8 +7,6 @@ namespace UnityEngine
         public bool orthographic { get; set; } = true;
         public float orthographicSize { get; set; } = 5f;
         public float fieldOfView { get; set; } = 60f;
-        public float nearClipPlane { get; set; } = 0.3f;
-        public float farClipPlane { get; set; } = 1000f;
         public int pixelWidth => Screen.width;
         public int pixelHeight => Screen.height;
         public float aspect => (float)Screen.width / Screen.height;
@@ -24,16 +20,6 @@ namespace UnityEngine
         public Rect pixelRect { get; set; } = new Rect(0, 0, Screen.width, Screen.height);
         /// <summary>The texture it renders into instead of the screen; rendering does nothing.</summary>
         public RenderTexture targetTexture { get; set; }
-
-        /// <summary>The first enabled camera tagged MainCamera, else the first enabled camera.</summary>
-        public static Camera main
-        {
-            get
-            {
-                var cameras = FindObjectsOfType<Camera>().Where(c => c.isActiveAndEnabled).ToArray();
-                return cameras.FirstOrDefault(c => c.CompareTag("MainCamera")) ?? cameras.FirstOrDefault();
-            }
-        }
 
         /// <summary>The point on the camera's z = 1 plane (perspective) or its own plane (orthographic), in camera space.</summary>
         private Vector3 CameraSpace(Vector3 screen, float depth)

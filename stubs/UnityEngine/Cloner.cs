@@ -16,8 +16,6 @@ namespace UnityEngine
         private static readonly Dictionary<Type, FieldInfo[]> fieldCache = new Dictionary<Type, FieldInfo[]>();
         private static readonly Assembly stubs = typeof(Object).Assembly;
 
-        internal static Transform TransformOf(Object o) => (o as GameObject)?.transform ?? (o as Component)?.transform;
-
         internal static Object Instantiate(Object original, Transform parent, bool worldPositionStays)
         {
             if (Object.IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");

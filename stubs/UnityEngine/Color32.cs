@@ -19,10 +19,6 @@ namespace UnityEngine
             this.a = a;
         }
 
-        public static implicit operator Color32(Color c) => new Color32(
-            (byte)Mathf.Round(Mathf.Clamp01(c.r) * 255f), (byte)Mathf.Round(Mathf.Clamp01(c.g) * 255f),
-            (byte)Mathf.Round(Mathf.Clamp01(c.b) * 255f), (byte)Mathf.Round(Mathf.Clamp01(c.a) * 255f));
-
         public static implicit operator Color(Color32 c) => new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
 
         public override string ToString() => $"RGBA({r}, {g}, {b}, {a})";

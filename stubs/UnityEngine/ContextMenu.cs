@@ -9,9 +9,5 @@ namespace UnityEngine
         public ContextMenu(string itemName)
         {
         }
-
-        public ContextMenu(string itemName, bool isValidateFunction)
-        {
-        }
     }
 }

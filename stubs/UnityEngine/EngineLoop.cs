@@ -380,17 +380,6 @@ namespace UnityEngine
             if (routine != null && routine.owner == owner) Finish(routine);
         }
 
-        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
-        {
-            foreach (var co in coroutines.Where(c => c.owner == owner && c.routine == routine).ToList()) Finish(co);
-        }
-
-        internal static void StopCoroutine(MonoBehaviour owner, string methodName)
-        {
-            foreach (var co in coroutines.Where(c => c.owner == owner && c.routine.GetType().Name.Contains("<" + methodName + ">")).ToList())
-                Finish(co);
-        }
-
         internal static void StopAllCoroutines(MonoBehaviour owner)
         {
             foreach (var co in coroutines.Where(c => c.owner == owner).ToList()) Finish(co);
@@ -403,9 +392,6 @@ namespace UnityEngine
 
         internal static void CancelInvoke(MonoBehaviour owner, string method) =>
             invokes.RemoveAll(i => i.owner == owner && (method == null || i.method == method));
-
-        internal static bool IsInvoking(MonoBehaviour owner, string method) =>
-            invokes.Any(i => i.owner == owner && (method == null || i.method == method));
 
         private static void RunInvokes()
         {

@@ -41,8 +41,6 @@ namespace UnityEngine
 
         public bool isStatic { get; set; }
 
-        public SceneManagement.Scene scene => SceneManagement.SceneManager.GetActiveScene();
-
         public bool activeSelf => activeSelfValue;
 
         public bool activeInHierarchy
@@ -56,8 +54,6 @@ namespace UnityEngine
             }
         }
 
-        [Obsolete] public bool active { get => activeInHierarchy; set => SetActive(value); }
-
         public void SetActive(bool value)
         {
             if (activeSelfValue == value || destroyed) return;
@@ -69,8 +65,6 @@ namespace UnityEngine
         }
 
         internal void SetActiveSilently(bool value) => activeSelfValue = value;
-
-        public bool CompareTag(string value) => tag == value;
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
@@ -93,21 +87,7 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) => components.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.destroyed);
 
-        public Component GetComponent(string type) => components.FirstOrDefault(c => c.GetType().Name == type && !c.destroyed);
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
-
         public T[] GetComponents<T>() => GetComponents(typeof(T)).Cast<T>().ToArray();
-
-        public void GetComponents<T>(List<T> results)
-        {
-            results.Clear();
-            results.AddRange(GetComponents<T>());
-        }
 
         public Component[] GetComponents(Type type) => components.Where(c => type.IsInstanceOfType(c) && !c.destroyed).ToArray();
 
@@ -117,28 +97,14 @@ namespace UnityEngine
 
         public Component GetComponentInChildren(Type type) => GetComponentsInChildren(type, false).FirstOrDefault();
 
-        public Component GetComponentInChildren(Type type, bool includeInactive) => GetComponentsInChildren(type, includeInactive).FirstOrDefault();
-
         public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
 
         public T[] GetComponentsInChildren<T>(bool includeInactive) => GetComponentsInChildren(typeof(T), includeInactive).Cast<T>().ToArray();
-
-        public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
-        {
-            results.Clear();
-            results.AddRange(GetComponentsInChildren<T>(includeInactive));
-        }
-
-        public void GetComponentsInChildren<T>(List<T> results) => GetComponentsInChildren(false, results);
 
         public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) =>
             EngineLoop.Hierarchy(this).Where(g => includeInactive || g.activeInHierarchy).SelectMany(g => g.GetComponents(type)).ToArray();
 
         public T GetComponentInParent<T>() => GetComponentsInParent<T>(false).FirstOrDefault();
-
-        public T GetComponentInParent<T>(bool includeInactive) => GetComponentsInParent<T>(includeInactive).FirstOrDefault();
-
-        public Component GetComponentInParent(Type type) => GetComponentsInParent(type, false).FirstOrDefault();
 
         public T[] GetComponentsInParent<T>() => GetComponentsInParent<T>(false);
 
@@ -152,20 +118,10 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        public void SendMessage(string methodName) => SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
-
-        public void SendMessage(string methodName, object value) => SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
-
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
             foreach (var c in components.OfType<MonoBehaviour>().ToList())
                 EngineLoop.Call(c, methodName, value);
-        }
-
-        public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            foreach (var g in EngineLoop.Hierarchy(this).Where(g => g.activeInHierarchy).ToList())
-                g.SendMessage(methodName, value, options);
         }
 
         public static GameObject Find(string name) =>
@@ -175,10 +131,5 @@ namespace UnityEngine
 
         public static GameObject FindGameObjectWithTag(string tag) =>
             EngineLoop.SceneObjects.FirstOrDefault(g => g.activeInHierarchy && g.tag == tag);
-
-        public static GameObject[] FindGameObjectsWithTag(string tag) =>
-            EngineLoop.SceneObjects.Where(g => g.activeInHierarchy && g.tag == tag).ToArray();
-
-        public static GameObject CreatePrimitive(PrimitiveType type) => new GameObject(type.ToString());
     }
 }

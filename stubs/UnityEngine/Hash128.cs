@@ -12,8 +12,6 @@ namespace UnityEngine
             this.hex = hex;
         }
 
-        public bool isValid => !string.IsNullOrEmpty(hex) && hex.Trim('0').Length > 0;
-
         /// <summary>Reads up to 32 hex digits; shorter text is padded with zeros.</summary>
         public static Hash128 Parse(string hashString) => new Hash128((hashString ?? "").Trim().ToLowerInvariant().PadRight(32, '0'));
 

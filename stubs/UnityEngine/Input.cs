@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Input: there is no device; the host sets the mouse and the touches
-// (SetMousePosition, SetMouseButton, SetTouches, SetMouseScroll) between frames, and the game reads
+// (SetMousePosition, SetMouseButton, SetTouches) between frames, and the game reads
 // them as it would read the device. A button pressed or released by the host reads as "down"/"up"
 // during the next frame only.
 using System;
@@ -21,8 +21,6 @@ namespace UnityEngine
 
         public static int touchCount => touchList.Length;
 
-        public static Touch[] touches => (Touch[])touchList.Clone();
-
         public static Touch GetTouch(int index) => touchList[index];
 
         public static bool GetMouseButton(int button) => buttons[button];
@@ -41,12 +39,6 @@ namespace UnityEngine
             else upFrame[button] = Time.frameCount + 1;
         }
 
-        public static void SetMouseScroll(Vector2 delta)
-        {
-            scroll = delta;
-            scrollFrame = Time.frameCount + 1;
-        }
-
         public static void SetTouches(params Touch[] value) => touchList = value ?? Array.Empty<Touch>();
 
         private static readonly System.Collections.Generic.Dictionary<KeyCode, int> keyDownFrame = new System.Collections.Generic.Dictionary<KeyCode, int>();
@@ -55,12 +47,5 @@ namespace UnityEngine
         public static bool GetKey(KeyCode key) => keysHeld.Contains(key);
 
         public static bool GetKeyDown(KeyCode key) => keyDownFrame.TryGetValue(key, out int frame) && frame == Time.frameCount;
-
-        /// <summary>Presses or releases a key; a press reads as "down" during the next frame only.</summary>
-        public static void SetKey(KeyCode key, bool pressed)
-        {
-            if (pressed && keysHeld.Add(key)) keyDownFrame[key] = Time.frameCount + 1;
-            if (!pressed) keysHeld.Remove(key);
-        }
     }
 }

@@ -3,7 +3,6 @@ namespace UnityEngine
 {
     public enum KeyCode
     {
-        None = 0,
         Space = 32,
         RightArrow = 275,
         LeftArrow = 276

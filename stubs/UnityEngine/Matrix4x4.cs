@@ -77,11 +77,6 @@ namespace UnityEngine
             this[1, 0] * p.x + this[1, 1] * p.y + this[1, 2] * p.z + this[1, 3],
             this[2, 0] * p.x + this[2, 1] * p.y + this[2, 2] * p.z + this[2, 3]);
 
-        public Vector3 MultiplyVector(Vector3 v) => new Vector3(
-            this[0, 0] * v.x + this[0, 1] * v.y + this[0, 2] * v.z,
-            this[1, 0] * v.x + this[1, 1] * v.y + this[1, 2] * v.z,
-            this[2, 0] * v.x + this[2, 1] * v.y + this[2, 2] * v.z);
-
         public Matrix4x4 inverse
         {
             get

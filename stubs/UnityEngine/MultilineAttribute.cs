@@ -9,9 +9,5 @@ namespace UnityEngine
         public MultilineAttribute()
         {
         }
-
-        public MultilineAttribute(int lines)
-        {
-        }
     }
 }

@@ -21,8 +21,6 @@ namespace UnityEngine
 
         public HideFlags hideFlags { get; set; }
 
-        public int GetInstanceID() => instanceId;
-
         internal static bool IsNull(Object o) => ReferenceEquals(o, null) || o.destroyed;
 
         public static implicit operator bool(Object o) => !IsNull(o);
@@ -49,33 +47,9 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object =>
             (T)Cloner.Instantiate(original, parent, worldPositionStays);
 
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            var clone = (T)Cloner.Instantiate(original, null, false);
-            var t = Cloner.TransformOf(clone);
-            if (t != null) { t.position = position; t.rotation = rotation; }
-            return clone;
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-        {
-            var clone = (T)Cloner.Instantiate(original, parent, false);
-            var t = Cloner.TransformOf(clone);
-            if (t != null) { t.position = position; t.rotation = rotation; }
-            return clone;
-        }
-
-        public static Object Instantiate(Object original) => Cloner.Instantiate(original, null, false);
-
-        public static Object Instantiate(Object original, Transform parent) => Cloner.Instantiate(original, parent, false);
-
         public static void Destroy(Object obj) => EngineLoop.Destroy(obj, 0f);
 
-        public static void Destroy(Object obj, float t) => EngineLoop.Destroy(obj, t);
-
         public static void DestroyImmediate(Object obj) => EngineLoop.DestroyNow(obj);
-
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) => EngineLoop.DestroyNow(obj);
 
         public static void DontDestroyOnLoad(Object target)
         {
@@ -84,8 +58,6 @@ namespace UnityEngine
         }
 
         public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
-
-        public static Object FindObjectOfType(Type type) => FindObjectsOfType(type).FirstOrDefault();
 
         public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
 

@@ -8,14 +8,10 @@ namespace UnityEngine
         private static readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
         public static void SetInt(string key, int value) { lock (values) values[key] = value; }
-        public static void SetFloat(string key, float value) { lock (values) values[key] = value; }
         public static void SetString(string key, string value) { lock (values) values[key] = value; }
         public static int GetInt(string key, int defaultValue = 0) => Get(key, defaultValue);
-        public static float GetFloat(string key, float defaultValue = 0f) => Get(key, defaultValue);
         public static string GetString(string key, string defaultValue = "") => Get(key, defaultValue);
         public static bool HasKey(string key) { lock (values) return values.ContainsKey(key); }
-        public static void DeleteKey(string key) { lock (values) values.Remove(key); }
-        public static void DeleteAll() { lock (values) values.Clear(); }
         public static void Save() { }
 
         private static T Get<T>(string key, T defaultValue)

@@ -5,8 +5,6 @@ namespace UnityEngine
     {
         public static int vSyncCount { get; set; }
 
-        public static int GetQualityLevel() => level;
-
         public static void SetQualityLevel(int index, bool applyExpensiveChanges) => level = index;
 
         private static int level;

@@ -19,10 +19,5 @@ namespace UnityEngine
         {
             m_Type1 = requiredComponent2;
         }
-
-        public RequireComponent(Type requiredComponent, Type requiredComponent2, Type requiredComponent3) : this(requiredComponent, requiredComponent2)
-        {
-            m_Type2 = requiredComponent3;
-        }
     }
 }

@@ -45,11 +45,6 @@ namespace UnityEngine
             return null;
         }
 
-        public static T[] LoadAll<T>(string path) where T : Object =>
-            types.Keys.Concat(assets.Keys).Distinct().Where(p => p.StartsWith(path)).Select(p => Load<T>(p)).Where(a => a != null).ToArray();
-
-        public static ResourceRequest LoadAsync(string path) => LoadAsync(path, typeof(Object));
-
         public static ResourceRequest LoadAsync<T>(string path) where T : Object => LoadAsync(path, typeof(T));
 
         public static ResourceRequest LoadAsync(string path, Type type)

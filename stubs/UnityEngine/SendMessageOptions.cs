@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.SendMessageOptions.
 namespace UnityEngine
 {
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+    public enum SendMessageOptions { DontRequireReceiver }
 }

@@ -10,16 +10,7 @@ namespace UnityEngine
         public static float unscaledTime { get; private set; }
         public static float unscaledDeltaTime { get; private set; }
         public static float realtimeSinceStartup => unscaledTime;
-        public static double realtimeSinceStartupAsDouble => unscaledTime;
-        public static double timeAsDouble => time;
-        public static float timeSinceLevelLoad => time - levelLoadTime;
-        public static float smoothDeltaTime => deltaTime;
-        public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float fixedTime => time;
-        public static float fixedUnscaledTime => unscaledTime;
-        public static float maximumDeltaTime { get; set; } = 0.3333333f;
         public static int frameCount { get; private set; }
-        public static int captureFramerate { get; set; }
         private static float levelLoadTime;
 
         public static float timeScale

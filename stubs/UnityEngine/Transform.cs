@@ -13,7 +13,6 @@ namespace UnityEngine
         public Vector3 localPosition { get; set; }
         public Quaternion localRotation { get; set; } = Quaternion.identity;
         public Vector3 localScale { get; set; } = Vector3.one;
-        public bool hasChanged { get; set; }
 
         public Transform parent
         {
@@ -80,25 +79,17 @@ namespace UnityEngine
             set => localRotation = parentRef == null ? value : Quaternion.Inverse(parentRef.rotation) * value;
         }
 
-        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-
         public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
 
         public Vector3 lossyScale => parentRef == null ? localScale : Vector3.Scale(parentRef.lossyScale, localScale);
 
-        public Vector3 right { get => rotation * Vector3.right; set => rotation = Quaternion.FromToRotation(Vector3.right, value); }
-        public Vector3 up { get => rotation * Vector3.up; set => rotation = Quaternion.FromToRotation(Vector3.up, value); }
         public Vector3 forward { get => rotation * Vector3.forward; set => rotation = Quaternion.LookRotation(value); }
 
         public Matrix4x4 localToWorldMatrix => parentRef == null
             ? Matrix4x4.TRS(localPosition, localRotation, localScale)
             : parentRef.localToWorldMatrix * Matrix4x4.TRS(localPosition, localRotation, localScale);
 
-        public Matrix4x4 worldToLocalMatrix => localToWorldMatrix.inverse;
-
         public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
-
-        public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
 
         public Vector3 InverseTransformPoint(Vector3 p)
         {
@@ -107,25 +98,7 @@ namespace UnityEngine
             return new Vector3(Div(v.x, s.x), Div(v.y, s.y), Div(v.z, s.z));
         }
 
-        public Vector3 TransformDirection(Vector3 d) => rotation * d;
-
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
-
         public Vector3 TransformVector(Vector3 v) => rotation * Vector3.Scale(lossyScale, v);
-
-        public Vector3 InverseTransformVector(Vector3 v)
-        {
-            var s = lossyScale;
-            var r = Quaternion.Inverse(rotation) * v;
-            return new Vector3(Div(r.x, s.x), Div(r.y, s.y), Div(r.z, s.z));
-        }
-
-        public void Translate(Vector3 translation) => Translate(translation, Space.Self);
-
-        public void Translate(Vector3 translation, Space relativeTo) =>
-            position += relativeTo == Space.World ? translation : TransformDirection(translation);
-
-        public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z));
 
         public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
 
@@ -138,8 +111,6 @@ namespace UnityEngine
 
         public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
 
-        public void Rotate(Vector3 axis, float angle) => Rotate(axis, angle, Space.Self);
-
         public void Rotate(Vector3 axis, float angle, Space relativeTo)
         {
             var q = Quaternion.AngleAxis(angle, axis);
@@ -147,13 +118,7 @@ namespace UnityEngine
             else rotation = q * rotation;
         }
 
-        public void LookAt(Transform target) => LookAt(target.position);
-
         public void LookAt(Vector3 worldPosition) => rotation = Quaternion.LookRotation(worldPosition - position);
-
-        public void LookAt(Vector3 worldPosition, Vector3 worldUp) => rotation = Quaternion.LookRotation(worldPosition - position, worldUp);
-
-        public int GetSiblingIndex() => parentRef == null ? 0 : parentRef.children.IndexOf(this);
 
         public void SetSiblingIndex(int index)
         {
@@ -182,19 +147,6 @@ namespace UnityEngine
                 if (t == null) return null;
             }
             return t;
-        }
-
-        public Transform FindChild(string path) => Find(path);
-
-        public void DetachChildren()
-        {
-            foreach (var c in children.ToArray()) c.SetParent(null);
-        }
-
-        public void SetPositionAndRotation(Vector3 p, Quaternion r)
-        {
-            position = p;
-            rotation = r;
         }
 
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();

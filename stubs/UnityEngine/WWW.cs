@@ -48,8 +48,6 @@ namespace UnityEngine
 
         public string error { get; }
 
-        public bool isDone => true;
-
         public override bool keepWaiting => false;
 
         public byte[] bytes => data;

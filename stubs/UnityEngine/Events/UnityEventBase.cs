@@ -20,14 +20,6 @@ namespace UnityEngine.Events
         /// <summary>A call as the editor saves it with the scene or prefab.</summary>
         public void AddPersistentListener(Delegate call) => persistentCalls.Add(call);
 
-        protected void Add(Delegate d) => Listeners.Add(d);
-
-        protected void Remove(Delegate d) => Listeners.Remove(d);
-
         protected Delegate[] Snapshot() => persistentCalls.Concat(Listeners).ToArray();
-
-        public void RemoveAllListeners() => Listeners.Clear();
-
-        public int GetPersistentEventCount() => persistentCalls.Count;
     }
 }

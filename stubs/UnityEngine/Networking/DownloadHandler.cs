@@ -4,7 +4,5 @@ namespace UnityEngine.Networking
     public class DownloadHandler
     {
         public byte[] data { get; internal set; } = new byte[0];
-
-        public string text => System.Text.Encoding.UTF8.GetString(data);
     }
 }

@@ -21,8 +21,6 @@ namespace UnityEngine.Networking
 
         public static UnityWebRequest Post(Uri uri, WWWForm form) => new UnityWebRequest(uri, form);
 
-        public static UnityWebRequest Post(string uri, WWWForm form) => new UnityWebRequest(new Uri(uri), form);
-
         public DownloadHandler downloadHandler { get; internal set; } = new DownloadHandler();
 
         public long responseCode { get; private set; }

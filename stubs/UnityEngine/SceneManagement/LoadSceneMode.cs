@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.SceneManagement.LoadSceneMode.
 namespace UnityEngine.SceneManagement
 {
-    public enum LoadSceneMode { Single, Additive }
+    public enum LoadSceneMode { Single }
 }

@@ -1,6 +1,4 @@
 // Stand-in for UnityEngine.SceneManagement.Scene.
-using System.Linq;
-
 namespace UnityEngine.SceneManagement
 {
     public struct Scene
@@ -13,10 +11,5 @@ namespace UnityEngine.SceneManagement
 
         public string name { get; }
         public int buildIndex { get; }
-        public bool isLoaded => true;
-        public bool IsValid() => name != null;
-
-        public GameObject[] GetRootGameObjects() =>
-            EngineLoop.SceneObjects.Where(g => g.transform.parent == null).ToArray();
     }
 }

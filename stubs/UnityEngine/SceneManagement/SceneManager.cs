@@ -11,23 +11,9 @@ namespace UnityEngine.SceneManagement
         public static event Action<Scene, LoadSceneMode> sceneLoaded;
         public static event Action<Scene> sceneUnloaded;
 
-        public static int sceneCount => 1;
-
-        public static Scene GetActiveScene() => active;
-
         public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
 
         public static void LoadScene(string sceneName, LoadSceneMode mode) => EngineLoop.LoadScene(sceneName);
-
-        public static void LoadScene(int sceneBuildIndex) => EngineLoop.LoadScene(sceneBuildIndex.ToString());
-
-        public static AsyncOperation LoadSceneAsync(string sceneName)
-        {
-            EngineLoop.LoadScene(sceneName);
-            var op = new AsyncOperation();
-            op.CompleteNextFrame();
-            return op;
-        }
 
         internal static void Loaded(string name, Action<string> builder)
         {

@@ -1,5 +1,0 @@
-// Stand-in for UnityEngine.FilterMode.
-namespace UnityEngine
-{
-    public enum FilterMode { Point, Bilinear, Trilinear }
-}

@@ -1,5 +1,0 @@
-// Stand-in for UnityEngine.NetworkReachability.
-namespace UnityEngine
-{
-    public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
-}

@@ -1,5 +1,0 @@
-// Stand-in for UnityEngine.PrimitiveType.
-namespace UnityEngine
-{
-    public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
-}
