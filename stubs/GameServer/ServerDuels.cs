@@ -35,6 +35,9 @@ namespace GameServer
         /// <summary>Whether the last duel, won in a clan, may still go on the clan's wall.</summary>
         public bool Shareable { get; set; }
 
+        /// <summary>Whether a duel is being fished.</summary>
+        public bool InDuel => duel != null;
+
         public ServerDuels(ServerState state)
         {
             this.state = state;

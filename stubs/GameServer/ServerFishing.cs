@@ -2,7 +2,9 @@
 // whether the fish hooked by the last cast was landed. A landed fish earns its points (the fish's
 // most points in the share its weight has of the fish's most weight) and the soft currency of
 // them (the fish's soft currency per point; past the settings' fully rewarded catches, the
-// capped reward); its size is the size category its weight's share falls in. It joins the
+// capped reward), grown by the equipped coin buffs, with the points' breakdown (all of them the
+// fish's at the lure level's weight: nothing else adds points here); its size is the size
+// category its weight's share falls in. It joins the
 // fishery's caught fish (a new fish), at its size the fishery's collections that hold it (ready to
 // claim once each of their fish was caught at the level's size), the player's record of it when heavier (a new record) and
 // the player's best fish when worth more; it counts in the fishery's current story quest whose
@@ -63,9 +65,10 @@ namespace GameServer
             var info = new SuccessFinishFishingInfo
             {
                 basePoints = stats.points,
-                scReward = cap.capped ? settings.caughtFishCapScReward : (int)Math.Round(stats.points * fish.scPerPoint),
+                scReward = (int)Math.Round((cap.capped ? settings.caughtFishCapScReward : stats.points * fish.scPerPoint) * (1 + state.Shop.Buff(BuffTypeEnumProto.SC))),
                 fishSizeId = size.id,
                 capInfo = cap,
+                details = new FishingDetails { pointsForLevel = stats.points },
             };
             state.Rewards.Resource(ResourceType.SC).value += info.scReward;
             Player.caughtFishAmount++;

@@ -2,12 +2,14 @@
 // of the content's shop item from the player's resources and grants the item's reward pack; a
 // player who can't pay is refused. The free reward is granted while the player has one left,
 // and its time to the next one counts down on the server's clock (Refresh);
-// buffs the player holds are equipped and unequipped; an offered pack is bought for its in-game price;
+// buffs the player holds are equipped and unequipped, and the equipped ones act where their type says (Buff); an offered pack is bought for its in-game price;
 // an in-app purchase (store pack or in-app offer pack) gets its transaction
 // (the billing stand-in then answers it unpaid). The player's info follows each change.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Assets.Code.Model.Proto;
+using Assets.Code.Model.Proto.Content;
 using ProtoBuf;
 
 namespace GameServer
@@ -109,5 +111,10 @@ namespace GameServer
                 buffs.Remove(buffId);
             return new IExtensible[] { equip ? new EquipBuffReply { result = true } : new UnequipBuffReply { result = true }, Player };
         }
+
+        /// <summary>The share the equipped buffs of that type add to the value they act on (their
+        /// modifiers summed); in a duel only the buffs available in duels act.</summary>
+        public float Buff(BuffTypeEnumProto type) => Player.equipment.buffs.Select(id => state.Data.gameModel.buffTable.Find(b => b.id == id))
+            .Where(b => b != null && b.type == type && (b.availableInDuel || !state.Duels.InDuel)).Sum(b => b.modifier);
     }
 }

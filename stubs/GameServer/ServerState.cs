@@ -1,12 +1,13 @@
 // Part of the game server's stand-in: the player's state and the answer to each request. Hello,
 // login (with the data protection notice until it is accepted), profile, profanity check and name change requests get the replies the client waits for, built
 // from the data file and the state (shop, buff, timed booster, rod, reward claim, short event, challenge, championship, fishing round and ranking requests: ServerShop, ServerBoosters, ServerGear, ServerRewards, ServerEvents, ServerChampionship, ServerFishing, ServerRankings);
-// a window introduction seen and a refresh are answered with the player's info following;
+// the publisher's sign-in check is refused; a window introduction seen and a refresh are answered with the player's info following;
 // any other request named "XRequest" gets an "XReply" of default values.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Model.Proto;
+using Assets.Code.Model.Proto.Content;
 using Assets.Code.Utils;
 using ProtoBuf;
 
@@ -62,6 +63,8 @@ namespace GameServer
                 return reply;
             });
             On<PlayerProfileRequest>(OnPlayerProfile);
+            // The publisher's sign-in is not the stand-in's to vouch for: its check is refused.
+            On<ZenvalorLoginCheckRequest>(request => new ServerError { type = "PUBLISHER_LOGIN_REFUSED", message = request.platform.ToString() });
             // A known gift code's pack is given as a reward to claim, once; an unknown or used code is told as invalid.
             handlers[typeof(GiftCodeClaimRequest)] = request => new IExtensible[]
             {
@@ -235,9 +238,11 @@ namespace GameServer
 
         /// <summary>
         /// Hooks a fish of the player's fishery: with the chance of the equipped lure's level, the
-        /// fish the lure is made for (when it lives there), else any fish of the fishery. Its
+        /// fish the lure is made for (when it lives there; the chance grown by the fish probability
+        /// buffs), else any fish of the fishery. Its
         /// weight follows the lure level's normal distribution up to the fish's maximum; the
-        /// fight takes the fish's HP and aggression chart, the gear's damage and line strength,
+        /// fight takes the fish's HP and aggression chart, the gear's damage (with the rod's damage
+        /// properties and the damage buffs) and line strength,
         /// and the critical strike chance of the rod level holding the lure.
         /// </summary>
         private IExtensible OnStartFishing()
@@ -248,7 +253,7 @@ namespace GameServer
             var lure = content.lureTable.Find(l => l.id == player.equipment.ending);
             var owned = player.backpack.lures.Find(l => l.id == lure.id);
             var upgrade = content.lureUpgradeTable.Find(u => u.id == lure.listOfUpgrades[(int)owned.level]);
-            string fishId = fishery.listOfFish.Contains(lure.fishId) && random.NextDouble() < upgrade.probablity
+            string fishId = fishery.listOfFish.Contains(lure.fishId) && random.NextDouble() < upgrade.probablity * (1 + Shop.Buff(BuffTypeEnumProto.FISH_PROBABILITY))
                 ? lure.fishId
                 : fishery.listOfFish[random.Next(fishery.listOfFish.Count)];
             var fish = content.fishTable.Find(f => f.id == fishId);
@@ -261,7 +266,7 @@ namespace GameServer
                 id = fish.id,
                 weight = Math.Clamp((float)(upgrade.meanWeight + normal * upgrade.weightStandardDeviance), 0.01f, fish.maxWeight),
                 fishHP = fish.hp,
-                damage = gear.dps,
+                damage = RodValue(rod, gear, RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR, gear.dps) * (1 + Shop.Buff(BuffTypeEnumProto.DAMAGE)),
                 firstStrikeDamage = gear.strikeDamage,
                 lineMax = gear.lineStrength,
                 lineBreakDuration = LINE_BREAK_SECONDS,
@@ -270,6 +275,23 @@ namespace GameServer
             foreach (var point in content.fishAgressionTable.Find(a => a.id == fish.agressionId).agression)
                 reply.fishAggressions.Add(new FishAggression { time = point.time, force = point.force });
             return Fishing.Hooked = reply;
+        }
+
+        /// <summary>The value with the rod's properties of that type on it, once the gear's rods are
+        /// unlocked at the player's level: a property shown as a percent adds that share of the
+        /// value, any other its own value.</summary>
+        private float RodValue(Rod rod, ExtendedGearProto gear, RodModificatorTypeEnumProto type, float value)
+        {
+            if (gear.areRodsLocked && Data.profile.playerInfo.generalInfo.level < gear.minLevelToUnlockRods)
+                return value;
+            float total = value;
+            foreach (var property in rod.properties)
+            {
+                var modificator = Data.gameModel.rodPropertiesTable.Find(p => p.id == property.id)?.rodModificator;
+                if (modificator != null && modificator.modificatorType == type)
+                    total += modificator.modificatorDisplay == RodModificatorDisplayEnumProto.ROD_DISPLAY_PERCENT ? value * property.value : property.value;
+            }
+            return total;
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using Assets.Code.Enums;
 using Assets.Code.Model.Content.Fish;
 using Assets.Code.Model.Content.Setting;
@@ -59,6 +61,76 @@ namespace Game.Tests
             Assert.True(minigame.SoftCurrencyReward > 0);
             Assert.Equal(progress + (minigame.Fish.Id == "perch" ? 1 : 0), quest.CurrentValue);
             Assert.Equal(caught + 1, player.Server.State.Data.profile.playerInfo.achievementQuest[0].progress); // the catch achievement's
+            player.End();
+        }
+
+        private PlayerInfo Info => player.Server.State.Data.profile.playerInfo;
+
+        /// <summary>The shop's buff, bought unless held, put on in its main screen slot.</summary>
+        private void EquipBuff(string buffId)
+        {
+            if (!Game.BuffManager.GetAvailableBuffs().Exists(b => b.Id == buffId))
+            {
+                player.Tap("shopButton");
+                player.Tap("shop_" + buffId + "/buyButton");
+                player.Tap("shop_" + buffId + "/buyButton");
+                player.Run(1f);
+                player.ClaimShownRewards();
+                player.Tap("closeButtonInjector");
+                player.Run(0.5f);
+            }
+            player.Tap("buffs" + Game.BuffManager.GetAvailableBuffs().FindIndex(b => b.Id == buffId));
+            player.Run(0.5f);
+        }
+
+        /// <summary>With the coin buff on, a catch pays its modifier's share more soft currency, and
+        /// the catch screen offers the points' breakdown.</summary>
+        [Fact]
+        public void CoinBuffPaysMoreForACatchAndTheCatchShowsItsPoints()
+        {
+            var content = player.Server.State.Data.gameModel;
+            EquipBuff("buff_sc");
+            Assert.Contains("buff_sc", Info.equipment.buffs);
+            Cast(player);
+            // A catch of the story quest's fish would finish the quest under the tests after this one: that fish gets away.
+            var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
+            for (int i = 0; i < 20 && quest != null && quest.FishCondition.Fish.Any(f => f.Id == Game.FishingManager.Minigame.Fish.Id); i++)
+            {
+                player.Run(6f);
+                player.Tap("closeButtonInjector");
+                player.Run(1f);
+                Cast(player);
+            }
+            var minigame = Game.FishingManager.Minigame;
+            Reel(player);
+            Assert.True(minigame.IsSuccess);
+            float scPerPoint = content.fishTable.Find(f => f.id == minigame.Fish.Id).scPerPoint;
+            Assert.Equal((int)Math.Round(minigame.BasePoints * scPerPoint * (1 + content.buffTable.Find(b => b.id == "buff_sc").modifier)), minigame.SoftCurrencyReward);
+            Assert.Equal(minigame.BasePoints, minigame.Details.TotalPoints);
+            Assert.NotNull(Program.Find("detailsButton"));
+            Game.BuffManager.UnequipBuff(Game.BuffManager.GetAvailableBuffs().Find(b => b.Id == "buff_sc"), null, null);
+            player.Run(0.5f);
+            Assert.DoesNotContain("buff_sc", Info.equipment.buffs);
+            player.End();
+        }
+
+        /// <summary>The cast's damage, what the fight takes from the fish a second, is the gear's, with
+        /// the equipped rod's damage property added and the damage buff's share on top.</summary>
+        [Fact]
+        public void RodPropertyAndDamageBuffAddToTheCastsDamage()
+        {
+            var content = player.Server.State.Data.gameModel;
+            EquipBuff("buff_damage");
+            Assert.Contains("buff_damage", Info.equipment.buffs);
+            Cast(player);
+            var rod = Info.backpack.rods.Find(r => r.assignedLures.Contains(Info.equipment.ending));
+            float rodDamage = rod.properties.FindAll(p => content.rodPropertiesTable.Find(c => c.id == p.id).rodModificator.modificatorType == RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR).Sum(p => p.value);
+            float dps = content.gearTable.Find(g => g.id == Info.equipment.extendedGearId).dps;
+            Assert.Equal((dps + rodDamage) * (1 + content.buffTable.Find(b => b.id == "buff_damage").modifier), Game.FishingManager.Minigame.Damage, 3);
+            player.Run(6f); // the fish, left alone, gets away
+            Game.BuffManager.UnequipBuff(Game.BuffManager.GetAvailableBuffs().Find(b => b.Id == "buff_damage"), null, null);
+            player.Run(0.5f);
+            Assert.DoesNotContain("buff_damage", Info.equipment.buffs);
             player.End();
         }
 

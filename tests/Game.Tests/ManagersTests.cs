@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Assets.Code.Managers;
 using Assets.Code.Model.Content;
@@ -120,6 +121,34 @@ namespace Game.Tests
             Assert.Equal("missing", lockitManager.GetLockit("missing"));
             Assert.Equal(lockitManager.ComputeHash(new byte[0]), lockitManager.GetLanguageHash("xx"));
             lockitManager.SetupWithLockitReply(player.Server.State.Data.lockits);
+            player.End();
+        }
+    }
+
+    /// <summary>The publisher's sign-in, checked with the server from the game booted on the Player's scene.</summary>
+    [Collection(PlayerCollection.NAME)]
+    public class ZenvalorManagerTests
+    {
+        private readonly PlayerSession player;
+
+        public ZenvalorManagerTests(PlayerSession player)
+        {
+            this.player = player;
+            player.Begin();
+        }
+
+        /// <summary>The server refuses the sign-in check: the player is told, and is not signed in.</summary>
+        [Fact]
+        public void PublisherSignInCheckIsRefused()
+        {
+            var game = Assets.Code.Game.Instance;
+            game.ConnectionManager.SendData(new ZenvalorLoginCheckRequest { user = new ZenvalorUser(), platform = ZenvalorManager.ZenvalorPlatform.DEBUG.Convert() });
+            player.Run(1f);
+            Assert.NotEqual(ZenvalorManager.UserState.LOGGED, game.ZenvalorManager.State);
+            Assert.Equal("OkPopup", player.TopWindow);
+            Assert.Contains(player.Server.State.Data.lockits.Last(l => l.id == "PUBLISHER_LOGIN_REFUSED").value, player.Texts("OkPopup"));
+            player.Tap("okButton");
+            player.Begin(); // the refusal is logged as an error by the connection
             player.End();
         }
     }
