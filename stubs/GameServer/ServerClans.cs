@@ -8,12 +8,15 @@
 // refreshes its clan from the profile on the reply. The prestige ranking ranks the clans by their
 // prestige points. Each clan event of the content runs from the server's start for its active
 // duration for the player's clan, in the clan league of its prestige points, with the clans of
-// that league (no points are scored here). The clan's chest gathers the crowns of the player's
+// that league, ranked by the score of their members' donations, duels played and catches in the
+// goals of those types of the running interval, by the goals' params; the wall follows the reply
+// to each change made on it. The clan's chest gathers the crowns of the player's
 // won duels and, once its time has ended, opens once for the booster of the level they reached.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Model.Proto;
+using Assets.Code.Model.Proto.Content;
 using ProtoBuf;
 
 namespace GameServer
@@ -29,6 +32,8 @@ namespace GameServer
         private readonly Dictionary<long, List<ClanApplicationInfo>> applications = new Dictionary<long, List<ClanApplicationInfo>>();
         private readonly Dictionary<long, ClanChestInfo> chests = new Dictionary<long, ClanChestInfo>();
         private readonly HashSet<long> chestsOpened = new HashSet<long>();
+        /// <summary>The contributions to each clan event goal, by clan and goal, of each member (by player number).</summary>
+        private readonly Dictionary<(long, string), Dictionary<int, int>> contributions = new Dictionary<(long, string), Dictionary<int, int>>();
         private int nextId = 1;
         private long nextChatNumber = 1;
 
@@ -73,8 +78,8 @@ namespace GameServer
                 return reply;
             });
             state.OnWithUpdates<ConsiderApplicationRequest>(OnConsiderApplication);
-            state.On<ChangeClanMemberRoleRequest>(OnChangeRole);
-            state.On<KickClanMemberRequest>(OnKick);
+            state.OnWithUpdates<ChangeClanMemberRoleRequest>(OnChangeRole);
+            state.OnWithUpdates<KickClanMemberRequest>(OnKick);
             state.OnWithUpdates<OpenClanChestRequest>(OnOpenChest);
             state.On<GetClanInvitationsRequest>(request =>
             {
@@ -154,7 +159,7 @@ namespace GameServer
 
         /// <summary>The clan events running for the player's clan: its league's intervals (active
         /// from their start to their end, in seconds from the event's start) with their goals, the
-        /// clans of its league and its members, none scoring yet.</summary>
+        /// clans of its league and its members, with the scores of their contributions.</summary>
         public ClanEventsReply ClanEvents()
         {
             var reply = new ClanEventsReply();
@@ -180,16 +185,72 @@ namespace GameServer
                         timeToStart = Math.Max(0, interval.startTime - elapsed),
                         timeToEnd = Math.Max(0, interval.endTime - elapsed),
                     };
-                    progress.goalsProgresses.AddRange(interval.goals.Select(g => new ClanEventGoalProgressInfo { id = g.id }));
+                    progress.goalsProgresses.AddRange(interval.goals.Select(g => GoalProgress(clan, g)));
                     info.intervalProgresses.Add(progress);
                 }
-                info.bucketRanking.AddRange(Clans.Where(c => ClanLeague(c) == league).Select((c, i) => new ClanEventRankingEntry { info = c.overallInfo, place = i + 1 }));
-                info.membersRanking.AddRange(clan.members.Select(m => new ClanEventPlayerEntryInfo { playerId = m.info.playerId, canParticipate = true }));
+                info.score = (uint)Score(clan, eventLeague, null);
+                info.bucketRanking.AddRange(Clans.Where(c => ClanLeague(c) == league).OrderByDescending(c => Score(c, eventLeague, null))
+                    .Select((c, i) => new ClanEventRankingEntry { info = c.overallInfo, place = i + 1, score = Score(c, eventLeague, null) }));
+                info.membersRanking.AddRange(clan.members.Select(m => new ClanEventPlayerEntryInfo { playerId = m.info.playerId, canParticipate = true, value = (uint)Score(clan, eventLeague, m.info.playerId) }));
                 info.playerInfos.AddRange(clan.members.Select(m => m.info));
                 reply.infos.Add(info);
             }
             return reply;
         }
+
+        /// <summary>A member's donation, duel played or catch counts once in each goal of its type in the
+        /// running intervals of the clan events of the player's clan (a catch only when of the goal's
+        /// fish, if it names one), while the member is under the goal's member limit and the clan under
+        /// its limit.</summary>
+        public void Contribute(ClanEventGoalTypeEnumProto type, string fishId = null)
+        {
+            var clan = MyClan;
+            if (clan == null)
+                return;
+            var league = ClanLeague(clan);
+            int elapsed = (int)(DateTime.UtcNow - startedAt).TotalSeconds;
+            foreach (var clanEvent in state.Data.gameModel.clanEvents)
+            {
+                var eventLeague = clanEvent.leagues.Find(l => l.id == league.id);
+                if (eventLeague == null || elapsed >= ServerEvents.Duration(clanEvent.activeDuration.timestamp).TotalSeconds)
+                    continue;
+                foreach (var goal in eventLeague.intervals.Where(i => i.startTime <= elapsed && elapsed < i.endTime).SelectMany(i => i.goals)
+                    .Where(g => g.goalType == type && (g.@params.Find(p => p.id == "fish_id")?.value ?? fishId) == fishId))
+                {
+                    var byMember = Contributions(clan, goal);
+                    int mine = byMember.GetValueOrDefault(Me.playerId);
+                    if (mine < Param(goal, "member_limit", int.MaxValue) && byMember.Values.Sum() < Param(goal, "limit", int.MaxValue))
+                        byMember[Me.playerId] = mine + 1;
+                }
+            }
+        }
+
+        /// <summary>A goal's contributions: the player's, the clan's and its members' ranking, each
+        /// scored the goal's score per contribution.</summary>
+        private ClanEventGoalProgressInfo GoalProgress(DetailedClanInfo clan, ClanEventGoalProto goal)
+        {
+            var byMember = Contributions(clan, goal);
+            int points = Param(goal, "score_per_contribution", 0);
+            int mine = byMember.GetValueOrDefault(Me.playerId);
+            var progress = new ClanEventGoalProgressInfo { id = goal.id, myContribution = mine, myScore = mine * points, clanContribution = byMember.Values.Sum(), score = byMember.Values.Sum() * points };
+            progress.clanRanking.AddRange(byMember.OrderByDescending(m => m.Value).Select((m, i) => new ClanEventPlayerRankingEntry { playerId = m.Key, place = i + 1, score = m.Value * points }));
+            return progress;
+        }
+
+        /// <summary>The score of a clan's (or, given a player number, one member's) contributions in an event league's goals.</summary>
+        private int Score(DetailedClanInfo clan, ClanEventLeagueProto eventLeague, int? playerId) =>
+            eventLeague.intervals.SelectMany(i => i.goals).Sum(g => Param(g, "score_per_contribution", 0)
+                * Contributions(clan, g).Where(m => playerId == null || m.Key == playerId).Sum(m => m.Value));
+
+        private Dictionary<int, int> Contributions(DetailedClanInfo clan, ClanEventGoalProto goal)
+        {
+            if (!contributions.TryGetValue((clan.overallInfo.id, goal.id), out var byMember))
+                contributions[(clan.overallInfo.id, goal.id)] = byMember = new Dictionary<int, int>();
+            return byMember;
+        }
+
+        private static int Param(ClanEventGoalProto goal, string id, int otherwise) =>
+            int.TryParse(goal.@params.Find(p => p.id == id)?.value, out int value) ? value : otherwise;
 
         private Assets.Code.Model.Proto.Content.ClanLeagueProto ClanLeague(DetailedClanInfo clan) =>
             state.Data.gameModel.clanLeagues.Find(l => l.min <= clan.overallInfo.prestigePoints && clan.overallInfo.prestigePoints <= l.max);
@@ -350,7 +411,7 @@ namespace GameServer
         }
 
         /// <summary>A lure the player holds goes to another member's open request; the player gets
-        /// the content's donation reward for the lure's rank.</summary>
+        /// the content's donation reward for the lure's rank; it counts in the clan events, which follow.</summary>
         private IEnumerable<IExtensible> OnDonate(SendClanDonationRequest request)
         {
             var clan = MyClan;
@@ -363,9 +424,10 @@ namespace GameServer
             ask.finished = ask.received >= ask.requested;
             clan.members.First(m => m.info.id == Me.id).donations++;
             clan.donationsByWeek++;
+            Contribute(ClanEventGoalTypeEnumProto.DONATE_LURE);
             string rank = state.Data.gameModel.lureTable.Find(l => l.id == ask.lureId).rank;
             var reward = state.Rewards.Grant(state.Data.gameModel.clanSettings.donationRewards.Find(r => string.Equals(r.id.ToString(), rank, StringComparison.OrdinalIgnoreCase))?.rewardId);
-            return new IExtensible[] { Player, new SendClanDonationReply { result = true, reward = reward }, Wall() };
+            return new IExtensible[] { Player, new SendClanDonationReply { result = true, reward = reward }, Wall(), ClanEvents() };
         }
 
         /// <summary>A leader (or the content's minimum role) takes in or turns away an
@@ -388,41 +450,47 @@ namespace GameServer
                 Count(clan);
                 Announce(clan, ClanAnnouncement.Type.CHANGE_ROLE, application.playerInfo, application.playerInfo, ClanRole.MEMBER);
             }
-            return new IExtensible[] { new ConsiderApplicationReply { status = ConsiderApplicationReply.Status.OK, info = Current(clan) } };
+            return new IExtensible[] { new ConsiderApplicationReply { status = ConsiderApplicationReply.Status.OK, info = Current(clan) }, Wall() };
         }
 
-        /// <summary>A member outranking another gives it a role below the member's own.</summary>
-        private IExtensible OnChangeRole(ChangeClanMemberRoleRequest request)
+        /// <summary>A member outranking another gives it a role up to the member's own; a leader
+        /// making another the leader becomes a co-leader.</summary>
+        private IEnumerable<IExtensible> OnChangeRole(ChangeClanMemberRoleRequest request)
         {
             var clan = MyClan;
             var member = clan?.members.Find(m => m.info.id == request.id);
-            if (member == null || member.info.id == Me.id || MyRole(clan) >= member.role || request.newRole <= MyRole(clan))
-                return new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_HIGH };
+            if (member == null || member.info.id == Me.id || MyRole(clan) >= member.role || request.newRole < MyRole(clan))
+                return new IExtensible[] { new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_HIGH } };
             if (request.newRole > ClanRole.MEMBER)
-                return new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_LOW };
+                return new IExtensible[] { new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.FAILED_ROLE_VALUE_IS_TOO_LOW } };
             member.role = request.newRole;
             Announce(clan, ClanAnnouncement.Type.CHANGE_ROLE, Me, member.info, member.role);
-            return new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.SUCCESS, info = Current(clan) };
+            if (member.role == ClanRole.LEADER)
+            {
+                clan.members.First(m => m.info.id == Me.id).role = ClanRole.CO_LEADER;
+                Announce(clan, ClanAnnouncement.Type.CHANGE_ROLE, Me, Me, ClanRole.CO_LEADER);
+            }
+            return new IExtensible[] { new ChangeClanMemberRoleReply { status = ChangeClanMemberRoleReply.Status.SUCCESS, info = Current(clan) }, Wall() };
         }
 
         /// <summary>A member outranking another puts it out of the clan.</summary>
-        private IExtensible OnKick(KickClanMemberRequest request)
+        private IEnumerable<IExtensible> OnKick(KickClanMemberRequest request)
         {
             var clan = MyClan;
             var member = clan?.members.Find(m => m.info.id == request.id);
             if (member == null || member.info.id == Me.id || MyRole(clan) >= member.role)
-                return new ServerError { type = "MEMBER_NOT_KICKED", message = request.id };
+                return new IExtensible[] { new ServerError { type = "MEMBER_NOT_KICKED", message = request.id } };
             clan.members.Remove(member);
             member.info.clanName = "";
             member.info.clanId = 0;
             Count(clan);
             Announce(clan, ClanAnnouncement.Type.KICK, Me, member.info);
             // Status: the serializer writes only 1 to 4 (names not known; the client reads only info).
-            return new KickClanMemberReply { status = (KickClanMemberReply.Status)1, info = Current(clan) };
+            return new IExtensible[] { new KickClanMemberReply { status = (KickClanMemberReply.Status)1, info = Current(clan) }, Wall() };
         }
 
         /// <summary>The invitations to clans still stored, each with its clan.</summary>
-        private IEnumerable<ClanInvitationInfo> Invitations()
+        public IEnumerable<ClanInvitationInfo> Invitations()
         {
             state.Data.clanInvitations.RemoveAll(i => !Clans.Exists(c => c.overallInfo.id == i.clanId));
             foreach (var invitation in state.Data.clanInvitations)

@@ -115,6 +115,7 @@ namespace GameServer
                 Player.duelBoosterInfo.earnedAnchors += anchors;
             if (result == DuelResult.WIN)
                 state.Achieve("achievement_duels");
+            state.Clans.Contribute(ClanEventGoalTypeEnumProto.PLAY_DUEL);
             var reward = (result == DuelResult.WIN ? state.Rewards.Grant(league.winReward) : null) ?? new ClaimableReward();
             var message = new DuelFinishedMessage
             {

@@ -70,6 +70,7 @@ namespace GameServer
             state.Rewards.Resource(ResourceType.SC).value += info.scReward;
             Player.caughtFishAmount++;
             state.Achieve("achievement_catch");
+            state.Clans.Contribute(ClanEventGoalTypeEnumProto.CATCH_FISH, fish.id);
             var fishery = Player.fisheries.Find(f => f.fisheryId == Player.currentFishery);
             if (!fishery.caughtFish.Contains(fish.id))
             {

@@ -21,6 +21,8 @@ namespace GameServer
         private string loggedIn;
         private readonly HashSet<string> rodoClaimed = new HashSet<string>();
         private readonly HashSet<string> usedGiftCodes = new HashSet<string>();
+        /// <summary>The inbox messages shown to the player once the inbox was opened.</summary>
+        private readonly HashSet<string> readMessages = new HashSet<string>();
         private readonly Random random = new Random();
 
         /// <summary>How long the line holds at full tension; the content names no time for it.</summary>
@@ -43,7 +45,13 @@ namespace GameServer
             On<LoginRequest>(OnLogin);
             // The short events running follow the profile, as the client reads them once the feature unlocks.
             // The rewards not claimed yet follow the player's info, as the client takes them once the player is set up.
-            handlers[typeof(MyProfileRequest)] = request => new IExtensible[] { Data.profile, NameChangePossibility(), Events.Info(), Rewards.Unclaimed() };
+            // The inbox counts the content's messages not shown yet and the clan invitations waiting.
+            handlers[typeof(MyProfileRequest)] = request =>
+            {
+                Data.profile.unreadInboxMessagesCount = (uint)Data.gameModel.inboxTable.Count(message => !readMessages.Contains(message.id));
+                Data.profile.waitingInvitationCount = (uint)Clans.Invitations().Count();
+                return new IExtensible[] { Data.profile, NameChangePossibility(), Events.Info(), Rewards.Unclaimed() };
+            };
             On<ClaimRodoRequest>(request =>
             {
                 rodoClaimed.Add(loggedIn);
@@ -54,11 +62,12 @@ namespace GameServer
             {
                 isAcceptable = !Data.profanities.Exists(word => (request.message ?? "").Contains(word, StringComparison.OrdinalIgnoreCase))
             });
-            // The inbox shows the content's messages, by id.
+            // The inbox shows the content's messages, by id; shown, they are read.
             On<InboxOpenedRequest>(request =>
             {
                 var reply = new InboxOpenedReply();
                 reply.messagesToShow.AddRange(Data.gameModel.inboxTable.ConvertAll(message => message.id));
+                readMessages.UnionWith(reply.messagesToShow);
                 return reply;
             });
             On<PlayerProfileRequest>(OnPlayerProfile);

@@ -98,6 +98,38 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>At login the profile's inbox badge counts the invitations waiting and the messages
+        /// not shown yet: a message added after the inbox was opened.</summary>
+        [Fact]
+        public void InboxBadgeCountsWhatWaitsAtLogin()
+        {
+            var data = player.Server.State.Data;
+            player.Tap("playerElement");
+            player.Tap("inboxInfo");
+            player.Run(1f);
+            player.Tap("closeButtonInjector");
+            player.Tap("closeButtonInjector");
+            var news = new Assets.Code.Model.Proto.Content.InboxMessageProto { id = "news", title = "News", text = "inbox_welcome" };
+            data.gameModel.inboxTable.Add(news);
+            using (player.RealTime())
+            {
+                player.Tap("settingsButton");
+                player.Tap("languageButtonInjector");
+                player.Tap("English/button");
+                player.Tap("reloadButton");
+                player.RunUntil(() => player.TopWindow == "ChooseConfigWindow", 10f);
+                player.Tap("Local server");
+                // The rewards left unclaimed are shown at login.
+                player.RunUntil(() => player.TopWindow == PlayerSession.MAIN_SCREEN || player.TopWindow == "BoosterCardsWindow", 30f);
+                player.ClaimShownRewards();
+            }
+            data.gameModel.inboxTable.Remove(news);
+            player.Tap("playerElement");
+            player.Run(1f);
+            Assert.Equal((data.clanInvitations.Count + 1).ToString(), Player.Program.ShownText(Player.Program.Find("inboxInfo/notificationText")));
+            player.End();
+        }
+
         /// <summary>Going to another fishery of the player's ends (the throbber goes) only once the
         /// server switched to that fishery's own gear and lure and the game loaded them; back the same.</summary>
         [Fact]
@@ -389,15 +421,27 @@ namespace Game.Tests
         }
 
         /// <summary>A lure given to a member's request leaves the backpack, counts on the request
-        /// and for the giver; with no lure left to give, no second gift is offered.</summary>
+        /// and for the giver, and in the clan event's donation goal, the giver's points and the clan's
+        /// score; with no lure left to give, no second gift is offered.</summary>
         [Fact]
-        public void DonatedLureFillsAMembersRequest()
+        public void DonatedLureFillsAMembersRequestAndScoresInTheClanEvent()
         {
             var clan = Clans.Single(c => c.overallInfo.type == ClanType.OPEN);
             var ask = player.Server.State.Data.clanLureRequests[clan.overallInfo.id].Single();
             var lure = Info.backpack.lures.Find(l => l.id == ask.lureId);
             uint amount = lure.amount;
+            var goal = player.Server.State.Data.gameModel.clanEvents[0].leagues[0].intervals[0].goals.Find(g => g.goalType == Assets.Code.Model.Proto.Content.ClanEventGoalTypeEnumProto.DONATE_LURE);
+            int points = int.Parse(goal.@params.Find(p => p.id == "score_per_contribution").value);
+            var marks = new[] { Lockit(player.Server.State.Data, goal.description) + "/progressText", Info.generalInfo.name + "/pointsText", clan.overallInfo.name + "/scoreText" };
+            int[] EventTexts()
+            {
+                player.Tap("clan_tab_ClanEvent");
+                var shown = marks.Select(mark => int.Parse(Player.Program.ShownText(Player.Program.Find(mark)))).ToArray();
+                player.Tap("closeButtonInjector");
+                return shown;
+            }
             JoinOpenClan();
+            var before = EventTexts();
             player.Tap("donateButton");
             player.Run(1f);
             Assert.Equal(amount - 1, lure.amount);
@@ -406,6 +450,7 @@ namespace Game.Tests
             player.Tap("donateButton");
             player.Run(1f);
             Assert.Equal(1, ask.received);
+            Assert.Equal(new[] { before[0] + 1, before[1] + points, before[2] + points }, EventTexts());
             LeaveClan();
             player.End();
         }
@@ -452,8 +497,8 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>The leader takes an applicant in as a member, promotes, demotes and kicks it;
-        /// a rejected applicant stays out.</summary>
+        /// <summary>The leader takes an applicant in as a member, promotes, demotes and kicks it, the
+        /// join and the kick on the wall at once; a rejected applicant stays out.</summary>
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
@@ -468,15 +513,51 @@ namespace Game.Tests
             Assert.Equal(accepted ? ClanRole.MEMBER : (ClanRole?)null, Role());
             if (accepted)
             {
+                var data = player.Server.State.Data;
+                player.Tap("clan_tab_ClanWall");
+                Assert.Contains(string.Format(Lockit(data, "clanAnnouncement_CHANGE_ROLE"), "", applicant.name, Lockit(data, "clanRoleMember")), player.Texts("ClanWindow"));
                 player.Tap("clan_tab_ClanInfo");
                 foreach (var (button, role) in new (string, ClanRole?)[] { ("promoteButton", ClanRole.ELDER), ("demoteButton", ClanRole.MEMBER), ("discardButton", null) })
                 {
                     player.Tap(applicant.name + "/memberPrefab(Clone)");
                     player.Tap(button);
-                    player.Run(1f);
+                    // A member's tooltip shows again once its rest time (3 s) has passed.
+                    player.Run(3f);
                     Assert.Equal(role, Role());
                 }
+                player.Tap("clan_tab_ClanWall");
+                Assert.Contains(string.Format(Lockit(data, "clanAnnouncement_KICK"), Info.generalInfo.name, applicant.name), player.Texts("ClanWindow"));
             }
+            LeaveClan();
+            Assert.DoesNotContain(clan, Clans);
+            player.End();
+        }
+
+        /// <summary>A leader promoting a co-leader makes it the leader and becomes a co-leader; the
+        /// wall tells it.</summary>
+        [Fact]
+        public void LeaderPromotingACoLeaderHandsTheLeadOver()
+        {
+            var data = player.Server.State.Data;
+            var applicant = new PlayerGeneralInfo { id = "player_chub", playerId = 5, name = "Chub Lad", country = "PL", level = 1, leagueId = "league1" };
+            data.clanApplicants.Add(applicant);
+            var clan = FoundClan("Chub Club");
+            player.Tap("clan_tab_Applications");
+            player.Tap(applicant.name + "/acceptButton");
+            player.Run(1f);
+            player.Tap("clan_tab_ClanInfo");
+            for (int i = 0; i < 3; i++)
+            {
+                player.Tap(applicant.name + "/memberPrefab(Clone)");
+                player.Tap("promoteButton");
+                player.Run(3f);
+            }
+            Assert.Equal(Lockit(data, "clanRoleLeader"), Player.Program.ShownText(Player.Program.Find(applicant.name + "/role")));
+            Assert.Equal(Lockit(data, "clanRoleColeader"), Player.Program.ShownText(Player.Program.Find(Info.generalInfo.name + "/role")));
+            player.Tap("clan_tab_ClanWall");
+            Assert.Contains(string.Format(Lockit(data, "clanAnnouncement_CHANGE_ROLE"), "", applicant.name, Lockit(data, "clanRoleLeader")), player.Texts("ClanWindow"));
+            // The clan goes with its last member.
+            clan.members.RemoveAll(m => m.info == applicant);
             LeaveClan();
             Assert.DoesNotContain(clan, Clans);
             player.End();
