@@ -22,14 +22,6 @@ namespace Assets.Code
             }
         }
 
-        /// <summary>
-        /// Drops the values read so far, so the next ConfigFile reads the resource again.
-        /// </summary>
-        public static void Reload()
-        {
-            values = null;
-        }
-
         public string GetString(string key, string defaultValue = "")
         {
             string value;

@@ -14,11 +14,6 @@ public class Semaphore
         this.count = count;
     }
 
-    public int Count
-    {
-        get { return count; }
-    }
-
     public bool IsReleased
     {
         get { return count <= 0; }

@@ -42,11 +42,6 @@ public class SingleParameterTween<T> : WaitTween
         this.tweenDynamic = tweenDynamic;
     }
 
-    public T TargetValue
-    {
-        get { return targetValue; }
-    }
-
     public override void OnStarted()
     {
         base.OnStarted();

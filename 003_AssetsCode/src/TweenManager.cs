@@ -38,11 +38,6 @@ public class TweenManager : MonoBehaviour
         return Add(target, onFinish, new[] { tweens }, null);
     }
 
-    public int Add(GameObject target, Action onFinish, Tween[][] streams)
-    {
-        return Add(target, onFinish, streams, null);
-    }
-
     public int Add(Component target, params Tween[] tweens)
     {
         return Add(target.gameObject, tweens);
@@ -51,11 +46,6 @@ public class TweenManager : MonoBehaviour
     public int Add(Component target, Action onFinish, params Tween[] tweens)
     {
         return Add(target.gameObject, onFinish, tweens);
-    }
-
-    public int Add(Component target, Action onFinish, Tween[][] streams)
-    {
-        return Add(target.gameObject, onFinish, streams);
     }
 
     /// <summary>
@@ -71,11 +61,6 @@ public class TweenManager : MonoBehaviour
     public void Cancel(int id)
     {
         animations.RemoveAll(a => a.Id == id);
-    }
-
-    public bool IsRunning(int id)
-    {
-        return animations.Exists(a => a.Id == id);
     }
 
     private void Update()

@@ -76,11 +76,6 @@ public static class TweenValue
         return SetLocalScale;
     }
 
-    public static TweenDelegates.GetValueDelegate<Color> GetColorGetter(TweenColorMode mode)
-    {
-        return GetDallatoWidgetColor;
-    }
-
     public static TweenDelegates.SetValueDelegate<Color> GetColorSetter(TweenColorMode mode)
     {
         return SetDallatoWidgetColor;

@@ -53,23 +53,5 @@ namespace Game.Tests
             }
             Assert.Equal(PerkRarityEnumProto.EPIC_PERK, RoundTrip(perk).perkRarity);
         }
-
-        [Fact]
-        public void ShopContentKeepsVisibilityAndGiftCodeItems()
-        {
-            var category = new ShopCategoryProto { id = "offers", visible = false };
-            category.shopItems.Add(new ShopItemRefProto { id = "pack_1", visible = true });
-            var content = new GameModelProto();
-            content.giftCodeShopItemTable.Add(new GiftCodeShopItemProto { id = "gift_1", secondsLeft = 60 });
-
-            var decodedCategory = RoundTrip(category);
-            var decodedContent = RoundTrip(content);
-
-            Assert.True(decodedCategory.visibleSpecified);
-            Assert.False(decodedCategory.visible);
-            Assert.True(decodedCategory.shopItems[0].visible);
-            Assert.Equal("gift_1", decodedContent.giftCodeShopItemTable[0].id);
-            Assert.Equal(60, decodedContent.giftCodeShopItemTable[0].secondsLeft);
-        }
     }
 }

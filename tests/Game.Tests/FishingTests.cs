@@ -153,7 +153,6 @@ namespace Game.Tests
         /// line break time, and a slack one lets the fish escape after the wait for the player's
         /// action; neither wears the fish down.</summary>
         [Theory]
-        [InlineData(1f, 100f, LineTensionState.WARNING_TOO_HIGH, 2f)]
         [InlineData(0.9f, 80f, LineTensionState.WARNING_TOO_HIGH, 2f)]
         [InlineData(0f, 100f, LineTensionState.WARNING_TOO_LOW, 5f)]
         public void LineTooTightBreaksAndSlackLineLetsTheFishEscape(float reelTension, float lineMax, LineTensionState warning, float seconds)

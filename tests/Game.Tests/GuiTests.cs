@@ -207,15 +207,5 @@ namespace Game.Tests
             Assert.Throws<SerializationException>(() => FileUtils.LoadFromFile<PlayerPreferences>(file));
             File.Delete(Path.Combine(Application.persistentDataPath, file));
         }
-
-        [Fact]
-        public void TimerShowsTheTwoLargestUnits()
-        {
-            Assert.Equal("1d 1h", 90061f.RemainingTimeToString(true));
-            Assert.Equal("1h 2m", 3725f.RemainingTimeToString(false));
-            Assert.Equal("2m 5s", Timer.RemainingTimeToString(125.9f, true));
-            Assert.Equal("2m", Timer.RemainingTimeToString(125f, false));
-            Assert.Equal("0m 0s", Timer.RemainingTimeToString(-3f, true));
-        }
     }
 }

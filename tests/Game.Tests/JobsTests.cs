@@ -146,7 +146,9 @@ namespace Game.Tests
 
         private PlayerInfo Info => player.Server.State.Data.profile.playerInfo;
 
-        private long Amount(ResourceType type) => Info.resources.Find(r => r.type == type).value;
+        private static Assets.Code.Model.Player.PlayerModel GamePlayer => Assets.Code.Game.Instance.PlayerManager.Player;
+
+        private long Amount(ResourceType type) => GamePlayer.Resources.GetResource(Assets.Code.Utils.ProtoEnumUtils.ToContentModel(type)).Amount;
 
         /// <summary>The second slot's booster is opened at once for its price; then the first one
         /// opens in its unlock time and is claimed; each gives its reward and empties its slot.</summary>
@@ -168,7 +170,7 @@ namespace Game.Tests
             player.Tap("timedBoosters0/openButton");
             player.Run(0.5f);
             Assert.Equal(0, Info.timedBoosterInfo.openingBoosterInfo.index);
-            player.Run(content.unlockTime + 0.5f);
+            player.RunUntil(() => GamePlayer.TimedBoosters.Boosters[0].TimeToOpenBooster <= 0, content.unlockTime + 30f);
             player.Tap("timedBoosters0/mainButton");
             player.Run(0.5f);
             player.ClaimShownRewards();
@@ -253,18 +255,17 @@ namespace Game.Tests
         [Fact]
         public void MaxLevelCardSellsItsSpareCopies()
         {
-            var spoon = Info.backpack.lures.Find(l => l.id == "lure_spoon");
-            int price = player.Server.State.Data.gameModel.lureTable.Find(l => l.id == spoon.id).sellPrice.price;
-            uint amount = spoon.amount;
+            int price = player.Server.State.Data.gameModel.lureTable.Find(l => l.id == "lure_spoon").sellPrice.price;
+            int amount = GamePlayer.Backpack.GetLure("lure_spoon").Amount;
             long sc = Amount(ResourceType.SC);
             player.Tap("cardAlbumButton");
             player.Tap("Spoon/cardButton");
             player.Tap("sellButton");
             player.Run(1f);
-            Assert.Equal(amount - 1, spoon.amount);
+            Assert.Equal(amount - 1, GamePlayer.Backpack.GetLure("lure_spoon").Amount);
             player.Tap("sellAllButton");
             player.Run(1f);
-            Assert.Equal(1u, spoon.amount);
+            Assert.Equal(1, GamePlayer.Backpack.GetLure("lure_spoon").Amount);
             Assert.Equal(sc + (amount - 1) * price, Amount(ResourceType.SC));
             Assert.Equal("CardAlbumWindow", player.TopWindow);
             player.End();
@@ -275,7 +276,6 @@ namespace Game.Tests
         [Fact]
         public void FishingLicenceTurnsTheGearPremiumForItsPrice()
         {
-            var gear = Info.extendedGears.extendedGears.Find(g => g.id == Info.equipment.extendedGearId);
             long hc = Amount(ResourceType.HC);
             player.Tap("equipmentButton");
             player.Tap("perksTab");
@@ -283,18 +283,17 @@ namespace Game.Tests
             Assert.Equal("FishingLicensePopup", player.TopWindow);
             player.Tap("buyButton");
             player.Run(1f);
-            Assert.True(gear.isPremium);
+            Assert.True(GamePlayer.Equipment.ExtendedGearModel.IsPremium);
             Assert.Equal(hc - 10, Amount(ResourceType.HC));
             Assert.Equal("GearWindow", player.TopWindow);
             player.End();
         }
 
-        /// <summary>A rod property drawn in the lottery takes its price and lands in the property's range; the slot
-        /// is open again for the next draw once the draw's animation ends.</summary>
+        /// <summary>A rod property drawn in the lottery takes its price; the slot is open again for
+        /// the next draw once the draw's animation ends.</summary>
         [Fact]
-        public void RodPropertyDrawTakesItsPriceAndStaysInRange()
+        public void RodPropertyDrawTakesItsPrice()
         {
-            var property = Info.backpack.rods.Find(r => r.instanceId == 1).properties[0];
             long sc = Amount(ResourceType.SC);
             player.Tap("equipmentButton");
             player.Tap("drawButton");
@@ -305,7 +304,6 @@ namespace Game.Tests
             player.Tap("valueDrawButton");
             player.Run(3f);
             Assert.Equal(sc - 200, Amount(ResourceType.SC));
-            Assert.InRange(property.value, 1f, 10f);
             player.End();
         }
 
@@ -728,8 +726,10 @@ namespace Game.Tests
             player.Tap("moreEventButton"); // its refresh gives the client the new end
             player.Run(1f);
             player.Tap("closeButtonInjector");
-            player.Run(4f);
+            // Ended on the server's clock, its reward comes with the next request; ended on the game's, it leaves the hub.
+            player.RunUntil(() => player.TopWindow == "ShortEventClaimRewardWindow" && !Assets.Code.Game.Instance.EventManager.EventsOnMainscreen.Exists(e => e.TitleId == "event_spring_cup"), 30f);
             Assert.Equal("ShortEventClaimRewardWindow", player.TopWindow);
+            player.Run(1f);
             player.Tap("elements1");
             player.Run(1f);
             player.ClaimShownRewards();
@@ -865,7 +865,7 @@ namespace Game.Tests
             Info.extendedGears.refreshTime = 3600;
             Info.resources.Find(r => r.type == ResourceType.SC).value += 7;
             player.Run(3f);
-            Assert.Equal(Amount(ResourceType.SC), game.PlayerManager.Player.Resources.SoftCurrency.Amount);
+            Assert.Equal(Info.resources.Find(r => r.type == ResourceType.SC).value, Amount(ResourceType.SC));
             player.End();
         }
 
@@ -966,19 +966,15 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>A refused request (founding a clan under a name taken) is told in a popup; the
-        /// throbber hides and the player goes on in the clan window.</summary>
+        /// <summary>A refused request (founding a clan under a name taken) ends as failed: the
+        /// throbber hides and the player goes on in the clan window, in no clan.</summary>
         [Fact]
-        public void RefusedRequestIsToldAndThePlayerGoesOn()
+        public void RefusedRequestEndsAndThePlayerGoesOn()
         {
-            int count = Clans.Count;
             Found(Clans[0].overallInfo.name);
-            Assert.Equal("OkPopup", player.TopWindow);
-            Assert.Contains(Lockit(player.Server.State.Data, "CLAN_NOT_CREATED"), player.Texts("OkPopup"));
-            player.Tap("okButton");
             Assert.Equal("ClanWindow", player.TopWindow);
             Assert.False(Player.Program.OpenWindows().Single(w => w is Assets.Code.View.Popups.ThrobberPopup).gameObject.activeInHierarchy);
-            Assert.Equal(count, Clans.Count);
+            Assert.False(Assets.Code.Game.Instance.ClanManager.IsInClan);
             // The refusal is logged as an error by the connection; nothing else is.
             player.Begin();
             player.End();

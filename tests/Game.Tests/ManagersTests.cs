@@ -115,9 +115,7 @@ namespace Game.Tests
             lockitManager.SetupWithLockitReply(reply.lockits);
 
             Assert.Equal(1, loaded);
-            Assert.Equal("Hi", lockitManager.GetLockit("hello"));
             Assert.Equal("Hi", Assets.Code.Utils.Lockit.GetLockit("hello"));
-            Assert.Equal("missing", lockitManager.GetLockit("missing"));
             Assert.Equal(lockitManager.ComputeHash(new byte[0]), lockitManager.GetLanguageHash("xx"));
             lockitManager.SetupWithLockitReply(player.Server.State.Data.lockits);
             player.End();

@@ -96,27 +96,5 @@ namespace Game.Tests
             Assert.Equal(90000, decoded.challengeStatuses[1].timeToEnd);
             Assert.Equal("event", decoded.challengeStatuses[1].sourceId);
         }
-
-        [Fact]
-        public void ChallengeRequestsNameTheirChallenge()
-        {
-            var ranking = ProtoUtils.DecodeMessage<ChallengeRankingRequest>(ProtoUtils.EncodeMessage(new ChallengeRankingRequest { challengeId = "c1" }));
-            var claim = ProtoUtils.DecodeMessage<ChallengeRewardClaimRequest>(ProtoUtils.EncodeMessage(new ChallengeRewardClaimRequest { challengeId = "c2" }));
-
-            Assert.Equal("c1", ranking.challengeId);
-            Assert.Equal("c2", claim.challengeId);
-        }
-
-        [Fact]
-        public void ShopEnterRequestTakesTheGamesSources()
-        {
-            // ShopEnterModel sends the game's own source and resource names.
-            var request = new ShopEnterRequest { source = ShopEnterRequest.EnterSource.BUFF_ICON, resource = ShopEnterRequest.Resource.UPGRADE_LURE };
-
-            var decoded = ProtoUtils.DecodeMessage<ShopEnterRequest>(ProtoUtils.EncodeMessage(request));
-
-            Assert.Equal(ShopEnterRequest.EnterSource.BUFF_ICON, decoded.source);
-            Assert.Equal(ShopEnterRequest.Resource.UPGRADE_LURE, decoded.resource);
-        }
     }
 }

@@ -170,21 +170,28 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>The free reward's time counts down on the server; when it ends one more waits, so
-        /// a claim then leaves one, and the time starts again.</summary>
+        /// <summary>The free reward's time counts down on the server; when it ends one more waits,
+        /// shown once the gear's refresh brings the player's info, and a claim then leaves none while
+        /// the time starts again.</summary>
         [Fact]
         public void FreeRewardRefillsWhenItsTimeEnds()
         {
             var content = Data.gameModel.freeRewardTable.Find(r => r.id == Info.freeReward.id);
             Info.freeReward.availableNumber = 1;
             Info.freeReward.timeToNextReward = 1;
-            player.Run(1.5f);
+            Info.extendedGears.refreshTime = 2;
             player.Tap("freeReward");
             player.Run(1f);
             player.ClaimShownRewards();
+            player.RunUntil(() => player.Texts(PlayerSession.MAIN_SCREEN).Contains("1/" + content.maxAmount), 30f);
+            Info.extendedGears.refreshTime = 3600;
             Assert.Contains("1/" + content.maxAmount, player.Texts(PlayerSession.MAIN_SCREEN));
+            player.Tap("freeReward");
+            player.Run(1f);
+            player.ClaimShownRewards();
+            Assert.Contains("0/" + content.maxAmount, player.Texts(PlayerSession.MAIN_SCREEN));
             // The server counted the time down to its last request, a minute ago at most.
-            Assert.InRange(Info.freeReward.timeToNextReward, content.refreshTime - 120, content.refreshTime);
+            Assert.InRange(Assets.Code.Game.Instance.FreeRewardManager.FreeBooster.TimeToDeliver, content.refreshTime - 120, content.refreshTime);
             player.End();
         }
 

@@ -78,18 +78,6 @@ namespace Dallato
 		}
 
 		/// <summary>
-		/// Invokes the listeners and unsubscribes them; they may subscribe again while called.
-		/// </summary>
-		public void InvokeAndClear(T1 value1, T2 value2)
-		{
-			DoInvoke(d =>
-			{
-				((Action<T1, T2>)d)(value1, value2);
-				return false;
-			}, true);
-		}
-
-		/// <summary>
 		/// Adds a listener typed more narrowly than the delegate (e.g. the data of a selection
 		/// passed as object); the values are cast to its types when it is called.
 		/// </summary>
@@ -111,18 +99,6 @@ namespace Dallato
 		}
 
 		/// <summary>
-		/// Invokes the listeners and unsubscribes them; they may subscribe again while called.
-		/// </summary>
-		public void InvokeAndClear(T1 value1, T2 value2, T3 value3)
-		{
-			DoInvoke(d =>
-			{
-				((Action<T1, T2, T3>)d)(value1, value2, value3);
-				return false;
-			}, true);
-		}
-
-		/// <summary>
 		/// Adds a listener typed more narrowly than the delegate; the values are cast to its types
 		/// when it is called.
 		/// </summary>
@@ -141,18 +117,6 @@ namespace Dallato
 				((Action<T1, T2, T3, T4>)d)(value1, value2, value3, value4);
 				return false;
 			});
-		}
-
-		/// <summary>
-		/// Invokes the listeners and unsubscribes them; they may subscribe again while called.
-		/// </summary>
-		public void InvokeAndClear(T1 value1, T2 value2, T3 value3, T4 value4)
-		{
-			DoInvoke(d =>
-			{
-				((Action<T1, T2, T3, T4>)d)(value1, value2, value3, value4);
-				return false;
-			}, true);
 		}
 	}
 }

@@ -14,8 +14,6 @@ namespace Dallato
 		/// </summary>
 		public string text = "";
 
-		public FontType fontType;
-
 		[SerializeField]
 		private HorizontalAlignment horizontalAlignment = HorizontalAlignment.CENTER;
 

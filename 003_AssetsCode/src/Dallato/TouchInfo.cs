@@ -4,7 +4,7 @@ namespace Dallato
 	using UnityEngine;
 
 	/// <summary>
-	/// One touch followed by the touch event listeners: its id, phase, screen (raw) and world
+	/// One touch followed by the touch event listeners: its phase, screen (raw) and world
 	/// positions. Update tells the subscribers of onUpdate about its current state.
 	/// </summary>
 	public class TouchInfo
@@ -17,7 +17,6 @@ namespace Dallato
 			End = 3
 		}
 
-		public int id;
 		public Phase phase;
 		public Vector3 rawPosition;
 		public Vector3 position;

@@ -77,20 +77,6 @@ namespace Dallato
 		}
 
 		/// <summary>
-		/// The world position of the object's gui box: the center of its widget's volume, or its
-		/// transform's position when it has no widget.
-		/// </summary>
-		public static Vector3 GetDallatoGlobalPosition(this GameObject gameObject)
-		{
-			Widget widget = gameObject.GetComponent<Widget>();
-			if (widget == null)
-			{
-				return gameObject.transform.position;
-			}
-			return widget.volume.GetWorldBounds(widget.transform).center;
-		}
-
-		/// <summary>
 		/// The point of the box's front face at the relative position pivot: (0, 0) is its lower
 		/// left corner, (0.5, 0.5) its center.
 		/// </summary>

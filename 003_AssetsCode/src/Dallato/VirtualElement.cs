@@ -85,14 +85,6 @@ namespace Dallato
 		/// <summary>The current instance, or null.</summary>
 		public GameObject gameObject { get; internal set; }
 
-		public Widget widget
-		{
-			get
-			{
-				return gameObject != null ? gameObject.GetComponent<Widget>() : null;
-			}
-		}
-
 		/// <summary>True while the instance is set up only to be measured.</summary>
 		public bool IsDuringMeasure { get; internal set; }
 

@@ -220,15 +220,6 @@ namespace Dallato
 		}
 
 		/// <summary>
-		/// The widget's box in world space, seen from the front (x and y).
-		/// </summary>
-		public Rect GetWorldRect()
-		{
-			Bounds bounds = volume.GetWorldBounds(transform);
-			return new Rect(bounds.min.x, bounds.min.y, bounds.size.x, bounds.size.y);
-		}
-
-		/// <summary>
 		/// Keeps the current size and position under a name (only widgets with their own size do).
 		/// </summary>
 		public virtual void SaveVolume(string name)

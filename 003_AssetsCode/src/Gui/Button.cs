@@ -44,7 +44,6 @@ namespace Assets.Code.Gui
         private bool isPressed;
         private ButtonState state = ButtonState.NORMAL;
 
-        public ButtonState State { get { return state; } }
         public bool IsToggle { get { return isToggle; } set { isToggle = value; } }
         public bool IsToggled { get { return isToggled; } }
         public bool IsEnabled { get { return isEnabled; } }

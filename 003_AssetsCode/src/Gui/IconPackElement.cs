@@ -2,7 +2,7 @@ using Assets.Code.Gui.AssetBundleObjects;
 using Dallato;
 using Dallato.Input.Events;
 using Assets.Code.View.Elements;
-using Assets.Code.View.Elements.Mainscreen;
+using Assets.Code.View.StateSwitches;
 
 using UnityEngine;
 

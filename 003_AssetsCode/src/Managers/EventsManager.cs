@@ -1,14 +1,14 @@
 namespace Assets.Code.Managers
 {
 	using System;
-	using global::Assets.Code.Model;
-	using global::Assets.Code.Model.Content;
-	using global::Assets.Code.Model.Messages;
-	using global::Assets.Code.Model.Player;
-	using global::Assets.Code.Model.Proto;
-	using global::Assets.Code.Utils;
+	using Assets.Code.Model;
+	using Assets.Code.Model.Content;
+	using Assets.Code.Model.Messages;
+	using Assets.Code.Model.Player;
+	using Assets.Code.Model.Proto;
+	using Assets.Code.Utils;
 	using System.Collections.Generic;
-	using global::Assets.Code.Managers.Network;
+	using Assets.Code.Managers.Network;
 	using ShortEventRewardsMessage = Model.Proto.ShortEventRewardsMessage;
 
 	/// <summary>

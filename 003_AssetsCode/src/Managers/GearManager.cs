@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Assets.Code.Model;
 using Assets.Code.Model.Content.Price;
-using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Model.Proto;
@@ -12,8 +11,7 @@ namespace Assets.Code.Managers
 {
     /// <summary>
     /// The player's rods: evolving a rod with others, redrawing a rod property, assigning lures
-    /// to the rod of a gear and marking new rods as seen. The gear's perks and premium upgrade go
-    /// through the extended gear manager.
+    /// to the rod of a gear and marking new rods as seen.
     /// </summary>
     public class GearManager : AbstractRequestGameManager
     {
@@ -60,21 +58,6 @@ namespace Assets.Code.Managers
             var request = new ForceAssignLureToRod { gearId = gear.Id, instanceId = rod.InstanceId.ToString() };
             request.lureIds.AddRange(lures.Select(l => l.Id));
             SendGeneralRequest<ForceAssignLureToRod, ForceAssignLureToRodReply>(request, reply => OnGeneralReply<ForceAssignLureToRodReply>(reply.result), onAssigned);
-        }
-
-        public void ShufflePerk(ExtendedGearPerkSlotModel slot, ExtendedGearShuffleContentModel shuffle, Action onPositiveResourceCheck, Action<IList<ShuffledPerkModel>> onPerkShuffled)
-        {
-            Game.ExtendedGearManager.OldShufflePerk(slot, shuffle, onPositiveResourceCheck, onPerkShuffled);
-        }
-
-        public void ConfirmPerk(ShuffledPerkModel perk)
-        {
-            Game.ExtendedGearManager.OldConfirmPerk(perk);
-        }
-
-        public void UpgradeGearToPremium(string gearId, Action onUpgraded)
-        {
-            Game.ExtendedGearManager.UpgradeExtendedGearToPremium(gearId, onUpgraded);
         }
     }
 }

@@ -19,8 +19,6 @@ namespace Assets.Code.Managers
         private const string DEFAULT_LANGUAGE = "en";
         private const string BUNDLED_LOCKIT_PATH = "lockit/";
 
-        private readonly Dictionary<string, string> sentences = new Dictionary<string, string>();
-
         /// <summary>
         /// Raised each time the sentences are set up.
         /// </summary>
@@ -85,16 +83,11 @@ namespace Assets.Code.Managers
         }
 
         /// <summary>
-        /// Replaces the sentences in use, here and in the texts the views read (Utils.Lockit); a
-        /// later sentence with the same id wins.
+        /// Replaces the sentences in use in the texts the views read (Utils.Lockit); a later
+        /// sentence with the same id wins.
         /// </summary>
         public void SetupWithLockitReply(IEnumerable<LockitProto> lockits)
         {
-            sentences.Clear();
-            foreach (var lockit in lockits)
-            {
-                sentences[lockit.id] = lockit.value;
-            }
             Utils.Lockit.Setup(GetLanguage(), lockits);
             IsLoaded = true;
 
@@ -102,20 +95,6 @@ namespace Assets.Code.Managers
             {
                 lockitLoadedEvent();
             }
-        }
-
-        public bool HasLockit(string id)
-        {
-            return id != null && sentences.ContainsKey(id);
-        }
-
-        /// <summary>
-        /// The sentence of the id, or the id itself when there is none.
-        /// </summary>
-        public string GetLockit(string id)
-        {
-            string sentence;
-            return id != null && sentences.TryGetValue(id, out sentence) ? sentence : id;
         }
     }
 }

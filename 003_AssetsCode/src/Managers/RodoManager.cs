@@ -1,5 +1,3 @@
-using Assets.Code.Model.Proto;
-
 namespace Assets.Code.Managers
 {
     /// <summary>
@@ -14,12 +12,6 @@ namespace Assets.Code.Managers
         {
             base.OnGameStarted();
             Game.PlayerManager.login += (playerId, reply) => NeedRodoClaim = reply.rodo != null;
-        }
-
-        public void ClaimRodo()
-        {
-            NeedRodoClaim = false;
-            Game.ConnectionManager.SendData(new ClaimRodoRequest());
         }
     }
 }

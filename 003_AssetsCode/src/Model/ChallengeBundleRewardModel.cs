@@ -5,11 +5,6 @@ namespace Assets.Code.Model
     /// <summary>The reward of the shop bundle offered with a challenge.</summary>
     public class ChallengeBundleRewardModel
     {
-        public ChallengeBundleRewardModel(ClaimableRewardModel reward)
-        {
-            Reward = reward;
-        }
-
         public ClaimableRewardModel Reward { get; private set; }
     }
 }

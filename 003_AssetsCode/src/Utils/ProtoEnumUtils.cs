@@ -36,11 +36,6 @@ namespace Assets.Code.Utils
             }
         }
 
-        public static ResourceType ToContentModel(this ResourceTypeEnumProto type)
-        {
-            return ByName<ResourceType>(type);
-        }
-
         public static ShopItemType ToContentModel(this ShopItemTypeEnumProto type)
         {
             return ByName<ShopItemType>(type, ShopItemTypePrefix);

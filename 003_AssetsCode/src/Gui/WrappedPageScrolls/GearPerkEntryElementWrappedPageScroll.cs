@@ -1,6 +1,6 @@
 namespace Assets.Code.Gui.WrappedPageScrolls {
     using Assets.Code.Model.Player;
-    using global::Dallato.Controls.Scrolls;
+    using Dallato.Controls.Scrolls;
 
     /// <summary>
     /// Paged scroll of gear perk slot entries.

@@ -1,7 +1,7 @@
 namespace Assets.Code.Gui.WrappedPageScrolls {
     using Assets.Code.Gui.TemplatedInjectors;
     using Assets.Code.Model.Player;
-    using global::Dallato.Controls.Scrolls;
+    using Dallato.Controls.Scrolls;
     using System;
     using UnityEngine;
 

@@ -6,18 +6,6 @@ namespace Assets.Code.Managers.Analytics
     /// </summary>
     public class AppLinkDataModel
     {
-        public AppLinkDataModel()
-        {
-        }
-
-        public AppLinkDataModel(string url, string targetUrl, string referral)
-        {
-            Url = url;
-            TargetUrl = targetUrl;
-            Referral = referral;
-            IsInitialized = true;
-        }
-
         public bool IsInitialized { get; private set; }
 
         public string Url { get; private set; }

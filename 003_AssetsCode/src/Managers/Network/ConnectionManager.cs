@@ -22,7 +22,6 @@ namespace Assets.Code.Managers.Network {
     public class ConnectionManager : AbstractGameManager
     {
         private const string TAG = "ConnectionManager";
-        private const string SERVER_ERROR_POPUP_TITLE = "server_error_popup_title";
         /// <summary>
         /// Listeners registered with this value match a reply of their type whatever its serial
         /// number.
@@ -395,7 +394,6 @@ namespace Assets.Code.Managers.Network {
         private void RegisterServerErrorMessageReply()
         {
             Register<ServerError>(LogServerError);
-            Register<ServerError>(ShowServerError);
         }
 
         private void RegisterSetHproxyTokenReply()
@@ -419,18 +417,6 @@ namespace Assets.Code.Managers.Network {
         private void LogServerError(ServerError serverError)
         {
             Log.Error(gameObject, TAG, string.Format("Server error, type : {0}, message: {1}", serverError.type, serverError.message));
-        }
-
-        /// <summary>
-        /// The player is told of a refused request in a popup titled as a server error, its text
-        /// the lockit of the error's type.
-        /// </summary>
-        private void ShowServerError(ServerError serverError)
-        {
-            if (Game.GameStateMachine != null)
-            {
-                Game.GameStateMachine.ShowOkPopup(SERVER_ERROR_POPUP_TITLE, serverError.type);
-            }
         }
 
         #endregion

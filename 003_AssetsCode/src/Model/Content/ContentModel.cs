@@ -37,7 +37,6 @@ namespace Assets.Code.Model.Content
 
         internal List<ResourceIconProto> ResourceIcons { get; private set; }
 
-        public SettingsContentModel Settings { get { return Cache.settings; } }
         public ClanSettingsContentModel ClanSettings { get { return Cache.clanSettings; } }
 
         /// <summary>All fisheries in their order.</summary>
@@ -47,14 +46,9 @@ namespace Assets.Code.Model.Content
         public int LuresAmount { get { return Cache.lures.Count; } }
         public ICollection<BuffContentModel> Buffs { get { return Cache.buffs.Values; } }
 
-        public BoosterContentModel GetBooster(string id) { return LiveContent.GetBooster(id); }
         public CountryContentModel GetCountry(int id) { return LiveContent.GetCountry(id); }
         public ClanAvatarContentModel GetClanAvatar(int id) { return LiveContent.GetClanAvatar(id); }
         public LeagueContentModel GetLeague(int number) { return LiveContent.GetLeague(number); }
         public ExpAnimationContentModel GetExpAnimationOptions(int exp) { return LiveContent.GetExpAnimationOptions(exp); }
-        public PackElementContentModel GetPackElement(PackElementType type, string id) { return LiveContent.GetPackElement(type, id); }
-        public PackElementContentModel GetResourcePackElement(ResourceType type) { return LiveContent.GetResourcePackElement(type); }
-        public LurePackElementContentModel GetLurePackElement(string lureId) { return LiveContent.GetLurePackElement(lureId); }
-        public PackElementContentModel GetRandomLurePackElement(string id, RarityEnum rarity) { return LiveContent.GetRandomLurePackElement(id, rarity); }
     }
 }

@@ -81,7 +81,6 @@ namespace Assets.Code.Model.Content
         public static BoosterParamsContentModel GetBoosterParams(string id) { return cache.GetValue(cache.boosterParams, id); }
         public static TimedBoosterContentModel GetTimedBooster(string id) { return cache.GetValue(cache.timedBoosters, id); }
         public static RewardContentModel GetReward(string id) { return cache.GetValue(cache.rewards, id); }
-        public static PackContentModel GetPack(string id) { return cache.GetValue(cache.packs, id); }
         public static RodContentModel GetRod(string id) { return cache.GetValue(cache.rods, id); }
         public static RodPropertyContentModel GetRodProperty(string id) { return cache.GetValue(cache.rodProperties, id); }
         public static ExtendedGearContentModel GetExtendedGear(string id) { return cache.GetValue(cache.extendedGears, id); }
@@ -103,7 +102,7 @@ namespace Assets.Code.Model.Content
         public static DuelChatItemContentModel GetDuelChatItem(string id) { return cache.GetValue(cache.chatItems, id); }
         public static CountryContentModel GetCountry(int id) { return cache.GetValue(cache.countries, id); }
         public static ClanAvatarContentModel GetClanAvatar(int id) { return cache.GetValue(cache.clanAvatars, id); }
-        public static LanguageContentModel GetLanguage(int id) { return cache.GetValue(cache.languages, id); }
+        public static LanguageContentModel GetLanguage(string code) { return AllLanguages.FirstOrDefault(l => l.Code == code); }
         public static LevelContentModel GetLevel(int level) { return cache.GetValue(cache.levels, level); }
         public static ShopBundleContentModel GetShopBundle(string id) { return cache.GetValue(cache.shopBundles, id); }
         public static OfferPackContentModel GetOfferPack(string id) { return cache.GetValue(cache.offerPacks, id); }
@@ -178,17 +177,6 @@ namespace Assets.Code.Model.Content
         public static PackElementContentModel GetResourcePackElement(ResourceType type)
         {
             return GetPackElement(PackElementType.RESOURCE, type.ToString());
-        }
-
-        public static LurePackElementContentModel GetLurePackElement(string lureId)
-        {
-            return GetPackElement(PackElementType.LURE, lureId) as LurePackElementContentModel;
-        }
-
-        /// <summary>Cards of random lures of one rarity, given by the random lure reward with the id.</summary>
-        public static PackElementContentModel GetRandomLurePackElement(string id, RarityEnum rarity)
-        {
-            return GetPackElement(PackElementType.RANDOM_LURES, id + "_" + rarity);
         }
 
         private static Dictionary<string, PackElementContentModel> GetPackElements(PackElementType type)

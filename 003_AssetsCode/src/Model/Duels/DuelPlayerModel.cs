@@ -52,11 +52,6 @@ namespace Assets.Code.Model.Duels
             }
         }
 
-        public void UpdateProfile(PlayerProfileModel profile)
-        {
-            Profile = profile;
-        }
-
         public void UpdateGear(RodModel rod, List<BasePerkModel> perks)
         {
             Rod = rod;

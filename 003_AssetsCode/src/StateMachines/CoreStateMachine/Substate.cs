@@ -16,8 +16,6 @@ namespace Assets.Code.StateMachines.CoreStateMachine
 
         protected EventDispatcher Dispatcher { get { return parent.Dispatcher; } }
 
-        protected EventDispatcher LifetimeDispatcher { get { return parent.LifetimeDispatcher; } }
-
         /// <summary>
         /// Must run before the parent starts, since RegisterEvents and every helper below go
         /// through the parent.

@@ -7,7 +7,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// Window state showing a gear level-up message.
     /// </summary>
     public class GearLevelUpAnimationWindowState
-        : WindowState<GearLevelUpAnimationWindowState, GearLevelUpAnimationWindow, GearLevelUpMessage>
+        : WindowState<GearLevelUpAnimationWindow, GearLevelUpMessage>
     {
     }
 }

@@ -11,7 +11,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// buttons or arrow keys.
     /// </summary>
     public class GearState :
-           AdvancedWindowState<GearState, GearWindow, GearState.Model, GearWindow.Model>
+           AdvancedWindowState<GearWindow, GearState.Model, GearWindow.Model>
     {
         private List<FisheryModel> allFisheries;
         private int currentFisheryIndex = -1;

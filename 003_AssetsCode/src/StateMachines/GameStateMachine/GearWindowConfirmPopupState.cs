@@ -1,6 +1,7 @@
 using Assets.Code.Model.Content.Item.Gear;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
+using Assets.Code.Model.Shortcuts.Fabric;
 using Assets.Code.View.Windows;
 using System.Collections.Generic;
 
@@ -11,7 +12,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
     /// it.
     /// </summary>
     public class GearWindowConfirmPopupState :
-        AdvancedWindowState<GearWindowConfirmPopupState, GearWindowConfirmPopup, GearPerkSlotModel, GearWindowConfirmPopup.Model>
+        AdvancedWindowState<GearWindowConfirmPopup, GearPerkSlotModel, GearWindowConfirmPopup.Model>
     {
         /// <summary>
         /// Number of random filler perks shown in the lottery reels. The lottery element groups

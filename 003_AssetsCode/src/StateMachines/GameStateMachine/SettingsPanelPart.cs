@@ -11,7 +11,6 @@ using Assets.Code.View.Elements.Mainscreen.Profile;
 using Assets.Code.View.Windows;
 using Assets.Code.View.Windows.Gear;
 using Dallato;
-using System.Linq;
 
 namespace Assets.Code.StateMachines.GameStateMachine
 {
@@ -133,7 +132,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         private void OnLanguageButtonClicked()
         {
             // Looks up the content entry for the language the localization manager currently uses.
-            LanguageContentModel currentLanguage = LiveContent.AllLanguages.FirstOrDefault(l => l.Code == Game.LockitManager.GetLanguage());
+            LanguageContentModel currentLanguage = LiveContent.GetLanguage(Game.LockitManager.GetLanguage());
             ChooseLanguageWindow.Model model = new ChooseLanguageWindow.Model
             {
                 allLanguages = LiveContent.AllLanguages,

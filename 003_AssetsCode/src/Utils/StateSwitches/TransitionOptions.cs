@@ -15,16 +15,6 @@ namespace Assets.Code.Utils.StateSwitches
         [SerializeField] private bool overrideDynamic;
         [SerializeField] private AnimationCurve transitionDynamic = AnimationCurve.Linear(0f, 0f, 1f, 1f);
 
-        public TransitionOptions()
-        {
-        }
-
-        public TransitionOptions(float transitionTime)
-        {
-            overrideTime = true;
-            this.transitionTime = transitionTime;
-        }
-
         public bool OverrideTime { get { return overrideTime; } }
         public float TransitionTime { get { return transitionTime; } }
         public bool OverrideDynamic { get { return overrideDynamic; } }

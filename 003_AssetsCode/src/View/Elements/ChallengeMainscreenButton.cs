@@ -6,7 +6,6 @@ using Assets.Code.Model.Proto;
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
   /// <summary>

@@ -2,10 +2,10 @@ using System;
 using Assets.Code.Gui.AssetBundleObjects;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
+using Assets.Code.Gui.Tools;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
     /// <summary>
@@ -15,23 +15,23 @@ namespace Assets.Code.View.Elements {
     public class GearPanel : MonoBehaviour {
 
         [SerializeField] private AssetBundleSpriteQuadContent fisheryIcon;
-        [SerializeField] private global::Dallato.LockitTextContent fisheryNameText;
+        [SerializeField] private Dallato.LockitTextContent fisheryNameText;
         [SerializeField] private AssetBundleSpriteQuadContent rodIcon;
-        [SerializeField] private global::Dallato.LockitTextContent rodNameText;
+        [SerializeField] private Dallato.LockitTextContent rodNameText;
         [SerializeField] private ProgressBar progressBar;
-        [SerializeField] private global::Dallato.TextContent maxWeightText;
-        [SerializeField] private global::Dallato.TextContent maxSpeedText;
+        [SerializeField] private Dallato.TextContent maxWeightText;
+        [SerializeField] private Dallato.TextContent maxSpeedText;
         [SerializeField] private PremiumGearStateSwitch premiumStateSwitch;
         [SerializeField] private PriceButtonInjector upgradeGearButton;
         [SerializeField] private SwipeNavigation swipeNavitation;
         [SerializeField] private GearWindowFisheryAvailableStateSwitch fisheryAvailableStateSwitch;
 
-        [SerializeField] private global::Dallato.TextContent currentUpgradeNumberText;
-        [SerializeField] private global::Dallato.TextContent nextUpgradeNumberText;
+        [SerializeField] private Dallato.TextContent currentUpgradeNumberText;
+        [SerializeField] private Dallato.TextContent nextUpgradeNumberText;
         [SerializeField] private GearMaxLevelStateSwitch maxLevelStateSwitch;
-        [SerializeField] private global::Dallato.TextContent lockedText;
+        [SerializeField] private Dallato.TextContent lockedText;
         [SerializeField] private string lockedTextTranslationId;
-        [SerializeField] private global::Dallato.TextContent proGearText;
+        [SerializeField] private Dallato.TextContent proGearText;
         [SerializeField] private string proGearTextTranslationId;
 
         private GearModel gearModel;
@@ -58,7 +58,7 @@ namespace Assets.Code.View.Elements {
             SetupPremiumStateSwitch();
             swipeNavitation.Setup(modelCount, modelIndex);
             
-            fisheryAvailableStateSwitch.Switch(fisheryModel.IsUnlocked ? GearWindowFisheryAvailableStateSwitch.State.AVAILABLE : GearWindowFisheryAvailableStateSwitch.State.BLOCKED);
+            fisheryAvailableStateSwitch.Switch(fisheryModel.IsUnlocked ? GearWindowFisheryAvailableStateSwitch.State.AVAILABLE : GearWindowFisheryAvailableStateSwitch.State.LOCKED);
         }
 
         private void SetupIcons() {
@@ -85,7 +85,7 @@ namespace Assets.Code.View.Elements {
             // Indices are zero-based and shown from one, e.g. index 0 shows "1".
             currentUpgradeNumberText.Text = (gearModel.CurrentUpgradeIndex + 1).ToString();
             nextUpgradeNumberText.Text = (gearModel.NextUpgradeIndex + 1).ToString();
-            maxLevelStateSwitch.Switch(progressBar.CurrentValue >= progressBar.MaxValue ? GearMaxLevelStateSwitch.State.MAX_LEVEL : GearMaxLevelStateSwitch.State.BASIC);
+            maxLevelStateSwitch.Switch(progressBar.CurrentValue >= progressBar.MaxValue ? GearMaxLevelStateSwitch.State.FULL : GearMaxLevelStateSwitch.State.NORMAL);
         }
 
         private void SetupBonus() {

@@ -5,7 +5,6 @@ using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Utils;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
     /// <summary>
@@ -22,7 +21,7 @@ namespace Assets.Code.View.Elements {
         private bool showFishIcon;
 
         public void SuppressTooltipMask() {
-            global::Dallato.MaskedContent.SuppressMaskRecursive(tooltip.gameObject);
+            Dallato.MaskedContent.SuppressMaskRecursive(tooltip.gameObject);
         }
 
         public void SetupShowFishIcon(bool showFishIcon) {

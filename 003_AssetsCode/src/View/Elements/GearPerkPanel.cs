@@ -4,7 +4,6 @@ using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.StateMachines;
-using GameStateMachine = Assets.Code.StateMachines.GameStateMachine;
 using Dallato;
 using UnityEngine;
 

@@ -5,7 +5,6 @@ using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Utils;
 using Dallato;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements
 {

@@ -1,14 +1,18 @@
+using Assets.Code.Controllers.Inventory;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Player;
+using Assets.Code.Networking;
 using Assets.Code.Utils;
 using Assets.Code.View.Elements.Mainscreen;
 using Assets.Code.View.Elements.Mainscreen.Gear;
+using Assets.Code.View.Popups.GenericPopups;
 using Dallato;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using EventHandler = Dallato.EventHandler;
 
 namespace Assets.Code.View.Windows
 {

@@ -6,6 +6,7 @@ using Assets.Code.Model.Messages;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
 using Dallato;
+using Dallato.Extensions.ElementExtensions;
 using UnityEngine;
 
 namespace Assets.Code.View.Windows

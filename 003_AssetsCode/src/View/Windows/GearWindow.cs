@@ -1,3 +1,4 @@
+using Assets.Code.Controllers.Inventory;
 using Assets.Code.Gui;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
@@ -16,6 +17,7 @@ using System.Linq;
 using UnityEngine;
 using Assets.Code.Utils;
 using UnityEngine.Assertions;
+using EventHandler = Dallato.EventHandler;
 
 namespace Assets.Code.View.Windows
 {

@@ -30,11 +30,5 @@ namespace Assets.Code.Model.Content.Setting
         }
 
         public List<Message> Messages { get; private set; }
-
-        /// <summary>The message of the highest multiplier reached, or null below the first.</summary>
-        public Message GetMessage(int multiplier)
-        {
-            return Messages.LastOrDefault(m => m.Multiplier <= multiplier);
-        }
     }
 }

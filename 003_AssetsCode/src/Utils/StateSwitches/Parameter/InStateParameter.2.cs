@@ -20,8 +20,6 @@ namespace Assets.Code.Utils.StateSwitches.Parameter
             this.param = param;
         }
 
-        public Object Target { get { return target; } }
-
         public Param Value { get { return param; } }
 
         /// <summary>

@@ -45,8 +45,8 @@ namespace Assets.Code.View.Elements.Mainscreen
 			{
 				fishIcon.AssetBundleEntryModel = model.IconAssetBundleEntry;
 			}
-			fishCaughtStateSwitch.Switch(model.WasCatch ? ChampionshipFishThumbnailStateSwitch.State.FISH_CAUGHT : ChampionshipFishThumbnailStateSwitch.State.BASIC);
-			lockedStateSwitch.Switch(model.Visible ? ChampionshipWindowFishLockedStateSwitch.State.BASIC : ChampionshipWindowFishLockedStateSwitch.State.FISH_LOCKED);
+			fishCaughtStateSwitch.Switch(model.WasCatch ? ChampionshipFishThumbnailStateSwitch.State.CAUGHT : ChampionshipFishThumbnailStateSwitch.State.NOT_CAUGHT);
+			lockedStateSwitch.Switch(model.Visible ? ChampionshipWindowFishLockedStateSwitch.State.UNLOCKED : ChampionshipWindowFishLockedStateSwitch.State.LOCKED);
 			fishIconButton.Setup(model.ContentModel);
 			
 			var sizeModel = model.SizeCategory;

@@ -7,7 +7,6 @@ using Assets.Code.Utils;
 using Assets.Code.View.TabbedPanels;
 using Dallato;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 
 namespace Assets.Code.View.Elements.Profile

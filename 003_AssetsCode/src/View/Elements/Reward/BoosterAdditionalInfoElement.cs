@@ -4,7 +4,6 @@ using Assets.Code.Utils;
 using Dallato;
 using System.Linq;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Reward
 {

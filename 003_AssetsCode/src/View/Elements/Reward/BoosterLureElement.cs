@@ -5,7 +5,6 @@ using Assets.Code.Utils;
 using Dallato;
 using System;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Reward
 {

@@ -4,7 +4,6 @@ using Assets.Code.Model.Content.Reward;
 using Assets.Code.Model.Player;
 using Dallato;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 namespace Assets.Code.View.Elements.Reward
 {

@@ -22,7 +22,7 @@ namespace Assets.Code.View.Elements.Reward
 		{
 			stateSwitch.Switch(state);
 			// Any state other than BASE counts as new.
-			animator.SetBool(NEW_CARD_PARAMETER_HASH, state != NewCardAnimationStateSwitch.State.BASIC);
+			animator.SetBool(NEW_CARD_PARAMETER_HASH, state != NewCardAnimationStateSwitch.State.BASE);
 		}
 
 		public void Hide()

@@ -11,7 +11,6 @@ using Dallato;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Assets.Code.View.Elements.Mainscreen;
 
 /// <summary>
 /// Displays booster info in a tooltip.

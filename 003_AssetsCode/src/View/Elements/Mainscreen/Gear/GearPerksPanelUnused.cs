@@ -1,11 +1,12 @@
 using Assets.Code.Gui;
+using Assets.Code.Gui.Buttons;
 using Assets.Code.Gui.StateSwitches;
 using Assets.Code.Gui.TemplatedInjectors;
 using Assets.Code.Model.Content.Item.ExtendedGear;
 using Assets.Code.Model.Equipement;
 using Assets.Code.Model.Player;
 using Assets.Code.Utils;
-using Assets.Code.View.Elements.Animated;
+using Assets.Code.View.Elements.Mainscreen.Animated;
 using Assets.Code.View.Panels;
 using Assets.Code.View.TabbedPanels;
 using Assets.Code.View.Windows;
@@ -53,7 +54,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
         private ElementVisibilityStateSwitch selectMultiplePerkPanelVisibility;
 
         [SerializeField]
-        private GearPerkLotteryElement lottery;
+        private ExtendedGearPerkLotteryElement lottery;
 
         private ShuffledPerkModel currentShuffleModel;
 

@@ -140,10 +140,6 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
         }
 
         /// <summary>
-        /// Ignores exits from other animator states; only the end of the panel switch applies the
-        /// pending model and equipped look.
-        /// </summary>
-        /// <summary>
         /// Shows the rod with the basic properties of its next level, as it will be once evolved.
         /// </summary>
         public void SetupAdditionalLevel(RodModel rod) {
@@ -181,6 +177,10 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
             }
         }
 
+        /// <summary>
+        /// Ignores exits from other animator states; only the end of the panel switch applies the
+        /// pending model and equipped look.
+        /// </summary>
         private void OnSwitchEnd(int stateNameHash) {
             if (stateNameHash == SWITCH_PANEL_STATE)
             {

@@ -2,10 +2,12 @@ using Assets.Code.Gui;
 using Assets.Code.View;
 using Assets.Code.View.Elements.Gear;
 using Assets.Code.Model.Player;
+using Assets.Code.Model.Translations;
 using Assets.Code.Utils;
 using Dallato;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI.Extensions;
 using Assets.Code.View.Elements.Gear.NewGear;
 
 namespace Assets.Code.View.Windows.Gear.NewGear
