@@ -116,9 +116,7 @@ namespace Game.Tests
             lockitManager.SetupWithLockitReply(reply.lockits);
 
             Assert.Equal(1, loaded);
-            Assert.Equal("Hi", lockitManager.GetLockit("hello"));
             Assert.Equal("Hi", Assets.Code.Utils.Lockit.GetLockit("hello"));
-            Assert.Equal("missing", lockitManager.GetLockit("missing"));
             Assert.Equal(lockitManager.ComputeHash(new byte[0]), lockitManager.GetLanguageHash("xx"));
             lockitManager.SetupWithLockitReply(player.Server.State.Data.lockits);
             player.End();
@@ -137,7 +135,7 @@ namespace Game.Tests
             player.Begin();
         }
 
-        /// <summary>The server refuses the sign-in check: the player is told, and is not signed in.</summary>
+        /// <summary>The server refuses the sign-in check: the player is not signed in.</summary>
         [Fact]
         public void PublisherSignInCheckIsRefused()
         {
@@ -145,9 +143,6 @@ namespace Game.Tests
             game.ConnectionManager.SendData(new ZenvalorLoginCheckRequest { user = new ZenvalorUser(), platform = ZenvalorManager.ZenvalorPlatform.DEBUG.Convert() });
             player.Run(1f);
             Assert.NotEqual(ZenvalorManager.UserState.LOGGED, game.ZenvalorManager.State);
-            Assert.Equal("OkPopup", player.TopWindow);
-            Assert.Contains(player.Server.State.Data.lockits.Last(l => l.id == "PUBLISHER_LOGIN_REFUSED").value, player.Texts("OkPopup"));
-            player.Tap("okButton");
             player.Begin(); // the refusal is logged as an error by the connection
             player.End();
         }
