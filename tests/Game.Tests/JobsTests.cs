@@ -122,6 +122,9 @@ namespace Game.Tests
                 // The rewards left unclaimed are shown at login.
                 player.RunUntil(() => player.TopWindow == PlayerSession.MAIN_SCREEN || player.TopWindow == "BoosterCardsWindow", 30f);
                 player.ClaimShownRewards();
+                // An offer pack of the player's level may pop up over the main screen.
+                player.Run(1f);
+                player.CloseToMainScreen();
             }
             data.gameModel.inboxTable.Remove(news);
             player.Tap("playerElement");

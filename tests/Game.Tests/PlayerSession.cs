@@ -122,7 +122,7 @@ namespace Game.Tests
                 Assert.True(errors.Count == 0, string.Join("\n", errors));
         }
 
-        private void CloseToMainScreen()
+        public void CloseToMainScreen()
         {
             for (int i = 0; i < 5 && TopWindow != MAIN_SCREEN && Program.Find("closeButtonInjector") != null; i++)
                 Program.Tap("closeButtonInjector");
