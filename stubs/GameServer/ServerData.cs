@@ -1,7 +1,7 @@
 // Part of the game server's stand-in: the data it serves, read from the small content data file
 // shipped beside it (content.json): the content model, the translations, the new player's
 // profile (the reply to MyProfileRequest) and welcome reward, the words refused in players'
-// texts, and the clans and fish records of other players.
+// texts, and the clans, fish records and event, challenge and championship scores of other players.
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
@@ -45,6 +45,8 @@ namespace GameServer
         public List<ClanInvitationInfo> clanInvitations { get; } = new List<ClanInvitationInfo>();
         /// <summary>The fish records of the other players, by player id.</summary>
         public Dictionary<string, List<FishInstance>> fishRecords { get; } = new Dictionary<string, List<FishInstance>>();
+        /// <summary>The other players' scores in the short events and challenges (by their id) and the championships ("championship"), by player id.</summary>
+        public Dictionary<string, Dictionary<string, int>> scores { get; } = new Dictionary<string, Dictionary<string, int>>();
 
         /// <summary>The content model as the client downloads it.</summary>
         [JsonIgnore]

@@ -1,14 +1,18 @@
 // Part of the game server's stand-in: short events. Each event of the content runs from the
-// server's start for its active duration; the player takes part in it from the start, alone in its
-// ranking (no points are scored here: catches earn none). The events list shows the running
-// events with the place reward ranges of their basket; the first request after an event has ended
-// pushes its ranking reward (the reward of the range holding the player's place, shown with the
-// event's icon) to be claimed.
+// server's start for its active duration; the player takes part in it from the start, ranked among
+// the other players by points (ServerRankings): a catch earns the points of each target of the
+// event's basket that counts it (a fish catch goal whose conditions, if any, name its fish or
+// fishery, as often as the target's limit allows). The events list shows the running events with the player's
+// points and place and the place reward ranges of their basket; the first request after an event
+// has ended pushes its ranking reward (the reward of the range holding the player's place, shown
+// with the event's icon) to be claimed.
 // Challenges: each challenge of the content runs from the server's start for its duration (seconds),
-// the player ranked in it alone; once it has ended its reward (by the player's place, from its
-// rewards table) waits until the player claims it, and the challenge is gone after the claim.
+// the player ranked in it by the points of the biggest fish of its fish caught in its fishery while
+// it runs; once it has ended its reward (by the player's place, from its rewards table) waits until
+// the player claims it, and the challenge is gone after the claim.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Assets.Code.Model.Proto;
 using Assets.Code.Model.Proto.Content;
 using ProtoBuf;
@@ -21,6 +25,10 @@ namespace GameServer
         private readonly DateTime startedAt = DateTime.UtcNow;
         private readonly HashSet<string> rewarded = new HashSet<string>();
         private readonly HashSet<string> claimedChallenges = new HashSet<string>();
+        /// <summary>The player's points in each event and challenge, by id; the times each event target counted a catch; each challenge's biggest fish.</summary>
+        private readonly Dictionary<string, int> scores = new Dictionary<string, int>();
+        private readonly Dictionary<string, int> counted = new Dictionary<string, int>();
+        private readonly Dictionary<string, FishInstance> biggest = new Dictionary<string, FishInstance>();
 
         public ServerEvents(ServerState state)
         {
@@ -28,14 +36,51 @@ namespace GameServer
             state.On<GetEventsRequest>(request => new GetEventReply { info = Info() });
             state.On<GetEventRankingRequrest>(request =>
             {
-                var reply = new GetEventRankingReply { myPlace = 1 };
+                var reply = new GetEventRankingReply { myPlace = Place(request.eventId), myScore = Score(request.eventId) };
                 if (Running().Exists(e => e.id == request.eventId))
-                    reply.ranking.Add(new EventRankingEntry { place = 1, playerInfo = state.Data.profile.playerInfo.generalInfo });
+                    reply.ranking.AddRange(state.Rankings.Scored(request.eventId, Score(request.eventId)).Select((s, i) => new EventRankingEntry { place = i + 1, playerInfo = s.player, points = s.score }));
                 return reply;
             });
-            state.On<ChallengeStatusRequest>(request => ChallengeStatus());
+            // The status follows with the player's score in each challenge they caught its fish in, which the status holds no field for.
+            state.OnWithUpdates<ChallengeStatusRequest>(request => new IExtensible[] { ChallengeStatus() }
+                .Concat(Challenges().Where(c => biggest.ContainsKey(c.id)).Select(c => new ChallengeScoreUpdatedMessage { score = Score(c.id), place = Place(c.id) })));
             state.On<ChallengeRankingRequest>(request => new ChallengeRankingReply { ranking = ChallengeRanking(request.challengeId) });
             state.OnWithUpdates<ChallengeRewardClaimRequest>(OnChallengeClaim);
+        }
+
+        private int Score(string id) => scores.GetValueOrDefault(id);
+
+        private int Place(string id) => state.Rankings.Place(id, Score(id));
+
+        /// <summary>A fish landed in a fishery: the points of the running events' targets it meets, and a running
+        /// challenge's biggest fish when it is the challenge's fish, caught in its fishery, heavier than the one before.</summary>
+        public List<IExtensible> Caught(string fishId, string fisheryId, CaughtFishStats stats)
+        {
+            var progress = new EventProgressMessage();
+            foreach (var e in Running())
+                foreach (var group in e.baskets[0].targetGroups)
+                    foreach (var target in group.targets)
+                    {
+                        string key = e.id + " " + group.id + " " + group.targets.IndexOf(target);
+                        if (target.goalType != EventGoalEnumProto.CATCH_FISH_GOAL || target.limit != -1 && counted.GetValueOrDefault(key) >= target.limit
+                            || !target.conditions.TrueForAll(c => c.conditionType == EventConditionEnumProto.FISH_ID && c.condition == fishId || c.conditionType == EventConditionEnumProto.FISHERY && c.condition == fisheryId))
+                            continue;
+                        counted[key] = counted.GetValueOrDefault(key) + 1;
+                        scores[e.id] = Score(e.id) + target.points;
+                        if (!progress.progressEventIds.Contains(e.id))
+                            progress.progressEventIds.Add(e.id);
+                    }
+            var replies = new List<IExtensible>();
+            if (progress.progressEventIds.Count > 0)
+                replies.Add(progress);
+            foreach (var challenge in Challenges().FindAll(c => ChallengeSecondsLeft(c) > 0 && c.fish == fishId && c.fishery == fisheryId))
+                if (!biggest.TryGetValue(challenge.id, out var fish) || fish.stats.weight < stats.weight)
+                {
+                    biggest[challenge.id] = new FishInstance { fishId = fishId, stats = stats };
+                    scores[challenge.id] = stats.points;
+                    replies.Add(new ChallengeScoreUpdatedMessage { score = stats.points, place = Place(challenge.id) });
+                }
+            return replies;
         }
 
         private List<ChallengeProto> Challenges() =>
@@ -50,7 +95,7 @@ namespace GameServer
             foreach (var challenge in Challenges())
             {
                 int left = ChallengeSecondsLeft(challenge);
-                var part = new ChallengeStatusReplyPart { challengeId = challenge.id, place = 1, sourceId = "none-source" };
+                var part = new ChallengeStatusReplyPart { challengeId = challenge.id, place = Place(challenge.id), sourceId = "none-source" };
                 if (left > 0)
                 {
                     part.state = ChallengeStatusReplyPart.State.STARTED_AND_ACTIVE;
@@ -65,22 +110,15 @@ namespace GameServer
             return reply;
         }
 
-        /// <summary>The challenge's ranking: the player alone, with the gear they fish with.</summary>
+        /// <summary>The challenge's ranking: the players by points, with the gear they fish with, and the player's biggest fish.</summary>
         private ChallengeRanking ChallengeRanking(string challengeId)
         {
-            var player = state.Data.profile.playerInfo;
-            var rod = player.backpack.rods.Count > 0 ? player.backpack.rods[0] : null;
-            var ranking = new ChallengeRanking { challengeId = challengeId, myPlace = 1 };
-            ranking.ranking.Add(new ChallengeRankingEntry
-            {
-                place = 1,
-                playerInfo = player.generalInfo,
-                gearInfo = new ExtendedGearSimpleInfo
-                {
-                    gearId = player.equipment.extendedGearId,
-                    rod = rod == null ? null : new RodInfo { id = rod.contentId, level = rod.level },
-                },
-            });
+            var ranking = new ChallengeRanking { challengeId = challengeId, myPlace = Place(challengeId), score = Score(challengeId) };
+            if (biggest.TryGetValue(challengeId, out var fish))
+                ranking.myFish = new ChallengeFish { id = fish.fishId, score = fish.stats.points, fishSizeId = fish.stats.fishSizeId };
+            string fishId = state.Data.gameModel.challengeTable.Find(c => c.id == challengeId)?.fish;
+            ranking.ranking.AddRange(state.Rankings.Scored(challengeId, Score(challengeId)).Select((s, i) =>
+                new ChallengeRankingEntry { place = i + 1, playerInfo = s.player, points = s.score, gearInfo = state.Rankings.Gear(s.player, fishId) }));
             return ranking;
         }
 
@@ -91,7 +129,7 @@ namespace GameServer
             if (challenge == null || ChallengeSecondsLeft(challenge) > 0)
                 return new IExtensible[] { new ChallengeRewardClaimReply() };
             claimedChallenges.Add(challenge.id);
-            const int place = 1;
+            int place = Place(challenge.id);
             var rewards = state.Data.gameModel.challengeRewardsTable.Find(r => r.id == challenge.rewardsId);
             var reward = rewards?.rewards.Find(r => r.minPlace <= place && place <= r.maxPlace);
             var replies = new List<IExtensible> { new ChallengeRewardClaimReply() };
@@ -100,7 +138,7 @@ namespace GameServer
             return replies;
         }
 
-        /// <summary>The running events (started at the server's start), with the player's place and the
+        /// <summary>The running events (started at the server's start), with the player's points and place and the
         /// ranking's reward ranges; the client refreshes them once the first of them has ended.</summary>
         public EventsInfo Info()
         {
@@ -108,7 +146,7 @@ namespace GameServer
             foreach (var e in Running())
             {
                 var basket = e.baskets[0];
-                var single = new SingleEventInfo { id = e.id, basketId = basket.id, myPlace = 1, timeToEnd = SecondsLeft(e), timeToStart = -(int)(DateTime.UtcNow - startedAt).TotalSeconds };
+                var single = new SingleEventInfo { id = e.id, basketId = basket.id, myPlace = Place(e.id), progress = Score(e.id), timeToEnd = SecondsLeft(e), timeToStart = -(int)(DateTime.UtcNow - startedAt).TotalSeconds };
                 info.nextRefreshTime = info.nextRefreshTime == 0 ? single.timeToEnd + 1 : Math.Min(info.nextRefreshTime, single.timeToEnd + 1);
                 int first = 1;
                 foreach (var range in basket.basketRanking?.rewards ?? new List<EventRankingRewardProto>())
@@ -131,7 +169,7 @@ namespace GameServer
             {
                 if (SecondsLeft(e) > 0 || !rewarded.Add(e.id))
                     continue;
-                const int place = 1;
+                int place = Place(e.id);
                 var range = e.baskets[0].basketRanking?.rewards.Find(r => place <= r.rangeMax);
                 if (range == null)
                     continue;

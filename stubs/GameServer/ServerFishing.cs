@@ -6,7 +6,8 @@
 // fishery's caught fish (a new fish), at its size the fishery's collections that hold it (ready to
 // claim once each of their fish was caught at the level's size), the player's record of it when heavier (a new record) and
 // the player's best fish when worth more; it counts in the fishery's current story quest whose
-// goal counts catches of that fish, and in a duel in the duel's score. A lost fish tells its size
+// goal counts catches of that fish, in a duel in the duel's score, and in the running short events,
+// challenges and championship (ServerEvents, ServerChampionship). A lost fish tells its size
 // category. RestartFishingRequest takes the settings' restart price and hooks the lost fish
 // again. The player's info follows each answer.
 using System;
@@ -109,6 +110,7 @@ namespace GameServer
             Hooked = null;
             var answers = new List<IExtensible> { new FinishFishingReply { successInfo = info }, Player };
             answers.AddRange(state.Duels.Caught(fish.id, stats.points));
+            answers.AddRange(state.Events.Caught(fish.id, fishery.fisheryId, stats).Concat(state.Championship.Caught(fish.id, stats)));
             return answers;
         }
 

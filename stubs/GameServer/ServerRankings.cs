@@ -4,7 +4,8 @@
 // season's end; the friends ranking holds the player and the players whose Facebook ids the
 // client names. The fish rankings order the fish records (the data's of the other players, the
 // player's own from their info) by points: the best of each fish asked for, or all records of
-// one fish.
+// one fish. The short events, the challenges and the championship rank the player by their score
+// and the other players by theirs of the data file, most first.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -71,6 +72,13 @@ namespace GameServer
         private static IEnumerable<DuelRankingEntry> Ranking(IEnumerable<PlayerGeneralInfo> players) =>
             players.OrderByDescending(p => p.throphies).Select((p, i) => new DuelRankingEntry { place = i + 1, playerInfo = p, points = p.throphies });
 
+        /// <summary>The players by their score in a short event, challenge or championship (by its id), most first, with the player's score given.</summary>
+        public List<(PlayerGeneralInfo player, int score)> Scored(string id, int myScore) => Players()
+            .Select(p => (p, p == Me ? myScore : state.Data.scores.GetValueOrDefault(id)?.GetValueOrDefault(p.id) ?? 0)).OrderByDescending(s => s.Item2).ToList();
+
+        /// <summary>The player's place in a short event, challenge or championship (by its id) with that score.</summary>
+        public int Place(string id, int myScore) => Scored(id, myScore).FindIndex(s => s.player == Me) + 1;
+
         /// <summary>The records of a fish, most points first.</summary>
         private List<(PlayerGeneralInfo player, FishInstance fish)> Records(string fishId) => Players()
             .SelectMany(p => (p == Me ? Player.fishRecords : state.Data.fishRecords.GetValueOrDefault(p.id, new List<FishInstance>())).Select(f => (p, f)))
@@ -78,7 +86,7 @@ namespace GameServer
 
         /// <summary>The gear a record was fished with: the player's equipped gear and first rod;
         /// another player's the gear of the fish's fishery.</summary>
-        private ExtendedGearSimpleInfo Gear(PlayerGeneralInfo player, string fishId)
+        public ExtendedGearSimpleInfo Gear(PlayerGeneralInfo player, string fishId)
         {
             if (player != Me)
                 return new ExtendedGearSimpleInfo { gearId = state.Data.gameModel.fisheryTable.Find(f => f.listOfFish.Contains(fishId))?.eqId };

@@ -160,6 +160,11 @@ namespace Player
                 if (scroll.GetComponentsInChildren<Assets.Code.View.Elements.ChampionshipRewardsElement>(true).Length == 0)
                     for (int i = 1; i <= 3; i++)
                         Prefabs.Build(typeof(Assets.Code.View.Elements.ChampionshipRewardsElement), "reward" + i).transform.SetParent(scroll.transform, false);
+            // A short event's ranking page: five ranking rows in its scroll.
+            foreach (var scroll in prefab.GetComponentsInChildren<Assets.Code.Gui.WrappedPageScrolls.ShortEventRankingElementWrappedPageScroll>(true))
+                if (scroll.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.Events.ShortEvents.ShortEventRankingElement>(true).Length == 0)
+                    for (int i = 1; i <= 5; i++)
+                        Prefabs.Build(typeof(Assets.Code.View.Elements.Mainscreen.Events.ShortEvents.ShortEventRankingElement), "rank" + i).transform.SetParent(scroll.transform, false);
             // The reeling screen's tension panel: the reel button (the content's standard panel).
             if (prefab is MinigameWindow)
             {
@@ -930,8 +935,8 @@ namespace Player
 
         /// <summary>The texts the game's prefabs show translated (a LockitTextContent where the
         /// view names a plain text), by owner type and field: the names of fisheries, rods,
-        /// achievements and progress conditions, a lure's rarity, a profile's best fish's rarity and a combo box's item (a clan
-        /// type), which the views set as translation ids.</summary>
+        /// achievements and progress conditions, a lure's rarity, a profile's best fish's rarity, a combo box's item (a clan
+        /// type) and a championship fish's name, which the views set as translation ids.</summary>
         private static readonly (Type owner, string field)[] LOCKIT_TEXTS =
         {
             (typeof(Assets.Code.View.Windows.Gear.GearWindow), "fisheryName"),
@@ -941,6 +946,7 @@ namespace Player
             (typeof(Assets.Code.View.Panels.FishCollectionPanel), "locationNameText"), (typeof(Assets.Code.View.Elements.Mainscreen.AchievementSlotElement), "titleText"),
             (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfileProgressConditionElement), "nameText"), (typeof(Assets.Code.View.Elements.Mainscreen.Profile.ProfilePanel), "fishRarityText"),
             (typeof(Assets.Code.Gui.ComboBox), "text"),
+            (typeof(Assets.Code.View.Elements.ChampionshipFishElement), "fishNameText"),
         };
 
         /// <summary>The arrays of elements the game's prefabs hold, by owner type and field, where

@@ -568,6 +568,37 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>The event's ranking lists the other players with their points of the data file; a catch earns
+        /// the player the points of the event's target that counts it, and places them among the others by points.</summary>
+        [Fact]
+        public void CatchScoresTheEventTargetsPointsAndPlacesThePlayerInItsRanking()
+        {
+            var data = player.Server.State.Data;
+            var game = Assets.Code.Game.Instance;
+            game.ShortEventManager.Refresh(() => { });
+            player.Run(1f);
+            int points = game.ShortEventManager.AllEvents[0].Progress;
+            FishingJobsTests.Cast(player);
+            FishingJobsTests.Reel(player);
+            player.Tap("closeButtonInjector"); // the catch's animation skipped, then its screen closed
+            player.Tap("closeButtonInjector");
+            player.Run(1f);
+            OpenEventsHub();
+            player.Tap("button");
+            player.Run(1f);
+            player.Tap("event_tab_Ranks");
+            player.Run(1f);
+            var model = game.ShortEventManager.AllEvents[0];
+            Assert.Equal(points + data.gameModel.eventTable[0].baskets[0].targetGroups[0].targets[0].points, model.Progress);
+            Assert.Equal(1 + data.scores["event_spring_cup"].Values.Count(score => score > model.Progress), model.MyPlace);
+            var texts = player.Texts("ShortEventWindow");
+            Assert.Contains(model.MyPlace + ".", texts);
+            foreach (var other in player.Server.State.Rankings.Players().Where(p => p.id != Info.generalInfo.id))
+                Assert.Contains(other.name, texts);
+            game.LockFeatureManager.UpdatePlayerLevel(Info.generalInfo.level);
+            player.End();
+        }
+
         /// <summary>Opens the events hub with the short events unlocked, as at their unlock level (3); the
         /// next player's info locks them again below it.</summary>
         private void OpenEventsHub()
@@ -595,6 +626,49 @@ namespace Game.Tests
             player.Run(1f);
             Assert.Equal("RankingRewardWindow", player.TopWindow);
             player.End();
+        }
+
+        /// <summary>A pike caught in the lake while the pike challenge runs ranks the player by its points (its weight's
+        /// share) among the other players' scores of the data file: the challenge window's place, score and ranking.</summary>
+        [Fact]
+        public void CaughtPikeRanksThePlayerInThePikeChallengeByItsWeight()
+        {
+            var data = player.Server.State.Data;
+            // The biggest pike yet: a catch at random weighs about a kilogram.
+            int points = Catch(data.gameModel.fishTable.Find(f => f.id == "pike").maxWeight * 0.8f, "pike").BasePoints;
+            player.Tap("challengeButton");
+            player.Run(1f);
+            var entry = Assets.Code.Game.Instance.ChallengesManager.Rankings["challenge_pike"].PlayerEntry;
+            Assert.Equal(points, entry.Points);
+            Assert.Equal(1 + data.scores["challenge_pike"].Values.Count(score => score > points), entry.Place);
+            Assert.Equal(entry.Place.ToString(), Player.Program.ShownText(Player.Program.Find("placeText")));
+            Assert.Equal(points.ToString(), Player.Program.ShownText(Player.Program.Find("scoreText")));
+            player.End();
+        }
+
+        /// <summary>Lands a fish of the lake (the one named, if any) at that weight (at most the fish's most weight)
+        /// and goes back to the main screen.</summary>
+        private Assets.Code.Model.Minigame.MinigameModel Catch(float weight, string fishId = null)
+        {
+            var content = player.Server.State.Data.gameModel;
+            var lake = content.fisheryTable.Find(f => f.id == "lake").listOfFish;
+            var fish = lake.ToList();
+            var weights = content.lureUpgradeTable.Select(u => (u.meanWeight, u.weightStandardDeviance)).ToList();
+            content.lureUpgradeTable.ForEach(u => (u.meanWeight, u.weightStandardDeviance) = (weight, 0));
+            if (fishId != null)
+                lake.RemoveAll(id => id != fishId);
+            FishingJobsTests.Cast(player);
+            lake.Clear();
+            lake.AddRange(fish);
+            for (int i = 0; i < weights.Count; i++)
+                (content.lureUpgradeTable[i].meanWeight, content.lureUpgradeTable[i].weightStandardDeviance) = weights[i];
+            var minigame = Assets.Code.Game.Instance.FishingManager.Minigame;
+            FishingJobsTests.Reel(player);
+            Assert.True(minigame.IsSuccess);
+            player.Tap("closeButtonInjector"); // the catch's animation skipped, then its screen closed
+            player.Tap("closeButtonInjector");
+            player.Run(1f);
+            return minigame;
         }
 
         /// <summary>Reaching an offer pack's trigger level offers it and the main screen pops it up;
@@ -675,8 +749,8 @@ namespace Game.Tests
         }
 
         /// <summary>The championship window lists its rewards' place ranges; once the server's clock has run the
-        /// championship out, the next request finishes it: the gratification, the first place's reward claimed, then
-        /// the promotion to that place; a later finish at the same place promotes no more.</summary>
+        /// championship out, the next request finishes it: the gratification, the player's place's reward claimed, then
+        /// the promotion to that place; a later finish at no better place (no catch: the last) promotes no more.</summary>
         [Fact]
         public void FinishedChampionshipGivesThePlacesRewardAndPromotesOnce()
         {
@@ -686,9 +760,13 @@ namespace Game.Tests
             Assert.Contains("2-10.", player.Texts("ChampionshipRewardsWindow"));
             player.Tap("closeButtonInjector");
             player.Tap("closeButtonInjector");
-            long hc = Amount(ResourceType.HC);
+            long hc = Amount(ResourceType.HC), sc = Amount(ResourceType.SC);
             for (int finish = 0; finish < 2; finish++)
             {
+                if (Assets.Code.Game.Instance.ChampionshipManager.CurrentChampionship.MyPlace == 1)
+                    hc += 50; // pack_hc_50, the first place's reward, else pack_sc_1000
+                else
+                    sc += 1000;
                 player.Server.State.Data.profile.CurrentChampionshipInfo.timeToEnd = 0;
                 OpenChampionship();
                 player.Tap("closeButtonInjector");
@@ -705,12 +783,31 @@ namespace Game.Tests
                     player.Tap("okButton");
                 player.Run(1f);
             }
-            Assert.Equal(hc + 100, Amount(ResourceType.HC));
+            Assert.Equal(hc, Amount(ResourceType.HC));
+            Assert.Equal(sc, Amount(ResourceType.SC));
+            player.End();
+        }
+
+        /// <summary>A catch of a championship fish scores its points in place of the player's best catch of that fish
+        /// before, if more; the player's place follows the score among the other players' of the data file.</summary>
+        [Fact]
+        public void ChampionshipCatchScoresAndThePlaceFollowsTheScore()
+        {
+            var game = Assets.Code.Game.Instance;
+            OpenChampionship();
+            var before = game.ChampionshipManager.CurrentChampionship;
+            player.Tap("closeButtonInjector");
+            var caught = Catch(10f); // the fish's most weight: its most points
+            OpenChampionship();
+            var after = game.ChampionshipManager.CurrentChampionship;
+            Assert.Equal(before.Score - (int)before.MyFish.Find(f => f.Id == caught.Fish.Id).Score + caught.BasePoints, after.Score);
+            Assert.Equal(1 + player.Server.State.Data.scores["championship"].Values.Count(score => score > after.Score), after.MyPlace);
+            Assert.Contains(after.MyPlace + ".", player.Texts("ChampionshipWindow"));
             player.End();
         }
 
         /// <summary>The events hub shows the running event's time left; when its time has run out the client's
-        /// refresh gets its ranking reward, claimed from the claim window, and the hub lists it no more.</summary>
+        /// refresh gets the ranking reward of the player's place, claimed from the claim window, and the hub lists it no more.</summary>
         [Fact]
         public void EndedEventsRewardIsClaimedAndTheEventLeavesTheHub()
         {
@@ -724,7 +821,8 @@ namespace Game.Tests
             Assert.NotEqual("0m 0s", hub[hub.IndexOf(title) + 1]);
             player.Tap("closeButtonInjector");
             duration.timestamp = 2 - player.Server.State.Events.Info().infos[0].timeToStart + "s";
-            long hc = Amount(ResourceType.HC);
+            bool first = Assets.Code.Game.Instance.ShortEventManager.AllEvents[0].MyPlace == 1;
+            long hc = Amount(ResourceType.HC), sc = Amount(ResourceType.SC);
             player.Tap("moreEventButton"); // its refresh gives the client the new end
             player.Run(1f);
             player.Tap("closeButtonInjector");
@@ -733,7 +831,8 @@ namespace Game.Tests
             player.Tap("elements1");
             player.Run(1f);
             player.ClaimShownRewards();
-            Assert.Equal(hc + 20, Amount(ResourceType.HC));
+            Assert.Equal(first ? hc + 20 : hc, Amount(ResourceType.HC)); // the first place's reward, else the next range's
+            Assert.Equal(first ? sc : sc + 300, Amount(ResourceType.SC));
             OpenEventsHub();
             Assert.DoesNotContain(title, player.Texts("ShortEventHubWindow"));
             duration.timestamp = running;
