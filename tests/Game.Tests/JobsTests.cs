@@ -578,11 +578,7 @@ namespace Game.Tests
             game.ShortEventManager.Refresh(() => { });
             player.Run(1f);
             int points = game.ShortEventManager.AllEvents[0].Progress;
-            FishingJobsTests.Cast(player);
-            FishingJobsTests.Reel(player);
-            player.Tap("closeButtonInjector"); // the catch's animation skipped, then its screen closed
-            player.Tap("closeButtonInjector");
-            player.Run(1f);
+            Catch(1f, "roach");
             OpenEventsHub();
             player.Tap("button");
             player.Run(1f);
@@ -646,17 +642,16 @@ namespace Game.Tests
             player.End();
         }
 
-        /// <summary>Lands a fish of the lake (the one named, if any) at that weight (at most the fish's most weight)
-        /// and goes back to the main screen.</summary>
-        private Assets.Code.Model.Minigame.MinigameModel Catch(float weight, string fishId = null)
+        /// <summary>Lands that fish of the lake at that weight (at most the fish's most weight) and goes back to the
+        /// main screen; not a perch, which the other tests' story quest counts.</summary>
+        private Assets.Code.Model.Minigame.MinigameModel Catch(float weight, string fishId)
         {
             var content = player.Server.State.Data.gameModel;
             var lake = content.fisheryTable.Find(f => f.id == "lake").listOfFish;
             var fish = lake.ToList();
             var weights = content.lureUpgradeTable.Select(u => (u.meanWeight, u.weightStandardDeviance)).ToList();
             content.lureUpgradeTable.ForEach(u => (u.meanWeight, u.weightStandardDeviance) = (weight, 0));
-            if (fishId != null)
-                lake.RemoveAll(id => id != fishId);
+            lake.RemoveAll(id => id != fishId);
             FishingJobsTests.Cast(player);
             lake.Clear();
             lake.AddRange(fish);
@@ -797,7 +792,7 @@ namespace Game.Tests
             OpenChampionship();
             var before = game.ChampionshipManager.CurrentChampionship;
             player.Tap("closeButtonInjector");
-            var caught = Catch(10f); // the fish's most weight: its most points
+            var caught = Catch(10f, "roach"); // the fish's most weight: its most points
             OpenChampionship();
             var after = game.ChampionshipManager.CurrentChampionship;
             Assert.Equal(before.Score - (int)before.MyFish.Find(f => f.Id == caught.Fish.Id).Score + caught.BasePoints, after.Score);
