@@ -3,7 +3,7 @@
 // the other players by points (ServerRankings): a catch earns the points of each target of the
 // event's basket that counts it (a fish catch goal whose conditions, if any, name its fish or
 // fishery, as often as the target's limit allows). The events list shows the running events with the player's
-// points and place and the place reward ranges of their basket; the first request after an event
+// points and place, each target's goal progress (the catches it counted) and the place reward ranges of their basket; the first request after an event
 // has ended pushes its ranking reward (the reward of the range holding the player's place, shown
 // with the event's icon) to be claimed.
 // Challenges: each challenge of the content runs from the server's start for its duration (seconds),
@@ -61,7 +61,7 @@ namespace GameServer
                 foreach (var group in e.baskets[0].targetGroups)
                     foreach (var target in group.targets)
                     {
-                        string key = e.id + " " + group.id + " " + group.targets.IndexOf(target);
+                        string key = e.id + " " + GoalId(group, target);
                         if (target.goalType != EventGoalEnumProto.CATCH_FISH_GOAL || target.limit != -1 && counted.GetValueOrDefault(key) >= target.limit
                             || !target.conditions.TrueForAll(c => c.conditionType == EventConditionEnumProto.FISH_ID && c.condition == fishId || c.conditionType == EventConditionEnumProto.FISHERY && c.condition == fisheryId))
                             continue;
@@ -155,11 +155,24 @@ namespace GameServer
                     first = range.rangeMax + 1;
                 }
                 foreach (var group in basket.targetGroups)
-                    single.targetsGroupProgress.Add(new EventTargetsGroupProgress { groupId = group.id, active = true, timeToEnd = single.timeToEnd });
+                {
+                    var groupProgress = new EventTargetsGroupProgress { groupId = group.id, active = true, timeToEnd = single.timeToEnd };
+                    // A catch goal is achieved once by each catch it counted.
+                    foreach (var goalId in group.targets.Select(t => GoalId(group, t)))
+                    {
+                        int times = counted.GetValueOrDefault(e.id + " " + goalId);
+                        groupProgress.targetProgress.Add(new EventTargetProgress { targetId = goalId, goalProgress = { new EventGoalProgress { goalId = goalId, progress = times, achievedNumber = times } } });
+                    }
+                    single.targetsGroupProgress.Add(groupProgress);
+                }
                 info.infos.Add(single);
             }
             return info;
         }
+
+        /// <summary>A target's goal id as the client's content names it: its group, goal type (".best" added for a best-of) and index.</summary>
+        private static string GoalId(EventTargetsGroupProto group, EventTargetProto target) =>
+            group.id + "_" + target.goalType + (target.bestOf ? ".best" : "") + "_" + group.targets.IndexOf(target);
 
         /// <summary>The ranking rewards of the events ended since the last call.</summary>
         public List<IExtensible> Refresh()

@@ -653,7 +653,7 @@ namespace Game.Tests
         }
 
         /// <summary>The event's ranking lists the other players with their points of the data file; a catch earns
-        /// the player the points of the event's target that counts it, and places them among the others by points.</summary>
+        /// the player the points of the event's target that counts it, shown in its goal's progress, and places them among the others by points.</summary>
         [Fact]
         public void CatchScoresTheEventTargetsPointsAndPlacesThePlayerInItsRanking()
         {
@@ -662,10 +662,12 @@ namespace Game.Tests
             game.ShortEventManager.Refresh(() => { });
             player.Run(1f);
             int points = game.ShortEventManager.AllEvents[0].Progress;
+            int counted = game.ShortEventManager.AllEvents[0].Intervals[0].Goals[0].Progress;
             Catch(1f, "roach");
             OpenEventsHub();
             player.Tap("button");
             player.Run(1f);
+            Assert.Equal((counted + 1).ToString(), Player.Program.ShownText(Player.Program.Find("progressText")));
             player.Tap("event_tab_Ranks");
             player.Run(1f);
             var model = game.ShortEventManager.AllEvents[0];
