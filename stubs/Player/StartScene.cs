@@ -281,9 +281,12 @@ namespace Player
             // (LURE_CARD: lureCardInjector; UNASSING, the game's spelling, the unassign ones) and
             // hides the other such states' ones; a state named HIDDEN hides them all, and an
             // animator or another prefab is no part of a state's view. A visibility switch named
-            // after objects (likeVisibleStateSwitch: likeButton, likesCountText) shows them unless
-            // HIDDEN; where the states name no objects, a DISABLED state (a locked perk slot's)
-            // hides the owner's buttons, and a state named after the switch beside its NOT_ state
+            // after objects (likeVisibleStateSwitch: likeButton, likesCountText) or a kind of them
+            // (cardVisibleSwitch: lureCard) shows them unless HIDDEN; where the states name no objects,
+            // a DISABLED state (a locked perk slot's) hides the owner's buttons, a menu's switch with
+            // its states' _NO_BUTTONS twins (a duel buff slot's mini menu: BUFF_PRESSED) shows them
+            // only in a state with buttons other than BASIC (the menu closed), and a state named
+            // after the switch beside its NOT_ state
             // (equipStateSwitch: EQUIPED, NOT_EQUIPED) shows a mark of its own, a child of the
             // switch named after it.
             foreach (var owner in prefab.GetComponentsInChildren<MonoBehaviour>(true))
@@ -294,7 +297,8 @@ namespace Player
                         generic = generic.BaseType;
                     if (generic == null || !(field.GetValue(owner) is Component stateSwitch) || ((IList)generic.GetField("statesParameters", FIELDS).GetValue(stateSwitch)).Count > 0)
                         continue;
-                    var visibleOf = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => f != field && field.Name.IndexOf("Visib") > 0 && f.Name.StartsWith(field.Name.Substring(0, field.Name.IndexOf("Visib")))
+                    var visibleOf = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => f != field && field.Name.IndexOf("Visib") > 0 && (f.Name.StartsWith(field.Name.Substring(0, field.Name.IndexOf("Visib")))
+                        || f.Name.EndsWith(char.ToUpperInvariant(field.Name[0]) + field.Name.Substring(1, field.Name.IndexOf("Visib") - 1)))
                         && !typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType) && !f.Name.EndsWith("Prefab")));
                     if (stateSwitch is Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch && visibleOf.Length > 0)
                     {
@@ -312,11 +316,14 @@ namespace Player
                     });
                     var word = field.Name.EndsWith("StateSwitch") ? field.Name.Substring(0, field.Name.Length - "StateSwitch".Length).ToUpperInvariant() : "";
                     var named = views.Keys.FirstOrDefault(state => word.Length > 0 && state.ToString().StartsWith(word) && views.Keys.Any(not => not.ToString() == "NOT_" + state));
-                    var buttons = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => typeof(Assets.Code.Gui.Button).IsAssignableFrom(f.FieldType)));
+                    var buttons = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => typeof(Assets.Code.Gui.Button).IsAssignableFrom(f.FieldType) || typeof(ButtonInjector).IsAssignableFrom(f.FieldType)));
                     bool none = !views.Values.Any(v => v.Length > 0);
                     if (none && buttons.Length > 0 && views.Keys.Any(state => state.ToString().Split('_').Contains("DISABLED")))
                         foreach (var state in views.Keys.Where(state => state.ToString() != "BASIC"))
                             AddState(stateSwitch, generic, state, buttons.Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, !state.ToString().Split('_').Contains("DISABLED"))));
+                    else if (none && buttons.Length > 0 && views.Keys.Any(state => state.ToString().EndsWith("_NO_BUTTONS")))
+                        foreach (var state in views.Keys)
+                            AddState(stateSwitch, generic, state, buttons.Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state.ToString() != "BASIC" && !state.ToString().EndsWith("_NO_BUTTONS"))));
                     else if (none && named != null)
                     {
                         var mark = new GameObject(named.ToString().ToLowerInvariant());

@@ -216,7 +216,7 @@ namespace Game.Tests
         }
 
         /// <summary>A buff bought in the shop shows in the main screen's buff slot, where a tap
-        /// equips it (the slot shows it equipped) and the next tap unequips it.</summary>
+        /// equips it (the slot shows it equipped, and no buy button: the buff is held) and the next tap unequips it.</summary>
         [Fact]
         public void BoughtBuffIsEquippedAndUnequippedOnTheMainScreen()
         {
@@ -231,6 +231,7 @@ namespace Game.Tests
             player.Run(0.5f);
             Assert.Contains("buff_sc", Info.equipment.buffs);
             Assert.NotNull(Player.Program.Find("buffs0/equiped"));
+            Assert.Null(Player.Program.Find("buffs0/buyButton"));
             player.Tap("buffs0");
             player.Run(0.5f);
             Assert.DoesNotContain("buff_sc", Info.equipment.buffs);
@@ -854,6 +855,7 @@ namespace Game.Tests
                 player.Tap("claimButton");
                 player.Run(1f);
                 Assert.Equal("RewardsWindow", player.TopWindow);
+                Assert.Null(Player.Program.Find("rewardElement/cardButton"));
                 player.Tap("claimButtonInjector");
                 player.Run(2f);
                 player.ClaimShownRewards();
