@@ -3,7 +3,7 @@
 // ranking (no points are scored here: catches earn none). The events list shows the running
 // events with the place reward ranges of their basket; the first request after an event has ended
 // pushes its ranking reward (the reward of the range holding the player's place, shown with the
-// event's icon) to be claimed.
+// event's icon) to be claimed, if the player has reached the events' unlock level.
 // Challenges: each challenge of the content runs from the server's start for its duration (seconds),
 // the player ranked in it alone; once it has ended its reward (by the player's place, from its
 // rewards table) waits until the player claims it, and the challenge is gone after the claim.
@@ -123,13 +123,15 @@ namespace GameServer
             return info;
         }
 
-        /// <summary>The ranking rewards of the events ended since the last call.</summary>
+        /// <summary>The ranking rewards of the events ended since the last call, for a player who could
+        /// take part in them (at the events' unlock level).</summary>
         public List<IExtensible> Refresh()
         {
             var replies = new List<IExtensible>();
+            int unlock = state.Data.gameModel.lockFeatureTable.Find(f => f.id == "short_events").unlockLevel.level;
             foreach (var e in state.Data.gameModel.eventTable)
             {
-                if (SecondsLeft(e) > 0 || !rewarded.Add(e.id))
+                if (SecondsLeft(e) > 0 || !rewarded.Add(e.id) || state.Data.profile.playerInfo.generalInfo.level < unlock)
                     continue;
                 const int place = 1;
                 var range = e.baskets[0].basketRanking?.rewards.Find(r => place <= r.rangeMax);

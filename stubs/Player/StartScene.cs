@@ -87,10 +87,14 @@ namespace Player
         /// <summary>
         /// The top bar (the player's currencies, read from the content) is in the main screen
         /// windows only: the popups and the windows shown before the content exists have none. A
-        /// duel chat item's text is linked by Link.
+        /// duel chat item's text is linked by Link. The windows whose states keep the player there
+        /// until their rewards are claimed (the championship's gratification, the events' claim
+        /// windows) have no close button or blende.
         /// </summary>
         private static bool LeftEmpty(FieldInfo field, Component owner) =>
             field.DeclaringType == typeof(Window) && field.Name == "topBar" && !(owner is BaseMainscreenWindow)
+            || field.DeclaringType == typeof(Window) && field.Name is "closeButtonInjector" or "bne" or "closeBlendeInjector" && (owner is ChampionshipGratificationWindow
+                || owner.GetType().BaseType is { IsGenericType: true } claim && claim.GetGenericTypeDefinition() == typeof(EventClaimRewardWindow<,,>))
             || field.Name == "panel" && owner is TabButtonInjector
             || field.Name == "TextContent" && owner is GiftCodeWindow
             || field.Name == "text" && owner is Assets.Code.View.Elements.Duel.DuelChatElement;
@@ -342,9 +346,12 @@ namespace Player
             // The rank window's own row and controls of a tab are in that tab's panel.
             if (prefab is RankWindow)
             {
-                // Its duel ranking's mode buttons: the world (the one it names) and the country.
+                // Its duel ranking's mode buttons: the world (the one it names, on, as the window starts
+                // on the world ranking) and the country.
                 var country = Prefabs.Build(typeof(RadioButtonInjector), "duelCountryButton").GetComponent<RadioButtonInjector>();
                 MarkToggle(country);
+                typeof(Assets.Code.Gui.Button).GetField("isToggled", FIELDS).SetValue(((GameObject)typeof(Dallato.Injector).GetField("prefab", FIELDS)
+                    .GetValue(Field(prefab, "duelGlobalButton"))).GetComponent<Assets.Code.Gui.Button>(), true);
                 typeof(RadioButtons).GetField("injectors", FIELDS).SetValue(Field(prefab, "duelModelRadioButtons"), new[] { (RadioButtonInjector)Field(prefab, "duelGlobalButton"), country });
                 country.transform.SetParent(((Component)Field(prefab, "duelPanel")).transform, false);
                 foreach (var (name, panel) in new[] { ("duelPlayerElement", "duelPanel"), ("duelGlobalButton", "duelPanel"), ("timer", "duelPanel"),

@@ -585,8 +585,11 @@ namespace Game.Tests
             player.Tap("closeButtonInjector");
         }
 
+        /// <summary>The running challenge opens with its ranking rewards; once the server's clock has run it
+        /// out, its claim shows the place's reward in the rewards window, claimed from there, and leaves the
+        /// challenge window for the main screen.</summary>
         [Fact]
-        public void RunningChallengeOpensWithItsRankingRewards()
+        public void ChallengeOpensWithItsRankingRewardsAndItsEndsRewardIsClaimed()
         {
             player.Tap("challengeButton");
             player.Run(1f);
@@ -594,6 +597,21 @@ namespace Game.Tests
             player.Tap("rewardButton");
             player.Run(1f);
             Assert.Equal("RankingRewardWindow", player.TopWindow);
+            player.Tap("closeButtonInjector");
+            player.Tap("closeButtonInjector");
+            player.Server.State.Data.gameModel.challengeTable[0].duration = 0;
+            long sc = Amount(ResourceType.SC);
+            ShowMainScreenAgain(); // it asks the challenges' status again
+            player.Tap("challengeButton");
+            player.RunUntil(() => Player.Program.Find("claimRewardElement") != null, 20f);
+            player.Tap("claimRewardElement");
+            player.RunUntil(() => player.TopWindow == "RewardsWindow", 20f);
+            Assert.Contains(Lockit(player.Server.State.Data, "challengeRewardTitle"), player.Texts("RewardsWindow"));
+            player.Tap("claimButtonInjector");
+            player.RunUntil(() => player.TopWindow == "BoosterCardsWindow", 20f);
+            player.ClaimShownRewards();
+            Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
+            Assert.Equal(sc + 1000, Amount(ResourceType.SC));
             player.End();
         }
 
@@ -717,6 +735,9 @@ namespace Game.Tests
             var data = player.Server.State.Data;
             var duration = data.gameModel.eventTable[0].timestamps.activeDuration;
             string running = duration.timestamp;
+            var unlock = data.gameModel.lockFeatureTable.Find(f => f.id == "short_events").unlockLevel;
+            int unlockLevel = unlock.level;
+            unlock.level = Info.generalInfo.level; // the player, at the level the other tests left, takes part
             string title = data.lockits.LastOrDefault(l => l.id == "event_spring_cup")?.value ?? "event_spring_cup";
             OpenEventsHub();
             var hub = player.Texts("ShortEventHubWindow");
@@ -737,6 +758,7 @@ namespace Game.Tests
             OpenEventsHub();
             Assert.DoesNotContain(title, player.Texts("ShortEventHubWindow"));
             duration.timestamp = running;
+            unlock.level = unlockLevel;
             Assets.Code.Game.Instance.LockFeatureManager.UpdatePlayerLevel(Info.generalInfo.level);
             player.End();
         }

@@ -40,7 +40,7 @@ namespace Assets.Code.Gui
         public ButtonOrderedDelegate disabledClicked = new ButtonOrderedDelegate();
 
         private bool isEnabled = true;
-        private bool isToggled;
+        [SerializeField] private bool isToggled;
         private bool isPressed;
         private ButtonState state = ButtonState.NORMAL;
 

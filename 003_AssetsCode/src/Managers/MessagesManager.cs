@@ -25,10 +25,11 @@ namespace Assets.Code.Managers
         {
             base.OnGameStarted();
             // What the other managers only announce (a forced rename, a championship reward or promotion,
-            // clan news, event rewards) waits here like the messages they queue.
+            // a challenge reward, clan news, event rewards) waits here like the messages they queue.
             Game.PlayerManager.changeName += AddMessage;
             Game.ChampionshipManager.championshipRewardReceived.Add(message => AddMessage(message));
             Game.ChampionshipManager.championshipPromotion.Add(message => AddMessage(message));
+            Game.ChallengesManager.onReward.Add(message => AddMessage(message));
             Game.ClanManager.donationFinished.Add(message => AddMessage(message));
             Game.ClanManager.removedFromClanWhenOutsideClanState.Add(message => AddMessage(message));
             Game.ShortEventManager.rewardsArrived.Add(message => AddMessage(message));

@@ -2,8 +2,9 @@ using Assets.Code.Model.ClaimableRewards;
 
 namespace Assets.Code.Model
 {
-    /// <summary>The reward the server gave for a finished challenge.</summary>
-    public class ChallengeReceivedRewardModel
+    /// <summary>The reward the server gave for a finished challenge; it waits among the messages
+    /// until a screen shows it.</summary>
+    public class ChallengeReceivedRewardModel : AsynchronousMessage
     {
         public ChallengeReceivedRewardModel(ClaimableRewardModel reward)
         {
@@ -11,5 +12,7 @@ namespace Assets.Code.Model
         }
 
         public ClaimableRewardModel Reward { get; private set; }
+
+        public AsynchronousMessageType Type { get { return AsynchronousMessageType.CHALLENGE_REWARD; } }
     }
 }

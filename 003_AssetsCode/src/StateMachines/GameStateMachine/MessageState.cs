@@ -34,6 +34,10 @@ namespace Assets.Code.StateMachines.GameStateMachine
             {
                 ChangeStateAndRemoveMeFromHistory<ChampionshipGratificationState>().Setup(championshipReward);
             }
+            else if (message is ChallengeReceivedRewardModel challengeReward)
+            {
+                ChangeStateAndRemoveMeFromHistory<ChallengeRewardState>().Setup(challengeReward);
+            }
             else if (message is ChampionshipPromotionMessageModel promotion)
             {
                 ChangeStateAndRemoveMeFromHistory<ChampionshipPromotionWindowState>().Setup(promotion);
