@@ -5,7 +5,7 @@
 // fishery, as often as the target's limit allows). The events list shows the running events with the player's
 // points and place, each target's goal progress (the catches it counted) and the place reward ranges of their basket; the first request after an event
 // has ended pushes its ranking reward (the reward of the range holding the player's place, shown
-// with the event's icon) to be claimed.
+// with the event's icon) to be claimed, if the player has reached the events' unlock level.
 // Challenges: each challenge of the content runs from the server's start for its duration (seconds),
 // the player ranked in it by the points of the biggest fish of its fish caught in its fishery while
 // it runs; once it has ended its reward (by the player's place, from its rewards table) waits until
@@ -174,13 +174,15 @@ namespace GameServer
         private static string GoalId(EventTargetsGroupProto group, EventTargetProto target) =>
             group.id + "_" + target.goalType + (target.bestOf ? ".best" : "") + "_" + group.targets.IndexOf(target);
 
-        /// <summary>The ranking rewards of the events ended since the last call.</summary>
+        /// <summary>The ranking rewards of the events ended since the last call, for a player who could
+        /// take part in them (at the events' unlock level).</summary>
         public List<IExtensible> Refresh()
         {
             var replies = new List<IExtensible>();
+            int unlock = state.Data.gameModel.lockFeatureTable.Find(f => f.id == "short_events").unlockLevel.level;
             foreach (var e in state.Data.gameModel.eventTable)
             {
-                if (SecondsLeft(e) > 0 || !rewarded.Add(e.id))
+                if (SecondsLeft(e) > 0 || !rewarded.Add(e.id) || state.Data.profile.playerInfo.generalInfo.level < unlock)
                     continue;
                 int place = Place(e.id);
                 var range = e.baskets[0].basketRanking?.rewards.Find(r => place <= r.rangeMax);
