@@ -107,8 +107,8 @@ namespace Player
         }
 
         /// <summary>Set by the job tests: frames follow one another as fast as they run, as long as
-        /// the game waits for nothing that real time brings: a frame waits (up to its own time) for
-        /// the reply to the request out, and none of a run runs before a one-shot task of the game's
+        /// the game waits for nothing that real time brings: a frame waits for the reply to the
+        /// request out, and none of a run runs before a one-shot task of the game's
         /// TimerManager (counted on the wall clock) that would have run by its time in real time is
         /// due (the countdown texts' repeated tasks aside).</summary>
         internal static bool Fast;
@@ -133,22 +133,29 @@ namespace Player
             }
         }
 
-        /// <summary>Waits up to a frame's time for the reply to the request out.</summary>
+        /// <summary>Waits for the reply to the request out (or anything else the server sent) to
+        /// come in, however long a busy machine makes the server take, up to REPLY_SECONDS.</summary>
         private static void WaitForReply()
         {
-            for (var clock = Stopwatch.StartNew(); RequestOut() && clock.ElapsedMilliseconds < FRAME_SECONDS * 1000;)
+            for (var clock = Stopwatch.StartNew(); RequestOut() && clock.ElapsedMilliseconds < REPLY_SECONDS * 1000;)
                 Thread.Sleep(1);
         }
 
+        private const float REPLY_SECONDS = 10f;
+
         private const BindingFlags PRIVATE = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
 
-        /// <summary>True while the game's network processor waits for the reply to its request.</summary>
+        /// <summary>True while the game's network processor waits for the reply to its request and
+        /// its client has received nothing yet.</summary>
         private static bool RequestOut()
         {
             var connection = Game.Instance == null ? null : Game.Instance.ConnectionManager;
             var processor = connection == null ? null
                 : (Assets.Code.Managers.Network.NetworkRequestProcessor)typeof(Assets.Code.Managers.Network.ConnectionManager).GetField("networkProcessor", PRIVATE).GetValue(connection);
-            return processor != null && !processor.CanProcessRequest;
+            if (processor == null || processor.CanProcessRequest)
+                return false;
+            var client = typeof(Assets.Code.Managers.Network.NetworkRequestProcessor).GetField("client", PRIVATE).GetValue(processor);
+            return client != null && client.GetType().GetField("received", PRIVATE).GetValue(client) is System.Collections.Concurrent.ConcurrentQueue<BottleClient.Frame> received && received.IsEmpty;
         }
 
         /// <summary>When the first one-shot task of the game's TimerManager falls due, if it does by then.</summary>
@@ -317,6 +324,10 @@ namespace Player
             // An object that takes taps holds a collider in the game's prefabs (a plain blende too).
             if (target.GetComponent<GestureHandlers>() != null && target.GetComponent<Collider>() == null)
                 target.AddComponent<BoxCollider>();
+            // The GestureDetector takes no touch on a handler made in the last five frames (a window
+            // just shown): no finger is that quick.
+            for (int i = 0; i < 10 && target.GetComponentsInParent<GestureHandlers>().Any(h => Time.frameCount - h.CreateFrame <= 5); i++)
+                Run(FRAME_SECONDS);
             var hits = new List<RaycastHit>();
             for (var t = target.transform; t != null; t = t.parent)
                 foreach (var collider in t.GetComponents<Collider>().Where(c => c.enabled))

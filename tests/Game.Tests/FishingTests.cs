@@ -46,8 +46,8 @@ namespace Game.Tests
         [Fact]
         public void FishReeledInIsLandedWithItsReward()
         {
-            var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
-            float progress = float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
+            var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest; // none once the fishery's are all done
+            float progress = quest == null || float.IsNaN(quest.CurrentValue) ? 0 : quest.CurrentValue;
             long softCurrency = SoftCurrency;
             int caught = player.Server.State.Data.profile.playerInfo.achievementQuest[0].progress;
             Cast(player);
@@ -59,7 +59,8 @@ namespace Game.Tests
             Assert.Contains(minigame.BasePoints.ToString(), player.Texts("MinigameOutcomeWindow"));
             Assert.Equal(softCurrency + minigame.SoftCurrencyReward, SoftCurrency);
             Assert.True(minigame.SoftCurrencyReward > 0);
-            Assert.Equal(progress + (minigame.Fish.Id == "perch" ? 1 : 0), quest.CurrentValue);
+            if (quest != null)
+                Assert.Equal(progress + (quest.FishCondition.Fish.Any(f => f.Id == minigame.Fish.Id) ? 1 : 0), quest.CurrentValue);
             Assert.Equal(caught + 1, player.Server.State.Data.profile.playerInfo.achievementQuest[0].progress); // the catch achievement's
             player.End();
         }

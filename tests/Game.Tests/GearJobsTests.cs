@@ -166,6 +166,7 @@ namespace Game.Tests
             FishingJobsTests.Reel(player);
             player.Tap("closeButtonInjector"); // the catch's animation skipped, then its screen closed
             player.Tap("closeButtonInjector");
+            player.CloseToMainScreen(); // a story quest the catch finished, claimed by the main screen
             Assert.Equal(FishCollection.Status.READY_TO_CLAIM, collection.status);
             long sc = Info.resources.Find(r => r.type == ResourceType.SC).value;
             player.Tap("playerElement/button");

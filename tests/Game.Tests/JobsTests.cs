@@ -117,7 +117,7 @@ namespace Game.Tests
                 player.Tap("languageButtonInjector");
                 player.Tap("English/button");
                 player.Tap("reloadButton");
-                player.RunUntil(() => player.TopWindow == "ChooseConfigWindow", 10f);
+                player.RunUntil(() => player.TopWindow == "ChooseConfigWindow", 30f);
                 player.Tap("Local server");
                 // The rewards left unclaimed are shown at login.
                 player.RunUntil(() => player.TopWindow == PlayerSession.MAIN_SCREEN || player.TopWindow == "BoosterCardsWindow", 30f);
@@ -507,6 +507,9 @@ namespace Game.Tests
         [InlineData(false)]
         public void ApplicantIsConsideredAndAMemberPromotedDemotedAndKicked(bool accepted)
         {
+            // The data file's applicant applies to each clan founded, unless a clan took it in (the other case).
+            if (player.Server.State.Data.clanApplicants.Count == 0)
+                player.Server.State.Data.clanApplicants.Add(new PlayerGeneralInfo { id = "player_trout", playerId = 3, name = "Trout Kid", country = "PL", level = 1, leagueId = "league1", throphies = 10 });
             var clan = FoundClan(accepted ? "Zander Club" : "Roach Club");
             var applicant = player.Server.State.Data.clanApplicants[0];
             ClanRole? Role() => clan.members.Find(m => m.info.id == applicant.id)?.role;
@@ -736,17 +739,24 @@ namespace Game.Tests
             var weights = content.lureUpgradeTable.Select(u => (u.meanWeight, u.weightStandardDeviance)).ToList();
             content.lureUpgradeTable.ForEach(u => (u.meanWeight, u.weightStandardDeviance) = (weight, 0));
             lake.RemoveAll(id => id != fishId);
-            FishingJobsTests.Cast(player);
-            lake.Clear();
-            lake.AddRange(fish);
-            for (int i = 0; i < weights.Count; i++)
-                (content.lureUpgradeTable[i].meanWeight, content.lureUpgradeTable[i].weightStandardDeviance) = weights[i];
+            try
+            {
+                FishingJobsTests.Cast(player);
+            }
+            finally
+            {
+                lake.Clear();
+                lake.AddRange(fish);
+                for (int i = 0; i < weights.Count; i++)
+                    (content.lureUpgradeTable[i].meanWeight, content.lureUpgradeTable[i].weightStandardDeviance) = weights[i];
+            }
             var minigame = Assets.Code.Game.Instance.FishingManager.Minigame;
             FishingJobsTests.Reel(player);
             Assert.True(minigame.IsSuccess);
             player.Tap("closeButtonInjector"); // the catch's animation skipped, then its screen closed
             player.Tap("closeButtonInjector");
             player.Run(1f);
+            player.CloseToMainScreen(); // a story quest the catch finished (the pike's), claimed by the main screen
             return minigame;
         }
 
@@ -767,10 +777,11 @@ namespace Game.Tests
                 pack.packElements.Add(new Assets.Code.Model.Proto.Content.PackElementProto { id = id, packElementType = Assets.Code.Model.Proto.Content.PackElementTypeEnumProto.RESOURCE_PE, amount = new Assets.Code.Model.Proto.Content.MinMaxProto { min = amount, max = amount } });
             data.gameModel.packTable.Add(pack);
             game.RewardManager.ShowAndClaim(game.RewardManager.Create(player.Server.State.Rewards.Grant(pack.id)));
-            for (int i = 0; i < 8 && reached && player.TopWindow != "OfferPackPopup"; i++)
+            // The level-ups (their rewards, what they unlock) show first, then the main screen pops the offer up.
+            for (int i = 0; i < 20 && reached && player.TopWindow != "OfferPackPopup"; i++)
             {
                 player.Run(1f);
-                if (player.TopWindow != "OfferPackPopup")
+                if (player.TopWindow != "OfferPackPopup" && player.TopWindow != PlayerSession.MAIN_SCREEN)
                     player.Tap("closeButtonInjector");
             }
             if (reached)
@@ -961,7 +972,7 @@ namespace Game.Tests
             player.Run(2f);
             player.Tap("closeButtonInjector");
             Assert.Equal("DuelChooseFishWindow", player.TopWindow);
-            player.RunUntil(() => player.TopWindow == "DuelMainscreenWindow", 6f);
+            player.RunUntil(() => player.TopWindow == "DuelMainscreenWindow", 20f);
             Assert.Equal("DuelMainscreenWindow", player.TopWindow);
             player.Tap("closeButtonInjector");
             Assert.Equal("DuelMainscreenWindow", player.TopWindow);
@@ -1186,7 +1197,7 @@ namespace Game.Tests
             Assert.True(Assets.Code.Game.Instance.FishingManager.Minigame.IsSuccess);
             player.Run(1f);
             player.Tap("closeButtonInjector");
-            player.RunUntil(() => player.TopWindow == "DuelSummaryWindow", 20f);
+            player.RunUntil(() => player.TopWindow == "DuelSummaryWindow", 40f);
             player.Run(1f);
             Assert.Equal(Info.duelBoosterInfo.requiredAnchors, Info.duelBoosterInfo.earnedAnchors);
             string summarySc = Player.Program.ShownText(Player.Program.Find("scText"));

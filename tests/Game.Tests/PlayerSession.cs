@@ -35,6 +35,9 @@ namespace Game.Tests
             Application.logMessageReceived += OnLog;
             Program.Fast = true;
             Server = Program.Start();
+            // The new player's currencies are enough for all the tests' purchases, in any order.
+            foreach (var resource in Server.State.Data.profile.playerInfo.resources.Where(r => r.type != Assets.Code.Model.Proto.ResourceType.EXP))
+                resource.value += 10000;
             Tap("Local server");
             for (int i = 0; i < 60 && TopWindow != MAIN_SCREEN; i++)
             {
@@ -97,17 +100,39 @@ namespace Game.Tests
         /// <summary>Claims the rewards shown in the booster cards window, each through its summary.</summary>
         public void ClaimShownRewards()
         {
-            for (int i = 0; i < 5 && TopWindow == "BoosterCardsWindow"; i++)
-            {
+            // One tap shows the summary (or closes a window with nothing to deal), the next claims; none
+            // lands on the window under it (a level-up's, which that tap would close).
+            for (int i = 0; i < 10 && TopWindow == "BoosterCardsWindow"; i++)
                 Program.Tap("closeButtonInjector");
-                Program.Tap("closeButtonInjector");
-            }
         }
 
-        /// <summary>Starts a test on the main screen (left as a failed test left it) with nothing logged.</summary>
+        /// <summary>The buttons that lead on from a window left open that its close button does not
+        /// close: a confirmation's, a notice's, a claim's, an introduction's, a duel's fish choice and
+        /// leave button, and the config picker's local server.</summary>
+        private static readonly string[] WAYS_ON = { "okButton", "closeButtonInjector", "claimButton", "claimButtonInjector", "nextButton", "cardInjectors1", "leaveButton", "Local server" };
+
+        /// <summary>Starts a test on the main screen with nothing logged, in no clan, as a failed test
+        /// may have left the game: its windows closed, else left through the way on of the top one
+        /// (waiting in real time while none leads on), and its clan left.</summary>
         public void Begin()
         {
             CloseToMainScreen();
+            for (int i = 0; i < 40 && TopWindow != MAIN_SCREEN; i++)
+            {
+                string top = TopWindow;
+                foreach (var way in WAYS_ON)
+                    if (TopWindow == top && Program.TopWindow() is { } window && Program.Find(way) is { } button && button.transform.IsChildOf(window.transform))
+                        Program.Tap(way);
+                if (TopWindow == top)
+                    using (RealTime())
+                        Program.Run(1f);
+            }
+            if (Assets.Code.Game.Instance.PlayerManager.Player.Profile.IsInClan)
+            {
+                foreach (var tapped in new[] { "clanButton", "clan_tab_ClanInfo", "leaveButton", "yesButton" })
+                    Tap(tapped);
+                CloseToMainScreen();
+            }
             lock (errors)
                 errors.Clear();
         }
@@ -124,7 +149,7 @@ namespace Game.Tests
 
         public void CloseToMainScreen()
         {
-            for (int i = 0; i < 5 && TopWindow != MAIN_SCREEN && Program.Find("closeButtonInjector") != null; i++)
+            for (int i = 0; i < 10 && TopWindow != MAIN_SCREEN && Program.Find("closeButtonInjector") != null; i++)
                 Program.Tap("closeButtonInjector");
         }
 

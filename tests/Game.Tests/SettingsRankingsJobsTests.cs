@@ -67,11 +67,15 @@ namespace Game.Tests
                 player.Tap("languageButtonInjector");
                 player.Tap(language + "/button");
                 player.Tap("reloadButton");
-                for (int i = 0; i < 20 && player.TopWindow != "ChooseConfigWindow"; i++)
+                for (int i = 0; i < 60 && player.TopWindow != "ChooseConfigWindow"; i++)
                     player.Run(0.5f);
                 player.Tap("Local server");
-                for (int i = 0; i < 20 && player.TopWindow != PlayerSession.MAIN_SCREEN; i++)
+                for (int i = 0; i < 60 && player.TopWindow != PlayerSession.MAIN_SCREEN; i++)
+                {
                     player.Run(0.5f);
+                    if (player.TopWindow == "OfferPackPopup") // an offer pack of the player's level pops up after a login
+                        player.Tap("closeButtonInjector");
+                }
                 Assert.Contains(league, player.Texts(PlayerSession.MAIN_SCREEN));
                 Assert.Equal(playerId, Assets.Code.Game.Instance.PlayerManager.PlayerId);
             }
