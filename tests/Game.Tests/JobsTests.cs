@@ -702,51 +702,42 @@ namespace Game.Tests
             player.Tap("closeButtonInjector");
         }
 
-        /// <summary>The running challenge opens with its ranking rewards; once the server's clock has run it
-        /// out, its claim shows the place's reward in the rewards window, claimed from there, and leaves the
-        /// challenge window for the main screen.</summary>
-        [Fact]
-        public void ChallengeOpensWithItsRankingRewardsAndItsEndsRewardIsClaimed()
-        {
-            player.Tap("challengeButton");
-            player.Run(1f);
-            Assert.Equal("ChallengeWindow", player.TopWindow);
-            player.Tap("rewardButton");
-            player.Run(1f);
-            Assert.Equal("RankingRewardWindow", player.TopWindow);
-            player.Tap("closeButtonInjector");
-            player.Tap("closeButtonInjector");
-            player.Server.State.Data.gameModel.challengeTable[0].duration = 0;
-            long sc = Amount(ResourceType.SC);
-            ShowMainScreenAgain(); // it asks the challenges' status again
-            player.Tap("challengeButton");
-            player.RunUntil(() => Player.Program.Find("claimRewardElement") != null, 20f);
-            player.Tap("claimRewardElement");
-            player.RunUntil(() => player.TopWindow == "RewardsWindow", 20f);
-            Assert.Contains(Lockit(player.Server.State.Data, "challengeRewardTitle"), player.Texts("RewardsWindow"));
-            player.Tap("claimButtonInjector");
-            player.RunUntil(() => player.TopWindow == "BoosterCardsWindow", 20f);
-            player.ClaimShownRewards();
-            Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
-            Assert.Equal(sc + 1000, Amount(ResourceType.SC));
-            player.End();
-        }
-
         /// <summary>A pike caught in the lake while the pike challenge runs ranks the player by its points (its weight's
-        /// share) among the other players' scores of the data file: the challenge window's place, score and ranking.</summary>
+        /// share) among the other players' scores of the data file: the challenge window's place, score and ranking,
+        /// and its ranking rewards; once the server's clock has run it out, its claim shows the reward of that place
+        /// in the rewards window, claimed from there, and leaves the challenge window for the main screen.</summary>
         [Fact]
-        public void CaughtPikeRanksThePlayerInThePikeChallengeByItsWeight()
+        public void CaughtPikeRanksThePlayerInThePikeChallengeByItsWeightAndItsEndsRewardIsClaimed()
         {
             var data = player.Server.State.Data;
             // The biggest pike yet: a catch at random weighs about a kilogram.
             int points = Catch(data.gameModel.fishTable.Find(f => f.id == "pike").maxWeight * 0.8f, "pike").BasePoints;
             player.Tap("challengeButton");
             player.Run(1f);
+            Assert.Equal("ChallengeWindow", player.TopWindow);
             var entry = Assets.Code.Game.Instance.ChallengesManager.Rankings["challenge_pike"].PlayerEntry;
             Assert.Equal(points, entry.Points);
             Assert.Equal(1 + data.scores["challenge_pike"].Values.Count(score => score > points), entry.Place);
             Assert.Equal(entry.Place.ToString(), Player.Program.ShownText(Player.Program.Find("placeText")));
             Assert.Equal(points.ToString(), Player.Program.ShownText(Player.Program.Find("scoreText")));
+            player.Tap("rewardButton");
+            player.Run(1f);
+            Assert.Equal("RankingRewardWindow", player.TopWindow);
+            player.Tap("closeButtonInjector");
+            player.Tap("closeButtonInjector");
+            data.gameModel.challengeTable[0].duration = 0;
+            long sc = Amount(ResourceType.SC) + (entry.Place == 1 ? 1000 : 100); // pack_sc_1000, the first place's reward, else pack_free_sc
+            ShowMainScreenAgain(); // it asks the challenges' status again
+            player.Tap("challengeButton");
+            player.RunUntil(() => Player.Program.Find("claimRewardElement") != null, 20f);
+            player.Tap("claimRewardElement");
+            player.RunUntil(() => player.TopWindow == "RewardsWindow", 20f);
+            Assert.Contains(Lockit(data, "challengeRewardTitle"), player.Texts("RewardsWindow"));
+            player.Tap("claimButtonInjector");
+            player.RunUntil(() => player.TopWindow == "BoosterCardsWindow", 20f);
+            player.ClaimShownRewards();
+            Assert.Equal(PlayerSession.MAIN_SCREEN, player.TopWindow);
+            Assert.Equal(sc, Amount(ResourceType.SC));
             player.End();
         }
 
