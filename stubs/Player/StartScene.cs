@@ -301,13 +301,18 @@ namespace Player
                         generic = generic.BaseType;
                     if (generic == null || !(field.GetValue(owner) is Component stateSwitch) || ((IList)generic.GetField("statesParameters", FIELDS).GetValue(stateSwitch)).Count > 0)
                         continue;
+                    // Each of the states given shows those objects where shown says so, else hides them.
+                    void Shows(IEnumerable<object> states, GameObject[] objects, Func<object, bool> shown)
+                    {
+                        foreach (var state in states)
+                            AddState(stateSwitch, generic, state, objects.Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, shown(state))));
+                    }
                     var visibleOf = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => f != field && field.Name.IndexOf("Visib") > 0 && (f.Name.StartsWith(field.Name.Substring(0, field.Name.IndexOf("Visib")))
                         || f.Name.EndsWith(char.ToUpperInvariant(field.Name[0]) + field.Name.Substring(1, field.Name.IndexOf("Visib") - 1)))
                         && !typeof(Assets.Code.Gui.StateSwitches.StateSwitch).IsAssignableFrom(f.FieldType) && !f.Name.EndsWith("Prefab")));
                     if (stateSwitch is Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch && visibleOf.Length > 0)
                     {
-                        foreach (var state in new[] { Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.VISIBLE, Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.MAIN, Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.HIDDEN })
-                            AddState(stateSwitch, generic, state, visibleOf.Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state != Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.HIDDEN)));
+                        Shows(new object[] { Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.VISIBLE, Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.MAIN, Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.HIDDEN }, visibleOf, state => !state.Equals(Assets.Code.Gui.StateSwitches.ElementVisibilityStateSwitch.State.HIDDEN));
                         continue;
                     }
                     var views = Enum.GetValues(generic.GetGenericArguments()[1]).Cast<object>().Distinct().ToDictionary(state => state, state =>
@@ -323,20 +328,17 @@ namespace Player
                     var buttons = ObjectsOf(owner, owner.GetType().GetFields(FIELDS).Where(f => typeof(Assets.Code.Gui.Button).IsAssignableFrom(f.FieldType) || typeof(ButtonInjector).IsAssignableFrom(f.FieldType)));
                     bool none = !views.Values.Any(v => v.Length > 0);
                     if (none && buttons.Length > 0 && views.Keys.Any(state => state.ToString().Split('_').Contains("DISABLED")))
-                        foreach (var state in views.Keys.Where(state => state.ToString() != "BASIC"))
-                            AddState(stateSwitch, generic, state, buttons.Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, !state.ToString().Split('_').Contains("DISABLED"))));
+                        Shows(views.Keys.Where(state => state.ToString() != "BASIC"), buttons, state => !state.ToString().Split('_').Contains("DISABLED"));
                     else if (none && buttons.Length > 0 && views.Keys.Any(state => state.ToString().EndsWith("_NO_BUTTONS")))
-                        foreach (var state in views.Keys)
-                            AddState(stateSwitch, generic, state, buttons.Select(go => new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(go, state.ToString() != "BASIC" && !state.ToString().EndsWith("_NO_BUTTONS"))));
+                        Shows(views.Keys, buttons, state => state.ToString() != "BASIC" && !state.ToString().EndsWith("_NO_BUTTONS"));
                     else if (none && named != null)
                     {
                         var mark = new GameObject(named.ToString().ToLowerInvariant());
                         mark.transform.SetParent(stateSwitch.transform, false);
                         mark.SetActive(false);
-                        foreach (var state in views.Keys.Where(state => state.ToString() != "BASIC"))
-                            AddState(stateSwitch, generic, state, new[] { new Assets.Code.Utils.StateSwitches.Parameter.GameObjectVisibilityParameter(mark, state.Equals(named)) });
+                        Shows(views.Keys.Where(state => state.ToString() != "BASIC"), new[] { mark }, state => state.Equals(named));
                     }
-                    if (!views.Values.Any(v => v.Length > 0))
+                    if (none)
                         continue;
                     foreach (var state in views.Keys.Where(state => views[state].Length > 0 || state.ToString() == "HIDDEN"))
                         AddState(stateSwitch, generic, state, views.SelectMany(v => v.Value.Select(go =>
