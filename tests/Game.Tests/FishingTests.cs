@@ -82,6 +82,15 @@ namespace Game.Tests
             }
             player.Tap("buffs" + Game.BuffManager.GetAvailableBuffs().FindIndex(b => b.Id == buffId));
             player.Run(0.5f);
+            Assert.Contains(buffId, Info.equipment.buffs);
+        }
+
+        /// <summary>The buff put off again, for the tests after.</summary>
+        private void UnequipBuff(string buffId)
+        {
+            Game.BuffManager.UnequipBuff(Game.BuffManager.GetAvailableBuffs().Find(b => b.Id == buffId), null, null);
+            player.Run(0.5f);
+            Assert.DoesNotContain(buffId, Info.equipment.buffs);
         }
 
         /// <summary>With the coin buff on, a catch pays its modifier's share more soft currency, and
@@ -91,7 +100,6 @@ namespace Game.Tests
         {
             var content = player.Server.State.Data.gameModel;
             EquipBuff("buff_sc");
-            Assert.Contains("buff_sc", Info.equipment.buffs);
             Cast(player);
             // A catch of the story quest's fish would finish the quest under the tests after this one: that fish gets away.
             var quest = Game.FisheryManager.CurrentFisheryModel.CurrentStoryQuest;
@@ -109,9 +117,7 @@ namespace Game.Tests
             Assert.Equal((int)Math.Round(minigame.BasePoints * scPerPoint * (1 + content.buffTable.Find(b => b.id == "buff_sc").modifier)), minigame.SoftCurrencyReward);
             Assert.Equal(minigame.BasePoints, minigame.Details.TotalPoints);
             Assert.NotNull(Program.Find("detailsButton"));
-            Game.BuffManager.UnequipBuff(Game.BuffManager.GetAvailableBuffs().Find(b => b.Id == "buff_sc"), null, null);
-            player.Run(0.5f);
-            Assert.DoesNotContain("buff_sc", Info.equipment.buffs);
+            UnequipBuff("buff_sc");
             player.End();
         }
 
@@ -122,16 +128,13 @@ namespace Game.Tests
         {
             var content = player.Server.State.Data.gameModel;
             EquipBuff("buff_damage");
-            Assert.Contains("buff_damage", Info.equipment.buffs);
             Cast(player);
             var rod = Info.backpack.rods.Find(r => r.assignedLures.Contains(Info.equipment.ending));
             float rodDamage = rod.properties.FindAll(p => content.rodPropertiesTable.Find(c => c.id == p.id).rodModificator.modificatorType == RodModificatorTypeEnumProto.ROD_DPS_MODIFICATOR).Sum(p => p.value);
             float dps = content.gearTable.Find(g => g.id == Info.equipment.extendedGearId).dps;
             Assert.Equal((dps + rodDamage) * (1 + content.buffTable.Find(b => b.id == "buff_damage").modifier), Game.FishingManager.Minigame.Damage, 3);
             player.Run(6f); // the fish, left alone, gets away
-            Game.BuffManager.UnequipBuff(Game.BuffManager.GetAvailableBuffs().Find(b => b.Id == "buff_damage"), null, null);
-            player.Run(0.5f);
-            Assert.DoesNotContain("buff_damage", Info.equipment.buffs);
+            UnequipBuff("buff_damage");
             player.End();
         }
 

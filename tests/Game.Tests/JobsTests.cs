@@ -111,21 +111,7 @@ namespace Game.Tests
             player.Tap("closeButtonInjector");
             var news = new Assets.Code.Model.Proto.Content.InboxMessageProto { id = "news", title = "News", text = "inbox_welcome" };
             data.gameModel.inboxTable.Add(news);
-            using (player.RealTime())
-            {
-                player.Tap("settingsButton");
-                player.Tap("languageButtonInjector");
-                player.Tap("English/button");
-                player.Tap("reloadButton");
-                player.RunUntil(() => player.TopWindow == "ChooseConfigWindow", 30f);
-                player.Tap("Local server");
-                // The rewards left unclaimed are shown at login.
-                player.RunUntil(() => player.TopWindow == PlayerSession.MAIN_SCREEN || player.TopWindow == "BoosterCardsWindow", 30f);
-                player.ClaimShownRewards();
-                // An offer pack of the player's level may pop up over the main screen.
-                player.Run(1f);
-                player.CloseToMainScreen();
-            }
+            player.LogInAgainIn("English");
             data.gameModel.inboxTable.Remove(news);
             player.Tap("playerElement");
             player.Run(1f);

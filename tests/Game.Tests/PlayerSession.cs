@@ -92,6 +92,33 @@ namespace Game.Tests
             public void Dispose() => Program.Fast = true;
         }
 
+        /// <summary>Chooses that language in the settings, which reloads the game, and logs the same
+        /// player in again on the local server, up to the main screen (in real time, as the reload
+        /// takes): the rewards left unclaimed, shown at login, claimed, and an offer pack of the
+        /// player's level, popped up after it, closed.</summary>
+        public void LogInAgainIn(string language)
+        {
+            using (RealTime())
+            {
+                Tap("settingsButton");
+                Tap("languageButtonInjector");
+                Tap(language + "/button");
+                Tap("reloadButton");
+                for (int i = 0; i < 60 && TopWindow != "ChooseConfigWindow"; i++)
+                    Run(0.5f);
+                Tap("Local server");
+                for (int i = 0; i < 60 && TopWindow != MAIN_SCREEN; i++)
+                {
+                    Run(0.5f);
+                    ClaimShownRewards();
+                    if (TopWindow == "OfferPackPopup")
+                        Program.Tap("closeButtonInjector");
+                }
+                Run(1f);
+                CloseToMainScreen();
+            }
+        }
+
         /// <summary>The texts shown on the open window of that type.</summary>
         public List<string> Texts(string window) =>
             Program.OpenWindows().Where(w => w.GetType().Name == window).SelectMany(Program.ShownObjects)

@@ -58,24 +58,11 @@ namespace Game.Tests
         [Fact]
         public void ChosenLanguageComesBackAfterTheReloadForTheSamePlayer()
         {
-            using var realTime = player.RealTime();
             string playerId = Assets.Code.Game.Instance.PlayerManager.PlayerId;
             int players = player.Server.State.Players.Values.Distinct().Count();
             foreach (var (language, league) in new[] { ("Polski", Data.languageLockits["pl"].Find(l => l.id == "league1").value), ("English", Lockit("league1")) })
             {
-                player.Tap("settingsButton");
-                player.Tap("languageButtonInjector");
-                player.Tap(language + "/button");
-                player.Tap("reloadButton");
-                for (int i = 0; i < 60 && player.TopWindow != "ChooseConfigWindow"; i++)
-                    player.Run(0.5f);
-                player.Tap("Local server");
-                for (int i = 0; i < 60 && player.TopWindow != PlayerSession.MAIN_SCREEN; i++)
-                {
-                    player.Run(0.5f);
-                    if (player.TopWindow == "OfferPackPopup") // an offer pack of the player's level pops up after a login
-                        player.Tap("closeButtonInjector");
-                }
+                player.LogInAgainIn(language);
                 Assert.Contains(league, player.Texts(PlayerSession.MAIN_SCREEN));
                 Assert.Equal(playerId, Assets.Code.Game.Instance.PlayerManager.PlayerId);
             }
