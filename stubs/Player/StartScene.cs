@@ -176,9 +176,11 @@ namespace Player
                 panel.transform.SetParent(prefab.transform, false);
                 ((IDictionary)Field(prefab, "tensionPanels"))[Assets.Code.Model.Content.Setting.ReelTensionPanelType.Standard] = panel.GetComponent<MinigameReelTensionButtonPanel>();
             }
-            // The catch screen's size is a translated text; its weight shows two decimals.
+            // The catch screen's size is a translated text; its weight shows two decimals; its
+            // details tooltip is the points' breakdown.
             if (prefab is MinigameOutcomeWindow)
             {
+                ((Dallato.Injector)Field(prefab, "detailsTooltip")).prefab = Prefabs.Build(typeof(Assets.Code.View.Elements.Mainscreen.Minigame.FishingDetailsTooltip));
                 var size = Prefabs.Build(typeof(Dallato.LockitTextContent), "fishSizeText");
                 size.transform.SetParent(prefab.transform, false);
                 typeof(Assets.Code.View.Elements.Mainscreen.FishSizeInfoElement).GetField("fishSizeText", FIELDS).SetValue(Field(prefab, "fishSizeInfoElement"), size.GetComponent<Dallato.LockitTextContent>());

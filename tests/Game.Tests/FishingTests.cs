@@ -94,7 +94,7 @@ namespace Game.Tests
         }
 
         /// <summary>With the coin buff on, a catch pays its modifier's share more soft currency, and
-        /// the catch screen offers the points' breakdown.</summary>
+        /// the catch screen's details show its points' breakdown.</summary>
         [Fact]
         public void CoinBuffPaysMoreForACatchAndTheCatchShowsItsPoints()
         {
@@ -116,7 +116,12 @@ namespace Game.Tests
             float scPerPoint = content.fishTable.Find(f => f.id == minigame.Fish.Id).scPerPoint;
             Assert.Equal((int)Math.Round(minigame.BasePoints * scPerPoint * (1 + content.buffTable.Find(b => b.id == "buff_sc").modifier)), minigame.SoftCurrencyReward);
             Assert.Equal(minigame.BasePoints, minigame.Details.TotalPoints);
-            Assert.NotNull(Program.Find("detailsButton"));
+            // The details open once the outcome's animation has ended (a tap on the screen skips it).
+            player.Tap("blende");
+            player.Run(1f);
+            player.Tap("detailsButton");
+            player.Run(1f);
+            Assert.Equal(minigame.BasePoints.ToString(), Program.ShownText(Program.Find("totalText")));
             UnequipBuff("buff_sc");
             player.End();
         }
