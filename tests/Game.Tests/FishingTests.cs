@@ -118,9 +118,9 @@ namespace Game.Tests
             Assert.Equal(minigame.BasePoints, minigame.Details.TotalPoints);
             // The details open once the outcome's animation has ended (a tap on the screen skips it).
             player.Tap("blende");
-            player.Run(1f);
+            player.RunUntil(() => Program.Find("blende") == null, 5f);
             player.Tap("detailsButton");
-            player.Run(1f);
+            player.RunUntil(() => Program.Find("totalText") != null, 5f);
             Assert.Equal(minigame.BasePoints.ToString(), Program.ShownText(Program.Find("totalText")));
             UnequipBuff("buff_sc");
             player.End();
