@@ -186,6 +186,9 @@ namespace Player
                 typeof(Assets.Code.View.Elements.Mainscreen.FishSizeInfoElement).GetField("fishSizeText", FIELDS).SetValue(Field(prefab, "fishSizeInfoElement"), size.GetComponent<Dallato.LockitTextContent>());
                 typeof(Assets.Code.Controllers.Animators.PrecisionAnimTextContent).GetField("precision", FIELDS).SetValue(Field(prefab, "fishWeightText"), 2);
             }
+            // A ranking row's weight shows the two decimals the catch screen shows.
+            foreach (var row in prefab.GetComponentsInChildren<Assets.Code.View.Elements.Mainscreen.FishDetailedRankElement>(true))
+                typeof(Dallato.PrecisionTextContent).GetField("precision", FIELDS).SetValue(Field(row, "weightText"), 2);
             // A won duel's summary plays the winner's animation: its moved slot and blende are GUI
             // objects, and it lights one hook for each anchor earned (the booster asks for at most three).
             if (prefab is DuelSummaryWindow)

@@ -94,8 +94,8 @@ namespace Game.Tests
 
         /// <summary>The duel tab ranks the server's players by trophies, in the world and in the
         /// player's country, the fish tab shows each fish's best record, a fish's full ranking holds
-        /// all its records in order; the friends tab holds the player; each tab shows its own
-        /// controls only.</summary>
+        /// all its records in order, weights with two decimals; the friends tab holds the player;
+        /// each tab shows its own controls only.</summary>
         [Fact]
         public void RankingTabsRankTheServersPlayersAndRecords()
         {
@@ -111,10 +111,17 @@ namespace Game.Tests
             player.Tap("biggestFishRadioButton");
             var pike = Data.fishRecords.Values.SelectMany(r => r).Where(f => f.fishId == "pike").OrderByDescending(f => f.stats.points).ToList();
             Assert.Contains(pike[0].stats.points.ToString(), player.Texts("RankWindow"));
+            var own = Info.fishRecords.ToList();
+            Info.fishRecords.RemoveAll(f => f.fishId == "pike");
+            Info.fishRecords.Add(new FishInstance { fishId = "pike", stats = new CaughtFishStats { fishSizeId = "big", weight = 1.3069565f, points = 1 } });
             player.Tap(Lockit(Data.gameModel.fishTable.Find(f => f.id == "pike").infoTranslationId) + "/showfullRankButton");
-            player.Run(1f);
+            player.RunUntil(() => player.Texts("FishDetailedRankWindow").Contains("1.31"), 5f);
             var full = player.Texts("FishDetailedRankWindow");
+            Info.fishRecords.Clear();
+            Info.fishRecords.AddRange(own);
             Assert.All(pike, f => Assert.Contains(f.stats.weight.ToString(System.Globalization.CultureInfo.InvariantCulture), full));
+            // The player's own weight shows with the catch screen's two decimals.
+            Assert.Contains("1.31", full);
             player.Tap("closeButtonInjector");
             player.Tap("friendsRadioButton");
             Assert.Contains(Info.generalInfo.name, player.Texts("RankWindow"));
