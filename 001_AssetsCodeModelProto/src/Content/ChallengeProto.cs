@@ -24,7 +24,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _bucketsSize != null; }
       set
       {
-        if (value == (_bucketsSize == null)) return;
+        if (value != (_bucketsSize == null)) return;
         _bucketsSize = value ? this.bucketsSize : (int?)null;
       }
     }
@@ -45,7 +45,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _description != null; }
       set
       {
-        if (value == (_description == null)) return;
+        if (value != (_description == null)) return;
         _description = value ? this.description : (string)null;
       }
     }
@@ -68,7 +68,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _duration != null; }
       set
       {
-        if (value == (_duration == null)) return;
+        if (value != (_duration == null)) return;
         _duration = value ? this.duration : (int?)null;
       }
     }
@@ -95,7 +95,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _endTime != null; }
       set
       {
-        if (value == (_endTime == null)) return;
+        if (value != (_endTime == null)) return;
         _endTime = value ? this.endTime : (int?)null;
       }
     }
@@ -116,7 +116,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _fish != null; }
       set
       {
-        if (value == (_fish == null)) return;
+        if (value != (_fish == null)) return;
         _fish = value ? this.fish : (string)null;
       }
     }
@@ -137,7 +137,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _fishery != null; }
       set
       {
-        if (value == (_fishery == null)) return;
+        if (value != (_fishery == null)) return;
         _fishery = value ? this.fishery : (string)null;
       }
     }
@@ -158,7 +158,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _header != null; }
       set
       {
-        if (value == (_header == null)) return;
+        if (value != (_header == null)) return;
         _header = value ? this.header : (string)null;
       }
     }
@@ -179,7 +179,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _id != null; }
       set
       {
-        if (value == (_id == null)) return;
+        if (value != (_id == null)) return;
         _id = value ? this.id : (string)null;
       }
     }
@@ -219,7 +219,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _rewardsId != null; }
       set
       {
-        if (value == (_rewardsId == null)) return;
+        if (value != (_rewardsId == null)) return;
         _rewardsId = value ? this.rewardsId : (string)null;
       }
     }
@@ -240,7 +240,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _shopBundleId != null; }
       set
       {
-        if (value == (_shopBundleId == null)) return;
+        if (value != (_shopBundleId == null)) return;
         _shopBundleId = value ? this.shopBundleId : (string)null;
       }
     }
@@ -267,7 +267,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _startTime != null; }
       set
       {
-        if (value == (_startTime == null)) return;
+        if (value != (_startTime == null)) return;
         _startTime = value ? this.startTime : (int?)null;
       }
     }
@@ -292,7 +292,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _topSize != null; }
       set
       {
-        if (value == (_topSize == null)) return;
+        if (value != (_topSize == null)) return;
         _topSize = value ? this.topSize : (int?)null;
       }
     }
