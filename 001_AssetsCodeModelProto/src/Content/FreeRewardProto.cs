@@ -26,7 +26,7 @@ namespace Assets.Code.Model.Proto.Content {
       {
         // Setting idSpecified to true on an unset id stores an empty string, which is then
         // serialized as present.
-        if (value == (_id == null)) return;
+        if (value != (_id == null)) return;
         // Setting idSpecified to false drops the stored id, and afterwards the getter returns an
         // empty string again.
         _id = value ? this.id : (string)null;
@@ -58,7 +58,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _maxAmount != null; }
       set
       {
-        if (value == (_maxAmount == null)) return;
+        if (value != (_maxAmount == null)) return;
         _maxAmount = value ? this.maxAmount : (int?)null;
       }
     }
@@ -81,7 +81,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _refreshTime != null; }
       set
       {
-        if (value == (_refreshTime == null)) return;
+        if (value != (_refreshTime == null)) return;
         _refreshTime = value ? this.refreshTime : (int?)null;
       }
     }
@@ -102,7 +102,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _reward != null; }
       set
       {
-        if (value == (_reward == null)) return;
+        if (value != (_reward == null)) return;
         _reward = value ? this.reward : (string)null;
       }
     }
@@ -123,7 +123,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _translationId != null; }
       set
       {
-        if (value == (_translationId == null)) return;
+        if (value != (_translationId == null)) return;
         _translationId = value ? this.translationId : (string)null;
       }
     }
@@ -150,7 +150,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _tutorialRefreshTime != null; }
       set
       {
-        if (value == (_tutorialRefreshTime == null)) return;
+        if (value != (_tutorialRefreshTime == null)) return;
         _tutorialRefreshTime = value ? this.tutorialRefreshTime : (int?)null;
       }
     }
@@ -172,7 +172,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _tutorialReward != null; }
       set
       {
-        if (value == (_tutorialReward == null)) return;
+        if (value != (_tutorialReward == null)) return;
         _tutorialReward = value ? this.tutorialReward : (string)null;
       }
     }
