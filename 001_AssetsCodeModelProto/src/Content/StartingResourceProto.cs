@@ -26,7 +26,7 @@ namespace Assets.Code.Model.Proto.Content {
       {
         // The setter does nothing when the requested state already holds, so setting true on a set
         // field keeps its value.
-        if (value == (_amount == null)) return;
+        if (value == (_amount != null)) return;
         // Setting true on an unset field stores the getter default, 0, and marks it as present.
         _amount = value ? this.amount : (int?)null;
       }
@@ -54,7 +54,7 @@ namespace Assets.Code.Model.Proto.Content {
       get { return _resource != null; }
       set
       {
-        if (value == (_resource == null)) return;
+        if (value == (_resource != null)) return;
         _resource = value ? this.resource : (ResourceTypeEnumProto?)null;
       }
     }
