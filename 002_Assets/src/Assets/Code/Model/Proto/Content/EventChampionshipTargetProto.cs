@@ -47,7 +47,7 @@ namespace Assets.Code.Model.Proto.Content {
         
         public bool idSpecified;
         
-        [global::ProtoBuf.ProtoMemberAttribute(536870912)]
+        [global::ProtoBuf.ProtoIgnoreAttribute]
         public global::ProtoBuf.IExtension Extensible {
             get {
                 return global::ProtoBuf.Extensible.GetExtensionObject(ref this.__pbn__extensionData, true);
