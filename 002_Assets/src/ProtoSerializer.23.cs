@@ -218,7 +218,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     // field number, so consecutive elements of one repeated field are read in a
                     // single pass; the first element is read before the loop because its header
                     // was already consumed by ReadFieldHeader.
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(3)) {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.TargetGroupInfoProto)null, reader));
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
@@ -237,7 +237,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.EventDrivenOfferpackProto)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(4)) {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.EventDrivenOfferpackProto)null, reader));
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
@@ -256,7 +256,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.EventDrivenChallengeProto)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(5)) {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.EventDrivenChallengeProto)null, reader));
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
@@ -275,7 +275,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.EventInboxMessageProto)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(6)) {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.EventInboxMessageProto)null, reader));
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
@@ -294,7 +294,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.EventBasketDivisionProto)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(7)) {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.EventBasketDivisionProto)null, reader));
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
@@ -339,7 +339,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.EventBasketProto)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(10)) {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.EventBasketProto)null, reader));
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
@@ -394,7 +394,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.EventBasketDivision)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(14)) {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.EventBasketDivision)null, reader));
                         ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
@@ -485,7 +485,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.PackElementProto)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(2)) {
                         ProtoBuf.SubItemToken itemToken;
                         itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.PackElementProto)null, reader));
@@ -566,7 +566,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.EventConditionProto)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(1)) {
                         ProtoBuf.SubItemToken itemToken;
                         itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.EventConditionProto)null, reader));
@@ -586,7 +586,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     list.Add(Read((Assets.Code.Model.Proto.Content.EventNoneGoalProto)null, reader));
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    while (reader.TryReadFieldHeader(reader.FieldNumber)) {
+                    while (reader.TryReadFieldHeader(2)) {
                         ProtoBuf.SubItemToken itemToken;
                         itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         list.Add(Read((Assets.Code.Model.Proto.Content.EventNoneGoalProto)null, reader));
