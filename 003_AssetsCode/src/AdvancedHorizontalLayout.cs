@@ -209,7 +209,7 @@ public class AdvancedHorizontalLayout : MonoBehaviour, ILayout
 
 				// height is reset only in Init, so it keeps its previous value between calls and a
 				// shrinking child does not lower it until Init runs.
-				if (elementWidget.Height >= height)
+				if (elementWidget.Height + bottomMagicMargin + topMagicMargin >= height)
 				{
 					height = elementWidget.Height + bottomMagicMargin + topMagicMargin;
 				}
@@ -229,14 +229,12 @@ public class AdvancedHorizontalLayout : MonoBehaviour, ILayout
             actualElementsCount++;
 
             width += elementWidget.Width;
-            // Separation is added for any child past index 0, even when the first child was
-            // skipped as inactive or without a Widget.
-            if (i > 0)
+            if (actualElementsCount > 1)
             {
                 width += separationSize;
             }
 
-            if (i == 0)
+            if (actualElementsCount == 1)
             {
                 // x puts the child's pivot after the left margin; y hangs the child below the top
                 // edge using its pivot.
@@ -254,9 +252,10 @@ public class AdvancedHorizontalLayout : MonoBehaviour, ILayout
         widget.Height = height;
 		// Moves positions from a top-left origin into the layout widget's pivot space.
 		Vector3 alignedPosition = new Vector3(0f, height - bottomMagicMargin, 0f) + new Vector3(-widget.Width * widget.Pivot.x, -widget.Height * widget.Pivot.y, 0f);
-		// Iterates child indices up to the counted element total, which assumes the counted
-		// elements come first among the children.
-		for (int i = 0; i < actualElementsCount; i++ )
+		// Iterates the children present before this pass; separators created below are appended
+		// after them.
+		int placedCount = 0;
+		for (int i = 0; i < positions.Length; i++ )
         {
             var x = transform.GetChild(i).gameObject;
             Widget elementWidget = transform.GetChild(i).GetComponent<Widget>();
@@ -264,6 +263,9 @@ public class AdvancedHorizontalLayout : MonoBehaviour, ILayout
                 continue;
             if (x.activeSelf == false)
                 continue;
+            if (x.name == "Separator")
+                continue;
+            placedCount++;
             positions[i] += alignedPosition;
             elementWidget.SetLocalPosition (positions[i] );
             elementWidget.RevalidateHierarchy();
@@ -275,7 +277,7 @@ public class AdvancedHorizontalLayout : MonoBehaviour, ILayout
                                                 positions[i].z);
                 // Creates a separator to the right of every element except the last, and only
                 // while the separator set is not already complete.
-                if (actualElementsCount > 1 && i < (actualElementsCount - 1) && (actualElementsCount - 1) != lastSeparatorsCount)
+                if (actualElementsCount > 1 && placedCount < actualElementsCount && (actualElementsCount - 1) != lastSeparatorsCount)
                 {
                     CreateSeparator(separatorPosition);
                 }
