@@ -197,20 +197,21 @@ namespace Assets.Code.AssetBundles.Loaders
         private void MoveLoadingBundleToLoadedBundle(LoadingAssetBundleData loadingBundle)
         {
             // The +1 is the request that started the load. For example, one request followed by
-            // one Unload during loading leaves -1 + 1 = 0, and the bundle is unloaded instead of
-            // registered.
+            // one Unload during loading leaves -1 + 1 = 0, and the bundle is unloaded at once
+            // together with its dependencies.
             LoadedAssetBundleData data = new LoadedAssetBundleData
             {
                 bundle = loadingBundle.bundle,
                 referenceCount = 1 + loadingBundle.referenceCount
             };
             loadingBundles.Remove(loadingBundle.bundleName);
+            loadedBundles.Add(loadingBundle.bundleName, data);
             if (data.referenceCount > 0)
             {
-                loadedBundles.Add(loadingBundle.bundleName, data);
                 return;
             }
             UnloadInternal(loadingBundle.bundleName);
+            loadingBundle.dependencies.Where(IsBundleLoadedWithoutDependency).ForEach(Unload);
         }
 
         private static void NotifyBundleLoaded(LoadingAssetBundleData loadingBundle)
