@@ -66,7 +66,7 @@ namespace Assets.Code.AssetBundles.Loaders
             currentlyLoading--;
             LoadRequest original = cloneToOriginalRequest[request];
             cloneToOriginalRequest.Remove(request);
-            original.OnFinish(bundle, request);
+            original.OnFinish(bundle, original);
             TrySendNextRequest();
         }
 
