@@ -98,7 +98,7 @@ namespace Assets.Code.AssetBundles.Loaders
 
         private void Update()
         {
-            if (simulationEnabled)
+            if (simulationEnabled || loaded.Count > 0)
             {
                 loaded.ForEach(l=>l.timeToFire -= Time.unscaledDeltaTime);
                 // Delivery and removal use the same <= 0 test, so every entry notified here is
