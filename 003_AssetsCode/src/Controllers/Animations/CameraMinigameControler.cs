@@ -111,10 +111,10 @@ namespace Assets.Code.Controllers.Animations
             if (fish != null)
             {
                 Quaternion a = basicRotation;
-                // Only the yaw is computed; the current X and Z angles are kept. Slerp eases
+                // Only the yaw is computed; X and Z come from the basic rotation. Slerp eases
                 // toward the target at speed × deltaTime per frame and clamps t, so a large step
                 // snaps.
-                Quaternion b = Quaternion.Euler(transform.rotation.eulerAngles.x, this.calculateRotation(), transform.rotation.eulerAngles.z);
+                Quaternion b = Quaternion.Euler(0, this.calculateRotation(), 0);
                 a *= b;
                 transform.rotation = Quaternion.Slerp(transform.rotation, a, Time.deltaTime * this.speed);
             }
