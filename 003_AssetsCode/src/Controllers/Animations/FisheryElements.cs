@@ -125,7 +125,7 @@ namespace Assets.Code.Controllers.Animations
         // pro prevod koordinatu z ryby do sceny
         Matrix4x4 buildFishToWorldTM()
         {
-            // Each row holds the world offset produced by one unit fish axis, and the last column
+            // Each of the first three columns holds the world offset produced by one unit fish axis, and the last column
             // holds the mapped origin. The mapping is sampled only at the origin and the three
             // unit points.
             Matrix4x4 tm = new Matrix4x4();
@@ -134,9 +134,9 @@ namespace Assets.Code.Controllers.Animations
             Vector3 px = GetWorldPositionFromFishPosition(new Vector3(1, 0, 0)) - pO;
             Vector3 py = GetWorldPositionFromFishPosition(new Vector3(0, 1, 0)) - pO;
             Vector3 pz = GetWorldPositionFromFishPosition(new Vector3(0, 0, 1)) - pO;
-            tm.m00 = px.x; tm.m01 = px.y; tm.m02 = px.z; tm.m03 = pO.x;
-            tm.m10 = py.x; tm.m11 = py.y; tm.m12 = py.z; tm.m13 = pO.y;
-            tm.m20 = pz.x; tm.m21 = pz.y; tm.m22 = pz.z; tm.m23 = pO.z;
+            tm.m00 = px.x; tm.m01 = py.x; tm.m02 = pz.x; tm.m03 = pO.x;
+            tm.m10 = px.y; tm.m11 = py.y; tm.m12 = pz.y; tm.m13 = pO.y;
+            tm.m20 = px.z; tm.m21 = py.z; tm.m22 = pz.z; tm.m23 = pO.z;
             tm.m30 = 0; tm.m31 = 0; tm.m32 = 0; tm.m33 = 1;
             return tm;
         }
