@@ -73,6 +73,11 @@ namespace Assets.Code.Controllers.Animations.RodLines
                     var cyl = Instantiate(lineElements.PartPrefab, transform, true);
                     cyls[i] = cyl;
                 }
+                for (int j = maxElements; j < cylinders.Length; j++)
+                {
+                    Destroy(cylinders[j]);
+                }
+                numberOfActiveCylinders = Mathf.Min(numberOfActiveCylinders, maxElements);
                 cylinders = cyls;
             }
         }
@@ -99,7 +104,7 @@ namespace Assets.Code.Controllers.Animations.RodLines
                     cyl.transform.localScale = scale;
                     // Parts below the previous active count are already active, so SetActive only
                     // runs for newly used ones.
-                    if (i >= numberOfActiveCylinders)
+                    if (i - 1 >= numberOfActiveCylinders)
                     {
                         cyl.SetActive(true);
                     }
@@ -112,7 +117,7 @@ namespace Assets.Code.Controllers.Animations.RodLines
                 {
                     cylinders[i].SetActive(false);
                 }
-                numberOfActiveCylinders = numberOfPoints;
+                numberOfActiveCylinders = Mathf.Max(numberOfPoints - 1, 0);
             }
         }
 
