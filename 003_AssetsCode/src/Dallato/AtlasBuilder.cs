@@ -231,7 +231,7 @@ namespace Dallato
                 foreach (Source texture in sources)
                 {
                     // check source size
-                    if (texture.width > maxSize || texture.height > maxSize)
+                    if (texture.width + texture.padding * 2 > maxSize || texture.height + texture.padding * 2 > maxSize)
                     {
                         // size limit
                         return false;
