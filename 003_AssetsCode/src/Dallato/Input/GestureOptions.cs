@@ -119,15 +119,15 @@ namespace Dallato.Input
 		public class ScrollOptions
 		{
 			/// <summary>
-			/// Unlike the other groups, these fields have no initializer, so they are null unless
-			/// the serializer fills them.
+			/// Like the other groups, these fields are created inline so they are non-null even
+			/// when the serializer does not fill them.
 			/// </summary>
 			[SerializeField]
-			private CurveOption smoothCurve;
+			private CurveOption smoothCurve = new CurveOption();
 			[SerializeField]
-			private LimitableFloatOption maxSmoothTime;
+			private LimitableFloatOption maxSmoothTime = new LimitableFloatOption();
 			[SerializeField]
-			private CurveOption smoothDecelerationByVelocity;
+			private CurveOption smoothDecelerationByVelocity = new CurveOption();
 
 			public AnimationCurve SmoothCurve
 			{
