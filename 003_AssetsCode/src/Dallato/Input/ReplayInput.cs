@@ -312,7 +312,7 @@ namespace Dallato.Input
 					activeTouches.Add(touch.fingerId);
 					QueueTouchPhaseChange(TouchInfo.Phase.Begin, touch.fingerId + 1, touch.position);
 				}
-				if (touch.phase == TouchPhase.Ended)
+				if (touch.phase == TouchPhase.Ended || touch.phase == TouchPhase.Canceled)
 				{
 					QueueTouchPhaseChange(TouchInfo.Phase.End, touch.fingerId + 1, touch.position);
 					activeTouches.Remove(touch.fingerId);
@@ -330,21 +330,21 @@ namespace Dallato.Input
 				var screenHeightScale = UnityEngine.Screen.height / replay.screenHeight;
 
 				var touchInfo = GetTouchInfo(replayEvent.id);
-				touchInfo.rawPosition = replayEvent.rawPosition;
-				touchInfo.rawPosition.x *= screenWidthScale;
-				touchInfo.rawPosition.y *= screenHeightScale;
+				Vector3 rawPosition = replayEvent.rawPosition;
+				rawPosition.x *= screenWidthScale;
+				rawPosition.y *= screenHeightScale;
 
 				if (replayEvent.type == TouchInfo.Phase.Begin)
 				{
-					QueueTouchPhaseChange(TouchInfo.Phase.Begin, touchInfo.id, touchInfo.rawPosition);
+					QueueTouchPhaseChange(TouchInfo.Phase.Begin, touchInfo.id, rawPosition);
 				}
 				else if (replayEvent.type == TouchInfo.Phase.Move)
 				{
-					QueueTouchPhaseChange(TouchInfo.Phase.Move, touchInfo.id, touchInfo.rawPosition);
+					QueueTouchPhaseChange(TouchInfo.Phase.Move, touchInfo.id, rawPosition);
 				}
 				else if (replayEvent.type == TouchInfo.Phase.End)
 				{
-					QueueTouchPhaseChange(TouchInfo.Phase.End, touchInfo.id, touchInfo.rawPosition);
+					QueueTouchPhaseChange(TouchInfo.Phase.End, touchInfo.id, rawPosition);
 				}
 			}
 		}
