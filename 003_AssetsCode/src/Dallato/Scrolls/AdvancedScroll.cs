@@ -520,7 +520,7 @@ namespace Dallato.Scrolls
 				}
 				if (time < behaviourOptions.LimitAnchor.MaxTimeToRecognise)
 				{
-					time = (Position - targetPosition).magnitude / behaviourOptions.LimitAnchor.Velocity;
+					time = ConstrainedTime((Position - targetPosition).magnitude / behaviourOptions.LimitAnchor.Velocity);
 					curve = behaviourOptions.LimitAnchor.AnchorDynamic;
 				}
 			}
