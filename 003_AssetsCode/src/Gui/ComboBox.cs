@@ -61,16 +61,19 @@ namespace Assets.Code.Gui
 				int val = minValue + i * delta;
 				items.Add(new ComboBoxItem(val, val.ToString()));
 			}
+			selectedIndex = -1;
 		}
 
 		public void SetupWithToString<T>(IEnumerable<T> elements)
 		{
 			items = elements.Select(e => new ComboBoxItem(e, e.ToString())).ToList();
+			selectedIndex = -1;
 		}
 
 		public void Setup(IEnumerable<ComboBoxItem> items)
 		{
 			this.items = new List<ComboBoxItem>(items);
+			selectedIndex = -1;
 		}
 		
 		public void SelectFirst()
