@@ -228,7 +228,6 @@ namespace Assets.Code.Gui
                     button.transform.localPosition = Vector3.zero;
                     button.transform.localScale = buttonPrefab.transform.localScale;
                     gameObjectToData.Add(button.gameObject, entry);
-                    SetupText(button, entry);
                 }
                 else
                 {
