@@ -64,7 +64,8 @@ namespace Assets.Code.Gui
         {
             // Only a locked-to-unlocked change animates. isLocked starts false, so the first
             // update never does.
-            if(isLocked && !model.Locked)
+            bool unlocking = isLocked && !model.Locked;
+            if(unlocking)
             {
                 ShowUnlockAnimation();
             }
@@ -86,7 +87,7 @@ namespace Assets.Code.Gui
             }
             if (lockerInjector != null)
             {
-                lockerInjector.gameObject.SetActive(isLocked);
+                lockerInjector.gameObject.SetActive(isLocked || unlocking);
             }
             if (lockerElement != null)
             {
