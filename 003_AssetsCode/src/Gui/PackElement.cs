@@ -174,7 +174,7 @@ namespace Assets.Code.Gui
         {
             base.OnModelChanged();
             // Only one rod component gets a handler. The card takes precedence over the thumbnail.
-            if (GetRodModel() != null && !rodClicksInitialized)
+            if (!model.IsEmpty && GetRodModel() != null && !rodClicksInitialized)
             {
                 if (rodCard != null)
                 {
