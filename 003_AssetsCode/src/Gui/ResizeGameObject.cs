@@ -86,6 +86,10 @@ namespace Assets.Code.Gui
         {
             var resized = GetSize(resizedObject, resizedObjectSource);
             var referenced = GetSize(referencedObject, referencedObjectSource);
+            if (GetAxisValue(resized) == 0)
+            {
+                return;
+            }
             var resizeFactor = factor * GetAxisValue(referenced) / GetAxisValue(resized);
             Resize(resizeFactor);
         }
