@@ -338,7 +338,7 @@ namespace Assets.Code.Gui
                     tween.Add(new PositionTween(TweenPositionMode.DallatoGlobal, invisiblePositions[property.Target], hideTime, true, showDynamic.Evaluate));
                     break;
                 case AnimationType.Color:
-                    tween.Add(new AlphaTween(TweenColorMode.DallatoWidget, 0, showTime, true, showDynamic.Evaluate));
+                    tween.Add(new AlphaTween(TweenColorMode.DallatoWidget, 0, hideTime, true, hideDynamic.Evaluate));
                     break;
                 case AnimationType.Code:
                     tween.AddRange(property.Custom.Hide(property.Target));
@@ -358,7 +358,7 @@ namespace Assets.Code.Gui
                     tween.Add(new PositionTween(TweenPositionMode.DallatoGlobal, initPositions[property.Target], showTime, true, showDynamic.Evaluate));
                     break;
                 case AnimationType.Color:
-                    tween.Add(new AlphaTween(TweenColorMode.DallatoWidget, 1, hideTime, true, hideDynamic.Evaluate));
+                    tween.Add(new AlphaTween(TweenColorMode.DallatoWidget, 1, showTime, true, showDynamic.Evaluate));
                     break;
                 case AnimationType.Code:
                     tween.AddRange(property.Custom.Show(property.Target));
