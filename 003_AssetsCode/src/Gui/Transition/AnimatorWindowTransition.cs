@@ -39,6 +39,7 @@ namespace Assets.Code.Gui.Transition
         private List<BoolParameter> boolParameters = new List<BoolParameter>();
 
         private Action onFinish;
+        private Coroutine timeoutRoutine;
 
         public override void DoTransition(Window window, Action onFinish)
         {
@@ -66,9 +67,14 @@ namespace Assets.Code.Gui.Transition
 
         private void RegisterForTimeout()
         {
+            if (timeoutRoutine != null)
+            {
+                StopCoroutine(timeoutRoutine);
+                timeoutRoutine = null;
+            }
             if (timeOut > 0.0f)
             {
-                StartCoroutine(DoTimeout());
+                timeoutRoutine = StartCoroutine(DoTimeout());
             }
         }
 
