@@ -66,7 +66,7 @@ namespace Assets.Code.Gui.Tweens
             // The local position, rotation and scale are overwritten below, so the world-position
             // flag has no lasting effect.
             var go = Instantiate(prefab, transform, true);
-            go.transform.localPosition = Vector3.one;
+            go.transform.localPosition = Vector3.zero;
             go.transform.localRotation = Quaternion.identity;
             go.transform.localScale = Vector3.one;
             go.SetActive(true);
