@@ -205,7 +205,7 @@ namespace Assets.Code.Gui.Tweens
                     }
                     else
                     {
-                        return list.First(g => g.name == name);
+                        return list.FirstOrDefault(g => g.name == name);
                     }
                 }
                 else
