@@ -211,8 +211,10 @@ namespace Assets.Code.Managers.Analytics
             // Completes after each provider has reported once.
             appLinkDataCounter = new Counter(appLinkDataProviders.Length);
             appLinkDataCounter.counterCompletedEvent += OnAppLinkDataCounterCompleted;
+            Counter counter = appLinkDataCounter;
 
-            Array.ForEach(appLinkDataProviders, appLinkDataProvider => appLinkDataProvider.GetDeferredAppLinkData(OnAppLinkDataAvailable));
+            // Replies belonging to an earlier round are ignored.
+            Array.ForEach(appLinkDataProviders, appLinkDataProvider => appLinkDataProvider.GetDeferredAppLinkData((provider, appLinkData) => { if (counter == appLinkDataCounter) OnAppLinkDataAvailable(provider, appLinkData); }));
         }
 
         public void LogResponseReceive(string responseTypeName, float time)
