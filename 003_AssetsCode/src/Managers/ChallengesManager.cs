@@ -128,18 +128,19 @@ namespace Assets.Code.Managers
 		private void OnStatusesReceivedTask(ChallengeStatusReply status)
 		{
 			OnStatusesReceived(status);
+			float interval = GetUpdateInterval(RequestSendInterval.NORMAL);
 			foreach (ChallengeStatusModelPart value in Statuses.Values)
 			{
-				StartStatusRequestTask(GetUpdateInterval(value.GetUpdateIntervalMode()));
+				interval = Mathf.Min(interval, GetUpdateInterval(value.GetUpdateIntervalMode()));
 				// The empty callback is intended: the ranking is stored as a side effect of
 				// ToRankingModel. The request is sent without blocking input.
 				GetCurrentRanking(delegate
 				{
 				}, false, value.Id);
 			}
-			// This runs after the loop, so the next status poll always uses the normal interval.
+			// This runs after the loop, so the next status poll uses the shortest interval found.
 			// Polling also continues when no challenge is listed.
-			StartStatusRequestTask(GetUpdateInterval(RequestSendInterval.NORMAL));
+			StartStatusRequestTask(interval);
 		}
 
 		private void OnStatusesReceived(ChallengeStatusReply status)
