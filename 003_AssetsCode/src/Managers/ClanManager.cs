@@ -204,9 +204,11 @@ namespace Assets.Code.Managers
 			},
 			reply =>
 			{	
-				// The clan model is built even when the status is not OK, so OnGeneralReply is the
+				// The clan model is built only when the status is OK. OnGeneralReply is the
 				// only place the failure is surfaced.
 				OnGeneralReply(reply.status == CreateClanReply.Status.OK);
+				if(reply.status != CreateClanReply.Status.OK)
+					return;
 				myClanModel = new ClanModel(Game.PlayerManager.Player.Profile, Game.PlayerManager.Player.Backpack);
 				myClanModel.Update(reply.playerClanInfo);  
 				waitingApplicationCounter.SetClanModel(myClanModel);
@@ -307,14 +309,10 @@ namespace Assets.Code.Managers
 
 		private void RefreshWallModel(Action onFinish)
 		{
-			// Not in a clan or history already complete: no request is sent. If the player is in a
-			// clan, the wall model is set to null on this path.
+			// Not in a clan or history already complete: no request is sent. The wall model is
+			// kept as it is on this path.
 			if(!Game.PlayerManager.Player.Profile.IsInClan || wallModel.HasFullHistory)
 			{
-				if(Game.PlayerManager.Player.Profile.IsInClan)
-				{
-					wallModel = null;
-				}
 				DelegateHelper.Invoke(onFinish);
 				return;
 			}
@@ -615,7 +613,7 @@ namespace Assets.Code.Managers
 		private void OnClanWallEntryLikedMessage(ClanWallEntryLikedMessage msg)
 		{
 			(wallModel.Messages.Find(m => m.Order ==msg.entryNumber) as LikeMessage)
-				.Update(msg);
+				?.Update(msg);
 		}
 
 		private void OnPlayerLastActivityInfo(PlayerLastActivityInfo plam)
