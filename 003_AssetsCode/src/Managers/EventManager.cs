@@ -73,7 +73,7 @@ namespace Assets.Code.Managers
 			var semaphore = new Semaphore (2);
 
 			Game.ShortEventManager.Refresh (semaphore.Decreament);
-			Game.ClanManager.Refresh (semaphore.Decreament);
+			Game.ClanEventManager.Refresh (semaphore.Decreament);
 
 			semaphore.OnRelease (true, onFinish);
 		}
