@@ -52,6 +52,7 @@ namespace Assets.Code.Managers.Network
 				active = true,
 				completed = false,
 				timeToEnd = 500,
+				goalProgress = new List<ClanEventGoalProgressInfoData>(),
 			};
 			
 			var entry = new ClanEventPlayerEntryInfoData
