@@ -95,8 +95,8 @@ namespace Assets.Code.Managers.Network
 			{
 				ParametrizedTranslation parametrizedTranslation = new ParametrizedTranslation
 				{
-					isSet = false,
-					translationId = "asd"
+					isSet = isSet,
+					translationId = translationId
 				};
 				parametrizedTranslation.parameters.AddRange(translationParameterDatas.Select(x => x.ToProto()));
 				return parametrizedTranslation;
