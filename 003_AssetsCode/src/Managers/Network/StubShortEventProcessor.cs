@@ -409,7 +409,7 @@ namespace Assets.Code.Managers.Network
 		{
 			GetEventRankingReplyData reply =
 				rankings.FirstOrDefault(r =>
-					r.id.eventId == request.eventId && r.id.instanceId == request.eventId);
+					r.id.eventId == request.eventId);
 			if (reply != null)
 			{
 				result.Add(reply.ToProto());
@@ -480,7 +480,8 @@ namespace Assets.Code.Managers.Network
 				active = true,
 				complete = false,
 				timeToEnd = 80000,
-				timeToStart = 0
+				timeToStart = 0,
+				targetProgress = new List<EventTargetProgressData>()
 			});
 			info = new List<SingleEventInfoData>{e1};
 		}
