@@ -427,13 +427,14 @@ namespace Assets.Code.Managers
             currentAmbient = ambient;
             if (currentAmbient != null)
             {
-                Asset.LoadAssetFromAssetBundle<AudioClip>(currentAmbient.Clip.DefaultModel, result =>
+                SoundContentModel requested = currentAmbient;
+                Asset.LoadAssetFromAssetBundle<AudioClip>(requested.Clip.DefaultModel, result =>
                 {
-                    if (result.data != null)
+                    if (result.data != null && currentAmbient == requested)
                     {
                         ambientSource.clip = result.data;
-                        ambientSource.volume = currentAmbient.Volume;
-                        ambientSource.pitch = currentAmbient.Pitch;
+                        ambientSource.volume = requested.Volume;
+                        ambientSource.pitch = requested.Pitch;
                         ambientSource.loop = true;
                         ambientSource.outputAudioMixerGroup = sfxMixerGroup;
                         PlaySource(ambientSource);
