@@ -134,7 +134,16 @@ namespace Assets.Code.Managers
 
         public void ClaimFrontendMinistep(Action onFinish = null)
         {
-            ClaimFrontendMinistep(CurrentTutorialMiniStep.Id, onFinish);
+            TutorialMiniStepModel miniStep = CurrentTutorialMiniStep;
+            if (miniStep == null)
+            {
+                if (onFinish != null)
+                {
+                    onFinish();
+                }
+                return;
+            }
+            ClaimFrontendMinistep(miniStep.Id, onFinish);
         }
         
         public void ChooseDifficulty(bool hard, Action onFinish)
