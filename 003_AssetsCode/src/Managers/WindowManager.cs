@@ -107,6 +107,7 @@ namespace Assets.Code.Managers
                 if (windowContainer == null)
                 {
                     Debug.LogWarning("there is no object with tag: " + windowLayer);
+                    continue;
                 }
                 windowLayerTransforms[windowLayer] = windowContainer.transform;
             }
@@ -240,7 +241,7 @@ namespace Assets.Code.Managers
                 windows[index] = topWindow;
             }
             // Sorts at once instead of waiting for LateUpdate.
-            SortWindows(WindowLayer.WINDOW);
+            SortWindows(window.Layer);
         }
 
         public void CloseWindow(Window window)
