@@ -104,10 +104,11 @@ public class MinigameReelTensionCirclePanel : MinigameReelTensionStandardPanel
         }
 
         Vector3 touchPositionInside = panelBackground.transform.InverseTransformPoint(panInfo.WorldPosition);
+        Vector3 innerCenterInside = panelBackground.transform.InverseTransformPoint(innerSphereCollider.transform.position);
         // Depth is flattened to the inner circle's z, so only the XY distance counts.
-        touchPositionInside.z = innerSphereCollider.transform.position.z;
+        touchPositionInside.z = innerCenterInside.z;
 
-        Vector3 distanceFromInner = touchPositionInside - innerSphereCollider.transform.position;
+        Vector3 distanceFromInner = touchPositionInside - innerCenterInside;
 
         // Tension grows linearly across the ring between the two radii. With inner 1 and outer 3,
         // a touch 2 units out gives (2-1)/(3-1) = 0.5; inside the inner circle it clamps to 0.
