@@ -305,7 +305,7 @@ namespace Assets.Code.Model.Clans
 			}
 			else
 			{
-				chest.Dispose();
+				chest.NotifyDisabled();
 			}
 		}
 
