@@ -194,9 +194,9 @@ namespace Assets.Code.Model.Content.Events.ShortEvents
 			var id = proto.perkId;
 			if (IfContentItemId (id)) 
 			{
-				// Unlike the other name placeholders, this one gives the raw translation id, not
-				// the looked-up text.
-				transformer.Add ("{eg_perk}", () => LiveContent.GetExtendedGearPerk (id).TranslationId);
+				// Like the other name placeholders, this one gives the looked-up text of the
+				// translation id.
+				transformer.Add ("{eg_perk}", () => LiveContent.GetExtendedGearPerk (id).TranslationId.GetLockit ());
 			}
 		}
 	}
