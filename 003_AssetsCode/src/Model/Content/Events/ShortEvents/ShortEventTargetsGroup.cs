@@ -25,7 +25,7 @@ namespace Assets.Code.Model.Content.Events.ShortEvents
           });
         // A group without a start time is treated as starting at "0s", so it sorts first in its
         // basket.
-        StartTime = info.startTime != null ? new TimestampModel(info.startTime) : new TimestampModel("0s");
+        StartTime = info?.startTime != null ? new TimestampModel(info.startTime) : new TimestampModel("0s");
         Goals = new List<ShortEventGoalContentModel>();
         // Each goal gets its position in the target list; IndexOf returns the first match, so
         // equal targets would share an index.
