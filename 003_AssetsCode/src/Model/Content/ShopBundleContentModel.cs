@@ -26,7 +26,7 @@ namespace Assets.Code.Model.Content
 
         public ShopBundleContentModel(ShopBundleProto msg, string shopModel, PaymentManager paymentManager)
         {
-            Setup(msg.id, msg.shopModel);
+            Setup(msg.id, shopModel);
             valueMultiplier = new OfferValueMultiplier(msg.valueMultiplier, msg.valuePercent);
 
             // A non-empty rewardId points to a shared reward in live content. Without it, the
