@@ -96,11 +96,11 @@ namespace Assets.Code.Model
             {
                 if (parameter.value.StartsWith("@"))
                 {
-                    AddRawParameter(parameter.key, parameter.value.Substring(1));
+                    AddParameter(parameter.key, parameter.value.Substring(1));
                 }
                 else
                 {
-                    AddParameter(parameter.key, parameter.value);
+                    AddRawParameter(parameter.key, parameter.value);
                 }
             }
         }
