@@ -42,9 +42,11 @@ namespace Assets.Code.Model.Player
             {
                 perkModel.Update(content, proto.perkInfo);
             }
-            // proto is dereferenced here without the null check used above, so a null proto
-            // throws.
-            Shuffles = proto.shuffleIds.ConvertAll(id => content.GetGearShuffle(id));
+            // Shuffles are only read when a proto is present.
+            if (proto != null)
+            {
+                Shuffles = proto.shuffleIds.ConvertAll(id => content.GetGearShuffle(id));
+            }
             UpdateState();
             SignalUpdate();
         }
