@@ -251,7 +251,7 @@ namespace Assets.Code.Model.Player
 			}
 		}
 
-		public bool IsRankingEmpty { get { return CurrentBacket.HasRanking;} }
+		public bool IsRankingEmpty { get { return !CurrentBacket.HasRanking;} }
 		public int RankingCount { get { return CurrentBacket.RankingCount; } }
 
 		public bool HasRankingRewards { 
