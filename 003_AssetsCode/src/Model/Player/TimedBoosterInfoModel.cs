@@ -152,7 +152,7 @@ namespace Assets.Code.Model.Player
                 {
                     // Slots that are not opening use the content unlock price. The opening slot
                     // uses the time-dependent instant-open price.
-                    if (Index != openingIndex)
+                    if (Index != openingIndex || prices == null)
                         return Content.UnlockPrice;
                     else
                         return prices[currentPriceIndex].price;
@@ -219,6 +219,15 @@ namespace Assets.Code.Model.Player
 
         public void UpdateOpeningIndex(int openingIndex, float openingTimestamp)
         {
+            if (openingIndex != this.openingIndex)
+            {
+                if (timerTaskId != -1)
+                {
+                    Timer.RemoveTask(timerTaskId);
+                    timerTaskId = -1;
+                }
+                prices = null;
+            }
             UpdateValue(ref this.openingTimestamp, openingTimestamp);
             UpdateValue(ref this.openingIndex, openingIndex);
         }
