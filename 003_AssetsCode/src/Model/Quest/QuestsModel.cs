@@ -49,7 +49,7 @@ namespace Assets.Code.Model.Quest {
         /// Quests complete in array order, so the last completed quest is at index count - 1. The
         /// result is null while the count is 0 or -1.
         /// </summary>
-        public T LastCompletedQuest { get { return completedQuestCount > 0 ? quests[completedQuestCount - 1] : default(T); } }
+        public T LastCompletedQuest { get { int count = Math.Min(completedQuestCount, quests.Length); return count > 0 ? quests[count - 1] : default(T); } }
 
         protected virtual void OnCurrentQuestChanged() { }
     }
