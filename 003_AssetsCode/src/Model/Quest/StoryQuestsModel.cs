@@ -47,7 +47,7 @@ namespace Assets.Code.Model.Quest {
             CompletedQuestCount = fisheryProto.storyQuest.completedQuestsAmount;
             // newStoryQuest is raised only after the completed count is applied, and it receives
             // the new CurrentQuest.
-            if (hadCurrentQuest) {
+            if (hadCurrentQuest && newStoryQuest != null) {
                 newStoryQuest(CurrentQuest);
             }
             Unlock();
