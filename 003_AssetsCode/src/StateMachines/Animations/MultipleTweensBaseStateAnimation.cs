@@ -30,14 +30,14 @@ namespace Assets.Code.StateMachines.Animations {
             tweenIds.Clear();
             List<TweenStream> streams = CreateTweens(windowState.Window);
 
-            TweenManager.Main.Add(windowState.Window, () => {
+            tweenIds.Add(TweenManager.Main.Add(windowState.Window, () => {
                 // One count per stream, decremented as each stream finishes; onFinish runs on
                 // release.
                 Semaphore s = new Semaphore(streams.Count);
                 streams.ForEach((TweenStream o) => 
                     tweenIds.Add(TweenManager.Main.Add(o.gameObject, s.Decreament, o.tweens)));
                 s.OnRelease(true, onFinish);
-            }, new WaitTween(waitTime));
+            }, new WaitTween(waitTime)));
         }
 
         public override void Cancel() {
