@@ -144,8 +144,8 @@ namespace Assets.Code.StateMachines.Animations {
             BaseStateAnimation newStateAnimation = GetBaseAnimation(
                 newState, AnimationType.NewStateAnimation, ChangeAnimation);
 
-            Run(GetAnimationOrder(null, oldStateAnimation, newStateAnimation),
-                GetWindowOrder(null, oldStateAnimation, newStateAnimation),
+            Run(GetAnimationOrder(ChangeAnimation, oldStateAnimation, newStateAnimation),
+                GetWindowOrder(ChangeAnimation, oldStateAnimation, newStateAnimation),
                 oldState, oldStateAnimation,
                 newState, newStateAnimation);
         }
@@ -355,7 +355,7 @@ namespace Assets.Code.StateMachines.Animations {
 
             // null if animation is not to be played
             if (changeAnimation != null) {
-                if(animationType == AnimationType.OldStateAnimation) {
+                if(animationType == AnimationType.OldStateAnimation || animationType == AnimationType.OldStaticStateAnimation) {
                     if(changeAnimation.OldStateAnimation == AnimationUsage.None) {
                         return null;
                     } else if(changeAnimation.OldStateAnimation == AnimationUsage.Custom) {
