@@ -82,7 +82,7 @@ namespace Assets.Code.StateMachines.CoreStateMachine
         {
             // Substates exist only from here on. ResumeState and PauseState enumerate them, so
             // both need StartState to have run first.
-            substates = CreateSubstates();
+            substates = CreateSubstates().ToList();
             // Substates register their events before OnStartState runs, so a subclass's start
             // logic can already rely on them.
             ForSubstates(s =>
@@ -278,7 +278,7 @@ namespace Assets.Code.StateMachines.CoreStateMachine
         }
 
 	    /// <summary>
-	    /// Stored as returned by CreateSubstates. Stays null until StartState.
+	    /// Listed once from CreateSubstates, so every call acts on the same instances. Stays null until StartState.
 	    /// </summary>
 	    private IEnumerable<Substate> substates;
 
