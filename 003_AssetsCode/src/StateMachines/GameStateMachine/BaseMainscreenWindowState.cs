@@ -425,8 +425,8 @@ namespace Assets.Code.StateMachines.GameStateMachine
                 return;
             }
 
-            // Repeated taps before loading add the handler again each time, and each one starts
-            // fishing.
+            // Repeated taps before loading keep a single handler, so fishing starts once.
+            Game.EquipmentManager.lureLoadedEvent -= OnLureLoaded;
             Game.EquipmentManager.lureLoadedEvent += OnLureLoaded;
         }
 
@@ -466,9 +466,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             Game.EventManager.Refresh(() =>
             {
-                // The hub opens only when no short event changed; otherwise the pending change
+                // The hub opens only when no event changed; otherwise the pending change
                 // details are cleared and the window is not opened.
-                if (!Game.ShortEventManager.AnyEventChanged)
+                if (!Game.EventManager.AnyEventChanged)
                     ChangeState<ShortEventHubState>().Setup(Game.EventManager.EventsOnMainscreen);
                 else
                     Game.EventManager.ClearProgressChangedDetails();
