@@ -216,7 +216,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         }
 
         /// <summary>
-        /// Only a ranking owned by a known status is drawn. Nothing is drawn while the current
+        /// Only the current challenge's ranking is drawn. Nothing is drawn while the current
         /// challenge is NOT_PARTICIPATING, and the record panel is skipped when the ranking has no
         /// challenge content.
         /// </summary>
@@ -224,7 +224,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
         {
             foreach (var status in Game.ChallengesManager.Statuses.Values)
             {
-                if (Game.ChallengesManager.Rankings[status.Id] == model)
+                if (status.Id == currentChallengeStatus.Id && Game.ChallengesManager.Rankings[status.Id] == model)
                 {
                     if (currentChallengeStatus.State == ChallengeStatusReplyPart.State.NOT_PARTICIPATING)
                     {
