@@ -21,7 +21,7 @@ namespace Assets.Code.StateMachines.GameStateMachine
             // Edits go to a clone, so the original stays intact for cancelling.
             stateModel1 = data1.Clone();
 
-            return base.Setup(data1, data2);
+            return base.Setup(stateModel1, data2);
         }
 
         protected override void CreateDispatcher()
