@@ -62,7 +62,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
 
             // Hooked up each time the window is set up; the counter itself is created only once
             // per state instance.
+            window.selectAnimationFinished -= finishCounter.Count;
             window.selectAnimationFinished += finishCounter.Count;
+            finishCounter.counterCompletedEvent -= DoStartDuel;
             finishCounter.counterCompletedEvent += DoStartDuel;
 
             // Restores a choice made before this screen opened, for example on reconnect.
