@@ -17,6 +17,7 @@ namespace Assets.Code.StateMachines.GameStateMachine.Gear
 	    internal override void OnResumeSubstate()
 	    {
 	        base.OnResumeSubstate();
+	        panel.UnlockPerkPanel();
 	    }
 
 	    private void OnOldExtendedGearUpgrade(ExtendedGearModel gear)

@@ -90,9 +90,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear {
         }
 
         private GearPerksPanelElement GetCurrentElement() {
-            // Throws when no element is selected, because the ?. in the callers only covers a
-            // missing component.
-            return elementsSelection.SelectedGameObject.GetComponent<GearPerksPanelElement>();
+            return elementsSelection.SelectedGameObject?.GetComponent<GearPerksPanelElement>();
         }
     }
 }
