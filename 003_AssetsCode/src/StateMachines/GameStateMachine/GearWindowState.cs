@@ -46,6 +46,9 @@ namespace Assets.Code.StateMachines.GameStateMachine
 					currentFisheryIndex =  allFisheries.IndexOf(Game.FisheryManager.CurrentFisheryModel);
 				else
 					currentFisheryIndex = allFisheries.IndexOf(model.InitialFishery);
+
+				if (currentFisheryIndex == -1)
+					currentFisheryIndex = 0;
 			}
 
 			FisheryModel currentFishery = allFisheries[currentFisheryIndex];
