@@ -160,9 +160,10 @@ namespace Assets.Code.StateMachines.GameStateMachine
 
                 if (www.isNetworkError || www.isHttpError)
                 {
-                    // Throwing ends the coroutine without calling onFinish, so the login flow does
-                    // not continue.
-                    throw new Exception("[Content] Error during load content " + www.error + ", " + www.responseCode);
+                    // Logged and requested again, so onFinish runs once a load succeeds.
+                    Debug.LogError("[Content] Error during load content " + www.error + ", " + www.responseCode);
+                    StartCoroutine(SendContentHttpRequest(loginReply, onFinish));
+                    yield break;
                 }
 
                 var data = www.downloadHandler.data;
@@ -242,7 +243,10 @@ namespace Assets.Code.StateMachines.GameStateMachine
 
                 if (request.isNetworkError || request.isHttpError)
                 {
-                    throw new Exception("Can not load translations: " + request.error + ", " + request.responseCode);
+                    // As with content, the error is logged and the request sent again.
+                    Debug.LogError("Can not load translations: " + request.error + ", " + request.responseCode);
+                    StartCoroutine(SendLockitHttpRequest(loginReply, clientHash, lockitData, onFinish));
+                    yield break;
                 }
 
 

@@ -122,9 +122,10 @@ namespace Assets.Code.StateMachines.GameStateMachine {
                 Profiler.OnActionFinished("CONTENT_HTTP");
                 if (www.isNetworkError || www.isHttpError)
                 {
-                    // Thrown inside the coroutine, so onFinish never runs and the semaphore is
-                    // never released.
-                    throw new Exception("[Content] Error during load conntent " + www.error + ", " + www.responseCode);
+                    // Logged and requested again, so onFinish runs once a load succeeds and the
+                    // semaphore is released.
+                    Debug.LogError("[Content] Error during load conntent " + www.error + ", " + www.responseCode);
+                    StartCoroutine(SendContentHttpRequest(loginReply, onFinish));
                 }
                 else
                 {
@@ -208,9 +209,11 @@ namespace Assets.Code.StateMachines.GameStateMachine {
                 Profiler.OnActionFinished("LOCKIT_HTTP");
                 if (request.isNetworkError || request.isHttpError)
                 {
-                    // As with content, the error stops the coroutine before onFinish, leaving
-                    // login waiting.
-                    throw new Exception("Can not load translations: " + request.error + ", " + request.responseCode);
+                    // As with content, the error is logged and the request sent again; onFinish
+                    // runs once a load succeeds.
+                    Debug.LogError("Can not load translations: " + request.error + ", " + request.responseCode);
+                    StartCoroutine(SendLockitHttpRequest(loginReply, clientHash, lockitData, onFinish));
+                    yield break;
                 }
 
                 var patch = request.downloadHandler.data;
