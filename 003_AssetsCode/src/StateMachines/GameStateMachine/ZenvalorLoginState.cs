@@ -82,6 +82,7 @@ namespace Assets.Code.StateMachines.GameStateMachine {
             {
                 string hintText = Game.SplashScreenManager.TAP_TO_CONTINUE_TEXT;
                 Game.SplashScreenManager.SetHint(hintText);
+                Game.SplashScreenManager.Controller.click -= Login;
                 Game.SplashScreenManager.Controller.click += Login;
             } else {
                 Game.SplashScreenManager.SetActiveHint(false);
