@@ -71,7 +71,7 @@ public class UserRotationElement : MonoBehaviour
         float angleX = (-180 * panInfo.Delta.x) / (camera.pixelWidth * gameObjectSizeXinPx);
 
         //y pixel 
-        float gameObjectSizeYinPx = (boxCollider.bounds.size.y / (2 / camera.orthographicSize * camera.aspect));
+        float gameObjectSizeYinPx = (boxCollider.bounds.size.y / (2 * camera.orthographicSize * camera.aspect));
         float angleY = (180 * panInfo.Delta.y) / (camera.pixelWidth * gameObjectSizeYinPx);
 
         if (allowAutoDirectionChange)
