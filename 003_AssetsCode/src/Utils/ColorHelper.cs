@@ -25,7 +25,7 @@ namespace Assets.Code.Utils
         /// </summary>
         public static Color FromHex(string hex, Color defaultColor)
         {
-            if (string.IsNullOrEmpty(hex.Trim()))
+            if (hex == null || string.IsNullOrEmpty(hex.Trim()))
             {
                 return defaultColor;
             }
