@@ -38,7 +38,9 @@ namespace Assets.Code.Utils
         return 1;
       if (s1 == EventState.Approaching)
         return -1;
-      return 1;
+      if (s2 == EventState.Approaching)
+        return 1;
+      return 0;
     }
 
     public static DifficultyLevelColorSwitchStateSwitch.State GetDifficulty(int difficulty)
