@@ -79,12 +79,13 @@ namespace Assets.Code.View.Elements
                 else if (!this.isLastPart)
                 {
                     this.isLastPart = true;
+                    int previousLevel = this.currentLevel;
                     this.currentLevel = this.subTargetLevel;
                     this.subTargetPoints = this.targetPoints;
-                    this.currentPoints = this.GetPointsForPreviousLevel(this.currentLevel);
+                    this.currentPoints = (previousLevel > this.currentLevel) ? this.GetPointsForNextLevel(this.currentLevel) : this.GetPointsForPreviousLevel(this.currentLevel);
                     this.initPoints = this.currentPoints;
                     this.OnPointsChanged(this.currentPoints);
-                    this.OnLevelChanged(this.currentLevel, this.subTargetLevel);
+                    this.OnLevelChanged(previousLevel, this.currentLevel);
                 }
                 else
                 {
