@@ -90,10 +90,12 @@ namespace Assets.Code.View.Elements {
       if (onFishModelLoaded != null) {
         fishAnimationController = fishModel.Object.AddComponent<FishAnimationController>();
 
-        // Orientation, size and visibility are reset only when the lure differs from the last
-        // loaded one.
+        // Orientation and size are reset only when the lure differs from the last loaded one;
+        // visibility is applied on every load.
         if (lureModel != lastLureModel) {
           ResizeFishModel();
+        } else {
+          SetVisibility(fishVisible);
         }
 
         lastLureModel = lureModel;
