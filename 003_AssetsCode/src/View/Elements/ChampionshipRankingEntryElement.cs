@@ -48,7 +48,7 @@ namespace Assets.Code.View.Elements {
     protected override void OnModelChanged() {
       showPointsStateSwitch.Switch(PlayerSlotStateSwitch.State.POINTS_VISIBLE);
 
-      if (model.Rod != null) {
+      if (model.Rod != null && rodThumbnail != null) {
         rodThumbnail.Component.Setup(model.Rod);
         SwitchRodShow(true);
       } else {

@@ -51,8 +51,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 		{
 			if (rodThumbnail != null)
 			{
-				// Only wired when a thumbnail is assigned, but OnModelChanged uses rodThumbnail
-				// whenever the model has a rod.
+				// Only wired when a thumbnail is assigned; without one the row shows the perks.
 				rodThumbnail.Component.clicked += rod => rodClicked.Invoke(rod.Model, model.Perks);
 			}
 		}
@@ -75,7 +74,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 		{
             showPointsStateSwitch.Switch(PlayerSlotStateSwitch.State.POINTS_VISIBLE);
 	        // Shows the rod when there is one, otherwise a preview of the perks alone.
-	        if (model.Rod != null)
+	        if (model.Rod != null && rodThumbnail != null)
 	        {
 		        rodThumbnail.Component.Setup(model.Rod);
 		        if (showRodStateSwitch != null) showRodStateSwitch.Switch(true);
