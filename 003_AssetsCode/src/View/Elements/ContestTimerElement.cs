@@ -102,16 +102,15 @@ namespace Assets.Code.View.Elements
 
 			Stop();
 
-			if (timestamp < 0f)
+			if (leftTime < 0f)
 			{
 				ShowWarning();
 				EndContest();
 			}
 			else
 			{
-				// The warning test uses timestamp itself, while task delays use the time left
-				// after TimeFromStart.
-				if (timestamp < timeToWarning)
+				// The warning test and task delays both use the time left after TimeFromStart.
+				if (leftTime < timeToWarning)
 				{
 					ShowWarning();
 				}
