@@ -67,6 +67,10 @@ namespace Assets.Code.View.Elements.Gear
                 {
                     properties[i].gameObject.SetActive(false);
                 }
+                else
+                {
+                    properties[i].gameObject.SetActive(true);
+                }
             }
             for (int i = visible; i < properties.Length; ++i)
             {
@@ -131,9 +135,9 @@ namespace Assets.Code.View.Elements.Gear
 
             int callNumber = skipFirstNum;
             // The counter starts at skipFirstNum so skipped slots count as done. onFinish runs
-            // only when the counter lands exactly on the number of property models. Example: 3
-            // models with skipFirstNum 1 finish after two callbacks.
-            int callsToFinish = model.Properties.Count();
+            // only when the counter lands exactly on the number of slots. Example: 3
+            // slots with skipFirstNum 1 finish after two callbacks.
+            int callsToFinish = properties.Length;
             System.Action singleFinish = () =>
             {
                 if (++callNumber == callsToFinish)
@@ -155,6 +159,11 @@ namespace Assets.Code.View.Elements.Gear
 
                 ++num;
             });
+
+            if (skipFirstNum >= callsToFinish)
+            {
+                onFinish();
+            }
         }
     }
 }
