@@ -39,6 +39,7 @@ public class GearBuyRodWindow : Window, ISetupable<GearBuyRodWindow.Model> {
         if (model.ShopItem != null)
         {
             buyButton.Setup(model.ShopItem.DefaultPrice);
+            hideBuyButton.Switch(false);
         }
         else
         {

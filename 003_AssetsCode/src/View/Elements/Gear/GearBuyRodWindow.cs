@@ -56,11 +56,12 @@ namespace Assets.Code.View.Elements.Gear
             if (model.ShopItem != null)
             {
                 this.buyButton.Setup(model.ShopItem.DefaultPrice);
+                this.hideBuyButton.Switch(false);
             }
             else
             {
-                // The hide switch is never turned back off here, so a window reused for a rod that
-                // can be bought keeps the buy button hidden.
+                // The hide switch is turned back off above, so a window reused for a rod that
+                // can be bought shows the buy button again.
                 this.hideBuyButton.Switch(true);
             }
             this.SetRodTexts(model.Rod);
