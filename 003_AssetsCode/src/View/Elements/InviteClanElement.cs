@@ -84,7 +84,7 @@ namespace Assets.Code.View.Elements
         }
 
         /// <summary>
-        /// ALREADY_SENT and NOT_POSSIBLE both set info ON and invite OFF. OK sets both OFF. Any
+        /// ALREADY_SENT sets invite ON and info OFF. NOT_POSSIBLE sets info ON and invite OFF. OK sets both OFF. Any
         /// other value leaves them unchanged.
         /// </summary>
         public void SwitchImmediately(GameStateMachine.InvitationToClanPossibility model)
@@ -92,8 +92,8 @@ namespace Assets.Code.View.Elements
 			switch(model)
 			{
 			case GameStateMachine.InvitationToClanPossibility.ALREADY_SENT:
-				inviteOrInfoClanSwitch.SwitchImmediately(ToggleStateSwitch.State.ON);
-				inviteSwitch.SwitchImmediately(ToggleStateSwitch.State.OFF);
+				inviteOrInfoClanSwitch.SwitchImmediately(ToggleStateSwitch.State.OFF);
+				inviteSwitch.SwitchImmediately(ToggleStateSwitch.State.ON);
 				break;
 			case GameStateMachine.InvitationToClanPossibility.OK:
 				inviteOrInfoClanSwitch.SwitchImmediately(ToggleStateSwitch.State.OFF);
