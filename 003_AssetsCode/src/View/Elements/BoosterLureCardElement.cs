@@ -200,6 +200,7 @@ namespace Assets.Code.View.Elements {
             base.OnEnable();
             // The animator must carry an OnStateEnterEventAnimatorBehaviour, or this throws on
             // enable.
+            animator.GetBehaviour<OnStateEnterEventAnimatorBehaviour>().onStateEnterEvent -= OnAnimatorStateEvent;
             animator.GetBehaviour<OnStateEnterEventAnimatorBehaviour>().onStateEnterEvent += OnAnimatorStateEvent;
         }
 

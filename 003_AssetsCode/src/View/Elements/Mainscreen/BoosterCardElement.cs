@@ -271,8 +271,8 @@ namespace Assets.Code.View.Elements.Mainscreen
 		protected override void OnEnable()
 		{
 			base.OnEnable();
-			// The handler is added on every enable and not removed here, so each enable adds
-			// another subscription.
+			// Any earlier subscription is removed first, so each enable leaves a single one.
+			animator.GetBehaviour<OnStateEnterEventAnimatorBehaviour>().onStateEnterEvent -= OnAnimatorStateEvent;
 			animator.GetBehaviour<OnStateEnterEventAnimatorBehaviour>().onStateEnterEvent += OnAnimatorStateEvent;
 		}
 
