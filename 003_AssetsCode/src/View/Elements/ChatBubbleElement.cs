@@ -66,7 +66,7 @@ namespace Assets.Code.View.Elements {
     }
 
     private void ShowNext() {
-      // Cancelling first keeps a single ShowNext chain, so a new arrival restarts the show time.
+      // Cancelling first keeps a single ShowNext chain.
       Timer.RemoveTask(timerTaskId);
 
       var item = Pop();
@@ -75,6 +75,7 @@ namespace Assets.Code.View.Elements {
       if (item == null) {
         iconStateSwitch.Visible = false;
         textStateSwitch.Visible = false;
+        isShown = false;
         return;
       }
 
@@ -88,6 +89,7 @@ namespace Assets.Code.View.Elements {
       }
 
       // ShowNext reschedules itself until the queue is empty.
+      isShown = true;
       timerTaskId = Timer.AddTask(ShowNext, model.Settings.ChatShowTime);
     }
 

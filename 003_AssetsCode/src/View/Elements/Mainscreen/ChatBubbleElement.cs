@@ -80,6 +80,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 			{
 				iconStateSwitch.Visible = false;
 				textStateSwitch.Visible = false;
+				isShown = false;
 				return;
 			}
 
@@ -93,6 +94,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 			{
 				text.Text = current.TranslationId;
 			}
+			isShown = true;
 			timerTaskId = Timer.AddTask(ShowNext, model.Settings.ChatShowTime, false);
 		}
 
