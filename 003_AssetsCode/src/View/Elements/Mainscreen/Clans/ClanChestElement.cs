@@ -36,7 +36,10 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
   
     private void Awake()
     {
-      infoButton.clicked += infoClicked.Invoke;
+      if (infoButton != null)
+      {
+        infoButton.clicked += infoClicked.Invoke;
+      }
     }
 
     protected override void OnModelChanged()
