@@ -129,6 +129,7 @@ namespace Assets.Code.View.Elements.Mainscreen
             else
             {
                 this.dayEndedStateSwitch.Switch(false);
+                currentDayText.gameObject.SetActive(model.Intervals.Count != 1);
                 // Only ACTIVE and APPROACHING set a timer; any other status leaves both timers as
                 // they were.
                 switch (interval.Status)
