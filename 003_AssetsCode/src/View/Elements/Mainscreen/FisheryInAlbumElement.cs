@@ -157,7 +157,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 
         private void SetupHand()
         {
-            if (tutorialHand != null)
+            if (tutorialHand != null && model.Fishery != null)
             {
                 // The hand points at an unlocked fishing spot only while it is not selected.
                 tutorialHand.SetActive(model.Fishery.IsUnlocked && !isSelected);
