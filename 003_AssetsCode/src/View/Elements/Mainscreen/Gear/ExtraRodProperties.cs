@@ -89,12 +89,12 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear {
 
         /// <summary>
         /// onFinish runs once the number of slot animations that have finished, plus skipFirstNum,
-        /// equals the rod's property count.
+        /// reaches the number of slots.
         /// </summary>
         public void AnimateShow(Action onFinish, int skipFirstNum = 0) {
             var delay = 0f;
             var callNumber = skipFirstNum;
-            var callsToFinish = this.model.Properties.Count();
+            var callsToFinish = this.properties.Length;
             Action singleFinish = () => {
                 // callNumber starts at skipFirstNum, so the skipped slots count as already
                 // finished.
@@ -113,6 +113,9 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear {
                 }
                 idx++;
             });
+            if (skipFirstNum >= callsToFinish) {
+                onFinish();
+            }
         }
 
         public void MarkAsNew(int newPropertieIdx) {
