@@ -83,8 +83,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear {
             // Tabs beyond the highest maximum level among all rods are hidden; Max throws when
             // rods is empty.
             var maxLevel = rods.Max(rod => rod.CurrentLevel.MaxValue);
-            for (int tabIdx = maxLevel; tabIdx < rodsTabs.Length; tabIdx++) {
-                rodsTabs[tabIdx].gameObject.SetActive(false);
+            for (int tabIdx = 0; tabIdx < rodsTabs.Length; tabIdx++) {
+                rodsTabs[tabIdx].gameObject.SetActive(tabIdx < maxLevel);
             }
         }
 
