@@ -117,8 +117,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Gear
                 }
             });
 
-            // With no created slots, closestElem stays null and IsCloseEnough is called with it.
-            return (IsCloseEnough(closestElem)) ? closestElem.gameObject.GetComponent<GearWindowPerkSlotElement>() : null;
+            // With no created slots, closestElem stays null and no slot is returned.
+            return (closestElem != null && IsCloseEnough(closestElem)) ? closestElem.gameObject.GetComponent<GearWindowPerkSlotElement>() : null;
         }
 
         private bool IsCloseEnough(VirtualElement element)
