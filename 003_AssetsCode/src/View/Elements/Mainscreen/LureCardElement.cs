@@ -246,8 +246,8 @@ namespace Assets.Code.View.Elements.Mainscreen
 
         private void SetupLocks()
         {
-            // Active lures hide every lock. Inactive ones only turn on their listed locks, so
-            // locks shown before stay visible.
+            // Active lures hide every lock. Inactive ones hide every lock, then turn on their
+            // listed locks.
             if (model.IsActive)
             {
                 locks.Values.ForEach(l => { l.SetActive(false); });
@@ -264,6 +264,7 @@ namespace Assets.Code.View.Elements.Mainscreen
                     return;
                 }
 
+                locks.Values.ForEach(l => { l.SetActive(false); });
                 model.LureLock.Locks.ForEach(SetupLock);
 
                 lockedStateSwitch.Switch(true);
