@@ -55,6 +55,7 @@ namespace Assets.Code.View.Elements.Mainscreen
 		private bool isInPreview = false;
 		private bool isPopupSlot = false;
 		private bool isBuyingAnimationOn = false;
+		private bool isSelectInputBlocked = false;
 		private Action onBoughtAnimationFinished;
 		private OfferPackModel offerPackModel = null;
 
@@ -93,6 +94,11 @@ namespace Assets.Code.View.Elements.Mainscreen
 		protected override void OnDisable()
 		{
 			base.OnDisable();
+			if(isSelectInputBlocked)
+			{
+				isSelectInputBlocked = false;
+				Root.GetInstance().UnlockInput();
+			}
 			if(isBuyingAnimationOn)
 			{
 				OnBoughtAnimationFinished();
@@ -359,9 +365,11 @@ namespace Assets.Code.View.Elements.Mainscreen
 				// Input is blocked for the length of the scale transition so the slot cannot be
 				// tapped again mid-animation.
 				Root.GetInstance().BlockInput();
+				isSelectInputBlocked = true;
 				scaleSwitch.Switch(true);
 				yield return new WaitForSeconds(scaleSwitch.TransitionDuration);
 				scaleSwitch.Switch(false);
+				isSelectInputBlocked = false;
 				Root.GetInstance().UnlockInput();
 			}
 		}

@@ -177,6 +177,14 @@ namespace Assets.Code.View.Elements.Mainscreen {
 			}
 		}
 
+		protected override void OnDisable() {
+			base.OnDisable();
+			if (isSelectInputBlocked) {
+				isSelectInputBlocked = false;
+				global::Dallato.Root.GetInstance().UnlockInput();
+			}
+		}
+
 		/// <summary>
 		/// Every visual toggle is reset to its default first, because slots are reused and a
 		/// previous item's state would otherwise leak into this one.
@@ -388,6 +396,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
 		}
 		
 		private bool isBuyingAnimationOn = false;
+		private bool isSelectInputBlocked = false;
 		
 		private Action onBoughtAnimationFinished = null;
 
@@ -430,9 +439,11 @@ namespace Assets.Code.View.Elements.Mainscreen {
 		private IEnumerator SelectAnimationCoroutine() {
 			if (scaleSwitch != null) {
 				global::Dallato.Root.GetInstance().BlockInput();
+				isSelectInputBlocked = true;
 				scaleSwitch.Switch(true);
 				yield return new WaitForSeconds(scaleSwitch.TransitionDuration);
 				scaleSwitch.Switch(false);
+				isSelectInputBlocked = false;
 				global::Dallato.Root.GetInstance().UnlockInput();
 			}
 		}
