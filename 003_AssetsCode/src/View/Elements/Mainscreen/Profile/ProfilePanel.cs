@@ -123,6 +123,8 @@ namespace Assets.Code.View.Elements.Mainscreen.Profile
                 fishLureStarsPanel.Setup(data.BestFish.FishSize.StarsCount);
                 fishRarityText.Text = data.BestFish.Fish.Rarity.ToString();
                 fishRarityText.Color = Static.GetFishRarityColor(data.BestFish.Fish.Rarity);
+                fishRarityText.gameObject.SetActive(true);
+                fishSizeText.gameObject.SetActive(true);
                 fishSizeText.Text = data.BestFish.FishSize.TranslationId;
                 fishName.Text = data.BestFish.Fish.TranslationId;
             }
