@@ -116,13 +116,13 @@ namespace Assets.Code.View.Elements.Mainscreen
         private void AddComponentAndSetState(string toParse)
         {
             Widget widget = ParseComponent(toParse);
-            // A color is applied only when given; an unknown id passes this check but throws on
-            // the next line.
+            // A color is applied only when given; an unknown id is skipped.
             if (components.ContainsKey(widget.id) && widget.colorSpecified)
             {
                 components[widget.id].fixedWidget.color = widget.color;
             }
-            activeComponents.Add(components[widget.id]);
+            if (components.ContainsKey(widget.id))
+                activeComponents.Add(components[widget.id]);
         }
 
         private static Widget ParseComponent(string toParse)
