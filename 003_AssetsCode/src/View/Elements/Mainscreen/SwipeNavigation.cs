@@ -93,6 +93,7 @@ namespace Assets.Code.View.Elements.Mainscreen {
 			}
 			// Shifts the window so the current page is visible, e.g. with 10 dots and page 12 the
 			// first page becomes 3 and dot 9 is active.
+			firstPage = Math.Min(firstPage, Math.Max(0, pageCount - maxPageCount));
 			if (currentPage < firstPage) {
 				firstPage = currentPage;
 			}
