@@ -315,7 +315,7 @@ namespace Assets.Code.View.Elements.Mainscreen
         private void OnShown()
         {
             state = State.Shown;
-            OnShowFinished();
+            NotifyShowFinished();
         }
 
         /// <summary>
