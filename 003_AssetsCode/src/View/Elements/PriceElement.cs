@@ -85,5 +85,11 @@ namespace Assets.Code.View.Elements
             }
         }
 
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            ReleaseInAppPrice();
+        }
+
     }
 }

@@ -76,5 +76,11 @@ namespace Assets.Code.View.Elements.Mainscreen
                 inAppPrice = null;
             }
         }
+
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            ReleaseInAppPrice();
+        }
     }
 }
