@@ -36,7 +36,7 @@ namespace Assets.Code.View.Elements.SpecialOffers
 		public void Setup(LureModel lureModel, bool visible)
 		{
 			fishVisible										= visible;
-			// Visibility is applied once the model has loaded, through ResizeFishModel.
+			// Visibility is applied once the model has loaded.
 			LoadFishModel(lureModel, () => { });
 		}
 
@@ -78,11 +78,15 @@ namespace Assets.Code.View.Elements.SpecialOffers
 			if (onFishModelLoaded != null)
 			{
 				fishAnimationController						= fishModel.Object.AddComponent<FishAnimationController>();
-				// Resizing, and so applying visibility, happens only for a new lure; reloading the
-				// same lure keeps the old visibility.
+				// Resizing happens only for a new lure; reloading the
+				// same lure applies the visibility alone.
 				if (lureModel != lastLureModel)
 				{
 					ResizeFishModel();
+				}
+				else
+				{
+					SetVisibility(fishVisible);
 				}
 				lastLureModel								= lureModel;
 				// The callback is cleared before being invoked, so a new load started inside it
