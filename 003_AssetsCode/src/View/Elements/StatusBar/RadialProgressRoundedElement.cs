@@ -16,11 +16,12 @@ namespace Assets.Code.View.Elements.StatusBar
     private RenderTexture buffer;
 
     /// <summary>
-    /// Allocates a new render texture on every call; earlier buffers are not released here.
+    /// Allocates the render texture on the first call and reuses it on later calls.
     /// </summary>
     public void Setup(float value, float maxValue)
     {
-      buffer = new RenderTexture(512, 512, 32);
+      if (buffer == null)
+        buffer = new RenderTexture(512, 512, 32);
       Pass(value, maxValue);
     }
 
