@@ -56,6 +56,7 @@ namespace Assets.Code.View.Elements
 		{
 			if (this.options.SizeAnimation.HideTime < 0.001f)
 			{
+				TweenManager.Main.Cancel(this.tweenId);
 				this.element.transform.localScale = this.options.SizeAnimation.InvisibleSize;
 				if (onFinish != null) { onFinish(); }
 				return;
