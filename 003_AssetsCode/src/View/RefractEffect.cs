@@ -93,7 +93,10 @@ namespace Assets.Code.View
 	
 					time += dt * currentTimeScale;
 					// Wraps time by whole curve lengths. With keys at 0 and 2, a time of 2.5
-					// becomes 0.5.
+					// becomes 0.5. A curve with no length holds time at its only key.
+					if (timeDifference <= 0f) {
+						time = startTime;
+					}
 					while (time < startTime) {
 						time += timeDifference;
 					}
