@@ -42,8 +42,8 @@ namespace Assets.Code.View.Tutorial
 		#region Accessors
 		public Game Game {
 			get {
-				// Reads the global instance directly, while TutorialElement.Game returns a field
-				// of its own.
+				// Reads the global instance directly, while TutorialElement.Game caches it in a
+				// field of its own.
 				return Game.Instance;
 			}
 		}

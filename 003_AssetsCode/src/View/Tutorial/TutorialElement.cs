@@ -176,6 +176,9 @@ namespace Assets.Code.View.Tutorial
 		#region Accessors
 		protected Game Game {
 			get {
+				if (game == null) {
+					game = Game.Instance;
+				}
 				return game;
 			}
 		}
