@@ -30,7 +30,7 @@ namespace Assets.Code.View.Tutorial
 
 		protected ShowTutorialStateSwitch TutorialStateSwitch {
 			get {
-				tutorialStateSwitch = tutorialStateSwitch ?? Instance.GetComponentInChildren<ShowTutorialStateSwitch>();
+				tutorialStateSwitch = tutorialStateSwitch != null ? tutorialStateSwitch : Instance.GetComponentInChildren<ShowTutorialStateSwitch>();
 				return tutorialStateSwitch;
 			}
 		}
