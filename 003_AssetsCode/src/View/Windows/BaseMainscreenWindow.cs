@@ -203,7 +203,10 @@ namespace Assets.Code.View.Windows
 			if (statuses.Count == 0)
 			{
 				challengeButton.Setup(null);
-				grandChallengeButton.Setup(null);
+				if ((bool)(UnityEngine.Object)grandChallengeButton)
+				{
+					grandChallengeButton.Setup(null);
+				}
 			}
 			foreach (ChallengeStatusModelPart value in statuses.Values)
 			{
@@ -211,7 +214,7 @@ namespace Assets.Code.View.Windows
 				{
 					challengeButton.Setup(value);
 				}
-				else
+				else if ((bool)(UnityEngine.Object)grandChallengeButton)
 				{
 					grandChallengeButton.Setup(value);
 				}
@@ -301,7 +304,7 @@ namespace Assets.Code.View.Windows
 		}
 
 		/// <summary>
-		/// Unlike SetupChallenge, this tolerates a missing grand challenge button.
+		/// Like SetupChallenge, this tolerates a missing grand challenge button.
 		/// </summary>
 		public void HideChallengesButtons()
 		{
