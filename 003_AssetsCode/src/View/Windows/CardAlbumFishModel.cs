@@ -46,6 +46,7 @@ namespace Assets.Code.View.Windows
             // skipped.
             this.fishModelAnimation.SetupInitDelegate<LureModel>("basic", delegate (LureModel l, Action a) {
                 this.fishAnimationController = null;
+                a();
             });
             StateAnimation.AnimatedProperty.CustomData customProperty = this.fishModelAnimation.GetCustomProperty(null);
             customProperty.Init = new StateAnimation.CustomInitDelegate(this.InitFishModel);
