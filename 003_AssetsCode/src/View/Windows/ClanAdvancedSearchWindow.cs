@@ -57,7 +57,7 @@ namespace Assets.Code.View.Windows
 			minMembersAmountCombo.Select(model.MinNumberOfPlayers);
 			
 			maxMembersAmountCombo.SetupWithInt(1, 1, setting.MaxClanSize);
-			maxMembersAmountCombo.Select(model.MaxNumberOfPlayers - 1);
+			maxMembersAmountCombo.Select(model.MaxNumberOfPlayers);
 			
 			//prestige points combo
 			minPrestigePoints.SetupWithInt(0, 500, setting.MaxPrestigePoints / 500 + 1);
