@@ -128,7 +128,8 @@ namespace Assets.Code.View.Windows {
 			// This flag decides which slot receives the drawn perk and whether the old-perk row is
 			// visible.
 			this.firstPerkDraw = !popupModel.SlotModel.PerkModel.HasPerk;
-			// On the first call, shuffledPerkModel still holds the field's default.
+			// shuffledPerkModel is reset to its default, so no perk drawn for an earlier slot remains.
+			this.shuffledPerkModel = null;
 			this.newPerk.Component.Setup(this.shuffledPerkModel);
 			this.SetupOtherModels(popupModel.OtherSlots);
 			this.SetupStateSwitch();
