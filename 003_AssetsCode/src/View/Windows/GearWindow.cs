@@ -197,7 +197,7 @@ namespace Assets.Code.View.Windows
         private void SelectTab(bool isRodTab)
         {
             tabButtons.Select(isRodTab ? rodsButton.Component : perksButton.Component);
-            rodsPanelChosenStateSwitch.Switch(true);
+            rodsPanelChosenStateSwitch.Switch(isRodTab);
         }
 
         private void SetupRodsPanel()
