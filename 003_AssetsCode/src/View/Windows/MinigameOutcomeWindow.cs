@@ -183,8 +183,11 @@ namespace Assets.Code.View.Windows
             fishWeightText.Setup(minigame.Weight);
 
             onStateExitAnimatorBehaviour = animator.GetBehaviour<OnStateExitEventAnimatorBehaviour>();
+            onStateExitAnimatorBehaviour.onStateExitEvent -= OnAnimationCompleted;
             onStateExitAnimatorBehaviour.onStateExitEvent += OnAnimationCompleted;
-            animator.GetBehaviour<OnStateEnterEventAnimatorBehaviour>().onStateEnterEvent += OnAnimationFinished;
+            var onStateEnterAnimatorBehaviour = animator.GetBehaviour<OnStateEnterEventAnimatorBehaviour>();
+            onStateEnterAnimatorBehaviour.onStateEnterEvent -= OnAnimationFinished;
+            onStateEnterAnimatorBehaviour.onStateEnterEvent += OnAnimationFinished;
 
             InitBonus();
             InitScReward();
@@ -263,6 +266,7 @@ namespace Assets.Code.View.Windows
         {
             adReward = reward;
             adStateSwitch.Visible = true;
+            adInjector.Component.clicked -= OnAdClicked;
             adInjector.Component.clicked += OnAdClicked;
             adInjector.Component.Setup(reward);
         }
