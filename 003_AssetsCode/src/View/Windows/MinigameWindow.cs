@@ -359,9 +359,13 @@ namespace Assets.Code.View.Windows
 			// Only the panel for reelType stays active. All others are deactivated.
 			tensionPanels.Where(t => t.Key != reelType).ForEach(t => t.Value.gameObject.SetActive(false));
 
+			if (reelTensionPanel != null)
+			{
+				reelTensionPanel.reelTensionChangedEvent -= OnReelTensionChange;
+			}
 			reelTensionPanel = tensionPanels[reelType];
 			reelTensionPanel.gameObject.SetActive(true);
-			// Every call adds this handler again.
+			// The handler is removed from the previous panel first, so it is attached only once.
 			reelTensionPanel.reelTensionChangedEvent += OnReelTensionChange;
 		}
 
