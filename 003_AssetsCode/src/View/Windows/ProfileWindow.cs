@@ -17,8 +17,8 @@ namespace Assets.Code.View.Windows
 {
 	/// <summary>
 	/// Profile window with progress, achievements, fish collection and settings tabs. A tab whose
-	/// data is missing from the model is hidden rather than shown empty, and nothing in this class
-	/// shows it again.
+	/// data is missing from the model is hidden rather than shown empty; the achievements and settings
+	/// tabs are shown again once a later update supplies the achievements.
 	/// </summary>
 	public class ProfileWindow : TabbedWindow, ISetupable<ProfileWindow.Model>
 	{
@@ -87,6 +87,7 @@ namespace Assets.Code.View.Windows
 			if (model.Achievements != null)
 			{
 				achievementPanelInjector.Setup(model.Achievements);
+				achievementTabInjector.gameObject.SetActive(true);
 				// A new counter is built on every update, so the badge reflects only the current
 				// achievement list.
 				AmountNotificationCounter counter = new AmountNotificationCounter();
@@ -114,6 +115,10 @@ namespace Assets.Code.View.Windows
 			if (Assets.Code.Model.Content.LiveContent.Settings.UseNewMainscreen || model.Achievements == null)
 			{
 				settingsTabInjector.gameObject.SetActive(false);
+			}
+			else
+			{
+				settingsTabInjector.gameObject.SetActive(true);
 			}
 
 			profilePanelInjector.SetFishWasCaught(model.FishRecordCaughtByPlayer);
