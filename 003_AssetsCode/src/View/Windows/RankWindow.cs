@@ -255,7 +255,10 @@ namespace Assets.Code.View.Windows
             // from the current model, which may still hold the other list until a new Setup
             // arrives.
             duelRankingChanged.Invoke(duelGlobal ? DuelRankDownloadModel.GLOBAL : DuelRankDownloadModel.COUNTRY);
-            this.DoSetup();
+            if (model != null)
+            {
+                this.DoSetup();
+            }
         }
 
         /// <summary>
