@@ -34,6 +34,7 @@ namespace Assets.Code.View.Windows {
 
             currentPropertyButton.Component.clicked += OnCurrentPropertyChosen;
             drawnPropertyButton.Component.clicked += OnDrawnPropertyChosen;
+            drawAgainButton.Component.clicked += OnRedrawClicked;
         }
 
         public void Setup(Model model) {
@@ -46,6 +47,6 @@ namespace Assets.Code.View.Windows {
         /// </summary>
         void OnCurrentPropertyChosen(Button b) { currentPropertyChosen?.Invoke(currentProperty.Model); }
         void OnDrawnPropertyChosen(Button b) { drawnPropertyChosen?.Invoke(drawnProperty.Model); }
-        void OnRedrawClicked() { redrawClicked?.Invoke(); }
+        void OnRedrawClicked(Button b) { redrawClicked?.Invoke(); }
     }
 }
