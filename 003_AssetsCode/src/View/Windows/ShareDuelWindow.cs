@@ -23,6 +23,7 @@ namespace Assets.Code.View.Windows
         /// </summary>
         private bool inputHasBeenAltered;
         private string originalInput = "";
+        private bool originalInputAltered;
 
         #region Unity methods
 
@@ -90,6 +91,7 @@ namespace Assets.Code.View.Windows
             // Remembered so a defocus without submit restores this text; preset text is cleared on
             // the first focus.
             originalInput = input.Text;
+            originalInputAltered = inputHasBeenAltered;
 
             if(!inputHasBeenAltered)
             {
@@ -107,6 +109,7 @@ namespace Assets.Code.View.Windows
             // Leaving the box without submitting discards the edit and restores the text saved on
             // focus or the last submit.
             editBox.Text = originalInput;
+            inputHasBeenAltered = originalInputAltered;
 
             if(inputBlende != null)
             {
@@ -119,6 +122,7 @@ namespace Assets.Code.View.Windows
             inputHasBeenAltered = true;
             // The submitted text becomes what a later defocus restores.
             originalInput = editBox.Text;
+            originalInputAltered = true;
 
             if(inputBlende != null)
             {
