@@ -141,7 +141,7 @@ namespace Assets.Code.View.Windows {
 			// Falls back to the linked fish's name, or the fishery's when there is no fish, if the
 			// lure's own id has no translation.
 			lureNameText.Text = Lockit.GetLockit(lureModel.TranslationId, Lockit.GetLockit(lureModel.Fish != null ? lureModel.Fish.TranslationId : lureModel.Fishery.TranslationId));
-			fisheryNameText.Text = lureModel.Fishery.TranslationId;
+			fisheryNameText.Text = Lockit.GetLockit(lureModel.Fishery.TranslationId);
 			rarityText.Text = lureModel.Rarity.ToString();
 			rarityText.Color = Static.GetLureRarityColor(lureModel.Rarity);
 			currentUpgradeStats.Setup(lureModel.CurrentUpgrade);
