@@ -53,5 +53,23 @@ namespace Game.Tests
             }
             Assert.Equal(PerkRarityEnumProto.EPIC_PERK, RoundTrip(perk).perkRarity);
         }
+
+        [Fact]
+        public void RepeatedFieldIsFollowedByTheNextFieldOfTheSameMessage()
+        {
+            // The condition's last field (2) and the target's goals field (2) share a number.
+            var target = new EventRodEvolveTargetProto { id = "rod_evolve" };
+            target.conditions.Add(new EventConditionProto { condition = "fishery_1", conditionType = EventConditionEnumProto.FISHERY });
+            target.goals.Add(new EventNoneGoalProto { id = "goal_1", points = 10 });
+            var content = new GameModelProto();
+            content.seRodEvolveTargetTable.Add(target);
+
+            var decoded = RoundTrip(content).seRodEvolveTargetTable[0];
+
+            Assert.Single(decoded.conditions);
+            Assert.Equal("fishery_1", decoded.conditions[0].condition);
+            Assert.Equal(new[] { "goal_1" }, decoded.goals.ConvertAll(g => g.id));
+            Assert.Equal("rod_evolve", decoded.id);
+        }
     }
 }
