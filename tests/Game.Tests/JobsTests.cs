@@ -410,6 +410,18 @@ namespace Game.Tests
             player.End();
         }
 
+        /// <summary>The clan search's advanced options show the largest clan size as the most members
+        /// looked for, as the search holds it.</summary>
+        [Fact]
+        public void AdvancedClanSearchShowsTheLargestClanSizeAsItsMostMembers()
+        {
+            player.Tap("clanButton");
+            player.Tap("advancedSearchButton");
+            Assert.Equal("ClanAdvancedSearchWindow", player.TopWindow);
+            Assert.Equal(Assets.Code.Model.Content.LiveContent.ClanSettings.MaxClanSize.ToString(), Player.Program.ShownText(Player.Program.Find("maxMembersAmountCombo/text")));
+            player.End();
+        }
+
         /// <summary>A lure given to a member's request leaves the backpack, counts on the request
         /// and for the giver, and in the clan event's donation goal, the giver's points and the clan's
         /// score; with no lure left to give, no second gift is offered.</summary>
