@@ -33,7 +33,7 @@ namespace BottleClient {
         /// Largest value the 20-bit length field can hold, and the limit on the whole frame, header
         /// included.
         /// </summary>
-        public const int MAX_LENGTH = (int)0xfffff;
+        public const int MAX_LENGTH = 0xfffff;
 
         public byte[] Encode(Frame frame) {
             if (frame == null) {
