@@ -460,15 +460,13 @@ namespace Assets.Code.Gui
         {
             var params_ = GetBoosterParams();
             // Defaults to 1 when there are no booster params.
-            var draftAmount = params_?.DraftAmount ?? 1;
-            return draftAmount;
+            return params_?.DraftAmount ?? 1;
         }
 
         private RodModel GetRodModel()
         {
             // A rod on the model takes precedence over the booster's specified rod card.
-            var rod = model.Rod ?? GetBoosterParams()?.SpecifiedRodCard;
-            return rod;
+            return model.Rod ?? GetBoosterParams()?.SpecifiedRodCard;
         }
 
         /// <summary>

@@ -111,12 +111,11 @@ namespace Assets.Code.Managers.Network
 
 			public ParametrizedTranslationParameter ToProto()
 			{
-				ParametrizedTranslationParameter parametrizedTranslationParameter = new ParametrizedTranslationParameter
+				return new ParametrizedTranslationParameter
 				{
 					key = key,
 					value = value
 				};
-				return parametrizedTranslationParameter;
 			}
 		}
 

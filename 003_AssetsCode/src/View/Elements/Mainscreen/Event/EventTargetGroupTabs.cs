@@ -31,8 +31,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Event
         {
             get
             {
-                TemplatedButtonInjector<EventTargetGroupTab>[] buttons = groupTabs;
-                return buttons;
+                return groupTabs;
             }
         }
 
