@@ -91,8 +91,7 @@ namespace Assets.Code.Model.Tutorial
 			Lock();
 			int num = 0;
 			currentStep = -1;
-			TutorialStepModel[] array = steps;
-			foreach (TutorialStepModel tutorialStepModel in array)
+			foreach (TutorialStepModel tutorialStepModel in steps)
 			{
 				if (tutorialStepModel.Id == tutorial.stepId)
 				{

@@ -44,8 +44,7 @@ namespace Assets.Code.Model.Tutorial
 			this.contentModel = contentModel;
 			// Sub-steps keep content order, and each holds this step for its StepId.
 			miniSteps = contentModel.MiniSteps.Select((TutorialMiniStepContentModel miniStep) => new TutorialMiniStepModel(this, miniStep)).ToArray();
-			TutorialMiniStepModel[] array = miniSteps;
-			foreach (TutorialMiniStepModel tutorialMiniStepModel in array)
+			foreach (TutorialMiniStepModel tutorialMiniStepModel in miniSteps)
 			{
 				tutorialMiniStepModel.update += SignalUpdate;
 			}

@@ -47,13 +47,11 @@ namespace Assets.Code.View.Elements.Duel
 		private void Awake()
 		{
 			showIcon.clicked += OnTap;
-			DuelChatElement[] array = iconElements;
-			foreach (DuelChatElement duelChatElement in array)
+			foreach (DuelChatElement duelChatElement in iconElements)
 			{
 				duelChatElement.clicked += OnItemClicked;
 			}
-			array = textElements;
-			foreach (DuelChatElement duelChatElement2 in array)
+			foreach (DuelChatElement duelChatElement2 in textElements)
 			{
 				duelChatElement2.clicked += OnItemClicked;
 			}
