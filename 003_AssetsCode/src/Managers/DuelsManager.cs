@@ -315,17 +315,17 @@ namespace Assets.Code.Managers
         private void EquipLure(Action onFinished)
         {
             List<LureModel> fishLures = model.FishLures;
-            int num = 0;
+            int lureIndex = 0;
             // The second lure is picked only when there are exactly two, the first is neither
             // available nor equipped, and the second is available or equipped. In every other case
             // the first lure is used, so the list must hold at least one entry.
             if (fishLures.Count == 2 && !fishLures[0].IsAvailable && !fishLures[0].IsEquipped && (fishLures[1].IsAvailable || fishLures[1].IsEquipped))
             {
-                num = 1;
+                lureIndex = 1;
             }
             Game.ConnectionManager.SendDataAndRegister<EquipLureRequest, EquipLureReply>(new EquipLureRequest
             {
-                lureId = (fishLures[num].IsAvailable ? fishLures[num].Id : model.FisheryModel.DefaultLure.Id)
+                lureId = (fishLures[lureIndex].IsAvailable ? fishLures[lureIndex].Id : model.FisheryModel.DefaultLure.Id)
             }, delegate (EquipLureReply reply)
             {
                 // onFinished runs whenever any reply arrives; the reply content is not checked.

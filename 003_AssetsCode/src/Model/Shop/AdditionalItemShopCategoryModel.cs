@@ -26,14 +26,14 @@ namespace Assets.Code.Model.Shop
 
 		internal bool UpdateAndCheckForNew(List<ShopAdditionalItemsGroupMessage> msg)
 		{
-			bool flag = false;
+			bool changed = false;
 			foreach (ShopAdditionalItemsGroupMessage item in msg)
 			{
-				flag |= UpdateAndCheckForNew(item);
+				changed |= UpdateAndCheckForNew(item);
 			}
 			// Expired items are removed after all groups are applied. The result is true if any
 			// item was added or removed.
-			return flag |= RemoveOld();
+			return changed |= RemoveOld();
 		}
 
 		private bool RemoveOld()
@@ -51,7 +51,7 @@ namespace Assets.Code.Model.Shop
 
 		internal bool UpdateAndCheckForNew(ShopAdditionalItemsGroupMessage msg)
 		{
-			bool flag = false;
+			bool added = false;
 			foreach (ShopItem item in msg.items)
 			{
 				// Items missing from a message are kept here. Only expiry removes them.
@@ -59,7 +59,7 @@ namespace Assets.Code.Model.Shop
 				if (val == null)
 				{
 					val = createNew(item, msg.lifetime + Timer.TimeFromStart);
-					flag = true;
+					added = true;
 					items.Add(val);
 				}
 				else
@@ -67,13 +67,13 @@ namespace Assets.Code.Model.Shop
 					val.Update(item, msg.lifetime + Timer.TimeFromStart);
 				}
 			}
-			if (flag)
+			if (added)
 			{
 				// The category list is refreshed only when an item was added. Existing items are
 				// updated in place.
 				Update(items.Select((T l) => (IShopItem)l).ToList());
 			}
-			return flag;
+			return added;
 		}
 
 		protected abstract T createNew(ShopItem shopItem, float nextCardsTimestamp);

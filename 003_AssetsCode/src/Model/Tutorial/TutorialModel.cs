@@ -89,17 +89,17 @@ namespace Assets.Code.Model.Tutorial
 		public void Update(Assets.Code.Model.Proto.Tutorial tutorial)
 		{
 			Lock();
-			int num = 0;
+			int index = 0;
 			currentStep = -1;
 			foreach (TutorialStepModel tutorialStepModel in steps)
 			{
 				if (tutorialStepModel.Id == tutorial.stepId)
 				{
-					currentStep = num;
+					currentStep = index;
 					tutorialStepModel.Update(isCompleted: false, tutorial.miniStepId);
 					break;
 				}
-				num++;
+				index++;
 				tutorialStepModel.Update(isCompleted: true, null);
 			}
 			// A null or empty stepId leaves no current step without logging. Only a named but

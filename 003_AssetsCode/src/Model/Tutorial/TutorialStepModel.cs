@@ -65,16 +65,16 @@ namespace Assets.Code.Model.Tutorial
 		/// </summary>
 		private void SetCurrentMiniStepId(string miniStepId)
 		{
-			int num = -1;
+			int currentIndex = -1;
 			for (int i = 0; i < miniSteps.Length; i++)
 			{
 				if (miniSteps[i].Id == miniStepId)
 				{
-					num = i;
+					currentIndex = i;
 				}
-				miniSteps[i].IsCompleted = num == -1;
+				miniSteps[i].IsCompleted = currentIndex == -1;
 			}
-			UpdateValue(ref currentMiniStep, num);
+			UpdateValue(ref currentMiniStep, currentIndex);
 		}
 
 		public TutorialMiniStepModel GetMiniStep(int index)

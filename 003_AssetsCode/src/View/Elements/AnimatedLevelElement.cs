@@ -43,12 +43,12 @@ namespace Assets.Code.View.Elements
 
         private void AnimationStep()
         {
-            bool flag = false;
+            bool partEnded = false;
             this.animationTime += Time.deltaTime;
             if (this.animationTime >= this.fullAnimationTime)
             {
                 this.animationTime = this.fullAnimationTime;
-                flag = true;
+                partEnded = true;
             }
             float t = this.animationTime / this.fullAnimationTime;
             // Points lerp from initPoints to subTargetPoints along the curve, e.g. 40 to 100 at t
@@ -57,7 +57,7 @@ namespace Assets.Code.View.Elements
             this.OnPointsChanged(this.currentPoints);
             // At the end of each part, the next part starts only on a later frame, and its timer
             // restarts at zero with the same fullAnimationTime.
-            if (flag)
+            if (partEnded)
             {
                 this.animationTime = 0f;
                 if (this.subTargetLevel < this.targetLevel)

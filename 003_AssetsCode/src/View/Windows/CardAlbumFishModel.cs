@@ -118,42 +118,42 @@ namespace Assets.Code.View.Windows
 
         private List<Tween> CreateShowTween(Widget widget)
         {
-            List<Tween> list = new List<Tween>();
+            List<Tween> tweens = new List<Tween>();
             // Slide time is distance over speed. With distance 2 and velocity 1 the slide takes 2
             // s, and a widget already in place takes 0 s.
-            float num = Vector3.Distance(widget.transform.position, this.initModelPosition) / this.velocity;
+            float slideTime = Vector3.Distance(widget.transform.position, this.initModelPosition) / this.velocity;
             // Entry facing depends on which side of the world origin the model sits: at x >= 0 it
             // turns to 270, otherwise to 90. The hide tween reads this angle back to pick its exit
             // side.
             this.fishModel.transform.localEulerAngles = new Vector3(this.fishModel.transform.localEulerAngles.x, (this.fishModel.transform.position.x >= 0f) ? 270f : 90f, this.fishModel.transform.localEulerAngles.z);
-            list.Add(new PositionTween(TweenPositionMode.DallatoGlobal, this.initModelPosition, num, true, new TweenDelegates.TweenDynamicDelegate(TweenDynamic.SoftExpire)));
-            return list;
+            tweens.Add(new PositionTween(TweenPositionMode.DallatoGlobal, this.initModelPosition, slideTime, true, new TweenDelegates.TweenDynamicDelegate(TweenDynamic.SoftExpire)));
+            return tweens;
         }
 
         private List<Tween> CreateHideTween(Widget widget)
         {
-            Vector3 vector;
-            float num;
-            List<Tween> list = new List<Tween>();
+            Vector3 exitPosition;
+            float exitAngle;
+            List<Tween> tweens = new List<Tween>();
             // Above 180 means the model faces 270 and leaves to the left; otherwise it faces 90
             // and leaves to the right.
             if (this.fishModel.gameObject.transform.localEulerAngles.y > 180f)
             {
-                num = 270f;
-                vector = this.leftModelPosition;
+                exitAngle = 270f;
+                exitPosition = this.leftModelPosition;
             }
             else
             {
-                num = 90f;
-                vector = this.rightModelPosition;
+                exitAngle = 90f;
+                exitPosition = this.rightModelPosition;
             }
             // Turn time is angle over angular speed. For example, turning from 90 to 270 at 300
             // takes 180 / 300 = 0.6 s.
-            float num2 = Mathf.Abs(widget.transform.localEulerAngles.y - num) / this.angularVelocity;
-            float num3 = Vector3.Distance(widget.transform.position, vector) / this.velocity;
-            list.Add(new EulerRotationTween(RotationMode.Local, new Vector3(0f, num, 0f), num2, true, new TweenDelegates.TweenDynamicDelegate(TweenDynamic.LinearAccelerate)));
-            list.Add(new PositionTween(TweenPositionMode.DallatoGlobal, vector, num3, true, new TweenDelegates.TweenDynamicDelegate(TweenDynamic.LinearAccelerate)));
-            return list;
+            float turnTime = Mathf.Abs(widget.transform.localEulerAngles.y - exitAngle) / this.angularVelocity;
+            float slideTime = Vector3.Distance(widget.transform.position, exitPosition) / this.velocity;
+            tweens.Add(new EulerRotationTween(RotationMode.Local, new Vector3(0f, exitAngle, 0f), turnTime, true, new TweenDelegates.TweenDynamicDelegate(TweenDynamic.LinearAccelerate)));
+            tweens.Add(new PositionTween(TweenPositionMode.DallatoGlobal, exitPosition, slideTime, true, new TweenDelegates.TweenDynamicDelegate(TweenDynamic.LinearAccelerate)));
+            return tweens;
         }
 
         private void OnFishModelLoaded()

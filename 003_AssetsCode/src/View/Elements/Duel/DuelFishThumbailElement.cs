@@ -48,17 +48,17 @@ namespace Assets.Code.View.Elements.Duel
 		{
 			for (int i = 0; i < fishElements.Length; i++)
 			{
-				int num = i;
+				int fishIndex = i;
 				if (reverseFishOrderIfNotFull && fishElements.Length > model.Fish.Count)
 				{
-					num = model.Fish.Count - i;
+					fishIndex = model.Fish.Count - i;
 				}
-				if (num >= 0 && num < model.Fish.Count)
+				if (fishIndex >= 0 && fishIndex < model.Fish.Count)
 				{
 					convert(fishElements[i]).gameObject.SetActive(true);
 					// Fish and FishLures are read at the same index, so FishLures must cover every
 					// fish index.
-					convert(fishElements[i]).Setup(playerModel, model.Fish[num], model.FishLures[num]);
+					convert(fishElements[i]).Setup(playerModel, model.Fish[fishIndex], model.FishLures[fishIndex]);
 				}
 				else
 				{
