@@ -1189,7 +1189,7 @@ namespace Game.Tests
 
         /// <summary>A duel won by catching its fish (its lure sure to hook it, the duel short), in a clan: experience
         /// gained during the duel animates on its screen, the summary's share puts the win on the clan's wall
-        /// with the player's text, and the win's anchor lets the duel booster be claimed.</summary>
+        /// with the player's text (a tap on it opens the player's profile), and the win's anchor lets the duel booster be claimed.</summary>
         [Fact]
         public void DuelWonByACatchIsSharedOnTheClanWallAndEarnsTheBoostersAnchor()
         {
@@ -1233,6 +1233,9 @@ namespace Game.Tests
             player.Tap("clanButton");
             player.Run(1f);
             Assert.Contains("Won it", player.Texts("ClanWindow"));
+            player.Tap("Won it");
+            Assert.Equal("ProfileWindow", player.TopWindow);
+            player.Tap("closeButtonInjector");
             LeaveClan();
             content.fisheryTable.ForEach(f => f.duelDuration = durations[content.fisheryTable.IndexOf(f)]);
             content.lureUpgradeTable.ForEach(u => u.probablity = chances[content.lureUpgradeTable.IndexOf(u)]);

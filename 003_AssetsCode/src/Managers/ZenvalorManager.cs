@@ -188,14 +188,14 @@ namespace Assets.Code.Managers
 			}
 			else if ("1" == result1)
 			{
-				State = UserState.NOT_VERIFIED;
 				NEJSONObject userInfo = (NEJSONObject)jo.get("userinfo");
 				NEOnlineUser user = CreateOnlineUser(userInfo);
-				// If userinfo is missing or its id does not parse as a long, User stays unchanged
-				// and no check is sent, yet State is already NOT_VERIFIED, so a later Login()
-				// re-checks the previous User.
+				// If userinfo is missing or its id does not parse as a long, User and State stay
+				// unchanged and no check is sent, so a later Login() signs in again or re-checks
+				// the previous User.
 				if (user != null)
 				{
+					State = UserState.NOT_VERIFIED;
 					User = user;
 					LoginCheck(User);
 				}

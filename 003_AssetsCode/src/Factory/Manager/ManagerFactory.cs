@@ -66,12 +66,19 @@ namespace Assets.Code.Factory.Manager
         }
 
         /// <summary>
-        /// The Android factory is the one created here, so every static helper adds Android
-        /// components.
+        /// The factory of the platform the app runs on; the generic one elsewhere.
         /// </summary>
         private static ManagerFactory CreateManagerFactory()
         {
-            return new AndroidManagerFactory();
+            switch (Application.platform)
+            {
+                case RuntimePlatform.Android:
+                    return new AndroidManagerFactory();
+                case RuntimePlatform.IPhonePlayer:
+                    return new IosManagerFactory();
+                default:
+                    return new UnityManagerFactory();
+            }
         }
     }
 }

@@ -83,7 +83,7 @@ namespace Assets.Code.View.Elements
     /// title.
     /// </summary>
     private readonly Dictionary<Platform, string[]> translations = new Dictionary<Platform, string[]>{
-        { Platform.iOS, new string[]{ "settings_not_loged_by_social_ios", "settings_account_linked_ios", "settings_game_center_connect_account_ios", "settings_game_center_connect_account_android_linked" }},
+        { Platform.iOS, new string[]{ "settings_not_loged_by_social_ios", "settings_account_linked_ios", "settings_game_center_connect_account_ios", "settings_game_center_connect_account_ios_linked" }},
         { Platform.ZenvalorAndroid, new string[]{ "settings_not_loged_by_social_zenvalor", "settings_account_linked_zenvalor", "settings_game_center_connect_account_zenvalor", "settings_game_center_connect_account_zenvalor_linked" }},
         { Platform.ZenvalorIOS, new string[]{ "settings_not_loged_by_social_zenvalor", "settings_account_linked_zenvalor", "settings_game_center_connect_account_zenvalor", "settings_game_center_connect_account_zenvalor_linked" }},
         { Platform.Android, new string[]{ "settings_not_loged_by_social_android", "settings_account_linked_android", "settings_game_center_connect_account_android", "settings_game_center_connect_account_android_linked" }},

@@ -51,6 +51,17 @@ namespace Assets.Code.View.Tutorial
 			}
 		}
 
+		protected override void OnDestroy()
+		{
+			// The conditions may watch elements and switches that outlive this one.
+			foreach (TutorialConditionGroup group in conditions) {
+				foreach (TutorialCondition condition in group.conditions) {
+					condition.update -= OnModelUpdated;
+				}
+			}
+			base.OnDestroy();
+		}
+
 		public void ForceEnabled(bool enabled)
 		{
 			// Skips the conditions, the window check and the single-run tag, and does not raise

@@ -36,6 +36,7 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
 
     protected void Awake()
     {
+      gameObject.GetGestureHandlers().tap.Add(OnTap);
       if (likeElement != null)
       {
         likeElement.liked += () =>

@@ -361,13 +361,12 @@ namespace Assets.Code.View.Elements.Mainscreen.Clans
             {
                 ClanDuelResultWallElement talkWallElement = _go.GetComponent<ClanDuelResultWallElement>();
                 talkWallElement.Setup(msg);
-                // This handler is added in OnSetup; if an instance is set up again it gets one
-                // more subscription each time.
-                talkWallElement.liked += liked.Invoke;
             };
+            // OnCreated runs once per instance, so the like forwarding is wired once.
             ve.OnCreated += (_g, _e, _go) =>
             {
                 var talkWallElement = _go.GetComponent<ClanDuelResultWallElement>();
+                talkWallElement.liked += liked.Invoke;
                 talkWallElement.SetClickedAction((m) =>
                 {
                     playerProfileClicked.Invoke(m.Id);
